@@ -1,0 +1,21 @@
+/* Structures/BalanceInfo.cs */
+#pragma warning disable 169
+public struct BalanceInfo
+{
+    /// <summary>
+    /// Amount is a double and Quantity an int; both default to zero.
+    /// </summary>
+    public int Id;
+
+    public string Name;
+
+    public double Amount;
+
+    public int Quantity;
+
+    public int BranchId;
+
+    public string Note;
+
+    public bool IsActive;
+}

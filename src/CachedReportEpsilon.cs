@@ -1,0 +1,57 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+
+[ToolboxBitmap(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
+public sealed class CachedReportEpsilon : System.ComponentModel.Component, CrystalDecisions.ReportSource.ICachedReport
+{
+    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
+    public bool IsCacheable
+    {
+        get
+        {
+            return true;
+        }
+        set
+        {
+        }
+    }
+    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
+    public bool ShareDBLogonInfo
+    {
+        get
+        {
+            return false;
+        }
+        // Assignments are discarded, so logon details are never shared, whatever a caller sets.
+        set
+        {
+        }
+    }
+    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
+    public TimeSpan CacheTimeOut
+    {
+        get
+        {
+            return CrystalDecisions.ReportSource.CachedReportConstants.DEFAULT_TIMEOUT;
+        }
+        set
+        {
+        }
+    }
+    public CrystalDecisions.CrystalReports.Engine.ReportDocument CreateReport()
+    {
+        CompactReport2 reportDocument = new CompactReport2();
+        // Each call builds a fresh report carrying this component's Site, which is null while the
+        // component is not sited.
+        reportDocument.Site = this.Site;
+        return reportDocument;
+    }
+
+    public string GetCustomizedCacheKey(CrystalDecisions.Shared.RequestContext request)
+    {
+        // The request is never read, so every request gets the same null key.
+        string cachekey = null;
+        return cachekey;
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+
+[ToolboxBitmap(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
+public sealed class CachedReportIota : System.ComponentModel.Component, CrystalDecisions.ReportSource.ICachedReport
+{
+    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
+    public bool IsCacheable
+    {
+        get
+        {
+            return true;
+        }
+        set
+        {
+        }
+    }
+    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
+    public bool ShareDBLogonInfo
+    {
+        get
+        {
+            return false;
+        }
+        set
+        {
+        }
+    }
+    [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
+    public TimeSpan CacheTimeOut
+    {
+        get
+        {
+            return CrystalDecisions.ReportSource.CachedReportConstants.DEFAULT_TIMEOUT;
+        }
+        // Assignments are discarded, so the timeout always stays at the library default.
+        set
+        {
+        }
+    }
+    public CrystalDecisions.CrystalReports.Engine.ReportDocument CreateReport()
+    {
+        PlainDefaultReport reportDocument = new PlainDefaultReport();
+        // Each call builds a fresh report carrying this component's Site, which is null while the
+        // component is not sited.
+        reportDocument.Site = this.Site;
+        return reportDocument;
+    }
+
+    public string GetCustomizedCacheKey(CrystalDecisions.Shared.RequestContext request)
+    {
+        // The request is never read, so every request gets the same null key.
+        string cachekey = null;
+        return cachekey;
+    }
+}

@@ -1,0 +1,17 @@
+/* Structures/CurrencyRate.cs */
+#pragma warning disable 169
+public struct CurrencyRate
+{
+    /// <summary>
+    /// Discount is an int while MonthlyRate is a double; Months is unchecked.
+    /// </summary>
+    public int RentId;
+
+    public string Name;
+
+    public int Months;
+
+    public double MonthlyRate;
+
+    public int Discount;
+}

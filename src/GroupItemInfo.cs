@@ -1,0 +1,17 @@
+/* Structures/GroupItemInfo.cs */
+#pragma warning disable 169
+public struct GroupItemInfo
+{
+    /// <summary>
+    /// Same field set as ItemCategory, but values do not convert between the two.
+    /// </summary>
+    public int Id;
+
+    public string Name;
+
+    public int Type;
+
+    public string Code;
+
+    public bool IsActive;
+}

@@ -1,0 +1,15 @@
+/* Structures/ItemRecord2.cs */
+#pragma warning disable 169
+public struct ItemRecord2
+{
+	/// <summary>
+	/// Same four fields as LookupItem; values do not convert between them.
+	/// </summary>
+	public int Id;
+
+	public string Name;
+
+	public string Code;
+
+	public bool IsActive;
+}

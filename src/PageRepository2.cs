@@ -1,0 +1,168 @@
+using System;
+internal sealed class PageRepository2
+{
+    /// <summary>
+    /// One command object serves every method, so each method clears its parameters first and
+    /// closes its reader before returning. Otherwise an earlier call's parameters or open reader
+    /// would carry into the next statement.
+    /// </summary>
+    private ReportDataCommand data = new ReportDataCommand();
+    //0000  مرجع عنصر قاعدة البيانات
+    public PageRepository2()
+    {
+    }
+    //0001 فحص وجود عنصر في القاعدة
+    public bool IsAvailable(PageRecord record)
+    {
+        data.Command.Parameters.Clear();
+        string sql = ResourceStrings.Lookup(507207017);
+        data.CreateStringParameter();
+        data.Parameter.ParameterName = ResourceStrings.Lookup(507207155);
+        data.Parameter.Value = record.Name;
+        data.Command.Parameters.Add(data.Parameter);
+        data.CreateIntParameter();
+        data.Parameter.ParameterName = ResourceStrings.Lookup(507207151);
+        data.Parameter.Value = record.Id;
+        data.Command.Parameters.Add(data.Parameter);
+        data.Command.CommandText = sql;
+        data.Reader = data.Command.ExecuteReader();
+        data.Reader.Read();
+        // HasRows does not depend on Read. True means the lookup found nothing for this name and
+        // id.
+        bool result = !data.Reader.HasRows;
+        data.Reader.Close();
+        return result;
+    }
+    //0002 إضافة عنصر في القاعدة
+    public void Save(PageRecord record)
+    {
+        // An id of 0 marks a record not yet stored. Any other value, negative included, goes to
+        // the update.
+        if (record.Id == 0)
+        {
+            Insert(record);
+        }
+        else
+        {
+            Update(record);
+        }
+    }
+    //0003 فحص وجود عنصر في القاعدة
+    public bool TryAdd(int id)
+    {
+        data.Command.Parameters.Clear();
+        string sql = ResourceStrings.Lookup(507206681);
+        data.CreateIntParameter();
+        data.Parameter.ParameterName = ResourceStrings.Lookup(507206726);
+        data.Parameter.Value = id;
+        data.Command.Parameters.Add(data.Parameter);
+        data.Command.CommandText = sql;
+        data.Reader = data.Command.ExecuteReader();
+        data.Reader.Read();
+        bool result = data.Reader.HasRows;
+        // The reader must be closed before the insert runs on the same command.
+        data.Reader.Close();
+        if (!result)
+        {
+            data.Command.Parameters.Clear();
+            sql = ResourceStrings.Lookup(507206768);
+            data.CreateIntParameter();
+            data.Parameter.ParameterName = ResourceStrings.Lookup(507206726);
+            data.Parameter.Value = id;
+            data.Command.Parameters.Add(data.Parameter);
+            data.Command.CommandText = sql;
+            data.Command.ExecuteNonQuery();
+        }
+        // True only when the id was missing and the insert ran. An existing id writes nothing and
+        // returns false.
+        return !result;
+    }
+    //0004 تعطيل عنصر في القاعدة
+    public void Deactivate(int id)
+    {
+        data.Command.Parameters.Clear();
+        string sql = ResourceStrings.Lookup(507206847);
+        data.CreateBoolParameter();
+        data.Parameter.ParameterName = ResourceStrings.Lookup(507030077);
+        data.Parameter.Value = false;
+        data.Command.Parameters.Add(data.Parameter);
+        data.CreateIntParameter();
+        data.Parameter.ParameterName = ResourceStrings.Lookup(507206726);
+        data.Parameter.Value = id;
+        data.Command.Parameters.Add(data.Parameter);
+        data.Command.CommandText = sql;
+        data.Command.ExecuteNonQuery();
+    }
+    //0006 قراءة ععصر معين من القاعدة
+    public PageRecord FindById(int id)
+    {
+        data.Command.Parameters.Clear();
+        string sql = ResourceStrings.Lookup(507206887);
+        data.CreateIntParameter();
+        data.Parameter.ParameterName = ResourceStrings.Lookup(507206726);
+        data.Parameter.Value = id;
+        data.Command.Parameters.Add(data.Parameter);
+        data.Command.CommandText = sql;
+        data.Reader = data.Command.ExecuteReader();
+        PageRecord result;
+        result = default(PageRecord);
+        // When no row matches, the column reads below throw rather than returning an empty record.
+        data.Reader.Read();
+        result.Id = int.Parse(data.Reader[ResourceStrings.Lookup(507206446)].ToString());
+        result.Name = data.Reader[ResourceStrings.Lookup(507206490)].ToString();
+        data.Reader.Close();
+        return result;
+    }
+    //0007 قراءة جميمع عناصر القاعدة
+    public PageRecord[] GetActive()
+    {
+        // Starting empty means no rows yields a zero-length array, never null.
+        PageRecord[] records = new PageRecord[0];
+        data.Command.Parameters.Clear();
+        string sql = ResourceStrings.Lookup(507206472);
+        data.CreateBoolParameter();
+        data.Parameter.ParameterName = ResourceStrings.Lookup(507030077);
+        data.Parameter.Value = false;
+        data.Command.Parameters.Add(data.Parameter);
+        data.Command.CommandText = sql;
+        data.Reader = data.Command.ExecuteReader();
+        while (data.Reader.Read())
+        {
+            int index = records.Length;
+            // The array grows by one per row, so three rows resize it to lengths 1, 2 and 3.
+            Array.Resize(ref records, index + 1);
+            records[index].Id = int.Parse(data.Reader[ResourceStrings.Lookup(507206446)].ToString());
+            records[index].Name = data.Reader[ResourceStrings.Lookup(507206490)].ToString();
+        }
+        data.Reader.Close();
+        return records;
+    }
+    //0011 إضافة عنصر جديد إلى القاعدة
+    private void Insert(PageRecord record)
+    {
+        data.Command.Parameters.Clear();
+        string sql = ResourceStrings.Lookup(507206531);
+        data.CreateStringParameter();
+        data.Parameter.ParameterName = ResourceStrings.Lookup(507207155);
+        data.Parameter.Value = record.Name;
+        data.Command.Parameters.Add(data.Parameter);
+        data.Command.CommandText = sql;
+        data.Command.ExecuteNonQuery();
+    }
+    //0012 تعديل عنصر في القاعدة
+    private void Update(PageRecord record)
+    {
+        data.Command.Parameters.Clear();
+        string sql = ResourceStrings.Lookup(507206607);
+        data.CreateStringParameter();
+        data.Parameter.ParameterName = ResourceStrings.Lookup(507207155);
+        data.Parameter.Value = record.Name;
+        data.Command.Parameters.Add(data.Parameter);
+        data.CreateIntParameter();
+        data.Parameter.ParameterName = ResourceStrings.Lookup(507207151);
+        data.Parameter.Value = record.Id;
+        data.Command.Parameters.Add(data.Parameter);
+        data.Command.CommandText = sql;
+        data.Command.ExecuteNonQuery();
+    }
+}

@@ -1,0 +1,1547 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Data.SqlClient;
+using System.Data;
+
+/// <summary>
+/// One instance shares a single ReportDataCommand and keeps newItems and existingItems between the
+/// steps of an edit. Its methods must therefore run one at a time: each clears and refills the same
+/// parameter collection and reuses the same reader field.
+/// </summary>
+internal sealed class PositionManager
+{
+    private Holding[] newItems;
+    private Holding[] existingItems;
+    ReportDataCommand data = new ReportDataCommand();
+    int retryCount = 0;
+
+    /// <summary>
+    /// Returns the scalar plus one. A result that does not parse as an integer counts as 0, so the
+    /// method then returns 1.
+    /// </summary>
+    public int NextSequenceValue()
+    {
+        data.myp.Parameters.Clear();
+        string msg = ResourceStrings.Lookup(507372711);
+        data.myp.CommandText = msg;
+        msg = data.myp.ExecuteScalar().ToString();
+        Int32 value = 0;
+        Int32.TryParse(msg, out value);
+        value = value + 1;
+        return value;
+    }
+
+    /// <summary>
+    /// InsertSnapshot uses this result as batch.ccj, the id every line is stored under. So the
+    /// query must yield the new header's id for the current user right after the header insert. A
+    /// non-integer result becomes 0.
+    /// </summary>
+    public int CountOpenForUser()
+    {
+        data.myp.Parameters.Clear();
+        string msg = ResourceStrings.Lookup(507334560);
+        data.myp.CommandText = msg;
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507050926);
+        data.mys.Value = EntryRepository.GetCurrentId();
+        data.myp.Parameters.Add(data.mys);
+        msg = data.myp.ExecuteScalar().ToString();
+        Int32 value = 0;
+        Int32.TryParse(msg, out value);
+        return value;
+    }
+
+    /// <summary>
+    /// Recursive. While a row is found for number and documentId, the second command runs with a
+    /// fresh NextSequenceValue, and that new number is checked again. It returns the first number
+    /// whose check finds no row, and InsertSnapshot stores it back into batch.cck. Recursion ends
+    /// only when the lookup comes back empty.
+    /// </summary>
+    public int UpsertRecord(Int32 documentId, Int32 number)
+    {
+        data.myp.Parameters.Clear();
+        string msg = ResourceStrings.Lookup(507372786);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507369832);
+        data.mys.Value = number;
+        data.myp.Parameters.Add(data.mys);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507038675);
+        data.mys.Value = documentId;
+        data.myp.Parameters.Add(data.mys);
+        data.myp.CommandText = msg;
+        data.myr = data.myp.ExecuteReader();
+        data.myr.Read();
+        // HasRows reports whether the query returned any row, whatever the Read call before it
+        // returned.
+        Boolean exists = data.myr.HasRows;
+        data.myr.Close();
+        if (exists == true)
+        {
+            data.myp.Parameters.Clear();
+            msg = ResourceStrings.Lookup(507372328);
+            number = NextSequenceValue();
+            data.myy();
+            data.mys.ParameterName = ResourceStrings.Lookup(507369832);
+            data.mys.Value = number;
+            data.myp.Parameters.Add(data.mys);
+            data.myy();
+            data.mys.ParameterName = ResourceStrings.Lookup(507038675);
+            data.mys.Value = documentId;
+            data.myp.Parameters.Add(data.mys);
+            data.myp.CommandText = msg;
+            data.myp.ExecuteNonQuery();
+            return UpsertRecord(documentId, number);
+        }
+        else
+            return number;
+    }
+
+    public void SaveSnapshot(Batch batch, Holding[] items)
+    {
+        // Holding is a value type, since array elements are filled field by field right after
+        // Array.Resize, so this copy is independent of items. UpdateItems overwrites matched
+        // entries of items itself, so only the copy still holds the lines as passed in when the
+        // logger gets them.
+        Holding[] original = new Holding[items.Length];
+        Array.Copy(items, original, items.Length);
+        // A cck of 0 marks a document not stored yet. Any other value is taken as the stored
+        // number to update.
+        if (batch.cck == 0)
+        {
+            // batch goes by ref so that the cck and ccj set inside reach ShowReport below.
+            InsertSnapshot(ref batch, items);
+        }
+        else
+        {
+            UpdateSnapshot(ref batch, items);
+        }
+
+        // ugb chooses between the audit logger and the report after the save; never both run.
+        if (AppState.Settings.ugb)
+        {
+            AuditLogger logger = new AuditLogger();
+            logger.mzg(batch, original);
+        }
+        else
+            ShowReport(batch.ccj, batch.ccr);
+    }
+
+    /// <summary>
+    /// Reads the id stored for number. A missing row or a non-integer value gives 0. A 0 triggers a
+    /// retry after 200 ms while retryCount is below 2, and the result stays 0 if every attempt
+    /// finds nothing.
+    /// </summary>
+    public int LoadIdWithRetry(int number)
+    {
+        data.myp.Parameters.Clear();
+        data.myp.CommandText = ResourceStrings.Lookup(507372443);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507327229);
+        data.mys.Value = number;
+        data.myp.Parameters.Add(data.mys);
+        data.myr = data.myp.ExecuteReader();
+        string text = String.Empty;
+        if (data.myr.Read())
+        {
+            text = data.myr[0].ToString();
+        }
+        data.myr.Close();
+        Int32 id = 0;
+        Int32.TryParse(text, out id);
+        if (id == 0 && retryCount < 2)
+        {
+            // retryCount is a field that only grows here, so the limit counts the retries made by
+            // this instance, not by this call.
+            retryCount++;
+            System.Threading.Thread.Sleep(200);
+            id = LoadIdWithRetry(number);
+        }
+        return id;
+    }
+
+    /// <summary>
+    /// The order matters. cck is drawn before the header insert so the header carries it. ccj is
+    /// read only after the insert, UpsertRecord then needs both values, and the lines go in last
+    /// under ccj.
+    /// </summary>
+    private void InsertSnapshot(ref Batch batch, Holding[] items)
+    {
+        batch.cck = NextSequenceValue();
+        data.myp.Parameters.Clear();
+        string msg = ResourceStrings.Lookup(507372482);
+        msg = msg + ResourceStrings.Lookup(507372109);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507333909);
+        data.mys.Value = batch.ccr;
+        data.myp.Parameters.Add(data.mys);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507327229);
+        data.mys.Value = batch.cck;
+        data.myp.Parameters.Add(data.mys);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507340437);
+        data.mys.Value = batch.ccl;
+        data.myp.Parameters.Add(data.mys);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507076029);
+        data.mys.Value = 2;
+        data.myp.Parameters.Add(data.mys);
+        data.myz();
+        // Only the date part of ccm is stored; the time of day is dropped.
+        data.mys.Value = batch.ccm.Date;
+        data.mys.ParameterName = ResourceStrings.Lookup(507050750);
+        data.myp.Parameters.Add(data.mys);
+        data.mza();
+        data.mys.ParameterName = ResourceStrings.Lookup(507050723);
+        data.mys.Value = batch.ccn;
+        data.myp.Parameters.Add(data.mys);
+        data.mza();
+        data.mys.ParameterName = ResourceStrings.Lookup(507050270);
+        data.mys.Value = batch.cco;
+        data.myp.Parameters.Add(data.mys);
+        data.mza();
+        data.mys.ParameterName = ResourceStrings.Lookup(507050243);
+        data.mys.Value = batch.ccp;
+        data.myp.Parameters.Add(data.mys);
+        data.myv();
+        data.mys.ParameterName = ResourceStrings.Lookup(506998615);
+        data.mys.Value = batch.ccw;
+        data.myp.Parameters.Add(data.mys);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507050309);
+        data.mys.Value = ItemGateway.GetMode();
+        data.myp.Parameters.Add(data.mys);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507050926);
+        data.mys.Value = EntryRepository.GetCurrentId();
+        data.myp.Parameters.Add(data.mys);
+        data.myp.CommandText = msg;
+        data.myp.ExecuteNonQuery();
+        batch.ccj = CountOpenForUser();
+        // cck is replaced when UpsertRecord finds a row for the current number.
+        batch.cck = UpsertRecord(batch.ccj, batch.cck);
+        InsertItems(batch.ccj, items);
+    }
+
+    /// <summary>
+    /// Every line in items is inserted, with no matching against stored rows. priceId stays 0 for
+    /// lines whose bps is false.
+    /// </summary>
+    private void InsertItems(Int32 documentId, Holding[] items)
+    {
+        PriceCalculator calculator = new PriceCalculator();
+        AccountLookup accounts = new AccountLookup();
+        foreach (Holding item in items)
+        {
+            int priceId = 0;
+            if (item.bps)
+            {
+                priceId = calculator.ytz(item.bpl, item.bpt);
+            }
+            else
+                priceId = 0;
+            // Cost is recalculated before the line row is written, one line at a time.
+            UpdateCostOnInsert(item, accounts.yjl(item.bpn));
+            data.myp.Parameters.Clear();
+            string msg = ResourceStrings.Lookup(507372231);
+            data.myy();
+            data.mys.ParameterName = ResourceStrings.Lookup(507038675);
+            data.mys.Value = documentId;
+            data.myp.Parameters.Add(data.mys);
+            data.myy();
+            data.mys.ParameterName = ResourceStrings.Lookup(507086149);
+            data.mys.Value = item.bpl;
+            data.myp.Parameters.Add(data.mys);
+            data.myy();
+            data.mys.ParameterName = ResourceStrings.Lookup(507075751);
+            data.mys.Value = item.bpn;
+            data.myp.Parameters.Add(data.mys);
+            data.mza();
+            data.mys.ParameterName = ResourceStrings.Lookup(507075798);
+            data.mys.Value = item.bpo;
+            data.myp.Parameters.Add(data.mys);
+            data.myy();
+            data.mys.ParameterName = ResourceStrings.Lookup(507050102);
+            data.mys.Value = item.bpm;
+            data.myp.Parameters.Add(data.mys);
+            data.mza();
+            data.mys.ParameterName = ResourceStrings.Lookup(507050104);
+            data.mys.Value = item.bpp;
+            data.myp.Parameters.Add(data.mys);
+            data.mza();
+            data.mys.ParameterName = ResourceStrings.Lookup(507050093);
+            data.mys.Value = item.bpq;
+            data.myp.Parameters.Add(data.mys);
+            data.mza();
+            data.mys.ParameterName = ResourceStrings.Lookup(507050141);
+            data.mys.Value = item.bpr;
+            data.myp.Parameters.Add(data.mys);
+            data.myy();
+            data.mys.ParameterName = ResourceStrings.Lookup(507050125);
+            data.mys.Value = priceId;
+            data.myp.Parameters.Add(data.mys);
+            data.myp.CommandText = msg;
+            data.myp.ExecuteNonQuery();
+        }
+    }
+
+    /// <summary>
+    /// Recomputes the stored cost for bpl under accountId when a line is added. The line's unit
+    /// cost is bpr divided by the amount for bpm, rounded to 6 places. An equal cost writes
+    /// nothing. The line's unit cost is written outright when the stored cost is zero, when the
+    /// balance is zero or below, or when the balance is not above factor × bpo. Only a balance
+    /// above factor × bpo is blended.
+    /// </summary>
+    private void UpdateCostOnInsert(Holding item, int accountId)
+    {
+        PriceCalculator calculator = new PriceCalculator();
+        RecordRepository records = new RecordRepository();
+        double currentCost = 0;
+        double newCost = 0;
+        double balance = 0;
+        double factor = 0;
+        currentCost = calculator.qzc(item.bpl, accountId);
+        factor = records.GetAmount(item.bpm);
+        // A factor of 0 gives an infinite or NaN double here, not an exception. That value then
+        // flows into the comparisons and writes below.
+        newCost = Math.Round(item.bpr / factor, 6);
+        if (newCost == currentCost)
+        {
+        }
+        else if (currentCost == 0)
+        {
+            calculator.qzc(item.bpl, newCost, accountId);
+        }
+        else
+        {
+            balance = calculator.qzb(item.bpl, accountId, new int[0]);
+            if (balance == 0)
+            {
+                calculator.qzc(item.bpl, newCost, accountId);
+            }
+            else if (balance < 0)
+            {
+                calculator.qzc(item.bpl, newCost, accountId);
+            }
+            else
+            {
+                if (balance == (factor * item.bpo))
+                {
+                    calculator.qzc(item.bpl, newCost, accountId);
+                }
+                else if (balance < (factor * item.bpo))
+                {
+                    calculator.qzc(item.bpl, newCost, accountId);
+                }
+                else
+                {
+                    // Reached only when balance > factor × bpo, so the divisor is positive for
+                    // finite values. Example: balance 10, currentCost 5, bpo 2, bpr 6, factor 1
+                    // gives (50 − 12) / (10 − 2) = 4.75.
+                    newCost = Math.Round(((balance * currentCost) - (item.bpo * item.bpr)) / (balance - (factor * item.bpo)), 6);
+
+                    calculator.qzc(item.bpl, newCost, accountId);
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Updates the header found by cck and looks its id up again into ccj. It then runs a second
+    /// command keyed by that id with the mode and the current user, and reconciles the lines last.
+    /// </summary>
+    private void UpdateSnapshot(ref Batch batch, Holding[] items)
+    {
+        data.myp.Parameters.Clear();
+        string msg = ResourceStrings.Lookup(507371915);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507284195);
+        data.mys.Value = batch.ccr;
+        data.myp.Parameters.Add(data.mys);
+        data.myz();
+        data.mys.Value = batch.ccm.Date;
+        data.mys.ParameterName = ResourceStrings.Lookup(507050750);
+        data.myp.Parameters.Add(data.mys);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507340437);
+        data.mys.Value = batch.ccl;
+        data.myp.Parameters.Add(data.mys);
+        data.mza();
+        data.mys.ParameterName = ResourceStrings.Lookup(507050723);
+        data.mys.Value = batch.ccn;
+        data.myp.Parameters.Add(data.mys);
+        data.mza();
+        data.mys.ParameterName = ResourceStrings.Lookup(507050270);
+        data.mys.Value = batch.cco;
+        data.myp.Parameters.Add(data.mys);
+        data.mza();
+        data.mys.ParameterName = ResourceStrings.Lookup(507050243);
+        data.mys.Value = batch.ccp;
+        data.myp.Parameters.Add(data.mys);
+        data.myv();
+        data.mys.ParameterName = ResourceStrings.Lookup(506998615);
+        data.mys.Value = batch.ccw;
+        data.myp.Parameters.Add(data.mys);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507327229);
+        data.mys.Value = batch.cck;
+        data.myp.Parameters.Add(data.mys);
+        data.myp.CommandText = msg;
+        data.myp.ExecuteNonQuery();
+        batch.ccj = LoadIdWithRetry(batch.cck);
+        data.myp.Parameters.Clear();
+        msg = ResourceStrings.Lookup(507334031);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507038675);
+        data.mys.Value = batch.ccj;
+        data.myp.Parameters.Add(data.mys);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507050309);
+        data.mys.Value = ItemGateway.GetMode();
+        data.myp.Parameters.Add(data.mys);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507050926);
+        data.mys.Value = EntryRepository.GetCurrentId();
+        data.myp.Parameters.Add(data.mys);
+        data.myp.CommandText = msg;
+        data.myp.ExecuteNonQuery();
+        UpdateItems(batch.ccj, items);
+    }
+
+    /// <summary>
+    /// Reconciles the edited lines with the stored ones. Only lines with bpx set are candidates for
+    /// writing. Each step below removes the lines it handles by setting them to default(Holding).
+    /// </summary>
+    private void UpdateItems(Int32 documentId, Holding[] items)
+    {
+        // newItems is the caller's array itself, not a copy, so every match below overwrites
+        // entries in the array SaveSnapshot received. default(Holding) is the "done" marker: its
+        // bpx is false and its bpl is 0, which takes a line out of every later step.
+        newItems = items;
+        // LoadHoldings reads newItems, so newItems must be assigned first. It already drops each
+        // stored line that equals a line without bpx, and clears that new line.
+        existingItems = LoadHoldings(documentId);
+        int count = 0;
+        foreach (Holding item in newItems)
+        {
+            if (item.bpx)
+            {
+                count++;
+            }
+        }
+        // The three matching passes run only when stored lines remain and at least one line has
+        // bpx. Their order sets priority: first an exact match, then all fields but the price
+        // entry, then all fields but bpn.
+        if ((existingItems.Length != 0) && (count > 0))
+        {
+            MatchUnchangedItems();
+            UpdateMatchedItems(documentId);
+            UpdateChangedAccounts(documentId);
+        }
+
+        // Stored lines whose bpl is still above 0 were paired with no new line. A stored line with
+        // a bpl of 0 or below is never reversed.
+        count = 0;
+        foreach (Holding existing in existingItems)
+        {
+            if (existing.bpl > 0)
+            {
+                count++;
+            }
+        }
+        if (count > 0)
+        {
+            ReverseRemovedItems(documentId);
+        }
+        PriceCalculator calculator = new PriceCalculator();
+        AccountLookup accounts = new AccountLookup();
+        // Whatever still has bpx after the passes is inserted as a new line, with the same cost
+        // update as in InsertItems.
+        foreach (Holding item in newItems)
+        {
+            if (item.bpx)
+            {
+                int priceId = 0;
+                if (item.bps)
+                {
+                    priceId = calculator.ytz(item.bpl, item.bpt);
+                }
+                else
+                    priceId = 0;
+                UpdateCostOnInsert(item, accounts.yjl(item.bpn));
+                data.myp.Parameters.Clear();
+                string msg = ResourceStrings.Lookup(507372231);
+                data.myy();
+                data.mys.ParameterName = ResourceStrings.Lookup(507038675);
+                data.mys.Value = documentId;
+                data.myp.Parameters.Add(data.mys);
+                data.myy();
+                data.mys.ParameterName = ResourceStrings.Lookup(507086149);
+                data.mys.Value = item.bpl;
+                data.myp.Parameters.Add(data.mys);
+                data.myy();
+                data.mys.ParameterName = ResourceStrings.Lookup(507075751);
+                data.mys.Value = item.bpn;
+                data.myp.Parameters.Add(data.mys);
+                data.mza();
+                data.mys.ParameterName = ResourceStrings.Lookup(507075798);
+                data.mys.Value = item.bpo;
+                data.myp.Parameters.Add(data.mys);
+                data.myy();
+                data.mys.ParameterName = ResourceStrings.Lookup(507050102);
+                data.mys.Value = item.bpm;
+                data.myp.Parameters.Add(data.mys);
+                data.mza();
+                data.mys.ParameterName = ResourceStrings.Lookup(507050104);
+                data.mys.Value = item.bpp;
+                data.myp.Parameters.Add(data.mys);
+                data.mza();
+                data.mys.ParameterName = ResourceStrings.Lookup(507050093);
+                data.mys.Value = item.bpq;
+                data.myp.Parameters.Add(data.mys);
+                data.mza();
+                data.mys.ParameterName = ResourceStrings.Lookup(507050141);
+                data.mys.Value = item.bpr;
+                data.myp.Parameters.Add(data.mys);
+                data.myy();
+                data.mys.ParameterName = ResourceStrings.Lookup(507050125);
+                data.mys.Value = priceId;
+                data.myp.Parameters.Add(data.mys);
+                data.myp.CommandText = msg;
+                data.myp.ExecuteNonQuery();
+            }
+        }
+    }
+
+    /// <summary>
+    /// Returns the stored lines of documentId that no line without bpx in newItems matches exactly.
+    /// newItems must be set before the call; with an empty newItems every stored row comes back.
+    /// </summary>
+    public Holding[] LoadHoldings(Int32 documentId)
+    {
+        data.myp.Parameters.Clear();
+        string sql = ResourceStrings.Lookup(507371599);
+        sql = sql + ResourceStrings.Lookup(507346677);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507038675);
+        data.mys.Value = documentId;
+        data.myp.Parameters.Add(data.mys);
+        data.myp.CommandText = sql;
+        data.myr = data.myp.ExecuteReader();
+        Holding[] items = new Holding[0];
+        while (data.myr.Read())
+        {
+            Holding item = default(Holding);
+            item.bpl = Int32.Parse(data.myr[ResourceStrings.Lookup(507018536)].ToString());
+            item.bpu = Int32.Parse(data.myr[ResourceStrings.Lookup(506987598)].ToString());
+            item.bpm = Int32.Parse(data.myr[ResourceStrings.Lookup(507018587)].ToString());
+            item.bpn = Int32.Parse(data.myr[ResourceStrings.Lookup(507018922)].ToString());
+            item.bpo = Double.Parse(data.myr[ResourceStrings.Lookup(507018604)].ToString());
+            item.bpp = Double.Parse(data.myr[ResourceStrings.Lookup(507018656)].ToString());
+            item.bpq = Double.Parse(data.myr[ResourceStrings.Lookup(507018699)].ToString());
+            item.bpr = Double.Parse(data.myr[ResourceStrings.Lookup(507016783)].ToString());
+            // bpt is read only when bpu is non-zero. Otherwise bpt stays null and bps is false.
+            if (item.bpu != 0)
+            {
+                item.bps = true;
+                item.bpt = data.myr[ResourceStrings.Lookup(507015075)].ToString();
+            }
+            else
+                item.bps = false;
+            if (IsNewItem(item))
+            {
+                Array.Resize(ref items, items.Length + 1);
+                int index = items.Length - 1;
+                items[index] = item;
+            }
+        }
+        data.myr.Close();
+        return items;
+    }
+
+    /// <summary>
+    /// Returns false, and clears the matching newItems entry, when a line without bpx equals stored
+    /// on bpl, bpn, bpo, bpm, bpp, bpq and the price entry. Clearing it means one new line absorbs
+    /// at most one stored line, so two identical stored rows are both dropped only if two identical
+    /// new lines exist.
+    /// </summary>
+    private bool IsNewItem(Holding stored)
+    {
+        for (int index = 0; index < newItems.Length; index++)
+        {
+            if (!newItems[index].bpx)
+            {
+                if (newItems[index].bpl == stored.bpl)
+                {
+                    if (newItems[index].bpn == stored.bpn)
+                    {
+                        // The double fields are compared with ==, so values that differ in any
+                        // digit count as different.
+                        if (newItems[index].bpo == stored.bpo)
+                        {
+                            if (newItems[index].bpm == stored.bpm)
+                            {
+                                if (newItems[index].bpp == stored.bpp)
+                                {
+                                    if (newItems[index].bpq == stored.bpq)
+                                    {
+                                        // Two lines agree on the price entry when neither has one,
+                                        // or when their bpt strings are equal.
+                                        if (((newItems[index].bpu == 0) && (!stored.bps)) || (newItems[index].bpt == stored.bpt))
+                                        {
+                                            newItems[index] = default(Holding);
+                                            return false;
+                                        }   
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+        return true;
+    }
+
+    /// <summary>
+    /// Pairs each bpx line with the first stored line that is equal on every compared field, and
+    /// clears both. Nothing is written, since the stored row already holds those values.
+    /// </summary>
+    private void MatchUnchangedItems()
+    {
+        for (int index = 0; index < newItems.Length; index++)
+        {
+            if (newItems[index].bpx)
+            {
+                for (int other = 0; other < existingItems.Length; other++)
+                {
+                    if (existingItems[other].bpl == newItems[index].bpl)
+                    {
+                        if (existingItems[other].bpn == newItems[index].bpn)
+                        {
+                            if (existingItems[other].bpo == newItems[index].bpo)
+                            {
+                                if (existingItems[other].bpm == newItems[index].bpm)
+                                {
+                                    if (existingItems[other].bpp == newItems[index].bpp)
+                                    {
+                                        if (existingItems[other].bpq == newItems[index].bpq)
+                                        {
+                                            if (((existingItems[other].bpu == 0) && (!newItems[index].bps)) || (existingItems[other].bpt == newItems[index].bpt))
+                                            {
+                                                newItems[index] = default(Holding);
+                                                existingItems[other] = default(Holding);
+                                                break;
+                                            }
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Pairs lines equal on every field but the price entry. The update sends the new line's price
+    /// id together with the stored bpu, and then both lines are cleared. The break keeps it to one
+    /// pairing per new line.
+    /// </summary>
+    private void UpdateMatchedItems(Int32 documentId)
+    {
+        for (int index = 0; index < newItems.Length; index++)
+        {
+            if (newItems[index].bpx)
+            {
+                for (int other = 0; other < existingItems.Length; other++)
+                {
+                    if (existingItems[other].bpl == newItems[index].bpl)
+                    {
+                        if (existingItems[other].bpn == newItems[index].bpn)
+                        {
+                            if (existingItems[other].bpo == newItems[index].bpo)
+                            {
+                                if (existingItems[other].bpm == newItems[index].bpm)
+                                {
+                                    if (existingItems[other].bpp == newItems[index].bpp)
+                                    {
+                                        if (existingItems[other].bpq == newItems[index].bpq)
+                                        {
+                                            int priceId = 0;
+                                            Holding item = newItems[index];
+                                            PriceCalculator calculator = new PriceCalculator();
+                                            if (item.bps)
+                                            {
+                                                priceId = calculator.ytz(item.bpl, item.bpt);
+                                            }
+                                            else
+                                                priceId = 0;
+                                            data.myp.Parameters.Clear();
+                                            string msg = ResourceStrings.Lookup(507371754);
+                                            data.myy();
+                                            data.mys.ParameterName = ResourceStrings.Lookup(507050125);
+                                            data.mys.Value = priceId;
+                                            data.myp.Parameters.Add(data.mys);
+                                            data.myy();
+                                            data.mys.ParameterName = ResourceStrings.Lookup(507038675);
+                                            data.mys.Value = documentId;
+                                            data.myp.Parameters.Add(data.mys);
+                                            data.myy();
+                                            data.mys.ParameterName = ResourceStrings.Lookup(507086149);
+                                            data.mys.Value = item.bpl;
+                                            data.myp.Parameters.Add(data.mys);
+                                            data.myy();
+                                            data.mys.ParameterName = ResourceStrings.Lookup(507075751);
+                                            data.mys.Value = item.bpn;
+                                            data.myp.Parameters.Add(data.mys);
+                                            data.mza();
+                                            data.mys.ParameterName = ResourceStrings.Lookup(507075798);
+                                            data.mys.Value = item.bpo;
+                                            data.myp.Parameters.Add(data.mys);
+                                            data.myy();
+                                            data.mys.ParameterName = ResourceStrings.Lookup(507050102);
+                                            data.mys.Value = item.bpm;
+                                            data.myp.Parameters.Add(data.mys);
+                                            data.mza();
+                                            data.mys.ParameterName = ResourceStrings.Lookup(507050104);
+                                            data.mys.Value = item.bpp;
+                                            data.myp.Parameters.Add(data.mys);
+                                            data.mza();
+                                            data.mys.ParameterName = ResourceStrings.Lookup(507050093);
+                                            data.mys.Value = item.bpq;
+                                            data.myp.Parameters.Add(data.mys);
+                                            data.myy();
+                                            data.mys.ParameterName = ResourceStrings.Lookup(507345965);
+                                            data.mys.Value = existingItems[other].bpu;
+                                            data.myp.Parameters.Add(data.mys);
+                                            data.myp.CommandText = msg;
+                                            data.myp.ExecuteNonQuery();
+                                            newItems[index] = default(Holding);
+                                            existingItems[other] = default(Holding);
+                                            break;
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+
+            }
+        }
+    }
+
+    /// <summary>
+    /// Pairs lines equal on everything but bpn. The update sends the new bpn alongside the stored
+    /// bpn and bpu.
+    /// </summary>
+    private void UpdateChangedAccounts(Int32 documentId)
+    {
+        for (int index = 0; index < newItems.Length; index++)
+        {
+            if (newItems[index].bpx)
+            {
+                for (int other = 0; other < existingItems.Length; other++)
+                {
+                    if (existingItems[other].bpl == newItems[index].bpl)
+                    {
+                        if (((existingItems[other].bpu == 0) && (!newItems[index].bps)) || (existingItems[other].bpt == newItems[index].bpt))
+                        {
+                            if (existingItems[other].bpo == newItems[index].bpo)
+                            {
+                                if (existingItems[other].bpm == newItems[index].bpm)
+                                {
+                                    if (existingItems[other].bpp == newItems[index].bpp)
+                                    {
+                                        if (existingItems[other].bpq == newItems[index].bpq)
+                                        {
+                                            Holding item = newItems[index];
+                                            data.myp.Parameters.Clear();
+                                            string msg = ResourceStrings.Lookup(507375570);
+                                            data.myy();
+                                            data.mys.ParameterName = ResourceStrings.Lookup(507075751);
+                                            data.mys.Value = item.bpn;
+                                            data.myp.Parameters.Add(data.mys);
+                                            data.myy();
+                                            data.mys.ParameterName = ResourceStrings.Lookup(507038675);
+                                            data.mys.Value = documentId;
+                                            data.myp.Parameters.Add(data.mys);
+                                            data.myy();
+                                            data.mys.ParameterName = ResourceStrings.Lookup(507086149);
+                                            data.mys.Value = item.bpl;
+                                            data.myp.Parameters.Add(data.mys);
+                                            data.mza();
+                                            data.mys.ParameterName = ResourceStrings.Lookup(507075798);
+                                            data.mys.Value = item.bpo;
+                                            data.myp.Parameters.Add(data.mys);
+                                            data.myy();
+                                            data.mys.ParameterName = ResourceStrings.Lookup(507050102);
+                                            data.mys.Value = item.bpm;
+                                            data.myp.Parameters.Add(data.mys);
+                                            data.mza();
+                                            data.mys.ParameterName = ResourceStrings.Lookup(507050104);
+                                            data.mys.Value = item.bpp;
+                                            data.myp.Parameters.Add(data.mys);
+                                            data.mza();
+                                            data.mys.ParameterName = ResourceStrings.Lookup(507050093);
+                                            data.mys.Value = item.bpq;
+                                            data.myp.Parameters.Add(data.mys);
+                                            data.myy();
+                                            data.mys.ParameterName = ResourceStrings.Lookup(507050125);
+                                            data.mys.Value = existingItems[other].bpu;
+                                            data.myp.Parameters.Add(data.mys);
+                                            data.myy();
+                                            data.mys.ParameterName = ResourceStrings.Lookup(507345702);
+                                            data.mys.Value = existingItems[other].bpn;
+                                            data.myp.Parameters.Add(data.mys);
+                                            data.myp.CommandText = msg;
+                                            data.myp.ExecuteNonQuery();
+                                            newItems[index] = default(Holding);
+                                            existingItems[other] = default(Holding);
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// For each stored line with bpl &gt; 0, reverses its cost effect and then runs the removal
+    /// command. Cleared entries have bpl 0 and are skipped.
+    /// </summary>
+    private void ReverseRemovedItems(Int32 documentId)
+    {
+        AccountLookup accounts = new AccountLookup();
+        foreach (Holding existing in existingItems)
+        {
+            if (existing.bpl > 0)
+            {
+                // The cost is reversed before the row command runs for that line.
+                UpdateCostOnReverse(existing, accounts.yjl(existing.bpn));
+                data.myp.Parameters.Clear();
+                string msg = ResourceStrings.Lookup(507375294);
+                data.myy();
+                data.mys.ParameterName = ResourceStrings.Lookup(507038675);
+                data.mys.Value = documentId;
+                data.myp.Parameters.Add(data.mys);
+                data.myy();
+                data.mys.ParameterName = ResourceStrings.Lookup(507086149);
+                data.mys.Value = existing.bpl;
+                data.myp.Parameters.Add(data.mys);
+                data.mza();
+                data.mys.ParameterName = ResourceStrings.Lookup(507075798);
+                data.mys.Value = existing.bpo;
+                data.myp.Parameters.Add(data.mys);
+                data.myy();
+                data.mys.ParameterName = ResourceStrings.Lookup(507050102);
+                data.mys.Value = existing.bpm;
+                data.myp.Parameters.Add(data.mys);
+                data.mza();
+                data.mys.ParameterName = ResourceStrings.Lookup(507050104);
+                data.mys.Value = existing.bpp;
+                data.myp.Parameters.Add(data.mys);
+                data.mza();
+                data.mys.ParameterName = ResourceStrings.Lookup(507050093);
+                data.mys.Value = existing.bpq;
+                data.myp.Parameters.Add(data.mys);
+                data.myy();
+                data.mys.ParameterName = ResourceStrings.Lookup(507075751);
+                data.mys.Value = existing.bpn;
+                data.myp.Parameters.Add(data.mys);
+                data.myy();
+                data.mys.ParameterName = ResourceStrings.Lookup(507050125);
+                data.mys.Value = existing.bpu;
+                data.myp.Parameters.Add(data.mys);
+                data.myp.CommandText = msg;
+                data.myp.ExecuteNonQuery();
+            }
+        }
+    }
+
+    /// <summary>
+    /// Counterpart of UpdateCostOnInsert for a line being taken out. A zero stored cost is replaced
+    /// by the line's unit cost before the equality check, even when that unit cost is also 0. An
+    /// equal non-zero cost returns without writing. A zero or negative balance writes the line's
+    /// unit cost, and all three negative-balance branches write the same value.
+    /// </summary>
+    private void UpdateCostOnReverse(Holding item, int accountId)
+    {
+        PriceCalculator calculator = new PriceCalculator();
+        RecordRepository records = new RecordRepository();
+        double currentCost = 0;
+        double newCost = 0;
+        double balance = 0;
+        double factor = 0;
+        currentCost = calculator.qzc(item.bpl, accountId);
+        factor = records.GetAmount(item.bpm);
+        newCost = Math.Round(item.bpr / factor, 6);
+        if (currentCost == 0)
+        {
+            calculator.qzc(item.bpl, newCost, accountId);
+        }
+        else 
+        {
+            if (newCost == currentCost)
+            {
+                return;
+            }
+            balance = calculator.qzb(item.bpl, accountId, new int[0]);
+            if (balance == 0)
+            {
+                calculator.qzc(item.bpl, newCost, accountId);
+            }
+            else if (balance < 0)
+            {
+                balance = balance * (-1);
+                if ((balance) == (factor * item.bpo))
+                {
+                    calculator.qzc(item.bpl, newCost, accountId);
+                }
+                else if ((balance) > (factor * item.bpo))
+                {
+                    calculator.qzc(item.bpl, newCost, accountId);
+                }
+                else
+                {
+                    calculator.qzc(item.bpl, newCost, accountId);
+                }
+            }
+            else
+            {
+                // Reached only for a positive balance. Example: balance 8, currentCost 4.75, bpo
+                // 2, bpr 6, factor 1 gives (38 + 12) / (8 + 2) = 5, the cost the
+                // UpdateCostOnInsert example started from.
+                newCost = Math.Round(((balance * currentCost) + (item.bpo * item.bpr)) / (balance + (factor * item.bpo)), 6);
+                calculator.qzc(item.bpl, newCost, accountId);
+            }
+        }
+    }
+
+    /// <summary>
+    /// documentId is read before the three commands run, since it is looked up by number. The third
+    /// command stores a 0 id, the mode, the current user, and number followed by a fixed text.
+    /// </summary>
+    public void ReplaceSnapshot(Int32 number)
+    {
+        Int32 documentId = LoadIdWithRetry(number);
+        data.myp.Parameters.Clear();
+        string sql = ResourceStrings.Lookup(507374954);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507327229);
+        data.mys.Value = number;
+        data.myp.Parameters.Add(data.mys);
+        data.myp.CommandText = sql;
+        data.myp.ExecuteNonQuery();
+        data.myp.Parameters.Clear();
+        sql = ResourceStrings.Lookup(507333669);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507038675);
+        data.mys.Value = documentId;
+        data.myp.Parameters.Add(data.mys);
+        data.myp.CommandText = sql;
+        data.myp.ExecuteNonQuery();
+        data.myp.Parameters.Clear();
+        sql = ResourceStrings.Lookup(507333757);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507038675);
+        data.mys.Value = 0;
+        data.myp.Parameters.Add(data.mys);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507050309);
+        data.mys.Value = ItemGateway.GetMode();
+        data.myp.Parameters.Add(data.mys);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507050926);
+        data.mys.Value = EntryRepository.GetCurrentId();
+        data.myp.Parameters.Add(data.mys);
+        data.myv();
+        data.mys.ParameterName = ResourceStrings.Lookup(507045143);
+        data.mys.Value = number.ToString() + ResourceStrings.Lookup(507375018);
+        data.myp.Parameters.Add(data.mys);
+        data.myp.CommandText = sql;
+        data.myp.ExecuteNonQuery();
+        // An empty newItems makes LoadHoldings keep every stored row it finds as those commands
+        // left them. ReverseRemovedItems then reverses each row with bpl > 0.
+        newItems = new Holding[0];
+        existingItems = LoadHoldings(documentId);
+        ReverseRemovedItems(documentId);
+    }
+
+    /// <summary>
+    /// Expects a stored header for number: the Read result is not checked before the columns are
+    /// read. The lines returned also carry bpy, bpz and bqa, which LoadHoldings never sets.
+    /// </summary>
+    public Holding[] LoadSnapshot(Int32 number, out Batch batch)
+    {
+        data.myp.Parameters.Clear();
+        string msg = ResourceStrings.Lookup(507374611);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507327229);
+        data.mys.Value = number;
+        data.myp.Parameters.Add(data.mys);
+        data.myp.CommandText = msg;
+        data.myr = data.myp.ExecuteReader();
+        Batch header = default(Batch);
+        data.myr.Read();
+        header.ccj = Int32.Parse(data.myr[ResourceStrings.Lookup(506993176)].ToString());
+        header.cct = Int32.Parse(data.myr[ResourceStrings.Lookup(507106680)].ToString());
+        header.ccm = DateTime.Parse(data.myr[ResourceStrings.Lookup(507007819)].ToString());
+        header.cck = Int32.Parse(data.myr[ResourceStrings.Lookup(507208758)].ToString());
+        header.ccl = Int32.Parse(data.myr[ResourceStrings.Lookup(507336620)].ToString());
+        header.ccr = Int32.Parse(data.myr[ResourceStrings.Lookup(507095193)].ToString());
+        header.ccw = data.myr[ResourceStrings.Lookup(507007886)].ToString();
+        header.ccn = Double.Parse(data.myr[ResourceStrings.Lookup(507038243)].ToString());
+        header.cco = Double.Parse(data.myr[ResourceStrings.Lookup(507038289)].ToString());
+        header.ccp = Double.Parse(data.myr[ResourceStrings.Lookup(507012012)].ToString());
+
+        data.myr.Close();
+        batch = header;
+        data.myp.Parameters.Clear();
+        msg = ResourceStrings.Lookup(507374672);
+        msg = msg + ResourceStrings.Lookup(507336819);
+        msg = msg + ResourceStrings.Lookup(507332354);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507038675);
+        data.mys.Value = header.ccj;
+        data.myp.Parameters.Add(data.mys);
+        data.myp.CommandText = msg;
+        data.myr = data.myp.ExecuteReader();
+        Holding[] items = new Holding[0];
+        while (data.myr.Read())
+        {
+            Array.Resize(ref items, items.Length + 1);
+            int index = items.Length - 1;
+
+            items[index].bpl = Int32.Parse(data.myr[ResourceStrings.Lookup(507018536)].ToString());
+            items[index].bpu = Int32.Parse(data.myr[ResourceStrings.Lookup(506987598)].ToString());
+            items[index].bpm = Int32.Parse(data.myr[ResourceStrings.Lookup(507018587)].ToString());
+            items[index].bpn = Int32.Parse(data.myr[ResourceStrings.Lookup(507018922)].ToString());
+            items[index].bpo = Double.Parse(data.myr[ResourceStrings.Lookup(507018604)].ToString());
+            items[index].bpp = Double.Parse(data.myr[ResourceStrings.Lookup(507018656)].ToString());
+            items[index].bpq = Double.Parse(data.myr[ResourceStrings.Lookup(507018699)].ToString());
+            items[index].bpr = Double.Parse(data.myr[ResourceStrings.Lookup(507016783)].ToString());
+            if (items[index].bpu != 0)
+            {
+                items[index].bps = true;
+                items[index].bpt = data.myr[ResourceStrings.Lookup(507015075)].ToString();
+            }
+            else
+                items[index].bps = false;
+
+            items[index].bpy = data.myr[ResourceStrings.Lookup(507018572)].ToString();
+            items[index].bpz = data.myr[ResourceStrings.Lookup(507018638)].ToString();
+            items[index].bqa = data.myr[ResourceStrings.Lookup(507018306)].ToString();
+        }
+        data.myr.Close();
+        return items;
+    }
+
+    /// <summary>
+    /// Returns 0 when the query returns no row.
+    /// </summary>
+    public int GetRevision(Int32 ownerId)
+    {
+        data.myp.Parameters.Clear();
+        string sql = ResourceStrings.Lookup(507345555);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507104335);
+        data.mys.Value = ownerId;
+        data.myp.Parameters.Add(data.mys);
+        data.myp.CommandText = sql;
+        data.myr = data.myp.ExecuteReader();
+        Int32 result = 0;
+        data.myr.Read();
+        if (data.myr.HasRows)
+            result = Int32.Parse(data.myr[ResourceStrings.Lookup(507095193)].ToString());
+        data.myr.Close();
+        return result;
+    }
+
+    /// <summary>
+    /// Uses the same query as LoadSnapshot and returns 0 when number has no row.
+    /// </summary>
+    public int GetSequence(Int32 number)
+    {
+        data.myp.Parameters.Clear();
+        string sql = ResourceStrings.Lookup(507374611);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507327229);
+        data.mys.Value = number;
+        data.myp.Parameters.Add(data.mys);
+        data.myp.CommandText = sql;
+        data.myr = data.myp.ExecuteReader();
+        Int32 result = 0;
+        data.myr.Read();
+        if (data.myr.HasRows)
+            result = Int32.Parse(data.myr[ResourceStrings.Lookup(507336620)].ToString());
+        data.myr.Close();
+        return result;
+    }
+
+
+
+    /// <summary>
+    /// ownerId is bound to two parameters. Only filter[0] is used, and only when filter is
+    /// non-empty; further entries are ignored. With klg off, bpm stays 0.
+    /// </summary>
+    public Holding[] QueryHoldings(Int32 ownerId, Int32[] filter)
+    {
+        data.myp.Parameters.Clear();
+        string msg = ResourceStrings.Lookup(507374818);
+        if (ConfigLoader.Options.klg)
+            msg = msg + ResourceStrings.Lookup(507345135);
+        msg = msg + ResourceStrings.Lookup(507374466);
+        if (filter.Length != 0)
+        {
+            msg = msg + ResourceStrings.Lookup(507328929);
+        }
+        msg = msg + ResourceStrings.Lookup(507340243);
+
+        if (ConfigLoader.Options.klg)
+            msg = msg + ResourceStrings.Lookup(507345135);
+
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507104335);
+        data.mys.Value = ownerId;
+        data.myp.Parameters.Add(data.mys);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507340437);
+        data.mys.Value = ownerId;
+        data.myp.Parameters.Add(data.mys);
+        if (filter.Length != 0)
+        {
+            data.myy();
+            data.mys.ParameterName = ResourceStrings.Lookup(507327229);
+            data.mys.Value = filter[0];
+            data.myp.Parameters.Add(data.mys);
+        }
+        data.myp.CommandText = msg;
+        data.myr = data.myp.ExecuteReader();
+        Holding[] items = new Holding[0];
+        while (data.myr.Read())
+        {
+            Array.Resize(ref items, items.Length + 1);
+            int index = items.Length - 1;
+
+            items[index].bpl = Int32.Parse(data.myr[ResourceStrings.Lookup(507018536)].ToString());
+            items[index].bpu = Int32.Parse(data.myr[ResourceStrings.Lookup(506987598)].ToString());
+            if (items[index].bpu != 0)
+            {
+                items[index].bps = true;
+                items[index].bpt = data.myr[ResourceStrings.Lookup(507015075)].ToString();
+            }
+            else
+                items[index].bps = false;
+            items[index].bpn = Int32.Parse(data.myr[ResourceStrings.Lookup(507018922)].ToString());
+            items[index].bpo = Double.Parse(data.myr[ResourceStrings.Lookup(507010856)].ToString());
+            if (ConfigLoader.Options.klg)
+                items[index].bpm = Int32.Parse(data.myr[ResourceStrings.Lookup(507018587)].ToString());
+        }
+        data.myr.Close();
+        return items;
+    }
+
+    /// <summary>
+    /// Binds parameters the same way as QueryHoldings. A row is dropped when its value, rounded to
+    /// 3 places, is 0 or below. For example, 0.0004 becomes 0 and is skipped, while 0.0006 becomes
+    /// 0.001 and is kept. The rounded value is what goes into bpo.
+    /// </summary>
+    public Holding[] QueryPositiveHoldings(Int32 ownerId, Int32[] filter)
+    {
+        data.myp.Parameters.Clear();
+        string msg = ResourceStrings.Lookup(507374148);
+        msg = msg + ResourceStrings.Lookup(507374323);
+        msg = msg + ResourceStrings.Lookup(507374013);
+        if (filter.Length != 0)
+        {
+            msg = msg + ResourceStrings.Lookup(507328929);
+        }
+        msg = msg + ResourceStrings.Lookup(507373568);
+        if (ConfigLoader.Options.klg)
+            msg = msg + ResourceStrings.Lookup(507373731);
+        else
+            msg = msg + ResourceStrings.Lookup(507373785);
+        msg = msg + ResourceStrings.Lookup(507373808);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507104335);
+        data.mys.Value = ownerId;
+        data.myp.Parameters.Add(data.mys);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507340437);
+        data.mys.Value = ownerId;
+        data.myp.Parameters.Add(data.mys);
+        if (filter.Length != 0)
+        {
+
+            data.myy();
+            data.mys.ParameterName = ResourceStrings.Lookup(507327229);
+            data.mys.Value = filter[0];
+            data.myp.Parameters.Add(data.mys);
+        }
+        data.myp.CommandText = msg;
+        data.myr = data.myp.ExecuteReader();
+        Holding[] items = new Holding[0];
+        while (data.myr.Read())
+        {
+            if (Math.Round(Double.Parse(data.myr[ResourceStrings.Lookup(507010856)].ToString()), 3) > 0)
+            {
+                Array.Resize(ref items, items.Length + 1);
+                Int32 index = items.Length - 1;
+                items[index].bpl = Int32.Parse(data.myr[ResourceStrings.Lookup(507018536)].ToString());
+                items[index].bpu = Int32.Parse(data.myr[ResourceStrings.Lookup(506987598)].ToString());
+                if (items[index].bpu != 0)
+                {
+                    items[index].bps = true;
+                    items[index].bpt = data.myr[ResourceStrings.Lookup(507015075)].ToString();
+                }
+                else
+                    items[index].bps = false;
+                items[index].bpn = Int32.Parse(data.myr[ResourceStrings.Lookup(507018922)].ToString());
+                items[index].bpo = Math.Round(Double.Parse(data.myr[ResourceStrings.Lookup(507010856)].ToString()), 3);
+                items[index].bpy = data.myr[ResourceStrings.Lookup(507018572)].ToString();
+                items[index].bpz = data.myr[ResourceStrings.Lookup(507018638)].ToString();
+                items[index].bqa = data.myr[ResourceStrings.Lookup(507018306)].ToString();
+            }
+        }
+        data.myr.Close();
+        return items;
+    }
+    /// <summary>
+    /// When DocumentExists is false for ownerId, the result comes from DocumentStore and none of
+    /// the queries below run. Otherwise, whether the first query returns rows chooses between one
+    /// fixed query and a query built from three lists that are read first.
+    /// </summary>
+    public Holding[] QueryWithHistory(Int32 ownerId, Int32[] filter)
+    {
+        string msg = string.Empty;
+        DocumentStore store = new DocumentStore();
+        if (!store.DocumentExists(ownerId))
+        {
+            data.myp.Parameters.Clear();
+            return store.LoadDocumentItems(store.FetchCountWithRetry(ownerId));
+        }
+        data.myp.Parameters.Clear();
+        data.myp.CommandText = ResourceStrings.Lookup(507353005) + ownerId + ResourceStrings.Lookup(507352660);
+        data.myr = data.myp.ExecuteReader();
+        Boolean hasHistory = data.myr.HasRows;
+        data.myr.Close();
+        if (!hasHistory)
+        {
+            data.myp.Parameters.Clear();
+            msg = ResourceStrings.Lookup(507352686);
+            msg = msg + ResourceStrings.Lookup(507352340);
+            msg = msg + ResourceStrings.Lookup(507352412);
+            msg = msg + ResourceStrings.Lookup(507352485);
+            msg = msg + ResourceStrings.Lookup(507352151);
+            msg = msg + ResourceStrings.Lookup(507352237);
+            if (filter.Length != 0)
+            {
+                msg = msg + ResourceStrings.Lookup(507328929);
+            }
+
+            msg = msg + ResourceStrings.Lookup(507000367);
+            msg = msg + ResourceStrings.Lookup(507351896);
+
+            msg = msg + ResourceStrings.Lookup(507351918);
+            msg = msg + ResourceStrings.Lookup(507352060);
+
+            msg = msg + ResourceStrings.Lookup(507351654);
+        }
+        else
+        {
+            data.myp.Parameters.Clear();
+
+            msg = ResourceStrings.Lookup(507351323);
+            msg = msg + ResourceStrings.Lookup(507351354) + ownerId + ResourceStrings.Lookup(507131537);
+            msg = msg + ResourceStrings.Lookup(507351485);
+            data.myp.CommandText = msg;
+            data.myr = data.myp.ExecuteReader();
+
+            string keyList = ResourceStrings.Lookup(507326186);
+            while (data.myr.Read())
+            {
+                keyList = keyList + data.myr[0].ToString() + ResourceStrings.Lookup(507137679);
+            }
+            data.myr.Close();
+            // Removes the last two characters. This trims the separator after the final row only
+            // if that separator is two characters long. With no rows read, the cut falls on the
+            // starting text instead.
+            keyList = keyList.Remove(keyList.Length - 2);
+            
+            data.myp.Parameters.Clear();
+            string columnQuery = ResourceStrings.Lookup(507351542);
+            columnQuery = columnQuery + ResourceStrings.Lookup(507351116);
+            columnQuery = columnQuery + ResourceStrings.Lookup(507351183);
+            columnQuery = columnQuery + ResourceStrings.Lookup(507354917) + ownerId + ResourceStrings.Lookup(507325200) ;
+            columnQuery = columnQuery + ResourceStrings.Lookup(507355091);
+            columnQuery = columnQuery + ResourceStrings.Lookup(507354768);
+            data.myp.CommandText = columnQuery;
+            data.myr = data.myp.ExecuteReader();
+
+            string columnList = ResourceStrings.Lookup(507326186);
+            while (data.myr.Read())
+            {
+                columnList = columnList + data.myr[0].ToString() + ResourceStrings.Lookup(507137679);
+            }
+            data.myr.Close();
+            // Same two-character trim as for keyList.
+            columnList = columnList.Remove(columnList.Length - 2);
+
+            data.myp.Parameters.Clear();
+            msg = ResourceStrings.Lookup(507354794);
+            msg = msg + ResourceStrings.Lookup(507354423);
+            msg = msg + ResourceStrings.Lookup(507354527);
+            msg = msg + ResourceStrings.Lookup(507354129) + ownerId + ResourceStrings.Lookup(507354190);
+            msg = msg + ResourceStrings.Lookup(507354249);
+            msg = msg + ResourceStrings.Lookup(507353881) + keyList + ResourceStrings.Lookup(507353896); 
+            data.myp.CommandText = msg;
+            data.myr = data.myp.ExecuteReader();
+
+            string relatedList = ResourceStrings.Lookup(507326186);
+            while (data.myr.Read())
+            {
+                relatedList = relatedList + data.myr[0].ToString() + ResourceStrings.Lookup(507137679);
+            }
+            data.myr.Close();
+            // Same two-character trim as for keyList.
+            relatedList = relatedList.Remove(relatedList.Length - 2);
+
+            data.myp.Parameters.Clear();
+            msg = ResourceStrings.Lookup(507324617);
+            msg = msg + ResourceStrings.Lookup(507353956) + keyList + ResourceStrings.Lookup(507354036) + relatedList + ResourceStrings.Lookup(507369336);
+            msg = msg + ResourceStrings.Lookup(507354075);
+            msg = msg + ResourceStrings.Lookup(507353602);
+            msg = msg + ResourceStrings.Lookup(507353705) + ownerId + ResourceStrings.Lookup(507369147);
+            msg = msg + ResourceStrings.Lookup(507353363);
+            msg = msg + ResourceStrings.Lookup(507353494) + ownerId + ResourceStrings.Lookup(507000367);
+            if (filter.Length != 0)
+            {
+                msg = msg + ResourceStrings.Lookup(507328929);
+            }
+
+            msg = msg + ResourceStrings.Lookup(507368875);
+            msg = msg + ResourceStrings.Lookup(507353114);
+            msg = msg + ResourceStrings.Lookup(507368543);
+            msg = msg + ResourceStrings.Lookup(507353236);
+            msg = msg + ResourceStrings.Lookup(507348755);
+            msg = msg + ResourceStrings.Lookup(507348868) + ownerId + ResourceStrings.Lookup(507348978);
+            msg = msg + ResourceStrings.Lookup(507348520);
+            msg = msg + ResourceStrings.Lookup(507348688) + ownerId + ResourceStrings.Lookup(507000367);
+            if (filter.Length != 0)
+            {
+                msg = msg + ResourceStrings.Lookup(507328929);
+            }
+
+            msg = msg + ResourceStrings.Lookup(507348232);
+            msg = msg + ResourceStrings.Lookup(507348289);
+            msg = msg + ResourceStrings.Lookup(507367893);
+            msg = msg + ResourceStrings.Lookup(507367897);
+            msg = msg + ResourceStrings.Lookup(507348429);
+            msg = msg + ResourceStrings.Lookup(507347992) + columnList + ResourceStrings.Lookup(507369336);
+            msg = msg + ResourceStrings.Lookup(507348159);
+            msg = msg + ResourceStrings.Lookup(507347992) + columnList + ResourceStrings.Lookup(507369336);
+            msg = msg + ResourceStrings.Lookup(507371440);
+            msg = msg + ResourceStrings.Lookup(507347992) + columnList + ResourceStrings.Lookup(507369336);
+            msg = msg + ResourceStrings.Lookup(507348211);
+            msg = msg + ResourceStrings.Lookup(507347992) + columnList + ResourceStrings.Lookup(507369336);
+            msg = msg + ResourceStrings.Lookup(507371131);
+            msg = msg + ResourceStrings.Lookup(507347839);
+            msg = msg + ResourceStrings.Lookup(507371252);
+            msg = msg + ResourceStrings.Lookup(507347888);
+            msg = msg + ResourceStrings.Lookup(507347466) + ownerId + ResourceStrings.Lookup(507325200);
+            msg = msg + ResourceStrings.Lookup(507347562);
+            msg = msg + ResourceStrings.Lookup(507370532);
+            msg = msg + ResourceStrings.Lookup(507347708);
+            msg = msg + ResourceStrings.Lookup(507347325);
+            msg = msg + ResourceStrings.Lookup(507347428);
+        }
+        // Bound parameters are added only here, after the text is complete, so both branches must
+        // use these same parameter names.
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507104335);
+        data.mys.Value = ownerId;
+        data.myp.Parameters.Add(data.mys);
+        if (filter.Length != 0)
+        {
+            data.myy();
+            data.mys.ParameterName = ResourceStrings.Lookup(507327229);
+            data.mys.Value = filter[0];
+            data.myp.Parameters.Add(data.mys);
+        }
+        data.myp.CommandText = msg;
+        data.myr = data.myp.ExecuteReader();
+        Holding[] items = new Holding[0];
+        while (data.myr.Read())
+        {
+            // Same 3-place rounding filter as in QueryPositiveHoldings.
+            if (Math.Round(Double.Parse(data.myr[ResourceStrings.Lookup(507010856)].ToString()), 3) > 0)
+            {
+
+                Array.Resize(ref items, items.Length + 1);
+                Int32 index = items.Length - 1;
+                items[index].bpl = Int32.Parse(data.myr[ResourceStrings.Lookup(507018536)].ToString());
+                items[index].bpu = Int32.Parse(data.myr[ResourceStrings.Lookup(506987598)].ToString());
+                if (items[index].bpu != 0)
+                {
+                    items[index].bps = true;
+                    items[index].bpt = data.myr[ResourceStrings.Lookup(507015075)].ToString();
+                }
+                else
+                    items[index].bps = false;
+                items[index].bpo = Math.Round(Double.Parse(data.myr[ResourceStrings.Lookup(507010856)].ToString()), 3);
+                items[index].bpr = Double.Parse(data.myr[ResourceStrings.Lookup(507018656)].ToString());
+                items[index].bpy = data.myr[ResourceStrings.Lookup(507018572)].ToString();
+                items[index].bpm = Int32.Parse(data.myr[ResourceStrings.Lookup(507018587)].ToString());
+                items[index].bpz = data.myr[ResourceStrings.Lookup(507018638)].ToString();
+            }
+        }
+        data.myr.Close();
+        return items;
+    }
+
+    /// <summary>
+    /// With klg off, bpm stays 0 on every line returned.
+    /// </summary>
+    public Holding[] QueryByOwner(Int32 number)
+    {
+        data.myp.Parameters.Clear();
+        string msg = ResourceStrings.Lookup(507347021);
+        if (ConfigLoader.Options.klg)
+            msg = msg + ResourceStrings.Lookup(507345135);
+        msg = msg + ResourceStrings.Lookup(507347192);
+        msg = msg + ResourceStrings.Lookup(507340243);
+
+        if (ConfigLoader.Options.klg)
+            msg = msg + ResourceStrings.Lookup(507345135);
+
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507327229);
+        data.mys.Value = number;
+        data.myp.Parameters.Add(data.mys);
+        data.myp.CommandText = msg;
+        data.myr = data.myp.ExecuteReader();
+        Holding[] items = new Holding[0];
+        while (data.myr.Read())
+        {
+            Array.Resize(ref items, items.Length + 1);
+            Int32 index = items.Length - 1;
+
+            items[index].bpl = Int32.Parse(data.myr[ResourceStrings.Lookup(507018536)].ToString());
+            items[index].bpu = Int32.Parse(data.myr[ResourceStrings.Lookup(506987598)].ToString());
+            if (items[index].bpu != 0)
+            {
+                items[index].bps = true;
+                items[index].bpt = data.myr[ResourceStrings.Lookup(507015075)].ToString();
+            }
+            else
+                items[index].bps = false;
+            items[index].bpn = Int32.Parse(data.myr[ResourceStrings.Lookup(507018922)].ToString());
+            items[index].bpo = Double.Parse(data.myr[ResourceStrings.Lookup(507010856)].ToString());
+            if (ConfigLoader.Options.klg)
+                items[index].bpm = Int32.Parse(data.myr[ResourceStrings.Lookup(507018587)].ToString());
+        }
+        data.myr.Close();
+        return items;
+    }
+
+    /// <summary>
+    /// Returns total and sets secondTotal and rate from the header row for number. All three stay 0
+    /// when there is no row.
+    /// </summary>
+    public double GetRateAndTotals(Int32 number, out double secondTotal, out double rate)
+    {
+        double total = 0;
+        rate = 0;
+        secondTotal = 0;
+        data.myp.Parameters.Clear();
+        string msg = ResourceStrings.Lookup(507374611);
+        data.myy();
+        data.mys.ParameterName = ResourceStrings.Lookup(507327229);
+        data.mys.Value = number;
+        data.myp.Parameters.Add(data.mys);
+        data.myp.CommandText = msg;
+        data.myr = data.myp.ExecuteReader();
+        data.myr.Read();
+        if (data.myr.HasRows)
+        {
+            total = Double.Parse(data.myr[ResourceStrings.Lookup(507038243)].ToString());
+            secondTotal = Double.Parse(data.myr[ResourceStrings.Lookup(507038289)].ToString());
+            rate = Double.Parse(data.myr[ResourceStrings.Lookup(506987910)].ToString());
+        }
+        data.myr.Close();
+        return total;
+    }
+
+    /// <summary>
+    /// Fills three tables of one DataSet and binds each to the report table of the same name. It
+    /// then shows the viewer without waiting for it to close. The second query embeds the two
+    /// values from uxb as text.
+    /// </summary>
+    public void ShowReport(Int32 documentId, Int32 accountId)
+    {
+        string msg = ResourceStrings.Lookup(507339907);
+        // The same ugf flag also picks the Four report classes below.
+        if (AppState.Settings.ugf)
+            msg = msg + ResourceStrings.Lookup(507044360);
+        msg = msg + ResourceStrings.Lookup(507350937);
+        msg = msg + ResourceStrings.Lookup(507339608);
+        msg = msg + ResourceStrings.Lookup(507339727);
+        msg = msg + ResourceStrings.Lookup(507339419) + documentId + ResourceStrings.Lookup(507000367);
+
+        CrystalDecisions.CrystalReports.Engine.ReportClass report;
+        // klh takes precedence over every other setting.
+        if (ConfigLoader.Options.klh)
+        {
+            report = new SimpleReport();
+        }
+        else if (RuntimeFlags.IsOnline() || (!RuntimeFlags.IsOffline()))
+        {
+            if (AppState.Settings.ugf)
+                report = new ReportDocumentFour2();
+            else
+                if (ConfigLoader.Options.kkc) report = new ReportDocumentSeven(); else report = new CompactReport2();
+        }
+        else
+        {
+            if (AppState.Settings.ugf)
+                report = new ReportDocumentFour();
+            else
+                report = new ReportDocumentTwo2();
+        }
+        System.Data.DataSet dataSet = new DataSet();
+        data.myp.CommandText = msg;
+        data.myt.SelectCommand = data.myp;
+        data.myt.Fill(dataSet, ResourceStrings.Lookup(507047375));
+        report.Database.Tables[ResourceStrings.Lookup(507047375)].SetDataSource(dataSet.Tables[ResourceStrings.Lookup(507047375)]);
+
+        ItemSearch search = new ItemSearch();
+        double first = 0;
+        double second = 0;
+        search.uxb(accountId, documentId, out first, out second);
+        data.myp.Parameters.Clear();
+        msg = ResourceStrings.Lookup(507350584);
+        msg = msg + ResourceStrings.Lookup(507350730) + first + ResourceStrings.Lookup(507046767) + second + ResourceStrings.Lookup(507350316);
+        msg = msg + ResourceStrings.Lookup(507333134) + documentId + ResourceStrings.Lookup(507000367);
+        data.myp.CommandText = msg;
+        data.myt.SelectCommand = data.myp;
+        data.myt.Fill(dataSet, ResourceStrings.Lookup(507046639));
+        report.Database.Tables[ResourceStrings.Lookup(507046639)].SetDataSource(dataSet.Tables[ResourceStrings.Lookup(507046639)]);
+
+        data.myp.Parameters.Clear();
+        data.myp.CommandText = ResourceStrings.Lookup(507342159);
+        data.myt.SelectCommand = data.myp;
+        data.myt.Fill(dataSet, ResourceStrings.Lookup(507008219));
+        report.Database.Tables[ResourceStrings.Lookup(507008219)].SetDataSource(dataSet.Tables[ResourceStrings.Lookup(507008219)]);
+
+        ReportViewerForm viewer = new ReportViewerForm(report, false, new string[0]);
+        viewer.Show();
+    }
+}

@@ -1,0 +1,17 @@
+/* Structures/Record4.cs */
+#pragma warning disable 169
+using System;
+
+/// <summary>
+/// Date defaults to DateTime.MinValue and Count to zero until assigned.
+/// </summary>
+public struct Record4
+{
+    public int Id2;
+
+    public int Count;
+
+    public string Name;
+
+    public DateTime Date;
+}

@@ -1,0 +1,105 @@
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Windows.Forms;
+using CrystalDecisions.Shared;
+/// <summary>
+/// Wraps one embedded Crystal Reports layout named by the resource lookups below, and exposes its
+/// sections by position.
+/// </summary>
+sealed public class ReportDocumentFive2 : ReportClass
+{
+    public ReportDocumentFive2()
+    {
+    }
+    public override string ResourceName
+    {
+        get
+        {
+            return ResourceStrings.Lookup(507499349);
+        }
+        // The setter discards the value, so the name always comes from the lookup.
+        set
+        {
+            // do nothing
+        }
+    }
+    /// <summary>
+    /// Always true, and assignments have no effect.
+    /// </summary>
+    public override bool NewGenerator
+    {
+        get
+        {
+            return true;
+        }
+         set
+        {
+            // do nothing
+        }
+    }
+    public override string FullResourceName
+    {
+        get
+        {
+            return ResourceStrings.Lookup(507499379);
+        }
+        // Ignored too, so the report always loads from this fixed resource.
+        set
+        {
+            // do nothing
+        }
+    }
+    /// <summary>
+    /// ReportClass derives from ReportDocument, so the cast always succeeds. Indices start at 0.
+    /// </summary>
+    public CrystalDecisions.CrystalReports.Engine.Section GetSection0()
+    {
+        return ((ReportDocument)(this)).ReportDefinition.Sections[0];
+    }
+    public CrystalDecisions.CrystalReports.Engine.Section GetSection1()
+    {
+        return ((ReportDocument)(this)).ReportDefinition.Sections[1];
+    }
+    public CrystalDecisions.CrystalReports.Engine.Section GetSection2()
+    {
+        return ((ReportDocument)(this)).ReportDefinition.Sections[2];
+    }
+    public CrystalDecisions.CrystalReports.Engine.Section GetSection3()
+    {
+        return ((ReportDocument)(this)).ReportDefinition.Sections[3];
+    }
+    public CrystalDecisions.CrystalReports.Engine.Section GetSection4()
+    {
+        return ((ReportDocument)(this)).ReportDefinition.Sections[4];
+    }
+    public CrystalDecisions.CrystalReports.Engine.Section GetSection5()
+    {
+        return ((ReportDocument)(this)).ReportDefinition.Sections[5];
+    }
+    public CrystalDecisions.CrystalReports.Engine.Section GetSection6()
+    {
+        return ((ReportDocument)(this)).ReportDefinition.Sections[6];
+    }
+    public CrystalDecisions.CrystalReports.Engine.Section GetSection7()
+    {
+        return ((ReportDocument)(this)).ReportDefinition.Sections[7];
+    }
+    public CrystalDecisions.CrystalReports.Engine.Section GetSection8()
+    {
+        return ((ReportDocument)(this)).ReportDefinition.Sections[8];
+    }
+    public CrystalDecisions.CrystalReports.Engine.Section GetSection9()
+    {
+        return ((ReportDocument)(this)).ReportDefinition.Sections[9];
+    }
+    public CrystalDecisions.CrystalReports.Engine.Section GetSection10()
+    {
+        return ((ReportDocument)(this)).ReportDefinition.Sections[10];
+    }
+    /// <summary>
+    /// Assumes the embedded report has at least 12 sections.
+    /// </summary>
+    public CrystalDecisions.CrystalReports.Engine.Section GetSection11()
+    {
+        return ((ReportDocument)(this)).ReportDefinition.Sections[11];
+    }
+}

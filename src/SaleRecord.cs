@@ -1,0 +1,37 @@
+/* Structures/SaleRecord.cs */
+#pragma warning disable 169
+using System;
+
+/// <summary>
+/// Quantity is an int here, while ScheduleDetail and EntryDetail hold Quantity as double.
+/// </summary>
+public struct SaleRecord
+{
+    public int Id;
+
+    public DateTime Date;
+
+    public int CustomerId;
+
+    public string CustomerName;
+
+    public int ItemId;
+
+    public string ItemName;
+
+    public int UnitId;
+
+    public string UnitName;
+
+    public int Quantity;
+
+    public double Price;
+
+    public int TaxId;
+
+    public string TaxName;
+
+    public double Total;
+
+    public string Note;
+}
