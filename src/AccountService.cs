@@ -20,7 +20,7 @@ public sealed class AccountService
         {
             visit.Id = InsertVisit(visit);
             if (visit.Parent.Level > 0) InsertFollowUp(visit);
-            if (ConfigLoader.Options.kkv)
+            if (ConfigLoader.Options.ShowHeaderLine)
             {
                 VisitDialog visitForm = new VisitDialog(visit.Id);
                 visitForm.ShowDialog();
@@ -151,7 +151,7 @@ public sealed class AccountService
             visit.Children[i].Code = command.myr[ResourceStrings.Lookup(507129462)].ToString();
             visit.Children[i].Description = command.myr[ResourceStrings.Lookup(507129464)].ToString();
             visit.Children[i].Unit = command.myr[ResourceStrings.Lookup(507129452)].ToString();
-            visit.Children[i].pop = command.myr[ResourceStrings.Lookup(507017303)].ToString();
+            visit.Children[i].Description = command.myr[ResourceStrings.Lookup(507017303)].ToString();
             visit.Children[i].Size = command.myr[ResourceStrings.Lookup(507007886)].ToString();
         }
         command.myr.Close();
@@ -178,7 +178,7 @@ public sealed class AccountService
             visit.Children[i].Code = command.myr[ResourceStrings.Lookup(507129462)].ToString();
             visit.Children[i].Description = command.myr[ResourceStrings.Lookup(507129464)].ToString();
             visit.Children[i].Unit = command.myr[ResourceStrings.Lookup(507129452)].ToString();
-            visit.Children[i].pop = command.myr[ResourceStrings.Lookup(507017303)].ToString();
+            visit.Children[i].Description = command.myr[ResourceStrings.Lookup(507017303)].ToString();
             visit.Children[i].Size = command.myr[ResourceStrings.Lookup(507007886)].ToString();
         }
         command.myr.Close();
@@ -424,7 +424,7 @@ public sealed class AccountService
         command.myp.Parameters.Add(command.mys);
         command.myv();
         command.mys.ParameterName = ResourceStrings.Lookup(507172381);
-        command.mys.Value = visit.Parent.pop;
+        command.mys.Value = visit.Parent.Description;
         command.myp.Parameters.Add(command.mys);
         command.myv();
         command.mys.ParameterName = ResourceStrings.Lookup(506998615);
@@ -505,7 +505,7 @@ public sealed class AccountService
         command.myp.Parameters.Add(command.mys);
         command.myv();
         command.mys.ParameterName = ResourceStrings.Lookup(507172381);
-        command.mys.Value = visit.Parent.pop;
+        command.mys.Value = visit.Parent.Description;
         command.myp.Parameters.Add(command.mys);
         command.myv();
         command.mys.ParameterName = ResourceStrings.Lookup(506998615);

@@ -38,7 +38,7 @@ internal sealed class ActivationChecker
     }
     public bool IsUnlocked()
     {
-        if (AppState.ule.uhy)
+        if (AppState.Settings.Option54)
             return true;
         else
             return false;
@@ -48,7 +48,7 @@ internal sealed class ActivationChecker
         RequestPassphrase(new bool[] { });
         // String == is an exact, case-sensitive comparison against the stored code's ToString()
         // text.
-        if (AppState.ule.uhz.ToString() == GetPassphrase())
+        if (AppState.Settings.Text4.ToString() == GetPassphrase())
             return true;
         else
             return false;
@@ -62,18 +62,18 @@ internal sealed class ActivationChecker
             return false;
     }
     /// <summary>
-    /// The uhs code is tested before uht, so if both match, the configured uhq wins over 100. GSM
+    /// The Text1 code is tested before Text2, so if both match, the configured Amount1 wins over 100. GSM
     /// is assigned on every path and is 0 whenever the result is false.
     /// </summary>
     public bool CheckGsmPassphrase(out double GSM)
     {
         RequestPassphrase(new bool[] { });
-        if (AppState.ule.uhs.ToString() == GetPassphrase())
+        if (AppState.Settings.Text1.ToString() == GetPassphrase())
         {
-            GSM = AppState.ule.uhq;
+            GSM = AppState.Settings.Amount1;
             return true;
         }
-        else if (AppState.ule.uht.ToString() == GetPassphrase())
+        else if (AppState.Settings.Text2.ToString() == GetPassphrase())
         {
             GSM = 100;
             return true;
@@ -87,7 +87,7 @@ internal sealed class ActivationChecker
     public bool CheckSecondaryPassphrase()
     {
         RequestPassphrase(new bool[] { });
-        if (AppState.ule.uiz.ToString() == GetPassphrase())
+        if (AppState.Settings.Text14.ToString() == GetPassphrase())
             return true;
         else
             return false;
@@ -95,7 +95,7 @@ internal sealed class ActivationChecker
     public bool CheckTertiaryPassphrase()
     {
         RequestPassphrase(new bool[] { });
-        if (AppState.ule.uja.ToString() == GetPassphrase())
+        if (AppState.Settings.Text15.ToString() == GetPassphrase())
             return true;
         else
             return false;
@@ -103,7 +103,7 @@ internal sealed class ActivationChecker
     public bool CheckFourthPassphrase()
     {
         RequestPassphrase(new bool[] { });
-        if (AppState.ule.uhv.ToString() == GetPassphrase())
+        if (AppState.Settings.Text3.ToString() == GetPassphrase())
             return true;
         else
             return false;

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
+using Dorberel_Pro_4._7.Reports.Receipts;
 using Microsoft.Win32;
 using System.Resources;
 using System.Drawing;

@@ -13,7 +13,7 @@ internal sealed class AppState {
 
     /// <summary>
     /// The position in this array is the key's identity. SaveSettings stores values[i] under
-    /// SettingKeys[i], and LoadSettings reads SettingKeys[n] into OptionN. Inserting or reordering
+    /// SettingKeys[i], and LoadSettings reads SettingKeys[n] into the n-th field of ReportSettings. Inserting or reordering
     /// entries moves every later setting to a different stored key. There are 114 entries, indexes
     /// 0 to 113.
     /// </summary>
@@ -206,134 +206,134 @@ internal sealed class AppState {
         settingsTable = dataSet.Tables[0];
         // Each call reads its own key, so the order of these calls doesn't matter. Only the flag
         // that guards a group decides whether the group is read.
-        bool.TryParse (this.FindSetting (SettingKeys[0]), out settings.Option0);
-        bool.TryParse (this.FindSetting (SettingKeys[1]), out settings.Option1);
-        bool.TryParse (this.FindSetting (SettingKeys[5]), out settings.Option5);
-        int.TryParse (this.FindSetting (SettingKeys[2]), out settings.Option2);
-        bool.TryParse (this.FindSetting (SettingKeys[3]), out settings.Option3);
-        bool.TryParse (this.FindSetting (SettingKeys[4]), out settings.Option4);
-        bool.TryParse (this.FindSetting (SettingKeys[6]), out settings.Option6);
-        bool.TryParse (this.FindSetting (SettingKeys[7]), out settings.Option7);
-        bool.TryParse (this.FindSetting (SettingKeys[8]), out settings.Option8);
-        bool.TryParse (this.FindSetting (SettingKeys[9]), out settings.Option9);
-        bool.TryParse (this.FindSetting (SettingKeys[10]), out settings.Option10);
-        bool.TryParse (this.FindSetting (SettingKeys[11]), out settings.Option11);
-        bool.TryParse (this.FindSetting (SettingKeys[12]), out settings.Option12);
-        bool.TryParse (this.FindSetting (SettingKeys[31]), out settings.Option31);
+        bool.TryParse (this.FindSetting (SettingKeys[0]), out settings.Option01);
+        bool.TryParse (this.FindSetting (SettingKeys[1]), out settings.Option02);
+        bool.TryParse (this.FindSetting (SettingKeys[5]), out settings.Option06);
+        int.TryParse (this.FindSetting (SettingKeys[2]), out settings.Level);
+        bool.TryParse (this.FindSetting (SettingKeys[3]), out settings.Option04);
+        bool.TryParse (this.FindSetting (SettingKeys[4]), out settings.Option05);
+        bool.TryParse (this.FindSetting (SettingKeys[6]), out settings.Option07);
+        bool.TryParse (this.FindSetting (SettingKeys[7]), out settings.Option08);
+        bool.TryParse (this.FindSetting (SettingKeys[8]), out settings.Option09);
+        bool.TryParse (this.FindSetting (SettingKeys[9]), out settings.Option10);
+        bool.TryParse (this.FindSetting (SettingKeys[10]), out settings.Option11);
+        bool.TryParse (this.FindSetting (SettingKeys[11]), out settings.Option12);
+        bool.TryParse (this.FindSetting (SettingKeys[12]), out settings.Option13);
+        bool.TryParse (this.FindSetting (SettingKeys[31]), out settings.Option32);
         // When a gating flag is off, the options in that group keep their defaults even if rows
         // for them exist.
         if (ConfigLoader.Options.AdvancedSettingsEnabled) {
-            bool.TryParse (this.FindSetting (SettingKeys[13]), out settings.Option13);
-            bool.TryParse (this.FindSetting (SettingKeys[14]), out settings.Option14);
-            bool.TryParse (this.FindSetting (SettingKeys[15]), out settings.Option15);
-            bool.TryParse (this.FindSetting (SettingKeys[16]), out settings.Option16);
-            bool.TryParse (this.FindSetting (SettingKeys[17]), out settings.Option17);
-            bool.TryParse (this.FindSetting (SettingKeys[18]), out settings.Option18);
-            double.TryParse (this.FindSetting (SettingKeys[19]), out settings.Option19);
-            double.TryParse (this.FindSetting (SettingKeys[20]), out settings.Option20);
-            bool.TryParse (this.FindSetting (SettingKeys[21]), out settings.Option21);
-            bool.TryParse (this.FindSetting (SettingKeys[22]), out settings.Option22);
-            bool.TryParse (this.FindSetting (SettingKeys[23]), out settings.Option23);
-            bool.TryParse (this.FindSetting (SettingKeys[24]), out settings.Option24);
-            bool.TryParse (this.FindSetting (SettingKeys[25]), out settings.Option25);
-            bool.TryParse (this.FindSetting (SettingKeys[26]), out settings.Option26);
-            bool.TryParse (this.FindSetting (SettingKeys[27]), out settings.Option27);
-            int.TryParse (this.FindSetting (SettingKeys[28]), out settings.Option28);
-            int.TryParse (this.FindSetting (SettingKeys[29]), out settings.Option29);
-            bool.TryParse (this.FindSetting (SettingKeys[30]), out settings.Option30);
-            bool.TryParse (this.FindSetting (SettingKeys[32]), out settings.Option32);
-            bool.TryParse (this.FindSetting (SettingKeys[33]), out settings.Option33);
-            bool.TryParse (this.FindSetting (SettingKeys[34]), out settings.Option34);
-            bool.TryParse (this.FindSetting (SettingKeys[36]), out settings.Option36);
-            int.TryParse (this.FindSetting (SettingKeys[37]), out settings.Option37);
-            bool.TryParse (this.FindSetting (SettingKeys[35]), out settings.Option35);
-            bool.TryParse (this.FindSetting (SettingKeys[38]), out settings.Option38);
-            bool.TryParse (this.FindSetting (SettingKeys[39]), out settings.Option39);
-            bool.TryParse (this.FindSetting (SettingKeys[40]), out settings.Option40);
+            bool.TryParse (this.FindSetting (SettingKeys[13]), out settings.Option14);
+            bool.TryParse (this.FindSetting (SettingKeys[14]), out settings.Option15);
+            bool.TryParse (this.FindSetting (SettingKeys[15]), out settings.Option16);
+            bool.TryParse (this.FindSetting (SettingKeys[16]), out settings.Option17);
+            bool.TryParse (this.FindSetting (SettingKeys[17]), out settings.Option18);
+            bool.TryParse (this.FindSetting (SettingKeys[18]), out settings.Option19);
+            double.TryParse (this.FindSetting (SettingKeys[19]), out settings.Rate1);
+            double.TryParse (this.FindSetting (SettingKeys[20]), out settings.Rate2);
+            bool.TryParse (this.FindSetting (SettingKeys[21]), out settings.Option22);
+            bool.TryParse (this.FindSetting (SettingKeys[22]), out settings.Option23);
+            bool.TryParse (this.FindSetting (SettingKeys[23]), out settings.Option24);
+            bool.TryParse (this.FindSetting (SettingKeys[24]), out settings.Option25);
+            bool.TryParse (this.FindSetting (SettingKeys[25]), out settings.Option26);
+            bool.TryParse (this.FindSetting (SettingKeys[26]), out settings.Option27);
+            bool.TryParse (this.FindSetting (SettingKeys[27]), out settings.Option28);
+            int.TryParse (this.FindSetting (SettingKeys[28]), out settings.Count1);
+            int.TryParse (this.FindSetting (SettingKeys[29]), out settings.Count2);
+            bool.TryParse (this.FindSetting (SettingKeys[30]), out settings.Option31);
+            bool.TryParse (this.FindSetting (SettingKeys[32]), out settings.Option33);
+            bool.TryParse (this.FindSetting (SettingKeys[33]), out settings.Option34);
+            bool.TryParse (this.FindSetting (SettingKeys[34]), out settings.Option35);
+            bool.TryParse (this.FindSetting (SettingKeys[36]), out settings.Option37);
+            int.TryParse (this.FindSetting (SettingKeys[37]), out settings.Level2);
+            bool.TryParse (this.FindSetting (SettingKeys[35]), out settings.Option36);
+            bool.TryParse (this.FindSetting (SettingKeys[38]), out settings.Option39);
+            bool.TryParse (this.FindSetting (SettingKeys[39]), out settings.Option40);
+            bool.TryParse (this.FindSetting (SettingKeys[40]), out settings.Option41);
         }
         // Keys 41 to 90 and 97 to 103 are read only when RuntimeFlags.CanCancel() is true.
         if (RuntimeFlags.CanCancel ()) {
-            bool.TryParse (this.FindSetting (SettingKeys[41]), out settings.Option41);
-            bool.TryParse (this.FindSetting (SettingKeys[42]), out settings.Option42);
-            bool.TryParse (this.FindSetting (SettingKeys[43]), out settings.Option43);
-            bool.TryParse (this.FindSetting (SettingKeys[44]), out settings.Option44);
-            double.TryParse (this.FindSetting (SettingKeys[45]), out settings.Option45);
-            bool.TryParse (this.FindSetting (SettingKeys[46]), out settings.Option46);
-            settings.Option47 = this.FindSetting (SettingKeys[47]);
-            settings.Option48 = this.FindSetting (SettingKeys[48]);
-            bool.TryParse (this.FindSetting (SettingKeys[49]), out settings.Option49);
-            settings.Option50 = this.FindSetting (SettingKeys[50]);
-            bool.TryParse (this.FindSetting (SettingKeys[51]), out settings.Option51);
-            bool.TryParse (this.FindSetting (SettingKeys[52]), out settings.Option52);
-            bool.TryParse (this.FindSetting (SettingKeys[53]), out settings.Option53);
-            settings.Option54 = this.FindSetting (SettingKeys[54]);
-            double.TryParse (this.FindSetting (SettingKeys[55]), out settings.Option55);
-            bool.TryParse (this.FindSetting (SettingKeys[56]), out settings.Option56);
-            bool.TryParse (this.FindSetting (SettingKeys[57]), out settings.Option57);
-            settings.Option58 = this.FindSetting (SettingKeys[58]);
-            bool.TryParse (this.FindSetting (SettingKeys[59]), out settings.Option59);
-            bool.TryParse (this.FindSetting (SettingKeys[60]), out settings.Option60);
-            double.TryParse (this.FindSetting (SettingKeys[61]), out settings.Option61);
-            double.TryParse (this.FindSetting (SettingKeys[62]), out settings.Option62);
-            bool.TryParse (this.FindSetting (SettingKeys[63]), out settings.Option63);
-            bool.TryParse (this.FindSetting (SettingKeys[64]), out settings.Option64);
-            bool.TryParse (this.FindSetting (SettingKeys[65]), out settings.Option65);
-            settings.Option66 = this.FindSetting (SettingKeys[66]);
-            settings.Option67 = this.FindSetting (SettingKeys[67]);
-            settings.Option68 = this.FindSetting (SettingKeys[68]);
-            settings.Option69 = this.FindSetting (SettingKeys[69]);
-            settings.Option70 = this.FindSetting (SettingKeys[70]);
-            settings.Option71 = this.FindSetting (SettingKeys[71]);
-            settings.Option72 = this.FindSetting (SettingKeys[72]);
-            settings.Option73 = this.FindSetting (SettingKeys[73]);
-            int.TryParse (this.FindSetting (SettingKeys[74]), out settings.Option74);
-            bool.TryParse (this.FindSetting (SettingKeys[75]), out settings.Option75);
-            bool.TryParse (this.FindSetting (SettingKeys[76]), out settings.Option76);
-            bool.TryParse (this.FindSetting (SettingKeys[77]), out settings.Option77);
-            int.TryParse (this.FindSetting (SettingKeys[78]), out settings.Option78);
-            bool.TryParse (this.FindSetting (SettingKeys[79]), out settings.Option79);
-            bool.TryParse (this.FindSetting (SettingKeys[99]), out settings.Option99);
-            bool.TryParse (this.FindSetting (SettingKeys[100]), out settings.Option100);
-            bool.TryParse (this.FindSetting (SettingKeys[101]), out settings.Option101);
-            bool.TryParse (this.FindSetting (SettingKeys[102]), out settings.Option102);
-            settings.Option103 = this.FindSetting (SettingKeys[103]);
-            settings.Option80 = this.FindSetting (SettingKeys[80]);
-            settings.Option81 = this.FindSetting (SettingKeys[81]);
-            bool.TryParse (this.FindSetting (SettingKeys[82]), out settings.Option82);
-            bool.TryParse (this.FindSetting (SettingKeys[83]), out settings.Option83);
-            bool.TryParse (this.FindSetting (SettingKeys[84]), out settings.Option84);
-            bool.TryParse (this.FindSetting (SettingKeys[85]), out settings.Option85);
-            bool.TryParse (this.FindSetting (SettingKeys[86]), out settings.Option86);
-            bool.TryParse (this.FindSetting (SettingKeys[87]), out settings.Option87);
-            bool.TryParse (this.FindSetting (SettingKeys[88]), out settings.Option88);
-            bool.TryParse (this.FindSetting (SettingKeys[89]), out settings.Option89);
-            settings.Option90 = this.FindSetting (SettingKeys[90]);
-            double.TryParse(this.FindSetting(SettingKeys[97]), out settings.Option97);
-            int.TryParse(this.FindSetting(SettingKeys[98]), out settings.Option98);
+            bool.TryParse (this.FindSetting (SettingKeys[41]), out settings.Option42);
+            bool.TryParse (this.FindSetting (SettingKeys[42]), out settings.Option43);
+            bool.TryParse (this.FindSetting (SettingKeys[43]), out settings.Option44);
+            bool.TryParse (this.FindSetting (SettingKeys[44]), out settings.Option45);
+            double.TryParse (this.FindSetting (SettingKeys[45]), out settings.Amount1);
+            bool.TryParse (this.FindSetting (SettingKeys[46]), out settings.Option47);
+            settings.Text1 = this.FindSetting (SettingKeys[47]);
+            settings.Text2 = this.FindSetting (SettingKeys[48]);
+            bool.TryParse (this.FindSetting (SettingKeys[49]), out settings.Option50);
+            settings.Text3 = this.FindSetting (SettingKeys[50]);
+            bool.TryParse (this.FindSetting (SettingKeys[51]), out settings.Option52);
+            bool.TryParse (this.FindSetting (SettingKeys[52]), out settings.Option53);
+            bool.TryParse (this.FindSetting (SettingKeys[53]), out settings.Option54);
+            settings.Text4 = this.FindSetting (SettingKeys[54]);
+            double.TryParse (this.FindSetting (SettingKeys[55]), out settings.Amount2);
+            bool.TryParse (this.FindSetting (SettingKeys[56]), out settings.Option57);
+            bool.TryParse (this.FindSetting (SettingKeys[57]), out settings.Option58);
+            settings.Text5 = this.FindSetting (SettingKeys[58]);
+            bool.TryParse (this.FindSetting (SettingKeys[59]), out settings.Option60);
+            bool.TryParse (this.FindSetting (SettingKeys[60]), out settings.Option61);
+            double.TryParse (this.FindSetting (SettingKeys[61]), out settings.Amount3);
+            double.TryParse (this.FindSetting (SettingKeys[62]), out settings.Amount4);
+            bool.TryParse (this.FindSetting (SettingKeys[63]), out settings.Option64);
+            bool.TryParse (this.FindSetting (SettingKeys[64]), out settings.Option65);
+            bool.TryParse (this.FindSetting (SettingKeys[65]), out settings.Option66);
+            settings.Text6 = this.FindSetting (SettingKeys[66]);
+            settings.Text7 = this.FindSetting (SettingKeys[67]);
+            settings.Text8 = this.FindSetting (SettingKeys[68]);
+            settings.Text9 = this.FindSetting (SettingKeys[69]);
+            settings.Text10 = this.FindSetting (SettingKeys[70]);
+            settings.Text11 = this.FindSetting (SettingKeys[71]);
+            settings.Text12 = this.FindSetting (SettingKeys[72]);
+            settings.Text13 = this.FindSetting (SettingKeys[73]);
+            int.TryParse (this.FindSetting (SettingKeys[74]), out settings.Count3);
+            bool.TryParse (this.FindSetting (SettingKeys[75]), out settings.Option71);
+            bool.TryParse (this.FindSetting (SettingKeys[76]), out settings.Option72);
+            bool.TryParse (this.FindSetting (SettingKeys[77]), out settings.Option73);
+            int.TryParse (this.FindSetting (SettingKeys[78]), out settings.Count4);
+            bool.TryParse (this.FindSetting (SettingKeys[79]), out settings.Option75);
+            bool.TryParse (this.FindSetting (SettingKeys[99]), out settings.Option95);
+            bool.TryParse (this.FindSetting (SettingKeys[100]), out settings.Option96);
+            bool.TryParse (this.FindSetting (SettingKeys[101]), out settings.Option97);
+            bool.TryParse (this.FindSetting (SettingKeys[102]), out settings.Option98);
+            settings.Text19 = this.FindSetting (SettingKeys[103]);
+            settings.Text14 = this.FindSetting (SettingKeys[80]);
+            settings.Text15 = this.FindSetting (SettingKeys[81]);
+            bool.TryParse (this.FindSetting (SettingKeys[82]), out settings.Option78);
+            bool.TryParse (this.FindSetting (SettingKeys[83]), out settings.Option79);
+            bool.TryParse (this.FindSetting (SettingKeys[84]), out settings.Option80);
+            bool.TryParse (this.FindSetting (SettingKeys[85]), out settings.Option81);
+            bool.TryParse (this.FindSetting (SettingKeys[86]), out settings.Option82);
+            bool.TryParse (this.FindSetting (SettingKeys[87]), out settings.Option83);
+            bool.TryParse (this.FindSetting (SettingKeys[88]), out settings.Option84);
+            bool.TryParse (this.FindSetting (SettingKeys[89]), out settings.Option85);
+            settings.Text16 = this.FindSetting (SettingKeys[90]);
+            double.TryParse(this.FindSetting(SettingKeys[97]), out settings.Amount5);
+            int.TryParse(this.FindSetting(SettingKeys[98]), out settings.Count8);
 
         }
         // A ModuleLevel of zero or less leaves keys 91 to 96 at their defaults.
         if (ConfigLoader.Options.ModuleLevel > 0) {
-            settings.Option91 = this.FindSetting (SettingKeys[91]);
-            settings.Option92 = this.FindSetting (SettingKeys[92]);
-            int.TryParse (this.FindSetting (SettingKeys[93]), out settings.Option93);
-            int.TryParse (this.FindSetting (SettingKeys[94]), out settings.Option94);
-            int.TryParse (this.FindSetting (SettingKeys[95]), out settings.Option95);
-            bool.TryParse (this.FindSetting (SettingKeys[96]), out settings.Option96);
+            settings.Text17 = this.FindSetting (SettingKeys[91]);
+            settings.Text18 = this.FindSetting (SettingKeys[92]);
+            int.TryParse (this.FindSetting (SettingKeys[93]), out settings.Count5);
+            int.TryParse (this.FindSetting (SettingKeys[94]), out settings.Count6);
+            int.TryParse (this.FindSetting (SettingKeys[95]), out settings.Count7);
+            bool.TryParse (this.FindSetting (SettingKeys[96]), out settings.Option92);
         }
         if (ConfigLoader.Options.TelephonyEnabled) {
-            settings.Option104 = this.FindSetting (SettingKeys[104]);
-            settings.Option105 = this.FindSetting (SettingKeys[105]);
-            settings.Option106 = this.FindSetting (SettingKeys[106]);
-            settings.Option107 = this.FindSetting (SettingKeys[107]);
-            settings.Option108 = this.FindSetting (SettingKeys[108]);
+            settings.Text20 = this.FindSetting (SettingKeys[104]);
+            settings.Text21 = this.FindSetting (SettingKeys[105]);
+            settings.Text22 = this.FindSetting (SettingKeys[106]);
+            settings.Text23 = this.FindSetting (SettingKeys[107]);
+            settings.Text24 = this.FindSetting (SettingKeys[108]);
         }
         if (ConfigLoader.Options.DeviceIntegrationEnabled) {
-            int.TryParse (this.FindSetting (SettingKeys[109]), out settings.Option109);
-            settings.Option110 = this.FindSetting (SettingKeys[110]);
-            int.TryParse (this.FindSetting (SettingKeys[111]), out settings.Option111);
-            int.TryParse (this.FindSetting (SettingKeys[112]), out settings.Option112);
-            int.TryParse (this.FindSetting (SettingKeys[113]), out settings.Option113);
+            int.TryParse (this.FindSetting (SettingKeys[109]), out settings.Count9);
+            settings.Text25 = this.FindSetting (SettingKeys[110]);
+            int.TryParse (this.FindSetting (SettingKeys[111]), out settings.Count10);
+            int.TryParse (this.FindSetting (SettingKeys[112]), out settings.Count11);
+            int.TryParse (this.FindSetting (SettingKeys[113]), out settings.Count12);
         }
         // These are published only for the current level. Loading another id just returns the
         // object.

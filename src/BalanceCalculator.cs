@@ -95,17 +95,17 @@ internal sealed class BalanceCalculator
         RecordItem myEmployee=repository.LoadRecord(recordNo);
         UserRepository myEmployement = new UserRepository();
         RateInfo myLocation;
-        myLocation = myEmployement.LoadUser(myEmployee.atn);
+        myLocation = myEmployement.LoadUser(myEmployee.Type);
 
-        double totCost = Math.Round(amount * myLocation.avq, 2);
-        if (myEmployee.atq)
+        double totCost = Math.Round(amount * myLocation.Balance, 2);
+        if (myEmployee.IsReversed)
         {
             dataCommand.myp.Parameters.Clear();
             dataCommand.myp.CommandText = @"SELECT COUNT(BirdYardNo) AS ToCountMessages FROM BulletinBoard WHERE BirdYardNo = " + recordNo;
             string messageStr = dataCommand.myp.ExecuteScalar().ToString();
             int messageTemp = 0;
             int.TryParse(messageStr, out messageTemp);
-            if (messageTemp == 0) totCost += AppState.Settings.ujr;
+            if (messageTemp == 0) totCost += AppState.Settings.Count8;
         }
         return totCost;
     }
@@ -128,7 +128,7 @@ internal sealed class BalanceCalculator
 		{
 			tmpWeight=remainingBirdYardWeight;
 			if(passedFirstTime){
-				double acPush=AppState.Settings.ujq;
+				double acPush=AppState.Settings.Amount5;
 				double tmpWeight2=0;
 				if(acPush!=0)
 				{

@@ -145,8 +145,8 @@ public sealed partial class BillingForm : Form
 
         foreach (CategoryRow row in rows)
         {
-            customerTypeCombo.Items.Add(row.sok);
-            customerCodeCombo.Items.Add(row.soj);
+            customerTypeCombo.Items.Add(row.Name);
+            customerCodeCombo.Items.Add(row.Id);
         }
 
         // A single choice is selected and locked. Zero or several choices open the drop-down for
@@ -227,8 +227,8 @@ public sealed partial class BillingForm : Form
 
             foreach (Category category in categories)
             {
-                storeNameBox.Items.Add(category.mno);
-                storeCodeBox.Items.Add(category.mnn);
+                storeNameBox.Items.Add(category.Name);
+                storeCodeBox.Items.Add(category.Id);
             }
         }
         else
@@ -296,21 +296,21 @@ public sealed partial class BillingForm : Form
                             idinvo = new Invoice();
                             // Defaults for an immediate sale. The deferred branch below replaces
                             // vqp, and the keep-list-price case also replaces vqo and sets vqr.
-                            idinvo.vqo = 2;
-                            idinvo.vqp = 1;
-                            idinvo.vqs = ItemGateway.GetMode();
-                            idinvo.vqq = int.Parse(branchCodeBox.Text.ToString());
-                            idinvo.vrk = int.Parse(warehouseNameBox.Text.ToString());
-                            idinvo.vqx = nn;
+                            idinvo.Year = 2;
+                            idinvo.Month = 1;
+                            idinvo.Minute = ItemGateway.GetMode();
+                            idinvo.Day = int.Parse(branchCodeBox.Text.ToString());
+                            idinvo.Sequence = int.Parse(warehouseNameBox.Text.ToString());
+                            idinvo.BranchId = nn;
 
-                            idinvo.vqy = idemployee;
-                            idinvo.vqi = bal;
+                            idinvo.CustomerId = idemployee;
+                            idinvo.Opening = bal;
 
-                            idinvo.vrh = detailSearchBox.Text.ToString();
+                            idinvo.Code = detailSearchBox.Text.ToString();
 
                             if (includeVoidCheck.Checked)
                             {
-                                idinvo.vqp = 7;
+                                idinvo.Month = 7;
 
                                 // The due date takes its day from fromDatePicker and its hour and
                                 // minute from toDatePicker. Day D with time 14:35 gives D 14:35.
@@ -318,25 +318,25 @@ public sealed partial class BillingForm : Form
                                 dt = fromDatePicker.Value.Date;
                                 dt = dt.AddHours(toDatePicker.Value.Hour);
                                 dt = dt.AddMinutes(toDatePicker.Value.Minute);
-                                idinvo.vrf = dt;
+                                idinvo.Date = dt;
 
                                 if (keepListPriceCheck.Checked)
                                 {
                                     // vqr stays 0 when the region box has no numeric code.
-                                    int.TryParse(regionCodeBox.Text.ToString(), out idinvo.vqr);
-                                    idinvo.vqo = 3;
+                                    int.TryParse(regionCodeBox.Text.ToString(), out idinvo.Hour);
+                                    idinvo.Year = 3;
                                 }
                             }
                             else
                             {
-                                idinvo.vrf = DateTime.Now;
+                                idinvo.Date = DateTime.Now;
                             }
 
-                            double.TryParse(discountAmountBox.Text.ToString(), out idinvo.vqj);
-                            double.TryParse(adjustmentBox.Text.ToString(), out idinvo.vqk);
+                            double.TryParse(discountAmountBox.Text.ToString(), out idinvo.Debit);
+                            double.TryParse(adjustmentBox.Text.ToString(), out idinvo.Credit);
                             // Unlike the fields above, this uses double.Parse, so changeBox must
                             // hold a number at this point.
-                            idinvo.vqm = double.Parse(changeBox.Text.ToString());
+                            idinvo.Balance = double.Parse(changeBox.Text.ToString());
 
                             ApprovalService temp = new ApprovalService();
 
@@ -416,14 +416,14 @@ public sealed partial class BillingForm : Form
 
         for (int i = 0; i < count; i++)
         {
-            items[i].bxa = int.Parse(lineGrid.Rows[i].Cells["rvo"].Value.ToString());
-            items[i].bxp = lineGrid.Rows[i].Cells["ruw"].Value.ToString();
+            items[i].ProductId = int.Parse(lineGrid.Rows[i].Cells["rvo"].Value.ToString());
+            items[i].Barcode = lineGrid.Rows[i].Cells["ruw"].Value.ToString();
 
-            items[i].bxc = int.Parse(lineGrid.Rows[i].Cells["qwy"].Value.ToString());
+            items[i].UnitId = int.Parse(lineGrid.Rows[i].Cells["qwy"].Value.ToString());
 
-            items[i].bxe = double.Parse(lineGrid.Rows[i].Cells["qsw"].Value.ToString());
-            items[i].bxf = double.Parse(lineGrid.Rows[i].Cells["qzx"].Value.ToString());
-            items[i].bxh = double.Parse(lineGrid.Rows[i].Cells["qyb"].Value.ToString());
+            items[i].Cost = double.Parse(lineGrid.Rows[i].Cells["qsw"].Value.ToString());
+            items[i].Price = double.Parse(lineGrid.Rows[i].Cells["qzx"].Value.ToString());
+            items[i].RetailPrice = double.Parse(lineGrid.Rows[i].Cells["qyb"].Value.ToString());
         }
 
         return items;
@@ -438,7 +438,7 @@ public sealed partial class BillingForm : Form
         // Stops at the first item that fails. branchId is 0 when no branch code is shown.
         foreach (LineItem item in items)
         {
-            if (!ValidateStock(item.bxa, branchId, item.bxp))
+            if (!ValidateStock(item.ProductId, branchId, item.Barcode))
             {
                 return false;
             }
@@ -698,11 +698,11 @@ public sealed partial class BillingForm : Form
                     Invoice temp = repository.LoadInvoiceFull(invoiceId);
                     // The page counter starts at vrc, and GoToNextPage stops there. The other
                     // paging button is enabled only when a lower page exists.
-                    retryCount = temp.vrc;
-                    variantKeyLabel.Text = temp.vrc.ToString();
+                    retryCount = temp.WarehouseId;
+                    variantKeyLabel.Text = temp.WarehouseId.ToString();
                     printButton.Enabled = false;
 
-                    if (temp.vrc > 1)
+                    if (temp.WarehouseId > 1)
                         closeButton.Enabled = true;
                     else
                         closeButton.Enabled = false;
@@ -818,10 +818,10 @@ public sealed partial class BillingForm : Form
 
             // The guard checks the name box, but the code box is parsed. The sync handler keeps
             // both on the same index.
-            entry.tek = int.Parse(typeCodeBox.Text.ToString());
-            entry.tem = typeSearchBox.Text.ToString();
+            entry.Id = int.Parse(typeCodeBox.Text.ToString());
+            entry.Name = typeSearchBox.Text.ToString();
             // tel stays 0 when no product code is loaded.
-            int.TryParse(productCodeBox.Text.ToString(), out entry.tel);
+            int.TryParse(productCodeBox.Text.ToString(), out entry.Count);
 
             RecordRepository11 repository = new RecordRepository11();
 
@@ -853,9 +853,9 @@ public sealed partial class BillingForm : Form
 
             entry = new AuditEntry();
 
-            entry.tek = int.Parse(subTypeCodeBox.Text.ToString());
-            entry.tem = rowSearchBox.Text.ToString();
-            int.TryParse(productCodeBox.Text.ToString(), out entry.tel);
+            entry.Id = int.Parse(subTypeCodeBox.Text.ToString());
+            entry.Name = rowSearchBox.Text.ToString();
+            int.TryParse(productCodeBox.Text.ToString(), out entry.Count);
 
             RecordRepository11 repository = new RecordRepository11();
 
@@ -887,9 +887,9 @@ public sealed partial class BillingForm : Form
 
             entry = new AuditEntry();
 
-            entry.tek = int.Parse(groupCodeBox.Text.ToString());
-            entry.tem = subTypeSearchBox.Text.ToString();
-            int.TryParse(productCodeBox.Text.ToString(), out entry.tel);
+            entry.Id = int.Parse(groupCodeBox.Text.ToString());
+            entry.Name = subTypeSearchBox.Text.ToString();
+            int.TryParse(productCodeBox.Text.ToString(), out entry.Count);
 
             RecordRepository11 repository = new RecordRepository11();
 
@@ -933,8 +933,8 @@ public sealed partial class BillingForm : Form
 
         foreach (Item item in items)
         {
-            regionCodeBox.Items.Add(item.wbw);
-            regionNameBox.Items.Add(item.wbx);
+            regionCodeBox.Items.Add(item.Id2);
+            regionNameBox.Items.Add(item.Name);
         }
     }
 
@@ -979,9 +979,9 @@ public sealed partial class BillingForm : Form
 
                 RecordRepository4 repository = new RecordRepository4();
 
-                BalanceInfo balance = repository.GetRecord(account.pok);
+                BalanceInfo balance = repository.GetRecord(account.Id);
 
-                listPriceBox.Text = balance.ppb.ToString();
+                listPriceBox.Text = balance.Amount.ToString();
             }
         }
     }
@@ -1002,13 +1002,13 @@ public sealed partial class BillingForm : Form
     {
         try
         {
-            dialedNumber = AppState.Settings.ujx;
+            dialedNumber = AppState.Settings.Text20;
             // A port setting that is not an integer throws here and ends in the message below.
-            activeCallId = int.Parse(AppState.Settings.ujy);
-            callChannel = AppState.Settings.ujz;
-            callerName = AppState.Settings.uka;
+            activeCallId = int.Parse(AppState.Settings.Text21);
+            callChannel = AppState.Settings.Text22;
+            callerName = AppState.Settings.Text23;
 
-            callDestination = AppState.Settings.ukb;
+            callDestination = AppState.Settings.Text24;
 
             historyAmountBox.Text = callDestination;
             historyFilterLabel.Text = callDestination;
@@ -1066,13 +1066,13 @@ public sealed partial class BillingForm : Form
 
             foreach (object entry in entries)
             {
-                if (((CallRecord)entry).eqc == e.UniqueId)
+                if (((CallRecord)entry).Id == e.UniqueId)
                 {
                     pendingEvents = new Queue();
 
                     foreach (object other in entries)
                     {
-                        if (((CallRecord)other).eqc != e.UniqueId)
+                        if (((CallRecord)other).Id != e.UniqueId)
                             pendingEvents.Enqueue(other);
                     }
 
@@ -1120,9 +1120,9 @@ public sealed partial class BillingForm : Form
         CallRecord record;
         record = new CallRecord();
 
-        record.eqd = name;
-        record.eqc = uniqueId;
-        record.eqe = channel;
+        record.Name = name;
+        record.Id = uniqueId;
+        record.Phone = channel;
 
         pendingEvents.Enqueue(record);
     }
@@ -1158,7 +1158,7 @@ public sealed partial class BillingForm : Form
 
         if (channel == callDestination)
         {
-            serverAddress = record.eqd;
+            serverAddress = record.Name;
         }
     }
 
@@ -1173,8 +1173,8 @@ public sealed partial class BillingForm : Form
             eventHistory.Dequeue();
         }
 
-        record.eqf = name;
-        record.eqd = caller;
+        record.Address = name;
+        record.Name = caller;
 
         eventHistory.Enqueue(record);
     }
@@ -1313,7 +1313,7 @@ public sealed partial class BillingForm : Form
         {
             // loadedItems must be in the same order as unitCodeBox for this index to pick the
             // right item.
-            quantityBox.Text = loadedItems[unitCodeBox.SelectedIndex].qwl.ToString();
+            quantityBox.Text = loadedItems[unitCodeBox.SelectedIndex].Quantity.ToString();
             UpdateLineTotal();
         }
     }

@@ -10,7 +10,7 @@ using System.Runtime.Serialization;
 
 #endregion
 
-[ToolboxBitmapAttribute(typeof(ExportOptions), "report.bmp")]
+[ToolboxBitmapAttribute(typeof(CrystalDecisions.Shared.ExportOptions), "report.bmp")]
 public sealed class CacheableReportSourceAlt : Component, ICachedReport
 {
 	

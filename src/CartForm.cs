@@ -68,30 +68,30 @@ public sealed class CartForm : Form
        // row lands at this index.
        int rowIndex = gridLines.Rows.Count;
        gridLines.Rows.Add();
-       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507017098)].Value = (object) line.bxa.ToString();
-       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507017153)].Value = (object) line.bxc.ToString();
-       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507017214)].Value = (object) line.bxp.ToString();
-       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507017185)].Value = (object) line.bxq.ToString();
-       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507017170)].Value = (object) line.bxe.ToString();
-       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016720)].Value = (object) line.bxf.ToString();
-       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016704)].Value = (object) line.bxg.ToString();
+       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507017098)].Value = (object) line.ProductId.ToString();
+       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507017153)].Value = (object) line.UnitId.ToString();
+       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507017214)].Value = (object) line.Barcode.ToString();
+       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507017185)].Value = (object) line.Sku.ToString();
+       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507017170)].Value = (object) line.Cost.ToString();
+       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016720)].Value = (object) line.Price.ToString();
+       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016704)].Value = (object) line.WholesalePrice.ToString();
        // Total is price less discount percent, times quantity. Price 10, discount 20, quantity 3
        // gives 10 * 0.8 * 3 = 24.
-       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016767)].Value = (object) Math.Round(line.bxf * (1.0 - line.bxg / 100.0) * line.bxe, 2).ToString();
-       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016737)].Value = (object) line.bxr.ToString();
-       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016785)].Value = (object) line.bxd.ToString();
-       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016783)].Value = (object) line.bxh.ToString();
-       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016838)].Value = (object) line.bxl.ToString();
+       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016767)].Value = (object) Math.Round(line.Price * (1.0 - line.WholesalePrice / 100.0) * line.Cost, 2).ToString();
+       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016737)].Value = (object) line.Brand.ToString();
+       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016785)].Value = (object) line.SupplierId.ToString();
+       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016783)].Value = (object) line.RetailPrice.ToString();
+       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016838)].Value = (object) line.Weight.ToString();
        // Tax rate and tax amount are stored as numbers, not strings. Later reads call ToString
        // before parsing.
-       gridLines.Rows[rowIndex].Cells[colTaxRate.Name].Value = (object) line.bxm;
-       gridLines.Rows[rowIndex].Cells[colTaxAmount.Name].Value = (object) line.bxn;
-       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016811)].Value = (object) line.bxi;
+       gridLines.Rows[rowIndex].Cells[colTaxRate.Name].Value = (object) line.Length;
+       gridLines.Rows[rowIndex].Cells[colTaxAmount.Name].Value = (object) line.Width;
+       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016811)].Value = (object) line.IsActive;
        // When bxi is false the expiry cell stays null.
-       if (line.bxi)
-         gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016830)].Value = (object) line.bxj.ToString();
-       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507017145)].Value = (object) line.bxk.ToString();
-       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016885)].Value = (object) line.bxo;
+       if (line.IsActive)
+         gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016830)].Value = (object) line.Name.ToString();
+       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507017145)].Value = (object) line.TaxId.ToString();
+       gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016885)].Value = (object) line.IsService;
      }
    }
    private void GridLines_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -182,19 +182,19 @@ public sealed class CartForm : Form
     {
       // Values are parsed with the current culture, matching the ToString calls that wrote them. A
       // non-numeric cell throws here, during closing.
-      lines[index].bxa = int.Parse(this.gridLines.Rows[index].Cells[ResourceStrings.Lookup(507017098)].Value.ToString());
-      lines[index].bxp = this.gridLines.Rows[index].Cells[ResourceStrings.Lookup(507017214)].Value.ToString();
-      lines[index].bxc = int.Parse(this.gridLines.Rows[index].Cells[ResourceStrings.Lookup(507017153)].Value.ToString());
-      lines[index].bxe = double.Parse(this.gridLines.Rows[index].Cells[ResourceStrings.Lookup(507017170)].Value.ToString());
-      lines[index].bxf = double.Parse(this.gridLines.Rows[index].Cells[ResourceStrings.Lookup(507016720)].Value.ToString());
-      lines[index].bxg = double.Parse(this.gridLines.Rows[index].Cells[ResourceStrings.Lookup(507016704)].Value.ToString());
-      lines[index].bxd = int.Parse(this.gridLines.Rows[index].Cells[ResourceStrings.Lookup(507016785)].Value.ToString());
-      lines[index].bxh = double.Parse(this.gridLines.Rows[index].Cells[ResourceStrings.Lookup(507016783)].Value.ToString());
-      lines[index].bxm = double.Parse(this.gridLines.Rows[index].Cells[this.colTaxRate.Name].Value.ToString());
-      lines[index].bxn = double.Parse(this.gridLines.Rows[index].Cells[this.colTaxAmount.Name].Value.ToString());
-      lines[index].bxi = false;
-      lines[index].bxl = double.Parse(this.gridLines.Rows[index].Cells[ResourceStrings.Lookup(507016838)].Value.ToString());
-      lines[index].bxo = true;
+      lines[index].ProductId = int.Parse(this.gridLines.Rows[index].Cells[ResourceStrings.Lookup(507017098)].Value.ToString());
+      lines[index].Barcode = this.gridLines.Rows[index].Cells[ResourceStrings.Lookup(507017214)].Value.ToString();
+      lines[index].UnitId = int.Parse(this.gridLines.Rows[index].Cells[ResourceStrings.Lookup(507017153)].Value.ToString());
+      lines[index].Cost = double.Parse(this.gridLines.Rows[index].Cells[ResourceStrings.Lookup(507017170)].Value.ToString());
+      lines[index].Price = double.Parse(this.gridLines.Rows[index].Cells[ResourceStrings.Lookup(507016720)].Value.ToString());
+      lines[index].WholesalePrice = double.Parse(this.gridLines.Rows[index].Cells[ResourceStrings.Lookup(507016704)].Value.ToString());
+      lines[index].SupplierId = int.Parse(this.gridLines.Rows[index].Cells[ResourceStrings.Lookup(507016785)].Value.ToString());
+      lines[index].RetailPrice = double.Parse(this.gridLines.Rows[index].Cells[ResourceStrings.Lookup(507016783)].Value.ToString());
+      lines[index].Length = double.Parse(this.gridLines.Rows[index].Cells[this.colTaxRate.Name].Value.ToString());
+      lines[index].Width = double.Parse(this.gridLines.Rows[index].Cells[this.colTaxAmount.Name].Value.ToString());
+      lines[index].IsActive = false;
+      lines[index].Weight = double.Parse(this.gridLines.Rows[index].Cells[ResourceStrings.Lookup(507016838)].Value.ToString());
+      lines[index].IsService = true;
     }
     return lines;
   }

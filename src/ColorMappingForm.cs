@@ -42,19 +42,19 @@ public sealed class ColorMappingForm : Form {
     Panel colorPanel;
     public ColorMappingForm() {
         InitializeComponent();
-        // The kjv block runs second, so it shows the color panel and the color columns 4 and 5
+        // The ShowBarcode block runs second, so it shows the color panel and the color columns 4 and 5
         // even when CanCancel hid them.
         if (!RuntimeFlags.CanCancel()) {
             colorPanel.Visible = false;
             categoriesGrid.Columns[4].Visible = false;
             categoriesGrid.Columns[5].Visible = false;
         }
-        if (ConfigLoader.Options.kjv == true) {
+        if (ConfigLoader.Options.ShowBarcode == true) {
             colorPanel.Visible = true;
             categoriesGrid.Columns[4].Visible = true;
             categoriesGrid.Columns[5].Visible = true;
         }
-        if(ConfigLoader.Options.kla == true)
+        if(ConfigLoader.Options.ShowQrCode == true)
         {
             filterLabel.Visible = false;
             filterGroupComboBox.Visible = false;
@@ -64,7 +64,7 @@ public sealed class ColorMappingForm : Form {
         }
     }
     void OnFormLoad(object sender, EventArgs e) {
-        if (ConfigLoader.Options.klh == true)
+        if (ConfigLoader.Options.ShowWebsite == true)
         {
             nameLabel.Text = ResourceStrings.Lookup(507439079);
             titleLabel.Text = ResourceStrings.Lookup(507438596);
@@ -232,8 +232,8 @@ public sealed class ColorMappingForm : Form {
     }
     void SaveCategory() {
         if (nameTextBox.Text != string.Empty) {
-            // A group is required unless kla hid the group controls in the constructor.
-            if (ConfigLoader.Options.kla == true || groupComboBox.SelectedIndex != -1)
+            // A group is required unless ShowQrCode hid the group controls in the constructor.
+            if (ConfigLoader.Options.ShowQrCode == true || groupComboBox.SelectedIndex != -1)
             {
                 CategoryRow category = new CategoryRow();
                 // The placeholder text set by ResetEditor marks a new entry. Id 0 is passed to the

@@ -23,11 +23,11 @@ internal sealed class CustomerRepository
 		string query = ResourceStrings.Lookup(507138916);
 		this.data.myv();
 		this.data.mys.ParameterName = ResourceStrings.Lookup(507139023);
-		this.data.mys.Value = entry.hhe;
+		this.data.mys.Value = entry.Name;
 		this.data.myp.Parameters.Add(this.data.mys);
 		this.data.myy();
 		this.data.mys.ParameterName = ResourceStrings.Lookup(507139065);
-		this.data.mys.Value = entry.hhd;
+		this.data.mys.Value = entry.Id;
 		this.data.myp.Parameters.Add(this.data.mys);
 		this.data.myp.CommandText = query;
 		this.data.myr = this.data.myp.ExecuteReader();
@@ -45,7 +45,7 @@ internal sealed class CustomerRepository
 	/// </summary>
 	public void SaveCustomer(CatalogEntry entry)
 	{
-		if (entry.hhd == 0)
+		if (entry.Id == 0)
 		{
 			this.InsertCustomer(entry);
 		}
@@ -135,10 +135,10 @@ internal sealed class CustomerRepository
 		CatalogEntry result;
 		result = default(CatalogEntry);
 		this.data.myr.Read();
-		result.hhd = int.Parse(this.data.myr[ResourceStrings.Lookup(507049645)].ToString());
-		result.hhe = this.data.myr[ResourceStrings.Lookup(507138765)].ToString();
-		result.hhf = this.data.myr[ResourceStrings.Lookup(507007886)].ToString();
-		result.hhg = bool.Parse(this.data.myr[ResourceStrings.Lookup(507002982)].ToString());
+		result.Id = int.Parse(this.data.myr[ResourceStrings.Lookup(507049645)].ToString());
+		result.Name = this.data.myr[ResourceStrings.Lookup(507138765)].ToString();
+		result.Code = this.data.myr[ResourceStrings.Lookup(507007886)].ToString();
+		result.IsActive = bool.Parse(this.data.myr[ResourceStrings.Lookup(507002982)].ToString());
 		this.data.myr.Close();
 		return result;
 	}
@@ -161,10 +161,10 @@ internal sealed class CustomerRepository
 		{
 			int num = array.Length;
 			Array.Resize<CatalogEntry>(ref array, num + 1);
-			array[num].hhd = int.Parse(this.data.myr[ResourceStrings.Lookup(507049645)].ToString());
-			array[num].hhe = this.data.myr[ResourceStrings.Lookup(507138765)].ToString();
-			array[num].hhf = this.data.myr[ResourceStrings.Lookup(507007886)].ToString();
-			array[num].hhg = bool.Parse(this.data.myr[ResourceStrings.Lookup(507002982)].ToString());
+			array[num].Id = int.Parse(this.data.myr[ResourceStrings.Lookup(507049645)].ToString());
+			array[num].Name = this.data.myr[ResourceStrings.Lookup(507138765)].ToString();
+			array[num].Code = this.data.myr[ResourceStrings.Lookup(507007886)].ToString();
+			array[num].IsActive = bool.Parse(this.data.myr[ResourceStrings.Lookup(507002982)].ToString());
 		}
 		this.data.myr.Close();
 		return array;
@@ -190,10 +190,10 @@ internal sealed class CustomerRepository
 		{
 			int num = array.Length;
 			Array.Resize<CatalogEntry>(ref array, num + 1);
-			array[num].hhd = int.Parse(this.data.myr[ResourceStrings.Lookup(507049645)].ToString());
-			array[num].hhe = this.data.myr[ResourceStrings.Lookup(507138765)].ToString();
-			array[num].hhf = this.data.myr[ResourceStrings.Lookup(507007886)].ToString();
-			array[num].hhg = bool.Parse(this.data.myr[ResourceStrings.Lookup(507002982)].ToString());
+			array[num].Id = int.Parse(this.data.myr[ResourceStrings.Lookup(507049645)].ToString());
+			array[num].Name = this.data.myr[ResourceStrings.Lookup(507138765)].ToString();
+			array[num].Code = this.data.myr[ResourceStrings.Lookup(507007886)].ToString();
+			array[num].IsActive = bool.Parse(this.data.myr[ResourceStrings.Lookup(507002982)].ToString());
 		}
 		this.data.myr.Close();
 		return array;
@@ -206,11 +206,11 @@ internal sealed class CustomerRepository
 		string query = ResourceStrings.Lookup(507138437);
 		this.data.myv();
 		this.data.mys.ParameterName = ResourceStrings.Lookup(507139023);
-		this.data.mys.Value = entry.hhe;
+		this.data.mys.Value = entry.Name;
 		this.data.myp.Parameters.Add(this.data.mys);
 		this.data.myv();
 		this.data.mys.ParameterName = ResourceStrings.Lookup(506998615);
-		this.data.mys.Value = entry.hhf;
+		this.data.mys.Value = entry.Code;
 		this.data.myp.Parameters.Add(this.data.mys);
 		this.data.myp.CommandText = query;
 		this.data.myp.ExecuteNonQuery();
@@ -222,15 +222,15 @@ internal sealed class CustomerRepository
 		string query = ResourceStrings.Lookup(507138559);
 		this.data.myv();
 		this.data.mys.ParameterName = ResourceStrings.Lookup(507139023);
-		this.data.mys.Value = entry.hhe;
+		this.data.mys.Value = entry.Name;
 		this.data.myp.Parameters.Add(this.data.mys);
 		this.data.myv();
 		this.data.mys.ParameterName = ResourceStrings.Lookup(506998615);
-		this.data.mys.Value = entry.hhf;
+		this.data.mys.Value = entry.Code;
 		this.data.myp.Parameters.Add(this.data.mys);
 		this.data.myy();
 		this.data.mys.ParameterName = ResourceStrings.Lookup(507139065);
-		this.data.mys.Value = entry.hhd;
+		this.data.mys.Value = entry.Id;
 		this.data.myp.Parameters.Add(this.data.mys);
 		this.data.myp.CommandText = query;
 		this.data.myp.ExecuteNonQuery();

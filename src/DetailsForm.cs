@@ -76,7 +76,7 @@ public sealed class DetailsForm : System.Windows.Forms.Form {
 			statusTextBox.Visible = false;
 			statusLabel.Visible = false;
 		}
-		if (RuntimeFlags.IsLevelZero() || !ConfigLoader.Options.kkz) {
+		if (RuntimeFlags.IsLevelZero() || !ConfigLoader.Options.ShowWatermark) {
 			accountHeaderLabel.Visible = false;
 			amountLabel.Visible = false;
 			amountTextBox.Visible = false;
@@ -128,38 +128,38 @@ public sealed class DetailsForm : System.Windows.Forms.Form {
 		PriceCalculator calculator = new PriceCalculator();
 		Holding[] holdings;
 		ItemInfo item = calculator.qzb(itemId, out holdings);
-		idTextBox.Text = item.ptt.ToString();
-		nameTextBox.Text = item.ptu;
-		descriptionTextBox.Text = item.ptv;
-		statusTextBox.Text = RecordRepository.StatusMessages[item.puc];
-		// When kla is set, the group comes from the item's own pug. Otherwise it is the group of
+		idTextBox.Text = item.Id.ToString();
+		nameTextBox.Text = item.Name;
+		descriptionTextBox.Text = item.Code;
+		statusTextBox.Text = RecordRepository.StatusMessages[item.Count];
+		// When ShowQrCode is set, the group comes from the item's own pug. Otherwise it is the group of
 		// the item's category, so both boxes always agree.
-		if (ConfigLoader.Options.kla) {
+		if (ConfigLoader.Options.ShowQrCode) {
 			CategoryRepository categories = new CategoryRepository();
-			categoryTextBox.Text = categories.yuy(item.puf).sok;
+			categoryTextBox.Text = categories.yuy(item.Columns).Name;
 			GroupRepository groups = new GroupRepository();
-			groupTextBox.Text = groups.yqa(item.pug).onu;
+			groupTextBox.Text = groups.yqa(item.Rows).onu;
 		} else {
 			CategoryRepository categories = new CategoryRepository();
-			CategoryRow category = categories.yuy(item.puf);
-			categoryTextBox.Text = category.sok;
+			CategoryRow category = categories.yuy(item.Columns);
+			categoryTextBox.Text = category.Name;
 			GroupRepository groups = new GroupRepository();
-			groupTextBox.Text = groups.yqa(category.son).onu;
+			groupTextBox.Text = groups.yqa(category.Count).onu;
 		}
 		// Each radio button that is checked unchecks its siblings on the same page. If both ptw
 		// and ptx are set, only the second kind stays checked.
-		firstKindRadioButton.Checked = item.ptw;
-		secondKindRadioButton.Checked = item.ptx;
-		standardRadioButton.Checked = !item.ptw && !item.ptx;
-		enabledCheckBox.Checked = item.pty;
-		flagCheckBox.Checked = item.pub;
-		trackedCheckBox.Checked = item.puj;
-		quantityTextBox.Text = item.puk.ToString();
+		firstKindRadioButton.Checked = item.IsActive;
+		secondKindRadioButton.Checked = item.IsDefault;
+		standardRadioButton.Checked = !item.IsActive && !item.IsDefault;
+		enabledCheckBox.Checked = item.IsLocked;
+		flagCheckBox.Checked = item.IsPrinted;
+		trackedCheckBox.Checked = item.IsRounded;
+		quantityTextBox.Text = item.Total.ToString();
 		// Clearing first keeps grid row i aligned with pul[i]. The grid allows no user-added rows,
 		// so Rows[i] is the row just added.
 		detailsGrid.Rows.Clear();
-		for (int i = 0; i < item.pul.Length; i++) {
-			var detail = item.pul[i];
+		for (int i = 0; i < item.Items.Length; i++) {
+			var detail = item.Items[i];
 			detailsGrid.Rows.Add();
 			DataGridViewRow row = detailsGrid.Rows[i];
 			// Cells are addressed by column Name. Each lookup must match the Name given to its
@@ -173,18 +173,18 @@ public sealed class DetailsForm : System.Windows.Forms.Form {
 			row.Cells[ResourceStrings.Lookup(507296552)].Value = detail.qwk;
 			row.Cells[ResourceStrings.Lookup(507296536)].Value = detail.qwp;
 			row.Cells[ResourceStrings.Lookup(507141165)].Value = detail.qwo;
-			// The line whose key equals item.pue is shaded khaki. All other lines are white.
-			row.DefaultCellStyle.BackColor = detail.qwi == item.pue ? Color.Khaki : Color.White;
+			// The line whose key equals item.Sequence is shaded khaki. All other lines are white.
+			row.DefaultCellStyle.BackColor = detail.qwi == item.Sequence ? Color.Khaki : Color.White;
 		}
-		amountTextBox.Text = item.pui.ToString();
+		amountTextBox.Text = item.Rate.ToString();
 		RecordRepository records = new RecordRepository();
-		recordTextBox.Text = records.GetRecord(item.puh).dec.ToString();
-		if (ConfigLoader.Options.klg) {
+		recordTextBox.Text = records.GetRecord(item.Precision).dec.ToString();
+		if (ConfigLoader.Options.ShowEmail) {
 			// The grid binds the first table of the returned set. Designer columns pick up fields
 			// through their DataPropertyName.
-			componentsGrid.DataSource = calculator.ysw(item.ptt).Tables[0];
+			componentsGrid.DataSource = calculator.ysw(item.Id).Tables[0];
 		} else {
-			componentsGrid.DataSource = calculator.ysk(item.ptt).Tables[0];
+			componentsGrid.DataSource = calculator.ysk(item.Id).Tables[0];
 		}
 	}
 
@@ -206,7 +206,7 @@ public sealed class DetailsForm : System.Windows.Forms.Form {
 
 	private void DetailsForm_Load(object sender, EventArgs e) {
 		// Runs at Load, after the constructor, so these captions replace the designer texts.
-		if (ConfigLoader.Options.klh) {
+		if (ConfigLoader.Options.ShowWebsite) {
 			nameLabel.Text = ResourceStrings.Lookup(507138113);
 			descriptionLabel.Text = ResourceStrings.Lookup(507138146);
 			groupLabel.Text = RuntimeFlags.StatusText;

@@ -468,11 +468,11 @@ internal sealed class UserRepository
 		string query = ResourceStrings.Lookup(506995373);
 		command.myv();
 		command.mys.ParameterName = ResourceStrings.Lookup(506994983);
-		command.mys.Value = user.avp;
+		command.mys.Value = user.ContactName;
 		command.myp.Parameters.Add(command.mys);
 		command.myy();
 		command.mys.ParameterName = ResourceStrings.Lookup(506995562);
-		command.mys.Value = user.avo;
+		command.mys.Value = user.ContactId;
 		command.myp.Parameters.Add(command.mys);
         command.myp.CommandText = query;
         command.myr = command.myp.ExecuteReader();
@@ -485,7 +485,7 @@ internal sealed class UserRepository
 		
 	public void SaveUser(RateInfo user)
                         {
-		if(user.avo == 0)
+		if(user.ContactId == 0)
 			InsertUser(user);
 		else
 			UpdateUser(user);
@@ -497,15 +497,15 @@ internal sealed class UserRepository
 		string query = ResourceStrings.Lookup(506994852);
 		command.myv();
 		command.mys.ParameterName = ResourceStrings.Lookup(506994983);
-		command.mys.Value = user.avp;
+		command.mys.Value = user.ContactName;
 		command.myp.Parameters.Add(command.mys);
 		command.mza();
 		command.mys.ParameterName = ResourceStrings.Lookup(506998586);
-		command.mys.Value = user.avq;
+		command.mys.Value = user.Balance;
 		command.myp.Parameters.Add(command.mys);
 		command.myv();
 		command.mys.ParameterName = ResourceStrings.Lookup(506998615);
-		command.mys.Value = user.avr;
+		command.mys.Value = user.Email;
 		command.myp.Parameters.Add(command.mys);
 
         command.myp.CommandText = query;
@@ -518,19 +518,19 @@ internal sealed class UserRepository
 		string query = ResourceStrings.Lookup(506998616);
 		command.myv();
 		command.mys.ParameterName = ResourceStrings.Lookup(506994983);
-		command.mys.Value = user.avp;
+		command.mys.Value = user.ContactName;
 		command.myp.Parameters.Add(command.mys);
         command.mza();
         command.mys.ParameterName = ResourceStrings.Lookup(506998586);
-        command.mys.Value = user.avq;
+        command.mys.Value = user.Balance;
         command.myp.Parameters.Add(command.mys);
         command.myv();
         command.mys.ParameterName = ResourceStrings.Lookup(506998615);
-        command.mys.Value = user.avr;
+        command.mys.Value = user.Email;
         command.myp.Parameters.Add(command.mys);
         command.myy();
         command.mys.ParameterName = ResourceStrings.Lookup(506995562);
-        command.mys.Value = user.avo;
+        command.mys.Value = user.ContactId;
         command.myp.Parameters.Add(command.mys);
         command.myp.CommandText = query;
         command.myp.ExecuteNonQuery();
@@ -582,11 +582,11 @@ internal sealed class UserRepository
 
         command.myr.Read();
 
-        user.avo = int.Parse(command.myr[ResourceStrings.Lookup(506996125)].ToString());
-        user.avp = command.myr[ResourceStrings.Lookup(506994782)].ToString();
-        user.avq = double.Parse(command.myr[ResourceStrings.Lookup(506994806)].ToString());
-        user.avr = command.myr[ResourceStrings.Lookup(507007886)].ToString();
-        user.avs = bool.Parse(command.myr[ResourceStrings.Lookup(507002982)].ToString());
+        user.ContactId = int.Parse(command.myr[ResourceStrings.Lookup(506996125)].ToString());
+        user.ContactName = command.myr[ResourceStrings.Lookup(506994782)].ToString();
+        user.Balance = double.Parse(command.myr[ResourceStrings.Lookup(506994806)].ToString());
+        user.Email = command.myr[ResourceStrings.Lookup(507007886)].ToString();
+        user.IsActive = bool.Parse(command.myr[ResourceStrings.Lookup(507002982)].ToString());
         command.myr.Close();
 		return user;
 	}
@@ -603,11 +603,11 @@ internal sealed class UserRepository
         {
             int count = users.Length;
             Array.Resize(ref users, count + 1);
-            users[count].avo = int.Parse(command.myr[ResourceStrings.Lookup(506996125)].ToString());
-            users[count].avp = command.myr[ResourceStrings.Lookup(506994782)].ToString();
-            users[count].avq = double.Parse(command.myr[ResourceStrings.Lookup(506994806)].ToString());
-            users[count].avr = command.myr[ResourceStrings.Lookup(507007886)].ToString();
-            users[count].avs = bool.Parse(command.myr[ResourceStrings.Lookup(507002982)].ToString());
+            users[count].ContactId = int.Parse(command.myr[ResourceStrings.Lookup(506996125)].ToString());
+            users[count].ContactName = command.myr[ResourceStrings.Lookup(506994782)].ToString();
+            users[count].Balance = double.Parse(command.myr[ResourceStrings.Lookup(506994806)].ToString());
+            users[count].Email = command.myr[ResourceStrings.Lookup(507007886)].ToString();
+            users[count].IsActive = bool.Parse(command.myr[ResourceStrings.Lookup(507002982)].ToString());
         }
 
 		command.myr.Close();

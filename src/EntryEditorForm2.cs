@@ -374,7 +374,7 @@ private bool IsWithinLimit()
 	{
 		// With this option off there is no limit; with it on, saving stops once 50 documents are
 		// stored.
-		if (!ConfigLoader.Options.kjj)
+		if (!ConfigLoader.Options.ShowLogo)
 		{
 			return true;
 		}

@@ -32,11 +32,11 @@ internal sealed class EntryRepository
     {
         EntryRepository byt = new EntryRepository();
         Record3 ldto = byt.GetRecord(asIDO);
-        currentGroupId = ldto.spe;
-        currentCategoryId = ldto.spf;
-        currentTitle = ldto.spc;
-        currentLevel = ldto.spg;
-        currentSortOrder = ldto.sph;
+        currentGroupId = ldto.Year;
+        currentCategoryId = ldto.Month;
+        currentTitle = ldto.Name;
+        currentLevel = ldto.Day;
+        currentSortOrder = ldto.Sequence;
         RuntimeFlags.Message = AppState.ResolvePrinterName();
         currentId = asIDO;
     }
@@ -83,17 +83,17 @@ internal sealed class EntryRepository
 
         sql.myv();
         sql.mys.ParameterName = "@ProcessName";
-        sql.mys.Value = altb.spc;
+        sql.mys.Value = altb.Name;
         sql.myp.Parameters.Add(sql.mys);
 
         sql.myv();
         sql.mys.ParameterName = "@ProcessCode";
-        sql.mys.Value = altb.spd;
+        sql.mys.Value = altb.Code;
         sql.myp.Parameters.Add(sql.mys);
 
         sql.myy();
         sql.mys.ParameterName = "@T_UserID";
-        sql.mys.Value = altb.spb;
+        sql.mys.Value = altb.Id;
         sql.myp.Parameters.Add(sql.mys);
 
         sql.myp.CommandText = ts;
@@ -202,7 +202,7 @@ internal sealed class EntryRepository
     /// </summary>
     public void SaveRecord(Record3 altb)
     {
-        if (altb.spb == 0)
+        if (altb.Id == 0)
         {
             InsertRecord(altb);
         }
@@ -211,9 +211,9 @@ internal sealed class EntryRepository
             UpdateRecord(altb);
             // When the saved record is the selected one, the static selection is reloaded so the
             // Get accessors return the values just written.
-            if (altb.spb == GetCurrentId())
+            if (altb.Id == GetCurrentId())
             {
-                SelectCurrent(altb.spb);
+                SelectCurrent(altb.Id);
             }
         }
     }
@@ -615,16 +615,16 @@ internal sealed class EntryRepository
         Record3 leL_Prc_StandardProcessesMaster;
         leL_Prc_StandardProcessesMaster = new Record3();
         sql.myr.Read();
-        leL_Prc_StandardProcessesMaster.spb = int.Parse(sql.myr["T_UserID"].ToString());
-        leL_Prc_StandardProcessesMaster.spf = int.Parse(sql.myr["Edit_UserID"].ToString());
-        leL_Prc_StandardProcessesMaster.spg = int.Parse(sql.myr["Custom_ID"].ToString());
-        leL_Prc_StandardProcessesMaster.sph = int.Parse(sql.myr["ProcessDate"].ToString());
-        leL_Prc_StandardProcessesMaster.spe = int.Parse(sql.myr["ProcessID"].ToString());
-        leL_Prc_StandardProcessesMaster.spc = sql.myr["ProcessName"].ToString();
-        leL_Prc_StandardProcessesMaster.spd = sql.myr["ProcessCode"].ToString();
+        leL_Prc_StandardProcessesMaster.Id = int.Parse(sql.myr["T_UserID"].ToString());
+        leL_Prc_StandardProcessesMaster.Month = int.Parse(sql.myr["Edit_UserID"].ToString());
+        leL_Prc_StandardProcessesMaster.Day = int.Parse(sql.myr["Custom_ID"].ToString());
+        leL_Prc_StandardProcessesMaster.Sequence = int.Parse(sql.myr["ProcessDate"].ToString());
+        leL_Prc_StandardProcessesMaster.Year = int.Parse(sql.myr["ProcessID"].ToString());
+        leL_Prc_StandardProcessesMaster.Name = sql.myr["ProcessName"].ToString();
+        leL_Prc_StandardProcessesMaster.Code = sql.myr["ProcessCode"].ToString();
         // bool.Parse accepts only "True" or "False", ignoring case and surrounding whitespace. A
         // value whose string form is "1" or "0" throws.
-        leL_Prc_StandardProcessesMaster.spi = bool.Parse(sql.myr["PROCESSDATALONG"].ToString());
+        leL_Prc_StandardProcessesMaster.IsClosed = bool.Parse(sql.myr["PROCESSDATALONG"].ToString());
         sql.myr.Close();
         return leL_Prc_StandardProcessesMaster;
     }
@@ -645,14 +645,14 @@ internal sealed class EntryRepository
             int ai = als0.Length;
             // The array grows by one per row, so index ai is always the new last slot.
             Array.Resize<Record3>(ref als0, ai + 1);
-            als0[ai].spb = int.Parse(sql.myr["T_UserID"].ToString());
-            als0[ai].spf = int.Parse(sql.myr["Edit_UserID"].ToString());
-            als0[ai].spe = int.Parse(sql.myr["ProcessID"].ToString());
-            als0[ai].spg = int.Parse(sql.myr["Custom_ID"].ToString());
-            als0[ai].sph = int.Parse(sql.myr["ProcessDate"].ToString());
-            als0[ai].spc = sql.myr["ProcessName"].ToString();
-            als0[ai].spd = sql.myr["ProcessCode"].ToString();
-            als0[ai].spi = bool.Parse(sql.myr["PROCESSDATALONG"].ToString());
+            als0[ai].Id = int.Parse(sql.myr["T_UserID"].ToString());
+            als0[ai].Month = int.Parse(sql.myr["Edit_UserID"].ToString());
+            als0[ai].Year = int.Parse(sql.myr["ProcessID"].ToString());
+            als0[ai].Day = int.Parse(sql.myr["Custom_ID"].ToString());
+            als0[ai].Sequence = int.Parse(sql.myr["ProcessDate"].ToString());
+            als0[ai].Name = sql.myr["ProcessName"].ToString();
+            als0[ai].Code = sql.myr["ProcessCode"].ToString();
+            als0[ai].IsClosed = bool.Parse(sql.myr["PROCESSDATALONG"].ToString());
 
         }
 
@@ -672,32 +672,32 @@ internal sealed class EntryRepository
 
         sql.myv();
         sql.mys.ParameterName = "@ProcessName";
-        sql.mys.Value = altb.spc;
+        sql.mys.Value = altb.Name;
         sql.myp.Parameters.Add(sql.mys);
 
         sql.myv();
         sql.mys.ParameterName = "@ProcessCode";
-        sql.mys.Value = altb.spd;
+        sql.mys.Value = altb.Code;
         sql.myp.Parameters.Add(sql.mys);
 
         sql.myy();
         sql.mys.ParameterName = "@Edit_UserID";
-        sql.mys.Value = altb.spf;
+        sql.mys.Value = altb.Month;
         sql.myp.Parameters.Add(sql.mys);
 
         sql.myy();
         sql.mys.ParameterName = "@ProcessDate";
-        sql.mys.Value = altb.spe;
+        sql.mys.Value = altb.Year;
         sql.myp.Parameters.Add(sql.mys);
 
         sql.myy();
         sql.mys.ParameterName = "@T_UserID";
-        sql.mys.Value = altb.spg;
+        sql.mys.Value = altb.Day;
         sql.myp.Parameters.Add(sql.mys);
 
         sql.myy();
         sql.mys.ParameterName = "@PROCESSDATALONG";
-        sql.mys.Value = altb.sph;
+        sql.mys.Value = altb.Sequence;
         sql.myp.Parameters.Add(sql.mys);
 
 
@@ -717,33 +717,33 @@ internal sealed class EntryRepository
 
         sql.myv();
         sql.mys.ParameterName = "@ProcessName";
-        sql.mys.Value = altb.spc;
+        sql.mys.Value = altb.Name;
         sql.myp.Parameters.Add(sql.mys);
 
         sql.myv();
         sql.mys.ParameterName = "@ProcessCode";
-        sql.mys.Value = altb.spd;
+        sql.mys.Value = altb.Code;
         sql.myp.Parameters.Add(sql.mys);
 
         sql.myy();
         sql.mys.ParameterName = "@Edit_UserID";
-        sql.mys.Value = altb.spf;
+        sql.mys.Value = altb.Month;
         sql.myp.Parameters.Add(sql.mys);
 
         sql.myy();
         sql.mys.ParameterName = "@ProcessDate";
-        sql.mys.Value = altb.spe;
+        sql.mys.Value = altb.Year;
         sql.myp.Parameters.Add(sql.mys);
 
         sql.myy();
         sql.mys.ParameterName = "@T_UserID";
-        sql.mys.Value = altb.spg;
+        sql.mys.Value = altb.Day;
         sql.myp.Parameters.Add(sql.mys);
 
 
         sql.myy();
         sql.mys.ParameterName = "@PROCESSDATALONG";
-        sql.mys.Value = altb.sph;
+        sql.mys.Value = altb.Sequence;
         sql.myp.Parameters.Add(sql.mys);
 
 
@@ -751,7 +751,7 @@ internal sealed class EntryRepository
         // error is raised.
         sql.myy();
         sql.mys.ParameterName = "@ProcessID";
-        sql.mys.Value = altb.spb;
+        sql.mys.Value = altb.Id;
         sql.myp.Parameters.Add(sql.mys);
 
 

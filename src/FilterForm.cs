@@ -80,9 +80,9 @@ public sealed class FilterForm : Form {
             cmb_usr.Items.Add(item.Id);
         }
 
-        // With kks at zero the branch selector is hidden, and the report calls then send an empty
+        // With Orientation at zero the branch selector is hidden, and the report calls then send an empty
         // branch string.
-        if (ConfigLoader.Options.kks == 0) {
+        if (ConfigLoader.Options.Orientation == 0) {
             cmb_br.Visible = false;
             lbl_br.Visible = false;
         }
@@ -176,9 +176,9 @@ public sealed class FilterForm : Form {
             cmb_sul_bal_0.Items.Add(group.Id);
         }
 
-        // With kla on, children of parent 0 are loaded once here, and they also fill the balance
+        // With ShowQrCode on, children of parent 0 are loaded once here, and they also fill the balance
         // combos. The per-group reload in cmb_sul_acc_0_nam_SelectedIndexChanged is skipped.
-        if (ConfigLoader.Options.kla) {
+        if (ConfigLoader.Options.ShowQrCode) {
             dba_prt(0, new bool[] {true});
 
             rdo_sul_bal.Visible = true;
@@ -329,7 +329,7 @@ public sealed class FilterForm : Form {
 
         if (!(cmb_sul_acc_0_nam.SelectedIndex == -1)) {
             // int.Parse throws if the hidden combo text is not a whole number.
-            if (!ConfigLoader.Options.kla) dba_prt(int.Parse(cmb_sul_acc_0_nam.Text.ToString()), new bool[] { });
+            if (!ConfigLoader.Options.ShowQrCode) dba_prt(int.Parse(cmb_sul_acc_0_nam.Text.ToString()), new bool[] { });
         }
     }
 
@@ -451,9 +451,9 @@ public sealed class FilterForm : Form {
                 branch = cmb_br.Text;
             }
 
-            // klg selects the second launcher set. chk_A4 then chooses between the A4 call and the
+            // ShowEmail selects the second launcher set. chk_A4 then chooses between the A4 call and the
             // dated call that takes the print date.
-            if (ConfigLoader.Options.klg) {
+            if (ConfigLoader.Options.ShowEmail) {
                 if (chk_A4.Checked) {
                     ReportLauncher2.ShowReportByName(sulf_all, branch, detailed, int.Parse(cmb_acc_0_nam.Text.ToString()), rdo_acc_begcls.Checked, rdo_sales_remaining.Checked, rdo_sul_bal.Checked, GetSelectedIds());
                 } else {
@@ -492,7 +492,7 @@ public sealed class FilterForm : Form {
             branch = cmb_br.Text;
         }
 
-        if (ConfigLoader.Options.klg) {
+        if (ConfigLoader.Options.ShowEmail) {
             if (chk_A4.Checked) {
                 ReportLauncher2.ShowReportById(chk_sul_all_showzero.Checked, levelId, branch, detailed, rdo_acc_begcls.Checked, rdo_sales_remaining.Checked, rdo_sul_bal.Checked, GetSelectedIds());
             } else {

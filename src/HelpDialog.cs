@@ -136,7 +136,7 @@ public sealed class HelpDialog : Form
             testTotal.Visible = false;
             txtAddition.Visible = false;
         }
-        if (!ConfigLoader.Options.kkn)
+        if (!ConfigLoader.Options.ShowCurrency)
         {
             btnFreeInvoice.Visible = false;
         }
@@ -166,7 +166,7 @@ public sealed class HelpDialog : Form
         NextPriceLevel();
         employeeId = EntryRepository.GetCurrentGroupId();
         AccountLookup lookup = new AccountLookup();
-        labelEmployeeName.Text = lookup.GetById(EntryRepository.GetCurrentGroupId()).ett;
+        labelEmployeeName.Text = lookup.GetById(EntryRepository.GetCurrentGroupId()).AccountName;
         employeeName = labelEmployeeName.Text;
         RecordRepository4 records = new RecordRepository4();
         BalanceInfo[] balances = records.GetFilteredRecords(new bool[0]);
@@ -192,7 +192,7 @@ public sealed class HelpDialog : Form
             listBoxTables.Height = labelTableName.Top - 10;
             cmbHall.SelectedIndex = 0;
         }
-        if (ConfigLoader.Options.kln == 1)
+        if (ConfigLoader.Options.Spacing == 1)
         {
             SaleRepository2 repository = new SaleRepository2();
             btnMuhasabati.Text = SaleRepository2.Labels[2];
@@ -200,7 +200,7 @@ public sealed class HelpDialog : Form
             btnEtar.Text = SaleRepository2.Labels[1];
         }
         if (Thread.CurrentThread.CurrentCulture.Name == ResourceStrings.Lookup(507013939)) btnEtar.Text = ResourceStrings.Lookup(507013927);
-        btnQuickTable.Visible = ConfigLoader.Options.kko;
+        btnQuickTable.Visible = ConfigLoader.Options.ShowExchangeRate;
         printDocumentTables.PrinterSettings.PrinterName = RuntimeFlags.Message;
     }
 
@@ -340,7 +340,7 @@ public sealed class HelpDialog : Form
     private void HelpDialog_Load(object sender, EventArgs e)
     {
         this.WindowState = FormWindowState.Maximized;
-        if (ConfigLoader.Options.klp) OpenCardReader();
+        if (ConfigLoader.Options.ShowSeal) OpenCardReader();
     }
 
     private void horizontal()
@@ -478,7 +478,7 @@ public sealed class HelpDialog : Form
         {
             // A skipped product still uses up its index i, so the names of later buttons keep
             // pointing at the right groupProducts entry.
-            if (AppState.Settings.uhm && !groupProducts[i].IsTaxable)
+            if (AppState.Settings.Option42 && !groupProducts[i].IsTaxable)
             {
                 continue;
             }
@@ -497,12 +497,12 @@ public sealed class HelpDialog : Form
             // characters to get i back.
             button.Name = ResourceStrings.Lookup(507017104) + i;
 
-            if (AppState.Settings.uhn && (groupProducts[i].Count == 0 || groupProducts[i].Items.Length == 1))
+            if (AppState.Settings.Option43 && (groupProducts[i].Count == 0 || groupProducts[i].Items.Length == 1))
             {
                 // currentProduct is set because productUnitPrice reads it. Without this, the
                 // button would show the previous product's price.
                 currentProduct = groupProducts[i];
-                button.Text = groupProducts[i].Name + ResourceStrings.Lookup(507017090) + productUnitPrice(groupProducts[i].Items[0].qwi);
+                button.Text = groupProducts[i].Name + ResourceStrings.Lookup(507017090) + productUnitPrice(groupProducts[i].Items[0].Id);
             }
             else
             {
@@ -549,12 +549,12 @@ public sealed class HelpDialog : Form
         {
             double lableNumber = 0;
             double.TryParse(textNumber.Text.ToString(), out lableNumber);
-            double price = productUnitPrice(currentProduct.Items[0].qwi);
+            double price = productUnitPrice(currentProduct.Items[0].Id);
             // In amount mode the typed figure is money. It is divided by the first unit's qwl and
             // rounded to 3 places; for example, 10 at 4 gives 2.5 units.
             if (!quantityMode && lableNumber != 0)
             {
-                lableNumber = Math.Round(lableNumber / currentProduct.Items[0].qwl, 3);
+                lableNumber = Math.Round(lableNumber / currentProduct.Items[0].Quantity, 3);
             }
             // An empty, unparsable or zero entry counts as one unit.
             if (lableNumber == 0)
@@ -574,10 +574,10 @@ public sealed class HelpDialog : Form
             // Starts at the row count, which is the index Rows.Add will give a new row. A merge
             // replaces it with the matched row.
             int forBreak = dgvProducts.Rows.Count;
-            // With uhp set, a product already in the grid (same product-id value) is merged. Its
+            // With Option45 set, a product already in the grid (same product-id value) is merged. Its
             // quantity is added, and its old discount amount is remembered so the order discount
             // changes only by the difference.
-            if (AppState.Settings.uhp)
+            if (AppState.Settings.Option45)
             {
                 for (int hj = 0; hj < forBreak; hj++)
                 {
@@ -624,9 +624,9 @@ public sealed class HelpDialog : Form
             // bq later parses these cells with int.Parse and double.Parse, so every one gets a
             // value here.
             dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017098)].Value = currentProduct.Level.ToString();
-            dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017153)].Value = currentProduct.Items[0].qwi.ToString();
+            dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017153)].Value = currentProduct.Items[0].Id.ToString();
             dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017214)].Value = currentProduct.Name.ToString();
-            dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017185)].Value = currentProduct.Items[0].qwj.ToString();
+            dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017185)].Value = currentProduct.Items[0].ItemId.ToString();
             dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017170)].Value = lableNumber.ToString();
             dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507016720)].Value = price.ToString();
             dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507016704)].Value = ResourceStrings.Lookup(507010920);
@@ -654,8 +654,8 @@ public sealed class HelpDialog : Form
                 button.Click += new EventHandler(productUnitButton_Click);
                 // Name = 5-character prefix + unit id (qwi). productUnitButton_Click cuts 5
                 // characters to recover the id.
-                button.Name = ResourceStrings.Lookup(507016867) + currentProduct.Items[i].qwi;
-                if (AppState.Settings.uhn) button.Text = currentProduct.Items[i].qwj + ResourceStrings.Lookup(507017090) + productUnitPrice(currentProduct.Items[i].qwi).ToString(); else button.Text = currentProduct.Items[i].qwj;
+                button.Name = ResourceStrings.Lookup(507016867) + currentProduct.Items[i].Id;
+                if (AppState.Settings.Option43) button.Text = currentProduct.Items[i].ItemId + ResourceStrings.Lookup(507017090) + productUnitPrice(currentProduct.Items[i].Id).ToString(); else button.Text = currentProduct.Items[i].ItemId;
                 button.BackColor = Color.Khaki;
 
                 panelUnits.Controls.Add(button);
@@ -708,7 +708,7 @@ public sealed class HelpDialog : Form
         // Falls back to the first unit when no id matches.
         for (int i = 0; i < currentProduct.Items.Length; i++)
         {
-            if (currentProduct.Items[i].qwi == rownumber)
+            if (currentProduct.Items[i].Id == rownumber)
                 index = i;
         }
 
@@ -718,7 +718,7 @@ public sealed class HelpDialog : Form
             MessageBox.Show(MainForm6.GetLocalizedText(ResourceStrings.Lookup(507014039)));
             return;
         }
-        double price = productUnitPrice(currentProduct.Items[index].qwi);
+        double price = productUnitPrice(currentProduct.Items[index].Id);
         double lableNumber = 0;
         double.TryParse(textNumber.Text.ToString(), out lableNumber);
 
@@ -744,13 +744,13 @@ public sealed class HelpDialog : Form
         double discountSum = 0;
         // Merging needs both the same product and the same unit, so different units of one product
         // stay on separate rows.
-        if (AppState.Settings.uhp)
+        if (AppState.Settings.Option45)
         {
             for (int hj = 0; hj < forBreak; hj++)
             {
                 if (dgvProducts.Rows[hj].Cells[ResourceStrings.Lookup(507017098)].Value.ToString() == currentProduct.Level.ToString())
                 {
-                    if (dgvProducts.Rows[hj].Cells[ResourceStrings.Lookup(507017153)].Value.ToString() == currentProduct.Items[index].qwi.ToString())
+                    if (dgvProducts.Rows[hj].Cells[ResourceStrings.Lookup(507017153)].Value.ToString() == currentProduct.Items[index].Id.ToString())
                     {
                         lableNumber += double.Parse(dgvProducts.Rows[hj].Cells[ResourceStrings.Lookup(507017170)].Value.ToString());
                         discountSum = double.Parse(dgvProducts.Rows[hj].Cells[columnDiscountAmount.Name].Value.ToString());
@@ -788,9 +788,9 @@ public sealed class HelpDialog : Form
         }
 
         dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017098)].Value = currentProduct.Level.ToString();
-        dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017153)].Value = currentProduct.Items[index].qwi.ToString();
+        dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017153)].Value = currentProduct.Items[index].Id.ToString();
         dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017214)].Value = currentProduct.Name.ToString();
-        dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017185)].Value = currentProduct.Items[index].qwj.ToString();
+        dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017185)].Value = currentProduct.Items[index].ItemId.ToString();
         dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017170)].Value = lableNumber.ToString();
         dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507016720)].Value = price.ToString();
         dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507016704)].Value = ResourceStrings.Lookup(507010920);
@@ -871,31 +871,31 @@ public sealed class HelpDialog : Form
         int index = 0;
         for (int i = 0; i < currentProduct.Items.Length; i++)
         {
-            if (currentProduct.Items[i].qwi == unit) index = i;
+            if (currentProduct.Items[i].Id == unit) index = i;
         }
         // Level 0 reads qwl, 1 reads qwm, 2 reads qwn and 3 reads qwk. Any other level leaves the
         // price at 0.
         if (priceLevel == 0)
         {
-            result = currentProduct.Items[index].qwl;
+            result = currentProduct.Items[index].Quantity;
         }
         else if (priceLevel == 1)
         {
-            result = currentProduct.Items[index].qwm;
+            result = currentProduct.Items[index].Price;
         }
         else if (priceLevel == 2)
         {
-            result = currentProduct.Items[index].qwn;
+            result = currentProduct.Items[index].Cost;
         }
         else if (priceLevel == 3)
         {
-            result = currentProduct.Items[index].qwk;
+            result = currentProduct.Items[index].Name;
         }
 
-        // With uik set and a rounded product, the stored price is taken to include Total percent
+        // With Option66 set and a rounded product, the stored price is taken to include Total percent
         // and is reduced to the net amount. For example, 115 with Total 15 gives 115 / 115 * 100 =
         // 100.00.
-        if (AppState.Settings.uik && currentProduct.IsRounded)
+        if (AppState.Settings.Option66 && currentProduct.IsRounded)
         {
             result /= (100 + currentProduct.Total);
             result = Math.Round(result * 100, 2);
@@ -1312,8 +1312,8 @@ public sealed class HelpDialog : Form
     private bool testElexces()
     {
         SaleRepository3 sales = new SaleRepository3();
-        // With kjj set, saving stops once the stored number reaches 50.
-        if (ConfigLoader.Options.kjj && sales.ReadStoredNumber() >= 50)
+        // With ShowLogo set, saving stops once the stored number reaches 50.
+        if (ConfigLoader.Options.ShowLogo && sales.ReadStoredNumber() >= 50)
         {
             MessageBox.Show(MainForm6.GetLocalizedText(ResourceStrings.Lookup(507013656)));
             return false;
@@ -1439,7 +1439,7 @@ public sealed class HelpDialog : Form
             {
                 labelNumber.Text = recNo.ToString();
 
-                if (AppState.Settings.ujd) MessageBox.Show(MainForm6.GetLocalizedText(ResourceStrings.Lookup(507013775)) + invoice.Note);
+                if (AppState.Settings.Option80) MessageBox.Show(MainForm6.GetLocalizedText(ResourceStrings.Lookup(507013775)) + invoice.Note);
 
                 dgvProducts.Rows.Clear();
                 AvalibleSFRTeplet();
@@ -1484,9 +1484,9 @@ public sealed class HelpDialog : Form
         else
         {
             panelKind.Visible = false;
-            btnMuhasabati.Visible = ConfigLoader.Options.kkm;
-            btnEtar.Visible = ConfigLoader.Options.kkl;
-            btnFreeInvoice.Visible = ConfigLoader.Options.kkn;
+            btnMuhasabati.Visible = ConfigLoader.Options.ShowLineNumbers;
+            btnEtar.Visible = ConfigLoader.Options.ShowPrintTime;
+            btnFreeInvoice.Visible = ConfigLoader.Options.ShowCurrency;
             listBoxTables.SelectedIndex = -1;
             labelTableName.ResetText();
             tableInvoiceId = 0;
@@ -1640,7 +1640,7 @@ public sealed class HelpDialog : Form
             panelCustomer.Visible = false;
             btnPakage.Visible = RuntimeFlags.HasItems();
             btnEtar.Visible = RuntimeFlags.IsLocked();
-            btnFreeInvoice.Visible = ConfigLoader.Options.kkn;
+            btnFreeInvoice.Visible = ConfigLoader.Options.ShowCurrency;
             txtAddition.Text = ResourceStrings.Lookup(507010920);
             txtAddition.Enabled = false;
         }
@@ -1728,9 +1728,9 @@ public sealed class HelpDialog : Form
         int recNo = sales.SaveInvoice(out invoice.Id, invoice, lines);
         invoice.Number = recNo;
         Cursor = Cursors.Default;
-        // With ujb, a record dialog follows a print in mode -1. Otherwise the invoice prints in
+        // With Option78, a record dialog follows a print in mode -1. Otherwise the invoice prints in
         // mode 2. The drawer opens only for closed invoices.
-        if (AppState.Settings.ujb)
+        if (AppState.Settings.Option78)
         {
             ReceiptPrintForm printer = new ReceiptPrintForm();
             if (printer.ExecutePrint(-1, true, invoice, lines))
@@ -1739,7 +1739,7 @@ public sealed class HelpDialog : Form
                 record.ShowDialog();
                 if (invoice.IsClosed)
                 {
-                    if (AppState.Settings.ujd) MessageBox.Show(MainForm6.GetLocalizedText(ResourceStrings.Lookup(507013775)) + invoice.Note);
+                    if (AppState.Settings.Option80) MessageBox.Show(MainForm6.GetLocalizedText(ResourceStrings.Lookup(507013775)) + invoice.Note);
                     ReceiptPrintForm.OpenCashDrawer();
                 }
                 dgvProducts.Rows.Clear();
@@ -1756,7 +1756,7 @@ public sealed class HelpDialog : Form
                 if (invoice.IsClosed)
                 {
                     ReceiptPrintForm.OpenCashDrawer();
-                    if (AppState.Settings.ujd) MessageBox.Show(MainForm6.GetLocalizedText(ResourceStrings.Lookup(507013775)) + invoice.Note);
+                    if (AppState.Settings.Option80) MessageBox.Show(MainForm6.GetLocalizedText(ResourceStrings.Lookup(507013775)) + invoice.Note);
                 }
                 dgvProducts.Rows.Clear();
                 AvalibleSFRTeplet();
@@ -2162,7 +2162,7 @@ public sealed class HelpDialog : Form
 
     /// <summary>
     /// Adds or merges a product found by barcode text, from the barcode box or the serial scanner.
-    /// Unlike the button paths, merging here does not depend on uhp.
+    /// Unlike the button paths, merging here does not depend on Option45.
     /// </summary>
     void searchForClient(string barkod)
     {
@@ -2185,16 +2185,16 @@ public sealed class HelpDialog : Form
 
             for (int fr = 0; fr < prod_pt.Items.Length; fr++)
             {
-                if (prod_pt.Items[fr].qwi.ToString() == num) Number_index = fr;
+                if (prod_pt.Items[fr].Id.ToString() == num) Number_index = fr;
             }
             // currentProduct is set before productUnitPrice, which prices through it.
             currentProduct = prod_pt;
             // The level price overwrites qwl on this loaded copy, so every later qwl read in this
             // method is the level price.
-            prod_pt.Items[Number_index].qwl = productUnitPrice(prod_pt.Items[Number_index].qwi);
+            prod_pt.Items[Number_index].Quantity = productUnitPrice(prod_pt.Items[Number_index].Id);
             if (!quantityMode && mit_num != 0)
             {
-                mit_num = Math.Round(mit_num / prod_pt.Items[Number_index].qwl, 3);
+                mit_num = Math.Round(mit_num / prod_pt.Items[Number_index].Quantity, 3);
             }
 
             if (mit_num == 0)
@@ -2203,7 +2203,7 @@ public sealed class HelpDialog : Form
             double ta = 0;
 
             double.TryParse(testTotal.Text.ToString(), out ta);
-            testTotal.Text = Math.Round(ta + prod_pt.Items[Number_index].qwl * mit_num, 2).ToString();
+            testTotal.Text = Math.Round(ta + prod_pt.Items[Number_index].Quantity * mit_num, 2).ToString();
             textNumber.ResetText();
 
             #region first
@@ -2239,15 +2239,15 @@ public sealed class HelpDialog : Form
             dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507017214)].Value = prod_pt.Name.ToString();
             RecordRepository units = new RecordRepository();
             dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507017153)].Value = num;
-            dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507017185)].Value = units.GetRecord(int.Parse(num)).dec;
+            dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507017185)].Value = units.GetRecord(int.Parse(num)).Name;
 
             dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507017170)].Value = mit_num.ToString();
-            dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507016720)].Value = prod_pt.Items[Number_index].qwl.ToString();
+            dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507016720)].Value = prod_pt.Items[Number_index].Quantity.ToString();
             dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507016704)].Value = ResourceStrings.Lookup(507010920);
-            dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507016767)].Value = Math.Round(prod_pt.Items[Number_index].qwl * mit_num, 2).ToString();
+            dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507016767)].Value = Math.Round(prod_pt.Items[Number_index].Quantity * mit_num, 2).ToString();
             dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507016737)].Value = employeeName.ToString();
             dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507016785)].Value = employeeId.ToString();
-            dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507016783)].Value = Math.Round(prod_pt.Items[Number_index].qwl, 2).ToString();
+            dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507016783)].Value = Math.Round(prod_pt.Items[Number_index].Quantity, 2).ToString();
             dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507017145)].Value = ResourceStrings.Lookup(507010920);
 
             dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507016811)].Value = false;
@@ -2407,10 +2407,10 @@ public sealed class HelpDialog : Form
             }
             else
             {
-                // Unless uie is set, an occupied table shows its lines when the grid is empty or
+                // Unless Option60 is set, an occupied table shows its lines when the grid is empty or
                 // is only showing another loaded table. Otherwise the lines already rung up stay,
                 // so they can be added to it.
-                if (!AppState.Settings.uie && (dgvProducts.Rows.Count == 0 || dgvProducts.Rows.Count > 0 && loadedTableInvoice > 0))
+                if (!AppState.Settings.Option60 && (dgvProducts.Rows.Count == 0 || dgvProducts.Rows.Count > 0 && loadedTableInvoice > 0))
                 {
                     StopAddingToTable();
                 }
@@ -2690,12 +2690,12 @@ public sealed class HelpDialog : Form
         ReceiptPrintForm.OpenCashDrawer();
         ReceiptPrintForm printer = new ReceiptPrintForm();
 
-        // Prints when the setting uhu asks for it or the caller forces it. The cash drawer opens
+        // Prints when the setting Option50 asks for it or the caller forces it. The cash drawer opens
         // either way.
-        if (AppState.Settings.uhu | forcePrint) printer.ExecutePrint(6, confirm, searchVisit, lines);
+        if (AppState.Settings.Option50 | forcePrint) printer.ExecutePrint(6, confirm, searchVisit, lines);
 
         labelNumber.Text = tableInvoiceId.ToString();
-        if (AppState.Settings.ujd) MessageBox.Show(MainForm6.GetLocalizedText(ResourceStrings.Lookup(507013775)) + searchVisit.Note);
+        if (AppState.Settings.Option80) MessageBox.Show(MainForm6.GetLocalizedText(ResourceStrings.Lookup(507013775)) + searchVisit.Note);
 
         tableInvoiceId = 0;
         tableId = 0;
@@ -2796,7 +2796,7 @@ public sealed class HelpDialog : Form
         Font titleFont = new Font(ResourceStrings.Lookup(507007745), 4f, FontStyle.Italic, GraphicsUnit.Millimeter);
         int y = 5;
         FormDataStore store = new FormDataStore();
-        e.Graphics.DrawString(store.LoadRecord().poa, titleFont, Brushes.Black, 15f, y, format);
+        e.Graphics.DrawString(store.LoadRecord().Name, titleFont, Brushes.Black, 15f, y, format);
         y += 24;
         e.Graphics.DrawString(ResourceStrings.Lookup(507013180), titleFont, Brushes.Black, 50f, y, format);
         SaleRepository2 sales = new SaleRepository2();
@@ -3075,7 +3075,7 @@ public sealed class HelpDialog : Form
             txtAccountCode.Text = account.Code.ToString();
             txtAccountDescription.Text = account.Description.ToString();
             txtAccountUnit.Text = account.Unit.ToString();
-            txtAccountExtra.Text = account.pop.ToString();
+            txtAccountExtra.Text = account.Description.ToString();
         }
     }
 

@@ -81,7 +81,7 @@ internal sealed class InvoiceRepository
 	public int SaveInvoice(InvoiceHeader header, InvoiceLine[] lines, string reportKey, bool[] options)
 	{
 		// An hgx of 0 marks an invoice not yet stored.
-		if (header.hgx == 0)
+		if (header.ShiftId == 0)
 		{
 			this.InsertInvoice(ref header, lines);
 		}
@@ -94,12 +94,12 @@ internal sealed class InvoiceRepository
 		// An empty options array skips the totals step; a null one throws here.
 		if (options.Length > 0 && options[0])
 		{
-			this.UpdateTotals(header.hgx);
+			this.UpdateTotals(header.ShiftId);
 		}
 
 		// The report is built and shown after every save, whether it was an insert or an update.
-		this.ShowReport(header.hgx, header.hhb, reportKey);
-		return header.hgx;
+		this.ShowReport(header.ShiftId, header.Cashier, reportKey);
+		return header.ShiftId;
 	}
 
 	/// <summary>
@@ -147,25 +147,25 @@ internal sealed class InvoiceRepository
 		string query = ResourceStrings.Lookup(507319729);
 		this.data.myy();
 		this.data.mys.ParameterName = ResourceStrings.Lookup(507076029);
-		this.data.mys.Value = header.hhb;
+		this.data.mys.Value = header.Cashier;
 		this.data.myp.Parameters.Add(this.data.mys);
 		this.data.myz();
 		// Only the date part of hgy is stored, so the time of day is dropped; UpdateInvoice does
 		// the same.
-		this.data.mys.Value = header.hgy.Date;
+		this.data.mys.Value = header.StartTime.Date;
 		this.data.mys.ParameterName = ResourceStrings.Lookup(507050750);
 		this.data.myp.Parameters.Add(this.data.mys);
 		this.data.mza();
 		this.data.mys.ParameterName = ResourceStrings.Lookup(507319357);
-		this.data.mys.Value = header.hgz;
+		this.data.mys.Value = header.OpeningCash;
 		this.data.myp.Parameters.Add(this.data.mys);
 		this.data.mza();
 		this.data.mys.ParameterName = ResourceStrings.Lookup(507319329);
-		this.data.mys.Value = header.hha;
+		this.data.mys.Value = header.ClosingCash;
 		this.data.myp.Parameters.Add(this.data.mys);
 		this.data.myv();
 		this.data.mys.ParameterName = ResourceStrings.Lookup(506998615);
-		this.data.mys.Value = header.hhc;
+		this.data.mys.Value = header.Notes;
 		this.data.myp.Parameters.Add(this.data.mys);
 		this.data.myy();
 		this.data.mys.ParameterName = ResourceStrings.Lookup(507050309);
@@ -179,8 +179,8 @@ internal sealed class InvoiceRepository
 		this.data.myp.ExecuteNonQuery();
 		// GetCountForUser clears the parameters, so it must run after ExecuteNonQuery has used
 		// them.
-		header.hgx = this.GetCountForUser();
-		this.SaveLines(header.hgx, lines);
+		header.ShiftId = this.GetCountForUser();
+		this.SaveLines(header.ShiftId, lines);
 	}
 
 
@@ -197,21 +197,21 @@ internal sealed class InvoiceRepository
 			string query;
 			// With ddu set, the reference comes from PriceCalculator on ddn and ddv, with ddq
 			// choosing the method. Otherwise a positive ddw is reused, and anything else gives 0.
-			if (line.ddu)
+			if (line.IsConfirmed)
 			{
 				PriceCalculator calculator = new PriceCalculator();
-				if (line.ddq == 0)
+				if (line.Method == 0)
 				{
-					refId = calculator.ytz(line.ddn, line.ddv);
+					refId = calculator.ytz(line.PaymentId, line.Reference);
 				}
 				else
 				{
-					refId = calculator.yuc(line.ddn, line.ddv);
+					refId = calculator.yuc(line.PaymentId, line.Reference);
 				}
 			}
-			else if (line.ddw > 0)
+			else if (line.BankId > 0)
 			{
-				refId = line.ddw;
+				refId = line.BankId;
 			}
 			else
 			{
@@ -225,19 +225,19 @@ internal sealed class InvoiceRepository
 			this.data.myp.Parameters.Add(this.data.mys);
 			this.data.myy();
 			this.data.mys.ParameterName = ResourceStrings.Lookup(507086149);
-			this.data.mys.Value = line.ddn;
+			this.data.mys.Value = line.PaymentId;
 			this.data.myp.Parameters.Add(this.data.mys);
 			this.data.myy();
 			this.data.mys.ParameterName = ResourceStrings.Lookup(507075751);
-			this.data.mys.Value = line.ddp;
+			this.data.mys.Value = line.AccountId;
 			this.data.myp.Parameters.Add(this.data.mys);
 			this.data.mza();
 			this.data.mys.ParameterName = ResourceStrings.Lookup(507075798);
 			// ddq picks which of the two quantity parameters receives ddr, and the other gets 0.
 			// With ddq 1 and ddr 3.5 the pair is (0, 3.5); a ddq other than 0 or 1 puts 0 in both.
-			if (line.ddq == 0)
+			if (line.Method == 0)
 			{
-				this.data.mys.Value = line.ddr;
+				this.data.mys.Value = line.Amount;
 			}
 			else
 			{
@@ -246,9 +246,9 @@ internal sealed class InvoiceRepository
 			this.data.myp.Parameters.Add(this.data.mys);
 			this.data.mza();
 			this.data.mys.ParameterName = ResourceStrings.Lookup(507346803);
-			if (line.ddq == 1)
+			if (line.Method == 1)
 			{
-				this.data.mys.Value = line.ddr;
+				this.data.mys.Value = line.Amount;
 			}
 			else
 			{
@@ -257,15 +257,15 @@ internal sealed class InvoiceRepository
 			this.data.myp.Parameters.Add(this.data.mys);
 			this.data.myy();
 			this.data.mys.ParameterName = ResourceStrings.Lookup(507050102);
-			this.data.mys.Value = line.ddo;
+			this.data.mys.Value = line.InvoiceId;
 			this.data.myp.Parameters.Add(this.data.mys);
 			this.data.mza();
 			this.data.mys.ParameterName = ResourceStrings.Lookup(507050104);
-			this.data.mys.Value = line.dds;
+			this.data.mys.Value = line.Fee;
 			this.data.myp.Parameters.Add(this.data.mys);
 			this.data.mza();
 			this.data.mys.ParameterName = ResourceStrings.Lookup(507050141);
-			this.data.mys.Value = line.ddt;
+			this.data.mys.Value = line.Change;
 			this.data.myp.Parameters.Add(this.data.mys);
 			this.data.myy();
 			this.data.mys.ParameterName = ResourceStrings.Lookup(507050125);
@@ -274,7 +274,7 @@ internal sealed class InvoiceRepository
 			this.data.myp.CommandText = query;
 			// A ddq of -1 skips the insert. Such a line still went through the refId step above,
 			// including the PriceCalculator call when ddu is set.
-			if (line.ddq != -1)
+			if (line.Method != -1)
 			{
 				this.data.myp.ExecuteNonQuery();
 			}
@@ -290,24 +290,24 @@ internal sealed class InvoiceRepository
 		this.data.myp.Parameters.Clear();
 		string query = ResourceStrings.Lookup(507319052);
 		this.data.myz();
-		this.data.mys.Value = header.hgy.Date;
+		this.data.mys.Value = header.StartTime.Date;
 		this.data.mys.ParameterName = ResourceStrings.Lookup(507050750);
 		this.data.myp.Parameters.Add(this.data.mys);
 		this.data.mza();
 		this.data.mys.ParameterName = ResourceStrings.Lookup(507319357);
-		this.data.mys.Value = header.hgz;
+		this.data.mys.Value = header.OpeningCash;
 		this.data.myp.Parameters.Add(this.data.mys);
 		this.data.mza();
 		this.data.mys.ParameterName = ResourceStrings.Lookup(507319329);
-		this.data.mys.Value = header.hha;
+		this.data.mys.Value = header.ClosingCash;
 		this.data.myp.Parameters.Add(this.data.mys);
 		this.data.myv();
 		this.data.mys.ParameterName = ResourceStrings.Lookup(506998615);
-		this.data.mys.Value = header.hhc;
+		this.data.mys.Value = header.Notes;
 		this.data.myp.Parameters.Add(this.data.mys);
 		this.data.myy();
 		this.data.mys.ParameterName = ResourceStrings.Lookup(507086164);
-		this.data.mys.Value = header.hgx;
+		this.data.mys.Value = header.ShiftId;
 		this.data.myp.Parameters.Add(this.data.mys);
 		this.data.myp.CommandText = query;
 		this.data.myp.ExecuteNonQuery();
@@ -317,7 +317,7 @@ internal sealed class InvoiceRepository
 		query = ResourceStrings.Lookup(507319147);
 		this.data.myy();
 		this.data.mys.ParameterName = ResourceStrings.Lookup(507086164);
-		this.data.mys.Value = header.hgx;
+		this.data.mys.Value = header.ShiftId;
 		this.data.myp.Parameters.Add(this.data.mys);
 		this.data.myy();
 		this.data.mys.ParameterName = ResourceStrings.Lookup(507050309);
@@ -329,7 +329,7 @@ internal sealed class InvoiceRepository
 		this.data.myp.Parameters.Add(this.data.mys);
 		this.data.myp.CommandText = query;
 		this.data.myp.ExecuteNonQuery();
-		this.ReplaceLines(header.hgx, lines);
+		this.ReplaceLines(header.ShiftId, lines);
 	}
 
 	/// <summary>
@@ -418,15 +418,15 @@ internal sealed class InvoiceRepository
 		this.data.myr = this.data.myp.ExecuteReader();
 		header = default(InvoiceHeader);
 		this.data.myr.Read();
-		header.hgx = int.Parse(this.data.myr[ResourceStrings.Lookup(507085369)].ToString());
-		header.hhb = int.Parse(this.data.myr[ResourceStrings.Lookup(507106680)].ToString());
-		header.hgy = DateTime.Parse(this.data.myr[ResourceStrings.Lookup(507007819)].ToString());
-		header.hhc = this.data.myr[ResourceStrings.Lookup(507007886)].ToString();
-		header.hgz = double.Parse(this.data.myr[ResourceStrings.Lookup(507318939)].ToString());
-		header.hha = double.Parse(this.data.myr[ResourceStrings.Lookup(507318926)].ToString());
+		header.ShiftId = int.Parse(this.data.myr[ResourceStrings.Lookup(507085369)].ToString());
+		header.Cashier = int.Parse(this.data.myr[ResourceStrings.Lookup(507106680)].ToString());
+		header.StartTime = DateTime.Parse(this.data.myr[ResourceStrings.Lookup(507007819)].ToString());
+		header.Notes = this.data.myr[ResourceStrings.Lookup(507007886)].ToString();
+		header.OpeningCash = double.Parse(this.data.myr[ResourceStrings.Lookup(507318939)].ToString());
+		header.ClosingCash = double.Parse(this.data.myr[ResourceStrings.Lookup(507318926)].ToString());
 		// LoadLines reuses the same command, so this reader has to be closed first.
 		this.data.myr.Close();
-		return this.LoadLines(header.hgx);
+		return this.LoadLines(header.ShiftId);
 	}
 
 
@@ -453,10 +453,10 @@ internal sealed class InvoiceRepository
 		{
 			Array.Resize<InvoiceLine>(ref lines, lines.Length + 1);
 			int index = lines.Length - 1;
-			lines[index].ddn = int.Parse(this.data.myr[ResourceStrings.Lookup(507018536)].ToString());
-			lines[index].ddw = int.Parse(this.data.myr[ResourceStrings.Lookup(506987598)].ToString());
-			lines[index].ddo = int.Parse(this.data.myr[ResourceStrings.Lookup(507018587)].ToString());
-			lines[index].ddp = int.Parse(this.data.myr[ResourceStrings.Lookup(507018922)].ToString());
+			lines[index].PaymentId = int.Parse(this.data.myr[ResourceStrings.Lookup(507018536)].ToString());
+			lines[index].BankId = int.Parse(this.data.myr[ResourceStrings.Lookup(506987598)].ToString());
+			lines[index].InvoiceId = int.Parse(this.data.myr[ResourceStrings.Lookup(507018587)].ToString());
+			lines[index].AccountId = int.Parse(this.data.myr[ResourceStrings.Lookup(507018922)].ToString());
 			double secondQty = double.Parse(this.data.myr[ResourceStrings.Lookup(507150166)].ToString());
 			double firstQty = double.Parse(this.data.myr[ResourceStrings.Lookup(507150151)].ToString());
 			// A nonzero second quantity wins and sets ddq to 1; otherwise ddq is 0 with the first
@@ -464,29 +464,29 @@ internal sealed class InvoiceRepository
 			// comes back as ddq 0, and ddq -1 never comes back.
 			if (secondQty != 0)
 			{
-				lines[index].ddr = secondQty;
-				lines[index].ddq = 1;
+				lines[index].Amount = secondQty;
+				lines[index].Method = 1;
 			}
 			else
 			{
-				lines[index].ddr = firstQty;
-				lines[index].ddq = 0;
+				lines[index].Amount = firstQty;
+				lines[index].Method = 0;
 			}
-			lines[index].dds = double.Parse(this.data.myr[ResourceStrings.Lookup(507018656)].ToString());
-			lines[index].ddt = double.Parse(this.data.myr[ResourceStrings.Lookup(507016783)].ToString());
+			lines[index].Fee = double.Parse(this.data.myr[ResourceStrings.Lookup(507018656)].ToString());
+			lines[index].Change = double.Parse(this.data.myr[ResourceStrings.Lookup(507016783)].ToString());
 			// ddv is read only when ddw is nonzero and otherwise keeps its default null. Saving
 			// such a line again with ddu set calls PriceCalculator anew instead of reusing ddw.
-			if (lines[index].ddw != 0)
+			if (lines[index].BankId != 0)
 			{
-				lines[index].ddu = true;
-				lines[index].ddv = this.data.myr[ResourceStrings.Lookup(507015075)].ToString();
+				lines[index].IsConfirmed = true;
+				lines[index].Reference = this.data.myr[ResourceStrings.Lookup(507015075)].ToString();
 			}
 			else
 			{
-				lines[index].ddu = false;
+				lines[index].IsConfirmed = false;
 			}
-			lines[index].ddx = this.data.myr[ResourceStrings.Lookup(507018572)].ToString();
-			lines[index].ddy = this.data.myr[ResourceStrings.Lookup(507018638)].ToString();
+			lines[index].CheckNumber = this.data.myr[ResourceStrings.Lookup(507018572)].ToString();
+			lines[index].Holder = this.data.myr[ResourceStrings.Lookup(507018638)].ToString();
 		}
 		this.data.myr.Close();
 		return lines;
@@ -500,13 +500,13 @@ internal sealed class InvoiceRepository
 	{
 		this.data.myp.Parameters.Clear();
 		string query = ResourceStrings.Lookup(507318445);
-		// The klg option changes the query text here and at the end. It also decides below whether
+		// The ShowEmail option changes the query text here and at the end. It also decides below whether
 		// ddo is read; with it off, ddo stays 0.
-		if (ConfigLoader.Options.klg) query += ResourceStrings.Lookup(507322203);
+		if (ConfigLoader.Options.ShowEmail) query += ResourceStrings.Lookup(507322203);
 		query += ResourceStrings.Lookup(507322229);
 		query += ResourceStrings.Lookup(507321887);
 		query += ResourceStrings.Lookup(507321955);
-		if (ConfigLoader.Options.klg) query += ResourceStrings.Lookup(507322085);
+		if (ConfigLoader.Options.ShowEmail) query += ResourceStrings.Lookup(507322085);
 		this.data.myy();
 		this.data.mys.ParameterName = ResourceStrings.Lookup(507086164);
 		this.data.mys.Value = invoiceId;
@@ -518,30 +518,30 @@ internal sealed class InvoiceRepository
 		{
 			Array.Resize<InvoiceLine>(ref lines, lines.Length + 1);
 			int index = lines.Length - 1;
-			lines[index].ddn = int.Parse(this.data.myr[ResourceStrings.Lookup(507018536)].ToString());
-			lines[index].ddw = int.Parse(this.data.myr[ResourceStrings.Lookup(506987598)].ToString());
-			lines[index].ddp = int.Parse(this.data.myr[ResourceStrings.Lookup(507018922)].ToString());
+			lines[index].PaymentId = int.Parse(this.data.myr[ResourceStrings.Lookup(507018536)].ToString());
+			lines[index].BankId = int.Parse(this.data.myr[ResourceStrings.Lookup(506987598)].ToString());
+			lines[index].AccountId = int.Parse(this.data.myr[ResourceStrings.Lookup(507018922)].ToString());
 			double secondQty = double.Parse(this.data.myr[ResourceStrings.Lookup(506996731)].ToString());
 			double firstQty = double.Parse(this.data.myr[ResourceStrings.Lookup(506996724)].ToString());
 			if (secondQty != 0)
 			{
-				lines[index].ddr = secondQty;
-				lines[index].ddq = 1;
+				lines[index].Amount = secondQty;
+				lines[index].Method = 1;
 			}
 			else
 			{
-				lines[index].ddr = firstQty;
-				lines[index].ddq = 0;
+				lines[index].Amount = firstQty;
+				lines[index].Method = 0;
 			}
-			if (ConfigLoader.Options.klg) lines[index].ddo = int.Parse(this.data.myr[ResourceStrings.Lookup(507018587)].ToString());
-			if (lines[index].ddw != 0)
+			if (ConfigLoader.Options.ShowEmail) lines[index].InvoiceId = int.Parse(this.data.myr[ResourceStrings.Lookup(507018587)].ToString());
+			if (lines[index].BankId != 0)
 			{
-				lines[index].ddu = true;
-				lines[index].ddv = this.data.myr[ResourceStrings.Lookup(507015075)].ToString();
+				lines[index].IsConfirmed = true;
+				lines[index].Reference = this.data.myr[ResourceStrings.Lookup(507015075)].ToString();
 			}
 			else
 			{
-				lines[index].ddu = false;
+				lines[index].IsConfirmed = false;
 			}
 		}
 		this.data.myr.Close();

@@ -359,7 +359,7 @@ public sealed class ItemEditForm : Form
             txtItemName.Text = calculator.GetStringValueById(DetailDialog.ResultCustomerId);
             bnd_Barcode.Text = DetailDialog.ResultPackSize.ToString();
             RecordRepository gd = new RecordRepository();
-            txtItemBarcode.Text = gd.GetRecord(DetailDialog.ResultPackSize).dec;
+            txtItemBarcode.Text = gd.GetRecord(DetailDialog.ResultPackSize).Name;
             TxtBuyPrice.Text = DetailDialog.ResultQuantity.ToString();
             tTotal.Text = DetailDialog.ResultTotal.ToString();
             cbUse.Checked = DetailDialog.ResultCreditFlag;

@@ -215,7 +215,7 @@ public sealed class ItemEditorForm3 : Form
         WindowState = FormWindowState.Maximized;
         RefreshInvoices();
         ItemRepository2 itemRepository = new ItemRepository2();
-        levelNameLabel.Text = itemRepository.GetById(EntryRepository.GetCurrentLevel()).rze;
+        levelNameLabel.Text = itemRepository.GetById(EntryRepository.GetCurrentLevel()).Name;
         recordsCountLabel.Left = recordsCountCaptionLabel.Left - 50;
         recordsCountLabel.Top = recordsCountCaptionLabel.Top;
         ProductRepository productRepository = new ProductRepository();
@@ -351,9 +351,9 @@ public sealed class ItemEditorForm3 : Form
         }
         else
         {
-            // With AppState.Settings.uju set and pending log entries, approval goes on only when
+            // With AppState.Settings.Option97 set and pending log entries, approval goes on only when
             // the latest logged value equals the current id.
-            if (AppState.Settings.uju)
+            if (AppState.Settings.Option97)
             {
                 SessionLog sessionLog = new SessionLog();
                 if (sessionLog.HasPendingEntries())

@@ -197,14 +197,14 @@ public sealed class MainForm23 : Form {
         accountNameTextBox.Text = balance.Name;
 
         statusTextBox.Text = record.IsActive ? "Follow Up" : "Closed";
-        detailCountTextBox.Text = record.Detail.cpq.ToString();
+        detailCountTextBox.Text = record.Detail.OrderId.ToString();
         // Items[0] is read only when cpq is not 0.
-        if (record.Detail.cpq!=0) {
+        if (record.Detail.OrderId!=0) {
             barcodeTextBox.Text = record.Items[0].Barcode.ToString();
             }
         if (record.IsActive) {
             statusDatePicker.Value = record.Timestamp;
-            if (record.Detail.cpq!=0)        
+            if (record.Detail.OrderId!=0)        
                 branchTextBox.Text = record.BranchId.ToString();
             statusDatePicker.Visible = true;
             statusDateLabel.Visible = true;
@@ -238,10 +238,10 @@ public sealed class MainForm23 : Form {
                     c.Enabled = true; }
             }
             else {
-                if ((buttonName == "sto" || buttonName == "stp") && record.Detail.cpq > 0) {
+                if ((buttonName == "sto" || buttonName == "stp") && record.Detail.OrderId > 0) {
                     c.Enabled = false; }
                 else if ((buttonName == "tgr" || buttonName == "sty1" || buttonName == "select" ||
-                        buttonName == "sct") && record.Detail.cpq == 0) {
+                        buttonName == "sct") && record.Detail.OrderId == 0) {
                     c.Enabled = false; }
                 else {
                     c.Enabled = true; }

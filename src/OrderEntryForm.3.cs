@@ -34,10 +34,10 @@ public sealed partial class OrderEntryForm : Form
 			else
 			{
 				SaleRepository3 repository = new SaleRepository3();
-				// With klh on and the note field enabled, partners flagged by yxg need a note
+				// With ShowWebsite on and the note field enabled, partners flagged by yxg need a note
 				// number for which HasMatchingRecord finds nothing on this order. Non-numeric text
 				// parses as 0.
-				if (ConfigLoader.Options.klh && this.notesTextBox.Enabled == true)
+				if (ConfigLoader.Options.ShowWebsite && this.notesTextBox.Enabled == true)
 				{
 					TotalsCalculator calculator = new TotalsCalculator();
 					if (calculator.yxg(this.headerId).tff == true)
@@ -84,57 +84,57 @@ public sealed partial class OrderEntryForm : Form
 						{
 							HeaderRecord header;
 							header = default(HeaderRecord);
-							header.cpu = this.orderDatePicker.Value;
+							header.OrderDate = this.orderDatePicker.Value;
 							double margin = 0;
 							double.TryParse(this.marginTextBox.Text.ToString(), out margin);
 							double cost = 0;
 							double.TryParse(this.costTextBox.Text.ToString(), out cost);
 							double discountTotal = 0;
 							double.TryParse(this.discountTotalTextBox.Text.ToString(), out discountTotal);
-							header.cpx = discountTotal;
+							header.Tax = discountTotal;
 							double grandTotal = 0;
 							double.TryParse(this.grandTotalTextBox.Text.ToString(), out grandTotal);
-							header.cpw = cost;
-							header.cpv = margin;
-							header.cpy = grandTotal;
-							header.cqc = this.noteBox.Text.ToString();
-							header.cqd = this.advancedVisible;
-							header.cqm = this.taxIncludedCheck.Checked;
-							int.TryParse(this.refCombo.Text.ToString(), out header.cqh);
+							header.Discount = cost;
+							header.Subtotal = margin;
+							header.Total = grandTotal;
+							header.Note = this.noteBox.Text.ToString();
+							header.IsPaid = this.advancedVisible;
+							header.IsCancelled = this.taxIncludedCheck.Checked;
+							int.TryParse(this.refCombo.Text.ToString(), out header.Priority);
 							// Advanced mode always saves with cpz 0, today's date and cqb 6. cqd
 							// keeps the value of advancedVisible, which is true here.
 							if (this.advancedVisible == true)
 							{
-								header.cpz = 0;
-								int.TryParse(this.fromCombo.Text, out header.cqa);
-								header.cqe = DateTime.Now.Date;
-								header.cqb = 6;
+								header.Status = 0;
+								int.TryParse(this.fromCombo.Text, out header.PaymentTermId);
+								header.DueDate = DateTime.Now.Date;
+								header.ShippingId = 6;
 							}
 							else
 							{
-								header.cpz = this.headerId;
+								header.Status = this.headerId;
 								// Payment type 0 is settled now (cqd true, cqb 6, dated today).
 								// Other types stay open until the chosen due date with cqb 3.
 								if (this.paymentTypeCombo.SelectedIndex == 0)
 								{
-									int.TryParse(this.fromCombo.Text, out header.cqa);
-									header.cqe = DateTime.Now.Date;
-									header.cqd = true;
-									header.cqb = 6;
+									int.TryParse(this.fromCombo.Text, out header.PaymentTermId);
+									header.DueDate = DateTime.Now.Date;
+									header.IsPaid = true;
+									header.ShippingId = 6;
 								}
 								else
 								{
-									header.cqe = this.dueDatePicker.Value.Date;
-									header.cqd = false;
-									header.cqb = 3;
+									header.DueDate = this.dueDatePicker.Value.Date;
+									header.IsPaid = false;
+									header.ShippingId = 3;
 								}
 							}
-							header.cqk = this.promoCodeTextBox.Text;
-							int.TryParse(this.notesTextBox.Text.ToString(), out header.cql);
+							header.Reference = this.promoCodeTextBox.Text;
+							int.TryParse(this.notesTextBox.Text.ToString(), out header.Channel);
 							if (this.CheckDailyLimit() == true)
 							{
 								this.Cursor = Cursors.WaitCursor;
-								header.cpr = this.orderId;
+								header.CustomerId = this.orderId;
 								int lotIndex = this.lotCombo.SelectedIndex;
 								// A non-empty options array, passed by the second save code in
 								// OnItemKeyPress, forces lot index 0.
@@ -145,7 +145,7 @@ public sealed partial class OrderEntryForm : Form
 								// in cpz.
 								if (this.paymentTypeCombo.SelectedIndex == 2)
 								{
-									DetailForm2 detailForm = new DetailForm2(header.cpz, true);
+									DetailForm2 detailForm = new DetailForm2(header.Status, true);
 									MainForm6.tvp(detailForm);
 								}
 								// The form is cleared before an edited order closes. orderId
@@ -186,23 +186,23 @@ public sealed partial class OrderEntryForm : Form
 			repository = new SaleRepository3();
 			HeaderRecord stored;
 			repository.LoadSale(this.orderId, out stored);
-			if (stored.cqd == true && this.advancedVisible == true)
+			if (stored.IsPaid == true && this.advancedVisible == true)
 			{
 				// Equal totals fall through to the final true with no message.
-				if (!(stored.cpy == grandTotal))
+				if (!(stored.Total == grandTotal))
 				{
-					if (stored.cpy < grandTotal)
+					if (stored.Total < grandTotal)
 					{
-						MessageBox.Show(ResourceStrings.Lookup(507005826) + Math.Round(grandTotal - stored.cpy, 2));
+						MessageBox.Show(ResourceStrings.Lookup(507005826) + Math.Round(grandTotal - stored.Total, 2));
 					}
 					else
 					{
-						MessageBox.Show(ResourceStrings.Lookup(507005927) + Math.Round(stored.cpy - grandTotal, 2));
+						MessageBox.Show(ResourceStrings.Lookup(507005927) + Math.Round(stored.Total - grandTotal, 2));
 					}
 					// Refused when balance minus the stored paid total plus the new total is below
 					// zero. Balance 20, stored 100, new 50 gives -30 and fails. New 130 gives 50
 					// and passes.
-					if (balance - stored.cpy + grandTotal < 0)
+					if (balance - stored.Total + grandTotal < 0)
 					{
 						MessageBox.Show(ResourceStrings.Lookup(507108703));
 						return false;
@@ -210,16 +210,16 @@ public sealed partial class OrderEntryForm : Form
 					return true;
 				}
 			}
-			else if (stored.cqd == true && this.paymentTypeCombo.SelectedIndex != 0)
+			else if (stored.IsPaid == true && this.paymentTypeCombo.SelectedIndex != 0)
 			{
-				MessageBox.Show(ResourceStrings.Lookup(507005927) + Math.Round(stored.cpy, 2));
-				if (balance - stored.cpy < 0)
+				MessageBox.Show(ResourceStrings.Lookup(507005927) + Math.Round(stored.Total, 2));
+				if (balance - stored.Total < 0)
 				{
 					MessageBox.Show(ResourceStrings.Lookup(507108703));
 					return false;
 				}
 			}
-			else if (stored.cqd == false && this.paymentTypeCombo.SelectedIndex == 0)
+			else if (stored.IsPaid == false && this.paymentTypeCombo.SelectedIndex == 0)
 			{
 				MessageBox.Show(ResourceStrings.Lookup(507005826) + Math.Round(grandTotal, 2));
 			}
@@ -228,7 +228,7 @@ public sealed partial class OrderEntryForm : Form
 	}
 	private bool CheckDailyLimit()
 	{
-		if (ConfigLoader.Options.kjj == false)
+		if (ConfigLoader.Options.ShowLogo == false)
 		{
 			return true;
 		}
@@ -238,7 +238,7 @@ public sealed partial class OrderEntryForm : Form
 			allowed = true;
 			SaleRepository3 repository;
 			repository = new SaleRepository3();
-			// Saving is refused once ReadStoredNumber reaches 50. With kjj off there is no limit.
+			// Saving is refused once ReadStoredNumber reaches 50. With ShowLogo off there is no limit.
 			if (repository.ReadStoredNumber() >= 50)
 			{
 				allowed = false;
@@ -251,11 +251,11 @@ public sealed partial class OrderEntryForm : Form
 	{
 		double percent;
 		percent = 0;
-		// Unparseable text counts as 0 and passes. Advanced mode is held to ugr, otherwise ugq.
+		// Unparseable text counts as 0 and passes. Advanced mode is held to Rate2, otherwise Rate1.
 		double.TryParse(this.marginPercentTextBox.Text.ToString(), out percent);
 		if (this.advancedVisible == true)
 		{
-			if (percent > AppState.Settings.ugr)
+			if (percent > AppState.Settings.Rate2)
 			{
 				return false;
 			}
@@ -263,7 +263,7 @@ public sealed partial class OrderEntryForm : Form
 		}
 		else
 		{
-			if (percent > AppState.Settings.ugq)
+			if (percent > AppState.Settings.Rate1)
 			{
 				return false;
 			}
@@ -299,7 +299,7 @@ public sealed partial class OrderEntryForm : Form
 				RecordRepository records;
 				records = new RecordRepository();
 				// Each stored line must be covered by grid lines of the same item, and of the same
-				// unit when klg is on. State 0 means no grid line matched. State 2 means a
+				// unit when ShowEmail is on. State 0 means no grid line matched. State 2 means a
 				// lot-tracked line's lot changed. State 3 means the grid quantity is still short
 				// of the stored quantity. State 4 means it is fully covered.
 				for (int i = 0; i < storedLines.Length; i++)
@@ -311,29 +311,29 @@ public sealed partial class OrderEntryForm : Form
 					for (int j = 0; j < gridLines.Length; j++)
 					{
 						LineItem line = gridLines[j];
-						if (line.bxa == storedLines[i].bxa)
+						if (line.ProductId == storedLines[i].ProductId)
 						{
-							if (ConfigLoader.Options.klg == false || ConfigLoader.Options.klg == true && line.bxc == storedLines[i].bxc)
+							if (ConfigLoader.Options.ShowEmail == false || ConfigLoader.Options.ShowEmail == true && line.UnitId == storedLines[i].UnitId)
 							{
 								state = 2;
-								if (storedLines[i].bxi == true && storedLines[i].bxj != line.bxj)
+								if (storedLines[i].IsActive == true && storedLines[i].Name != line.Name)
 								{
-									storedLot = storedLines[i].bxj.ToString();
+									storedLot = storedLines[i].Name.ToString();
 								}
 								else
 								{
 									state = 3;
-									CurrencyRate lineRate = records.GetRecord(line.bxc);
+									CurrencyRate lineRate = records.GetRecord(line.UnitId);
 									// Stored quantity is in base units, so the grid quantity is
 									// scaled by its unit rate first. Coverage adds up across rows.
 									// Stored 10 against grid rows 4 and 6 at rate 1 goes 10 → 6,
 									// then 6 is not above 6, so state 4 ends the scan. Rows 4 and
 									// 5 leave 1 and state 3 refuses the save.
-									if (storedLines[i].bxe > line.bxe * lineRate.dee)
+									if (storedLines[i].Cost > line.Cost * lineRate.MonthlyRate)
 									{
 										// Only the loaded array changes here; nothing is written
 										// back.
-										storedLines[i].bxe -= line.bxe * lineRate.dee;
+										storedLines[i].Cost -= line.Cost * lineRate.MonthlyRate;
 									}
 									else
 									{
@@ -346,31 +346,31 @@ public sealed partial class OrderEntryForm : Form
 					}
 					if (state == 0)
 					{
-						int itemId = storedLines[i].bxa;
-						if (ConfigLoader.Options.kkk)
+						int itemId = storedLines[i].ProductId;
+						if (ConfigLoader.Options.ShowCreator)
 							itemId = calculator.ysu(itemId);
 						ItemInfo item = calculator.ysi(itemId);
-						CurrencyRate itemRate = records.GetRecord(item.pue);
-						MessageBox.Show(ResourceStrings.Lookup(507099962) + storedLines[i].bxj + ResourceStrings.Lookup(507100047) + itemRate.dec + ResourceStrings.Lookup(507100047) + storedLines[i].bxe / itemRate.dee + ResourceStrings.Lookup(507100047) + item.ptu + ResourceStrings.Lookup(507100087));
+						CurrencyRate itemRate = records.GetRecord(item.Sequence);
+						MessageBox.Show(ResourceStrings.Lookup(507099962) + storedLines[i].Name + ResourceStrings.Lookup(507100047) + itemRate.Name + ResourceStrings.Lookup(507100047) + storedLines[i].Cost / itemRate.MonthlyRate + ResourceStrings.Lookup(507100047) + item.Name + ResourceStrings.Lookup(507100087));
 						return false;
 					}
 					if (state == 2)
 					{
-						int lotItemId = storedLines[i].bxa;
-						if (ConfigLoader.Options.kkk)
+						int lotItemId = storedLines[i].ProductId;
+						if (ConfigLoader.Options.ShowCreator)
 							lotItemId = calculator.ysu(lotItemId);
 						ItemInfo lotItem = calculator.ysi(lotItemId);
-						MessageBox.Show(ResourceStrings.Lookup(507100142) + RuntimeFlags.hit + ResourceStrings.Lookup(507099711) + lotItem.ptu + ResourceStrings.Lookup(507100047) + storedLot);
+						MessageBox.Show(ResourceStrings.Lookup(507100142) + RuntimeFlags.hit + ResourceStrings.Lookup(507099711) + lotItem.Name + ResourceStrings.Lookup(507100047) + storedLot);
 						return false;
 					}
 					if (state == 3)
 					{
-						int quantityItemId = storedLines[i].bxa;
-						if (ConfigLoader.Options.kkk)
+						int quantityItemId = storedLines[i].ProductId;
+						if (ConfigLoader.Options.ShowCreator)
 							quantityItemId = calculator.ysu(quantityItemId);
 						ItemInfo quantityItem = calculator.ysi(quantityItemId);
-						CurrencyRate quantityRate = records.GetRecord(quantityItem.pue);
-						MessageBox.Show(ResourceStrings.Lookup(507099720) + quantityItem.ptu + ResourceStrings.Lookup(507099809) + quantityRate.dec + ResourceStrings.Lookup(507100047) + storedLines[i].bxe / quantityRate.dee);
+						CurrencyRate quantityRate = records.GetRecord(quantityItem.Sequence);
+						MessageBox.Show(ResourceStrings.Lookup(507099720) + quantityItem.Name + ResourceStrings.Lookup(507099809) + quantityRate.Name + ResourceStrings.Lookup(507100047) + storedLines[i].Cost / quantityRate.MonthlyRate);
 						return false;
 					}
 				}
@@ -380,9 +380,9 @@ public sealed partial class OrderEntryForm : Form
 	}
 	private bool CheckTotals()
 	{
-		// ufx turns stock checks off. Existing orders are checked against what they already
+		// Option01 turns stock checks off. Existing orders are checked against what they already
 		// reserve.
-		if (AppState.Settings.ufx == true)
+		if (AppState.Settings.Option01 == true)
 		{
 			return true;
 		}
@@ -404,25 +404,25 @@ public sealed partial class OrderEntryForm : Form
 		for (int i = 0; i < lines.Length; i++)
 		{
 			LineItem line = lines[i];
-			// With klo on, items flagged ptw are not stock-checked.
-			if (ConfigLoader.Options.klo && calculator.ysi(line.bxa).ptw == true)
+			// With ShowAttachments on, items flagged ptw are not stock-checked.
+			if (ConfigLoader.Options.ShowAttachments && calculator.ysi(line.ProductId).ptw == true)
 			{
 			}
 			else
 			{
-				int lotId = calculator.ytz(line.bxa, line.bxj);
+				int lotId = calculator.ytz(line.ProductId, line.Name);
 				double available = 0;
-				if (ConfigLoader.Options.klg == false)
+				if (ConfigLoader.Options.ShowEmail == false)
 				{
-					available = calculator.qzb(line.bxa, line.bxd, lotId);
+					available = calculator.qzb(line.ProductId, line.SupplierId, lotId);
 				}
 				else
 				{
-					available = calculator.qzb(line.bxa, line.bxd, lotId, line.bxc);
+					available = calculator.qzb(line.ProductId, line.SupplierId, lotId, line.UnitId);
 				}
-				if (available < line.bxe)
+				if (available < line.Cost)
 				{
-					MessageBox.Show(ResourceStrings.Lookup(507016135) + line.bxp + ResourceStrings.Lookup(507015772));
+					MessageBox.Show(ResourceStrings.Lookup(507016135) + line.Barcode + ResourceStrings.Lookup(507015772));
 					return false;
 				}
 			}
@@ -430,7 +430,7 @@ public sealed partial class OrderEntryForm : Form
 		return true;
 	}
 	/// <summary>
-	/// Builds one entry per item, store, unit (when klg is on) and lot, unlike ReadGridLines, which
+	/// Builds one entry per item, store, unit (when ShowEmail is on) and lot, unlike ReadGridLines, which
 	/// keeps one per row. Stock checks need these merged totals. int.Parse and double.Parse throw
 	/// on empty or non-numeric cells.
 	/// </summary>
@@ -446,19 +446,19 @@ public sealed partial class OrderEntryForm : Form
 			bool isNew = true;
 			for (int j = 0; j < count; j++)
 			{
-				if (array[j].bxa == int.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017098)].Value.ToString()))
+				if (array[j].ProductId == int.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017098)].Value.ToString()))
 				{
-					if (array[j].bxd.ToString() == this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016785)].Value.ToString())
+					if (array[j].SupplierId.ToString() == this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016785)].Value.ToString())
 					{
-						if (ConfigLoader.Options.klg == false || ConfigLoader.Options.klg == true && array[j].bxc.ToString() == this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017153)].Value.ToString())
+						if (ConfigLoader.Options.ShowEmail == false || ConfigLoader.Options.ShowEmail == true && array[j].UnitId.ToString() == this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017153)].Value.ToString())
 						{
 							// Rows merge only when neither side is lot-tracked or their lot codes
 							// match.
-							if (!(array[j].bxi || (bool)this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016811)].Value) || array[j].bxj == this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016830)].Value.ToString())
+							if (!(array[j].IsActive || (bool)this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016811)].Value) || array[j].Name == this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016830)].Value.ToString())
 							{
 								// Quantities are summed in base units: 2 at unit amount 12 plus 3
 								// at amount 1 gives 27.
-								array[j].bxe = array[j].bxe + records.GetAmount(int.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017153)].Value.ToString())) * double.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017170)].Value.ToString());
+								array[j].Cost = array[j].Cost + records.GetAmount(int.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017153)].Value.ToString())) * double.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017170)].Value.ToString());
 								isNew = false;
 							}
 						}
@@ -468,19 +468,19 @@ public sealed partial class OrderEntryForm : Form
 			if (isNew == true)
 			{
 				Array.Resize<LineItem>(ref array, count + 1);
-				array[count].bxa = int.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017098)].Value.ToString());
-				array[count].bxp = this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017214)].Value.ToString();
-				array[count].bxc = int.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017153)].Value.ToString());
-				array[count].bxe = records.GetAmount(int.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017153)].Value.ToString())) * double.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017170)].Value.ToString());
-				array[count].bxd = int.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016785)].Value.ToString());
-				array[count].bxi = (bool)this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016811)].Value;
-				if (array[count].bxi)
+				array[count].ProductId = int.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017098)].Value.ToString());
+				array[count].Barcode = this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017214)].Value.ToString();
+				array[count].UnitId = int.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017153)].Value.ToString());
+				array[count].Cost = records.GetAmount(int.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017153)].Value.ToString())) * double.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017170)].Value.ToString());
+				array[count].SupplierId = int.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016785)].Value.ToString());
+				array[count].IsActive = (bool)this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016811)].Value;
+				if (array[count].IsActive)
 				{
-					array[count].bxj = this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016830)].Value.ToString();
+					array[count].Name = this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016830)].Value.ToString();
 				}
 				else
 				{
-					array[count].bxj = string.Empty;
+					array[count].Name = string.Empty;
 				}
 			}
 		}
@@ -497,35 +497,35 @@ public sealed partial class OrderEntryForm : Form
 		for (int i = 0; i < lines.Length; i++)
 		{
 			LineItem line = lines[i];
-			if (ConfigLoader.Options.klo && calculator.ysi(line.bxa).ptw == true)
+			if (ConfigLoader.Options.ShowAttachments && calculator.ysi(line.ProductId).ptw == true)
 			{
 			}
 			else
 			{
 				double available = 0;
-				if (ConfigLoader.Options.klg == false)
+				if (ConfigLoader.Options.ShowEmail == false)
 				{
-					available = calculator.qzb(line.bxa, line.bxd, line.bxk);
+					available = calculator.qzb(line.ProductId, line.SupplierId, line.TaxId);
 				}
 				else
 				{
-					available = calculator.qzb(line.bxa, line.bxd, line.bxk, line.bxc);
+					available = calculator.qzb(line.ProductId, line.SupplierId, line.TaxId, line.UnitId);
 				}
-				int itemId = line.bxa;
-				int storeId = line.bxd;
-				int lotId = line.bxk;
-				string lotCode = line.bxj;
-				string unit = line.bxc.ToString();
+				int itemId = line.ProductId;
+				int storeId = line.SupplierId;
+				int lotId = line.TaxId;
+				string lotCode = line.Name;
+				string unit = line.UnitId.ToString();
 				double allocated = this.SumAllocated(itemId, storeId, lotId, lotCode, unit);
 				// Quantity already held by this order counts as available again. Available 2,
 				// stored 5, grid total 8 gives 2 + 5 - 8 = -1 with 8 > 5, so the save is refused.
 				// A grid total of 4 gives 3 and passes.
-				double remaining = available + line.bxe - allocated;
+				double remaining = available + line.Cost - allocated;
 				// The second test lets an order that keeps or lowers its quantity through even
 				// when stock is already negative.
-				if (remaining < 0 && allocated > line.bxe)
+				if (remaining < 0 && allocated > line.Cost)
 				{
-					MessageBox.Show(ResourceStrings.Lookup(507016135) + line.bxp + ResourceStrings.Lookup(507015772));
+					MessageBox.Show(ResourceStrings.Lookup(507016135) + line.Barcode + ResourceStrings.Lookup(507015772));
 					return false;
 				}
 			}
@@ -544,7 +544,7 @@ public sealed partial class OrderEntryForm : Form
 			{
 				if (storeId.ToString() == this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016785)].Value.ToString())
 				{
-					if (ConfigLoader.Options.klg == false || ConfigLoader.Options.klg == true && unit == this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017153)].Value.ToString())
+					if (ConfigLoader.Options.ShowEmail == false || ConfigLoader.Options.ShowEmail == true && unit == this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017153)].Value.ToString())
 					{
 						// A non-zero lotId marks a lot-tracked line, which only merges with rows
 						// of the same lot code.
@@ -625,7 +625,7 @@ public sealed partial class OrderEntryForm : Form
 		}
 	}
 	/// <summary>
-	/// One entry per grid row, unmerged, with quantity in the row's own unit. With kkk on, a
+	/// One entry per grid row, unmerged, with quantity in the row's own unit. With ShowCreator on, a
 	/// non-zero linked item id replaces the row's item id.
 	/// </summary>
 	private LineItem[] ReadGridLines()
@@ -634,44 +634,44 @@ public sealed partial class OrderEntryForm : Form
 		LineItem[] array = new LineItem[rowCount];
 		for (int i = 0; i < array.Length; i++)
 		{
-			if (ConfigLoader.Options.kkk)
+			if (ConfigLoader.Options.ShowCreator)
 			{
 				int linkedItemId = 0;
 				int.TryParse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507048968)].Value.ToString(), out linkedItemId);
 				if (linkedItemId != 0)
 				{
-					array[i].bxa = linkedItemId;
+					array[i].ProductId = linkedItemId;
 				}
 				else
 				{
-					array[i].bxa = int.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017098)].Value.ToString());
+					array[i].ProductId = int.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017098)].Value.ToString());
 				}
 			}
 			else
 			{
-				array[i].bxa = int.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017098)].Value.ToString());
+				array[i].ProductId = int.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017098)].Value.ToString());
 			}
-			array[i].bxp = this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017214)].Value.ToString();
-			array[i].bxc = int.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017153)].Value.ToString());
-			array[i].bxq = this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017185)].Value.ToString();
-			array[i].bxe = double.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017170)].Value.ToString());
-			array[i].bxf = double.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016720)].Value.ToString());
-			array[i].bxg = double.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016704)].Value.ToString());
-			array[i].bxd = int.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016785)].Value.ToString());
-			array[i].bxh = double.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016783)].Value.ToString());
-			array[i].bxm = double.Parse(this.itemsGrid.Rows[i].Cells[this.discountPercentColumn.Name].Value.ToString());
-			array[i].bxn = double.Parse(this.itemsGrid.Rows[i].Cells[this.discountAmountColumn.Name].Value.ToString());
-			array[i].bxi = (bool)this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016811)].Value;
-			if (array[i].bxi == true)
+			array[i].Barcode = this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017214)].Value.ToString();
+			array[i].UnitId = int.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017153)].Value.ToString());
+			array[i].Sku = this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017185)].Value.ToString();
+			array[i].Cost = double.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017170)].Value.ToString());
+			array[i].Price = double.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016720)].Value.ToString());
+			array[i].WholesalePrice = double.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016704)].Value.ToString());
+			array[i].SupplierId = int.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016785)].Value.ToString());
+			array[i].RetailPrice = double.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016783)].Value.ToString());
+			array[i].Length = double.Parse(this.itemsGrid.Rows[i].Cells[this.discountPercentColumn.Name].Value.ToString());
+			array[i].Width = double.Parse(this.itemsGrid.Rows[i].Cells[this.discountAmountColumn.Name].Value.ToString());
+			array[i].IsActive = (bool)this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016811)].Value;
+			if (array[i].IsActive == true)
 			{
-				array[i].bxj = this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016830)].Value.ToString();
+				array[i].Name = this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016830)].Value.ToString();
 			}
 			else
 			{
-				array[i].bxj = string.Empty;
+				array[i].Name = string.Empty;
 			}
-			array[i].bxl = double.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016838)].Value.ToString());
-			array[i].bxo = (bool)this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016885)].Value;
+			array[i].Weight = double.Parse(this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016838)].Value.ToString());
+			array[i].IsService = (bool)this.itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016885)].Value;
 		}
 		return array;
 	}
@@ -866,7 +866,7 @@ public sealed partial class OrderEntryForm : Form
 				this.isRefreshing = true;
 				this.clientId = itemId;
 			}
-			if (AppState.Settings.ugk)
+			if (AppState.Settings.Option14)
 			{
 				this.quantityTextBox.Text = ResourceStrings.Lookup(507014028);
 				this.CalculateDiscountAmount();
@@ -883,9 +883,9 @@ public sealed partial class OrderEntryForm : Form
 			if (this.rebateCheck.Checked)
 				this.SaveOrder();
 		}
-		else if (ConfigLoader.Options.kli && code.Length == AppState.Settings.ukc && code.StartsWith(AppState.Settings.ukd))
+		else if (ConfigLoader.Options.ShowLogoLeft && code.Length == AppState.Settings.Count9 && code.StartsWith(AppState.Settings.Text25))
 		{
-			text = code.Substring(AppState.Settings.uke, AppState.Settings.ukf);
+			text = code.Substring(AppState.Settings.Count10, AppState.Settings.Count11);
 			itemId = calculator.qzb(ref text, out lotNumber, out extra);
 			if (itemId == 0)
 			{
@@ -909,7 +909,7 @@ public sealed partial class OrderEntryForm : Form
 					this.clientId = itemId;
 				}
 				string weightText;
-				weightText = code.Substring(AppState.Settings.uke + AppState.Settings.ukf, AppState.Settings.ukg);
+				weightText = code.Substring(AppState.Settings.Count10 + AppState.Settings.Count11, AppState.Settings.Count12);
 				double weight = 0;
 				double.TryParse(weightText, out weight);
 				// Readings above 25 are taken as thousandths: 1250 becomes 1.25.
@@ -966,7 +966,7 @@ public sealed partial class OrderEntryForm : Form
 	{
 		if (!(this.contactCombo.SelectedIndex == -1))
 		{
-			if (ConfigLoader.Options.kla == false)
+			if (ConfigLoader.Options.ShowQrCode == false)
 			{
 				this.FillCategories(int.Parse(this.contactCombo.Text.ToString()));
 			}
@@ -987,7 +987,7 @@ public sealed partial class OrderEntryForm : Form
 			int categoryId = 0;
 			int.TryParse(this.titleCombo.Text.ToString(), out categoryId);
 			int parentId = 0;
-			if (ConfigLoader.Options.kla)
+			if (ConfigLoader.Options.ShowQrCode)
 				int.TryParse(this.contactCombo.Text.ToString(), out parentId);
 			this.FillItemsByCategory(categoryId, parentId);
 		}
@@ -1011,8 +1011,8 @@ public sealed partial class OrderEntryForm : Form
 		for (int i = 0; i < rows.Length; i++)
 		{
 			CategoryRow row = rows[i];
-			this.genderCombo.Items.Add(row.sok);
-			this.titleCombo.Items.Add(row.soj);
+			this.genderCombo.Items.Add(row.Name);
+			this.titleCombo.Items.Add(row.Id);
 		}
 		// A single category is chosen straight away; otherwise the list is opened for the user.
 		if (this.genderCombo.Items.Count == 1)
@@ -1102,7 +1102,7 @@ public sealed partial class OrderEntryForm : Form
 		this.lotCombo2.SelectedIndex = this.lotSelectCombo.SelectedIndex;
 		if (!(this.lotSelectCombo.SelectedIndex == -1))
 		{
-			if (ConfigLoader.Options.klh)
+			if (ConfigLoader.Options.ShowWebsite)
 			{
 				int lotId = 0;
 				int.TryParse(this.lotSelectCombo.Text.ToString(), out lotId);

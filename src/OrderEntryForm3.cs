@@ -305,19 +305,19 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
     }
     private void ApplySettings()
     {
-        originalPricePanel.Visible = AppState.Settings.ugv;
-        productCodePanel.Visible = AppState.Settings.uhe;
-        if (AppState.Settings.uhd && ItemGateway.GetMode() == 1 || AppState.Settings.uhd && ItemGateway.IsSettingEnabled("תעוצר מחירון בהזמנה"))
+        originalPricePanel.Visible = AppState.Settings.Option25;
+        productCodePanel.Visible = AppState.Settings.Option34;
+        if (AppState.Settings.Option33 && ItemGateway.GetMode() == 1 || AppState.Settings.Option33 && ItemGateway.IsSettingEnabled("תעוצר מחירון בהזמנה"))
             costPanel.Visible = true;
 
-        priceBox.Enabled = AppState.Settings.ugl;
-        discountBox.Enabled = AppState.Settings.ugm;
-        netPriceBox.Enabled = AppState.Settings.ugm;
-        lineTotalBox.Enabled = AppState.Settings.ugp;
-        orderDiscountBox.Enabled = AppState.Settings.ugq > 0;
-        // Starts one below setting ugz, so that NextPriceMode lands on ugz or the next allowed
-        // mode after it. For example, ugz 2 starts at 1 and advances to 2.
-        priceMode = AppState.Settings.ugz - 1;
+        priceBox.Enabled = AppState.Settings.Option15;
+        discountBox.Enabled = AppState.Settings.Option16;
+        netPriceBox.Enabled = AppState.Settings.Option16;
+        lineTotalBox.Enabled = AppState.Settings.Option19;
+        orderDiscountBox.Enabled = AppState.Settings.Rate1 > 0;
+        // Starts one below setting Count1, so that NextPriceMode lands on Count1 or the next allowed
+        // mode after it. For example, Count1 2 starts at 1 and advances to 2.
+        priceMode = AppState.Settings.Count1 - 1;
         NextPriceMode();
     }
     private void OnFormLoad(object sender, System.EventArgs e)
@@ -326,22 +326,22 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
         productCombo.SelectedIndex = -1;
         if (ItemGateway.GetMode() != 1)
             newCustomerButton.Enabled = ItemGateway.IsSettingEnabled("צפיה בלבד");
-        if (AppState.Settings.uhc)
+        if (AppState.Settings.Option32)
             MainForm6.tvp(true);
-        if (AppState.Settings.ufz == 0)
+        if (AppState.Settings.Level == 0)
         {
             SelectProductMode();
         }
-        else if (AppState.Settings.ufz == 1)
+        else if (AppState.Settings.Level == 1)
             SelectSearchMode();
-        else if (AppState.Settings.ufz == 2)
+        else if (AppState.Settings.Level == 2)
             SelectGroupMode();
-        else if (AppState.Settings.ufz == 3)
+        else if (AppState.Settings.Level == 3)
             SelectCodeMode();
         try
         {
             // A stored layout index outside the list is ignored.
-            printLayoutCombo.SelectedIndex = AppState.Settings.uhi;
+            printLayoutCombo.SelectedIndex = AppState.Settings.Level2;
         }
         catch { }
     }
@@ -490,7 +490,7 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
             if (!customerPrice.UnitId.Equals(0))
             {
                 RecordRepository records = new RecordRepository();
-                lastUnitLabel.Text = records.GetRecord(customerPrice.UnitId).dec;
+                lastUnitLabel.Text = records.GetRecord(customerPrice.UnitId).Name;
             }
             else
                 lastUnitLabel.Text = "ללא שינוי";
@@ -541,7 +541,7 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
             {
                 variations = new LineItem[0];
             }
-            if (AppState.Settings.ugv)
+            if (AppState.Settings.Option25)
             {
                 originalPrices = calculator.LoadNonZeroPriceTiers(item.Id);
             }
@@ -549,10 +549,10 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
             ShowOriginalPrice();
             quantityFromTotal = false;
             // Quantity is reset to 0 only when the user picked the product in the combo itself,
-            // and only when setting ugk is on.
+            // and only when setting Option14 is on.
             if (productCombo.Focused)
             {
-                if (AppState.Settings.ugk)
+                if (AppState.Settings.Option14)
                 {
                     quantityBox.Text = "0";
                     CalculateLineTotal();
@@ -575,7 +575,7 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
     }
     private void ShowOriginalPrice()
     {
-        if (AppState.Settings.ugv)
+        if (AppState.Settings.Option25)
         {
             if (!priceListIdCombo.SelectedIndex.Equals(-1))
             {
@@ -625,7 +625,7 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
     }
     private void SelectQuantityText()
     {
-        if (AppState.Settings.ugk)
+        if (AppState.Settings.Option14)
         {
             quantityBox.SelectAll();
         }
@@ -646,7 +646,7 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
                 // Cost and list price for the chosen unit = the unit's rate × the per-base-unit
                 // figure, rounded to 3 places.
                 costLabel.Text = Math.Round(rate.MonthlyRate * reports.CalculateCostRatio(productId), 3).ToString();
-                costUnitLabel.Text = rate.dec;
+                costUnitLabel.Text = rate.Name;
                 AccountLookup accounts = new AccountLookup();
                 listPriceLabel.Text = Math.Round(rate.MonthlyRate * calculator.GetRateValue(productId, accounts.GetLevel(int.Parse(priceListIdCombo.Text))), 3).ToString();
             }
@@ -978,25 +978,25 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
 
     private bool ConfirmPriceAboveBase(double basePrice, double price)
     {
-        if (!AppState.Settings.ugw)
+        if (!AppState.Settings.Option26)
         {
             return true;
         }
         RecordRepository records = new RecordRepository();
         // The base price is per base unit, so it is scaled by the selected unit's amount before
         // comparing. For example, a base of 2 with a unit amount of 12 gives a floor of 24. Below
-        // the floor, setting ugx asks the user, ugy refuses, and with neither set the price is
+        // the floor, setting Option27 asks the user, Option28 refuses, and with neither set the price is
         // accepted.
         if (price < basePrice * records.GetAmount(int.Parse(unitIdCombo.Text.ToString())))
         {
-            if (AppState.Settings.ugx)
+            if (AppState.Settings.Option27)
             {
                 System.Windows.Forms.DialogResult answer = MessageBox.Show("המחיר שהוקלד קטן ממחיר הבסיס \n האם לתת מיחור זה ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
                 if (answer == DialogResult.Yes)
                     return true;
                 return false;
             }
-            if (AppState.Settings.ugy)
+            if (AppState.Settings.Option28)
             {
                 MessageBox.Show("אין אפשרות לתת מחיר הקטן ממחיר הבסיס");
                 return false;
@@ -1013,7 +1013,7 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
     }
     private void ShowProductsTotal()
     {
-        if (!ConfigLoader.Options.kkg)
+        if (!ConfigLoader.Options.ShowPaid)
             return;
         productsTotalLabel.Visible = true;
         double sum = 0D;
@@ -1031,11 +1031,11 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
     private bool CheckMinimumPrice()
     {
         // The minimum-price check only runs when minimumPrice is positive. A final price from the
-        // customer's last price sets it to 0, which bypasses the check. When uhj is on, price mode
+        // customer's last price sets it to 0, which bypasses the check. When Option39 is on, price mode
         // 2 is exempt.
         if (RuntimeFlags.CanPrint() && minimumPrice > 0)
         {
-            if (AppState.Settings.uhj && priceMode == 2)
+            if (AppState.Settings.Option39 && priceMode == 2)
                 return true;
             double discount = 0;
             double.TryParse(discountBox.Text.ToString(), out discount);
@@ -1105,7 +1105,7 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
         // the code box. Focus returns to the field of the current mode.
         if (searchMode == 1)
         {
-            if (AppState.Settings.uga)
+            if (AppState.Settings.Option04)
                 productSearchBox.ResetText();
             productSearchBox.Focus();
         }
@@ -1275,7 +1275,7 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
             lineTotalBox.Enabled = false;
             lineTotalBox.ResetText();
         }
-        else if (AppState.Settings.ugp)
+        else if (AppState.Settings.Option19)
             lineTotalBox.Enabled = true;
         if (discount < 0)
         {
@@ -1634,7 +1634,7 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
 
     /// <summary>
     /// Advances to the next price mode, wrapping from 6 to 0. The method calls itself to skip modes
-    /// whose permission or setting (ugm for 4–6) is off. Mode 0 is never skipped, so the recursion
+    /// whose permission or setting (Option16 for 4–6) is off. Mode 0 is never skipped, so the recursion
     /// ends. Without CanShowMenu the mode is always 0. While the final-price box is checked, the
     /// mode is not changed.
     /// </summary>
@@ -1665,17 +1665,17 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
             }
             else if (priceMode.Equals(4))
             {
-                if (!RuntimeFlags.CanExport() || !AppState.Settings.ugm)
+                if (!RuntimeFlags.CanExport() || !AppState.Settings.Option16)
                     NextPriceMode();
             }
             else if (priceMode.Equals(5))
             {
-                if (!RuntimeFlags.CanImport() || !AppState.Settings.ugm)
+                if (!RuntimeFlags.CanImport() || !AppState.Settings.Option16)
                     NextPriceMode();
             }
             else if (priceMode.Equals(6))
             {
-                if (!RuntimeFlags.CanRefresh() || !AppState.Settings.ugm)
+                if (!RuntimeFlags.CanRefresh() || !AppState.Settings.Option16)
                     NextPriceMode();
             }
         }
@@ -1777,11 +1777,11 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
     }
     private bool CheckOrderLimit()
     {
-        if (!ConfigLoader.Options.kjj)
+        if (!ConfigLoader.Options.ShowLogo)
             return true;
         bool allowed = true;
         SaleRepository sales = new SaleRepository();
-        // When option kjj is on, saving is refused once ReadCount reaches 50.
+        // When option ShowLogo is on, saving is refused once ReadCount reaches 50.
         if (!(sales.ReadCount() < 50))
         {
             allowed = false;
@@ -1798,18 +1798,18 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
         double.TryParse(orderDiscountBox.Text.ToString(), out discount);
         if (subtotal == 0 && discount > 0)
             return false;
-        // The order discount as a percent of the subtotal must not exceed setting ugq. For
+        // The order discount as a percent of the subtotal must not exceed setting Rate1. For
         // example, 30 off 200 is 15%. A discount on an empty subtotal is rejected above. When both
         // are 0, 0 / 0 is NaN, which never compares greater, so that case passes.
         percent = discount / subtotal * 100;
-        if (percent > AppState.Settings.ugq)
+        if (percent > AppState.Settings.Rate1)
             return false;
         return true;
     }
     private bool CheckStock()
     {
-        // Setting ufx skips the stock check entirely.
-        if (AppState.Settings.ufx)
+        // Setting Option01 skips the stock check entirely.
+        if (AppState.Settings.Option01)
             return true;
         else if (isEditing)
             return CheckStockForEditedOrder();
@@ -2147,7 +2147,7 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
                 productListFiltered = true;
                 productId = foundId;
             }
-            if (AppState.Settings.ugk)
+            if (AppState.Settings.Option14)
             {
                 quantityBox.Text = "0";
                 CalculateLineTotal();
@@ -2160,12 +2160,12 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
             if (autoAddCheckBox.Checked)
                 AddItem();
         }
-        else if (ConfigLoader.Options.kli && code.Length == AppState.Settings.ukc && code.StartsWith(AppState.Settings.ukd))
+        else if (ConfigLoader.Options.ShowLogoLeft && code.Length == AppState.Settings.Count9 && code.StartsWith(AppState.Settings.Text25))
         {
-            // Weighed-item barcode: with option kli on, a code of length ukc starting with ukd
-            // holds the product code at offset uke for ukf characters. The weight follows in the
-            // next ukg characters.
-            unitText = code.Substring(AppState.Settings.uke, AppState.Settings.ukf);
+            // Weighed-item barcode: with option ShowLogoLeft on, a code of length Count9 starting with Text25
+            // holds the product code at offset Count10 for Count11 characters. The weight follows in the
+            // next Count12 characters.
+            unitText = code.Substring(AppState.Settings.Count10, AppState.Settings.Count11);
             foundId = calculator.ResolveProductCode(ref unitText, out variationKey, out status);
             if (foundId == 0)
             {
@@ -2188,7 +2188,7 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
                     productListFiltered = true;
                     productId = foundId;
                 }
-                string weightText = code.Substring(AppState.Settings.uke + AppState.Settings.ukf, AppState.Settings.ukg);
+                string weightText = code.Substring(AppState.Settings.Count10 + AppState.Settings.Count11, AppState.Settings.Count12);
                 double weight = 0;
                 double.TryParse(weightText, out weight);
                 // Readings above 25 are divided by 1000. For example, "01250" becomes 1.25, while
@@ -2445,7 +2445,7 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
                 if (!customerPrice.UnitId.Equals(0))
                 {
                     RecordRepository records = new RecordRepository();
-                    lastUnitLabel.Text = records.GetRecord(customerPrice.UnitId).dec;
+                    lastUnitLabel.Text = records.GetRecord(customerPrice.UnitId).Name;
                 }
                 else
                     lastUnitLabel.Text = "ללא שינוי";

@@ -293,7 +293,7 @@ internal sealed class PageSqlStore
         {
             UserRepository2 my_p = new UserRepository2();
 
-            p_name = my_p.GetById(id).wci;
+            p_name = my_p.GetById(id).Name;
 
             bool getFound = false;
             // The stored name must equal an installed printer's name exactly, with a
@@ -355,7 +355,7 @@ internal sealed class PageSqlStore
         {
             UserRepository2 my_p = new UserRepository2();
 
-            p_name = my_p.GetById(id).wci;
+            p_name = my_p.GetById(id).Name;
         }
         else
         {

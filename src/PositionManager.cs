@@ -33,7 +33,7 @@ internal sealed class PositionManager
     }
 
     /// <summary>
-    /// InsertSnapshot uses this result as batch.ccj, the id every line is stored under. So the
+    /// InsertSnapshot uses this result as batch.InvoiceId, the id every line is stored under. So the
     /// query must yield the new header's id for the current user right after the header insert. A
     /// non-integer result becomes 0.
     /// </summary>
@@ -55,7 +55,7 @@ internal sealed class PositionManager
     /// <summary>
     /// Recursive. While a row is found for number and documentId, the second command runs with a
     /// fresh NextSequenceValue, and that new number is checked again. It returns the first number
-    /// whose check finds no row, and InsertSnapshot stores it back into batch.cck. Recursion ends
+    /// whose check finds no row, and InsertSnapshot stores it back into batch.CustomerId. Recursion ends
     /// only when the lookup comes back empty.
     /// </summary>
     public int UpsertRecord(Int32 documentId, Int32 number)
@@ -108,7 +108,7 @@ internal sealed class PositionManager
         Array.Copy(items, original, items.Length);
         // A cck of 0 marks a document not stored yet. Any other value is taken as the stored
         // number to update.
-        if (batch.cck == 0)
+        if (batch.CustomerId == 0)
         {
             // batch goes by ref so that the cck and ccj set inside reach ShowReport below.
             InsertSnapshot(ref batch, items);
@@ -118,14 +118,14 @@ internal sealed class PositionManager
             UpdateSnapshot(ref batch, items);
         }
 
-        // ugb chooses between the audit logger and the report after the save; never both run.
-        if (AppState.Settings.ugb)
+        // Option05 chooses between the audit logger and the report after the save; never both run.
+        if (AppState.Settings.Option05)
         {
             AuditLogger logger = new AuditLogger();
             logger.mzg(batch, original);
         }
         else
-            ShowReport(batch.ccj, batch.ccr);
+            ShowReport(batch.InvoiceId, batch.PaymentTermId);
     }
 
     /// <summary>
@@ -168,21 +168,21 @@ internal sealed class PositionManager
     /// </summary>
     private void InsertSnapshot(ref Batch batch, Holding[] items)
     {
-        batch.cck = NextSequenceValue();
+        batch.CustomerId = NextSequenceValue();
         data.myp.Parameters.Clear();
         string msg = ResourceStrings.Lookup(507372482);
         msg = msg + ResourceStrings.Lookup(507372109);
         data.myy();
         data.mys.ParameterName = ResourceStrings.Lookup(507333909);
-        data.mys.Value = batch.ccr;
+        data.mys.Value = batch.PaymentTermId;
         data.myp.Parameters.Add(data.mys);
         data.myy();
         data.mys.ParameterName = ResourceStrings.Lookup(507327229);
-        data.mys.Value = batch.cck;
+        data.mys.Value = batch.CustomerId;
         data.myp.Parameters.Add(data.mys);
         data.myy();
         data.mys.ParameterName = ResourceStrings.Lookup(507340437);
-        data.mys.Value = batch.ccl;
+        data.mys.Value = batch.BranchId;
         data.myp.Parameters.Add(data.mys);
         data.myy();
         data.mys.ParameterName = ResourceStrings.Lookup(507076029);
@@ -190,24 +190,24 @@ internal sealed class PositionManager
         data.myp.Parameters.Add(data.mys);
         data.myz();
         // Only the date part of ccm is stored; the time of day is dropped.
-        data.mys.Value = batch.ccm.Date;
+        data.mys.Value = batch.InvoiceDate.Date;
         data.mys.ParameterName = ResourceStrings.Lookup(507050750);
         data.myp.Parameters.Add(data.mys);
         data.mza();
         data.mys.ParameterName = ResourceStrings.Lookup(507050723);
-        data.mys.Value = batch.ccn;
+        data.mys.Value = batch.Subtotal;
         data.myp.Parameters.Add(data.mys);
         data.mza();
         data.mys.ParameterName = ResourceStrings.Lookup(507050270);
-        data.mys.Value = batch.cco;
+        data.mys.Value = batch.Discount;
         data.myp.Parameters.Add(data.mys);
         data.mza();
         data.mys.ParameterName = ResourceStrings.Lookup(507050243);
-        data.mys.Value = batch.ccp;
+        data.mys.Value = batch.Tax;
         data.myp.Parameters.Add(data.mys);
         data.myv();
         data.mys.ParameterName = ResourceStrings.Lookup(506998615);
-        data.mys.Value = batch.ccw;
+        data.mys.Value = batch.Note;
         data.myp.Parameters.Add(data.mys);
         data.myy();
         data.mys.ParameterName = ResourceStrings.Lookup(507050309);
@@ -219,10 +219,10 @@ internal sealed class PositionManager
         data.myp.Parameters.Add(data.mys);
         data.myp.CommandText = msg;
         data.myp.ExecuteNonQuery();
-        batch.ccj = CountOpenForUser();
+        batch.InvoiceId = CountOpenForUser();
         // cck is replaced when UpsertRecord finds a row for the current number.
-        batch.cck = UpsertRecord(batch.ccj, batch.cck);
-        InsertItems(batch.ccj, items);
+        batch.CustomerId = UpsertRecord(batch.InvoiceId, batch.CustomerId);
+        InsertItems(batch.InvoiceId, items);
     }
 
     /// <summary>
@@ -236,14 +236,14 @@ internal sealed class PositionManager
         foreach (Holding item in items)
         {
             int priceId = 0;
-            if (item.bps)
+            if (item.IsActive)
             {
-                priceId = calculator.ytz(item.bpl, item.bpt);
+                priceId = calculator.ytz(item.ItemId, item.Name);
             }
             else
                 priceId = 0;
             // Cost is recalculated before the line row is written, one line at a time.
-            UpdateCostOnInsert(item, accounts.yjl(item.bpn));
+            UpdateCostOnInsert(item, accounts.yjl(item.UnitId));
             data.myp.Parameters.Clear();
             string msg = ResourceStrings.Lookup(507372231);
             data.myy();
@@ -252,31 +252,31 @@ internal sealed class PositionManager
             data.myp.Parameters.Add(data.mys);
             data.myy();
             data.mys.ParameterName = ResourceStrings.Lookup(507086149);
-            data.mys.Value = item.bpl;
+            data.mys.Value = item.ItemId;
             data.myp.Parameters.Add(data.mys);
             data.myy();
             data.mys.ParameterName = ResourceStrings.Lookup(507075751);
-            data.mys.Value = item.bpn;
+            data.mys.Value = item.UnitId;
             data.myp.Parameters.Add(data.mys);
             data.mza();
             data.mys.ParameterName = ResourceStrings.Lookup(507075798);
-            data.mys.Value = item.bpo;
+            data.mys.Value = item.Cost;
             data.myp.Parameters.Add(data.mys);
             data.myy();
             data.mys.ParameterName = ResourceStrings.Lookup(507050102);
-            data.mys.Value = item.bpm;
+            data.mys.Value = item.WarehouseId;
             data.myp.Parameters.Add(data.mys);
             data.mza();
             data.mys.ParameterName = ResourceStrings.Lookup(507050104);
-            data.mys.Value = item.bpp;
+            data.mys.Value = item.Price;
             data.myp.Parameters.Add(data.mys);
             data.mza();
             data.mys.ParameterName = ResourceStrings.Lookup(507050093);
-            data.mys.Value = item.bpq;
+            data.mys.Value = item.MinimumStock;
             data.myp.Parameters.Add(data.mys);
             data.mza();
             data.mys.ParameterName = ResourceStrings.Lookup(507050141);
-            data.mys.Value = item.bpr;
+            data.mys.Value = item.MaximumStock;
             data.myp.Parameters.Add(data.mys);
             data.myy();
             data.mys.ParameterName = ResourceStrings.Lookup(507050125);
@@ -302,47 +302,47 @@ internal sealed class PositionManager
         double newCost = 0;
         double balance = 0;
         double factor = 0;
-        currentCost = calculator.qzc(item.bpl, accountId);
-        factor = records.GetAmount(item.bpm);
+        currentCost = calculator.qzc(item.ItemId, accountId);
+        factor = records.GetAmount(item.WarehouseId);
         // A factor of 0 gives an infinite or NaN double here, not an exception. That value then
         // flows into the comparisons and writes below.
-        newCost = Math.Round(item.bpr / factor, 6);
+        newCost = Math.Round(item.MaximumStock / factor, 6);
         if (newCost == currentCost)
         {
         }
         else if (currentCost == 0)
         {
-            calculator.qzc(item.bpl, newCost, accountId);
+            calculator.qzc(item.ItemId, newCost, accountId);
         }
         else
         {
-            balance = calculator.qzb(item.bpl, accountId, new int[0]);
+            balance = calculator.qzb(item.ItemId, accountId, new int[0]);
             if (balance == 0)
             {
-                calculator.qzc(item.bpl, newCost, accountId);
+                calculator.qzc(item.ItemId, newCost, accountId);
             }
             else if (balance < 0)
             {
-                calculator.qzc(item.bpl, newCost, accountId);
+                calculator.qzc(item.ItemId, newCost, accountId);
             }
             else
             {
-                if (balance == (factor * item.bpo))
+                if (balance == (factor * item.Cost))
                 {
-                    calculator.qzc(item.bpl, newCost, accountId);
+                    calculator.qzc(item.ItemId, newCost, accountId);
                 }
-                else if (balance < (factor * item.bpo))
+                else if (balance < (factor * item.Cost))
                 {
-                    calculator.qzc(item.bpl, newCost, accountId);
+                    calculator.qzc(item.ItemId, newCost, accountId);
                 }
                 else
                 {
                     // Reached only when balance > factor × bpo, so the divisor is positive for
                     // finite values. Example: balance 10, currentCost 5, bpo 2, bpr 6, factor 1
                     // gives (50 − 12) / (10 − 2) = 4.75.
-                    newCost = Math.Round(((balance * currentCost) - (item.bpo * item.bpr)) / (balance - (factor * item.bpo)), 6);
+                    newCost = Math.Round(((balance * currentCost) - (item.Cost * item.MaximumStock)) / (balance - (factor * item.Cost)), 6);
 
-                    calculator.qzc(item.bpl, newCost, accountId);
+                    calculator.qzc(item.ItemId, newCost, accountId);
                 }
             }
         }
@@ -358,44 +358,44 @@ internal sealed class PositionManager
         string msg = ResourceStrings.Lookup(507371915);
         data.myy();
         data.mys.ParameterName = ResourceStrings.Lookup(507284195);
-        data.mys.Value = batch.ccr;
+        data.mys.Value = batch.PaymentTermId;
         data.myp.Parameters.Add(data.mys);
         data.myz();
-        data.mys.Value = batch.ccm.Date;
+        data.mys.Value = batch.InvoiceDate.Date;
         data.mys.ParameterName = ResourceStrings.Lookup(507050750);
         data.myp.Parameters.Add(data.mys);
         data.myy();
         data.mys.ParameterName = ResourceStrings.Lookup(507340437);
-        data.mys.Value = batch.ccl;
+        data.mys.Value = batch.BranchId;
         data.myp.Parameters.Add(data.mys);
         data.mza();
         data.mys.ParameterName = ResourceStrings.Lookup(507050723);
-        data.mys.Value = batch.ccn;
+        data.mys.Value = batch.Subtotal;
         data.myp.Parameters.Add(data.mys);
         data.mza();
         data.mys.ParameterName = ResourceStrings.Lookup(507050270);
-        data.mys.Value = batch.cco;
+        data.mys.Value = batch.Discount;
         data.myp.Parameters.Add(data.mys);
         data.mza();
         data.mys.ParameterName = ResourceStrings.Lookup(507050243);
-        data.mys.Value = batch.ccp;
+        data.mys.Value = batch.Tax;
         data.myp.Parameters.Add(data.mys);
         data.myv();
         data.mys.ParameterName = ResourceStrings.Lookup(506998615);
-        data.mys.Value = batch.ccw;
+        data.mys.Value = batch.Note;
         data.myp.Parameters.Add(data.mys);
         data.myy();
         data.mys.ParameterName = ResourceStrings.Lookup(507327229);
-        data.mys.Value = batch.cck;
+        data.mys.Value = batch.CustomerId;
         data.myp.Parameters.Add(data.mys);
         data.myp.CommandText = msg;
         data.myp.ExecuteNonQuery();
-        batch.ccj = LoadIdWithRetry(batch.cck);
+        batch.InvoiceId = LoadIdWithRetry(batch.CustomerId);
         data.myp.Parameters.Clear();
         msg = ResourceStrings.Lookup(507334031);
         data.myy();
         data.mys.ParameterName = ResourceStrings.Lookup(507038675);
-        data.mys.Value = batch.ccj;
+        data.mys.Value = batch.InvoiceId;
         data.myp.Parameters.Add(data.mys);
         data.myy();
         data.mys.ParameterName = ResourceStrings.Lookup(507050309);
@@ -407,7 +407,7 @@ internal sealed class PositionManager
         data.myp.Parameters.Add(data.mys);
         data.myp.CommandText = msg;
         data.myp.ExecuteNonQuery();
-        UpdateItems(batch.ccj, items);
+        UpdateItems(batch.InvoiceId, items);
     }
 
     /// <summary>
@@ -426,7 +426,7 @@ internal sealed class PositionManager
         int count = 0;
         foreach (Holding item in newItems)
         {
-            if (item.bpx)
+            if (item.IsTaxable)
             {
                 count++;
             }
@@ -446,7 +446,7 @@ internal sealed class PositionManager
         count = 0;
         foreach (Holding existing in existingItems)
         {
-            if (existing.bpl > 0)
+            if (existing.ItemId > 0)
             {
                 count++;
             }
@@ -461,16 +461,16 @@ internal sealed class PositionManager
         // update as in InsertItems.
         foreach (Holding item in newItems)
         {
-            if (item.bpx)
+            if (item.IsTaxable)
             {
                 int priceId = 0;
-                if (item.bps)
+                if (item.IsActive)
                 {
-                    priceId = calculator.ytz(item.bpl, item.bpt);
+                    priceId = calculator.ytz(item.ItemId, item.Name);
                 }
                 else
                     priceId = 0;
-                UpdateCostOnInsert(item, accounts.yjl(item.bpn));
+                UpdateCostOnInsert(item, accounts.yjl(item.UnitId));
                 data.myp.Parameters.Clear();
                 string msg = ResourceStrings.Lookup(507372231);
                 data.myy();
@@ -479,31 +479,31 @@ internal sealed class PositionManager
                 data.myp.Parameters.Add(data.mys);
                 data.myy();
                 data.mys.ParameterName = ResourceStrings.Lookup(507086149);
-                data.mys.Value = item.bpl;
+                data.mys.Value = item.ItemId;
                 data.myp.Parameters.Add(data.mys);
                 data.myy();
                 data.mys.ParameterName = ResourceStrings.Lookup(507075751);
-                data.mys.Value = item.bpn;
+                data.mys.Value = item.UnitId;
                 data.myp.Parameters.Add(data.mys);
                 data.mza();
                 data.mys.ParameterName = ResourceStrings.Lookup(507075798);
-                data.mys.Value = item.bpo;
+                data.mys.Value = item.Cost;
                 data.myp.Parameters.Add(data.mys);
                 data.myy();
                 data.mys.ParameterName = ResourceStrings.Lookup(507050102);
-                data.mys.Value = item.bpm;
+                data.mys.Value = item.WarehouseId;
                 data.myp.Parameters.Add(data.mys);
                 data.mza();
                 data.mys.ParameterName = ResourceStrings.Lookup(507050104);
-                data.mys.Value = item.bpp;
+                data.mys.Value = item.Price;
                 data.myp.Parameters.Add(data.mys);
                 data.mza();
                 data.mys.ParameterName = ResourceStrings.Lookup(507050093);
-                data.mys.Value = item.bpq;
+                data.mys.Value = item.MinimumStock;
                 data.myp.Parameters.Add(data.mys);
                 data.mza();
                 data.mys.ParameterName = ResourceStrings.Lookup(507050141);
-                data.mys.Value = item.bpr;
+                data.mys.Value = item.MaximumStock;
                 data.myp.Parameters.Add(data.mys);
                 data.myy();
                 data.mys.ParameterName = ResourceStrings.Lookup(507050125);
@@ -534,22 +534,22 @@ internal sealed class PositionManager
         while (data.myr.Read())
         {
             Holding item = default(Holding);
-            item.bpl = Int32.Parse(data.myr[ResourceStrings.Lookup(507018536)].ToString());
-            item.bpu = Int32.Parse(data.myr[ResourceStrings.Lookup(506987598)].ToString());
-            item.bpm = Int32.Parse(data.myr[ResourceStrings.Lookup(507018587)].ToString());
-            item.bpn = Int32.Parse(data.myr[ResourceStrings.Lookup(507018922)].ToString());
-            item.bpo = Double.Parse(data.myr[ResourceStrings.Lookup(507018604)].ToString());
-            item.bpp = Double.Parse(data.myr[ResourceStrings.Lookup(507018656)].ToString());
-            item.bpq = Double.Parse(data.myr[ResourceStrings.Lookup(507018699)].ToString());
-            item.bpr = Double.Parse(data.myr[ResourceStrings.Lookup(507016783)].ToString());
+            item.ItemId = Int32.Parse(data.myr[ResourceStrings.Lookup(507018536)].ToString());
+            item.CategoryId = Int32.Parse(data.myr[ResourceStrings.Lookup(506987598)].ToString());
+            item.WarehouseId = Int32.Parse(data.myr[ResourceStrings.Lookup(507018587)].ToString());
+            item.UnitId = Int32.Parse(data.myr[ResourceStrings.Lookup(507018922)].ToString());
+            item.Cost = Double.Parse(data.myr[ResourceStrings.Lookup(507018604)].ToString());
+            item.Price = Double.Parse(data.myr[ResourceStrings.Lookup(507018656)].ToString());
+            item.MinimumStock = Double.Parse(data.myr[ResourceStrings.Lookup(507018699)].ToString());
+            item.MaximumStock = Double.Parse(data.myr[ResourceStrings.Lookup(507016783)].ToString());
             // bpt is read only when bpu is non-zero. Otherwise bpt stays null and bps is false.
-            if (item.bpu != 0)
+            if (item.CategoryId != 0)
             {
-                item.bps = true;
-                item.bpt = data.myr[ResourceStrings.Lookup(507015075)].ToString();
+                item.IsActive = true;
+                item.Name = data.myr[ResourceStrings.Lookup(507015075)].ToString();
             }
             else
-                item.bps = false;
+                item.IsActive = false;
             if (IsNewItem(item))
             {
                 Array.Resize(ref items, items.Length + 1);
@@ -571,25 +571,25 @@ internal sealed class PositionManager
     {
         for (int index = 0; index < newItems.Length; index++)
         {
-            if (!newItems[index].bpx)
+            if (!newItems[index].IsTaxable)
             {
-                if (newItems[index].bpl == stored.bpl)
+                if (newItems[index].ItemId == stored.ItemId)
                 {
-                    if (newItems[index].bpn == stored.bpn)
+                    if (newItems[index].UnitId == stored.UnitId)
                     {
                         // The double fields are compared with ==, so values that differ in any
                         // digit count as different.
-                        if (newItems[index].bpo == stored.bpo)
+                        if (newItems[index].Cost == stored.Cost)
                         {
-                            if (newItems[index].bpm == stored.bpm)
+                            if (newItems[index].WarehouseId == stored.WarehouseId)
                             {
-                                if (newItems[index].bpp == stored.bpp)
+                                if (newItems[index].Price == stored.Price)
                                 {
-                                    if (newItems[index].bpq == stored.bpq)
+                                    if (newItems[index].MinimumStock == stored.MinimumStock)
                                     {
                                         // Two lines agree on the price entry when neither has one,
                                         // or when their bpt strings are equal.
-                                        if (((newItems[index].bpu == 0) && (!stored.bps)) || (newItems[index].bpt == stored.bpt))
+                                        if (((newItems[index].CategoryId == 0) && (!stored.IsActive)) || (newItems[index].Name == stored.Name))
                                         {
                                             newItems[index] = default(Holding);
                                             return false;
@@ -613,23 +613,23 @@ internal sealed class PositionManager
     {
         for (int index = 0; index < newItems.Length; index++)
         {
-            if (newItems[index].bpx)
+            if (newItems[index].IsTaxable)
             {
                 for (int other = 0; other < existingItems.Length; other++)
                 {
-                    if (existingItems[other].bpl == newItems[index].bpl)
+                    if (existingItems[other].ItemId == newItems[index].ItemId)
                     {
-                        if (existingItems[other].bpn == newItems[index].bpn)
+                        if (existingItems[other].UnitId == newItems[index].UnitId)
                         {
-                            if (existingItems[other].bpo == newItems[index].bpo)
+                            if (existingItems[other].Cost == newItems[index].Cost)
                             {
-                                if (existingItems[other].bpm == newItems[index].bpm)
+                                if (existingItems[other].WarehouseId == newItems[index].WarehouseId)
                                 {
-                                    if (existingItems[other].bpp == newItems[index].bpp)
+                                    if (existingItems[other].Price == newItems[index].Price)
                                     {
-                                        if (existingItems[other].bpq == newItems[index].bpq)
+                                        if (existingItems[other].MinimumStock == newItems[index].MinimumStock)
                                         {
-                                            if (((existingItems[other].bpu == 0) && (!newItems[index].bps)) || (existingItems[other].bpt == newItems[index].bpt))
+                                            if (((existingItems[other].CategoryId == 0) && (!newItems[index].IsActive)) || (existingItems[other].Name == newItems[index].Name))
                                             {
                                                 newItems[index] = default(Holding);
                                                 existingItems[other] = default(Holding);
@@ -655,28 +655,28 @@ internal sealed class PositionManager
     {
         for (int index = 0; index < newItems.Length; index++)
         {
-            if (newItems[index].bpx)
+            if (newItems[index].IsTaxable)
             {
                 for (int other = 0; other < existingItems.Length; other++)
                 {
-                    if (existingItems[other].bpl == newItems[index].bpl)
+                    if (existingItems[other].ItemId == newItems[index].ItemId)
                     {
-                        if (existingItems[other].bpn == newItems[index].bpn)
+                        if (existingItems[other].UnitId == newItems[index].UnitId)
                         {
-                            if (existingItems[other].bpo == newItems[index].bpo)
+                            if (existingItems[other].Cost == newItems[index].Cost)
                             {
-                                if (existingItems[other].bpm == newItems[index].bpm)
+                                if (existingItems[other].WarehouseId == newItems[index].WarehouseId)
                                 {
-                                    if (existingItems[other].bpp == newItems[index].bpp)
+                                    if (existingItems[other].Price == newItems[index].Price)
                                     {
-                                        if (existingItems[other].bpq == newItems[index].bpq)
+                                        if (existingItems[other].MinimumStock == newItems[index].MinimumStock)
                                         {
                                             int priceId = 0;
                                             Holding item = newItems[index];
                                             PriceCalculator calculator = new PriceCalculator();
-                                            if (item.bps)
+                                            if (item.IsActive)
                                             {
-                                                priceId = calculator.ytz(item.bpl, item.bpt);
+                                                priceId = calculator.ytz(item.ItemId, item.Name);
                                             }
                                             else
                                                 priceId = 0;
@@ -692,31 +692,31 @@ internal sealed class PositionManager
                                             data.myp.Parameters.Add(data.mys);
                                             data.myy();
                                             data.mys.ParameterName = ResourceStrings.Lookup(507086149);
-                                            data.mys.Value = item.bpl;
+                                            data.mys.Value = item.ItemId;
                                             data.myp.Parameters.Add(data.mys);
                                             data.myy();
                                             data.mys.ParameterName = ResourceStrings.Lookup(507075751);
-                                            data.mys.Value = item.bpn;
+                                            data.mys.Value = item.UnitId;
                                             data.myp.Parameters.Add(data.mys);
                                             data.mza();
                                             data.mys.ParameterName = ResourceStrings.Lookup(507075798);
-                                            data.mys.Value = item.bpo;
+                                            data.mys.Value = item.Cost;
                                             data.myp.Parameters.Add(data.mys);
                                             data.myy();
                                             data.mys.ParameterName = ResourceStrings.Lookup(507050102);
-                                            data.mys.Value = item.bpm;
+                                            data.mys.Value = item.WarehouseId;
                                             data.myp.Parameters.Add(data.mys);
                                             data.mza();
                                             data.mys.ParameterName = ResourceStrings.Lookup(507050104);
-                                            data.mys.Value = item.bpp;
+                                            data.mys.Value = item.Price;
                                             data.myp.Parameters.Add(data.mys);
                                             data.mza();
                                             data.mys.ParameterName = ResourceStrings.Lookup(507050093);
-                                            data.mys.Value = item.bpq;
+                                            data.mys.Value = item.MinimumStock;
                                             data.myp.Parameters.Add(data.mys);
                                             data.myy();
                                             data.mys.ParameterName = ResourceStrings.Lookup(507345965);
-                                            data.mys.Value = existingItems[other].bpu;
+                                            data.mys.Value = existingItems[other].CategoryId;
                                             data.myp.Parameters.Add(data.mys);
                                             data.myp.CommandText = msg;
                                             data.myp.ExecuteNonQuery();
@@ -743,28 +743,28 @@ internal sealed class PositionManager
     {
         for (int index = 0; index < newItems.Length; index++)
         {
-            if (newItems[index].bpx)
+            if (newItems[index].IsTaxable)
             {
                 for (int other = 0; other < existingItems.Length; other++)
                 {
-                    if (existingItems[other].bpl == newItems[index].bpl)
+                    if (existingItems[other].ItemId == newItems[index].ItemId)
                     {
-                        if (((existingItems[other].bpu == 0) && (!newItems[index].bps)) || (existingItems[other].bpt == newItems[index].bpt))
+                        if (((existingItems[other].CategoryId == 0) && (!newItems[index].IsActive)) || (existingItems[other].Name == newItems[index].Name))
                         {
-                            if (existingItems[other].bpo == newItems[index].bpo)
+                            if (existingItems[other].Cost == newItems[index].Cost)
                             {
-                                if (existingItems[other].bpm == newItems[index].bpm)
+                                if (existingItems[other].WarehouseId == newItems[index].WarehouseId)
                                 {
-                                    if (existingItems[other].bpp == newItems[index].bpp)
+                                    if (existingItems[other].Price == newItems[index].Price)
                                     {
-                                        if (existingItems[other].bpq == newItems[index].bpq)
+                                        if (existingItems[other].MinimumStock == newItems[index].MinimumStock)
                                         {
                                             Holding item = newItems[index];
                                             data.myp.Parameters.Clear();
                                             string msg = ResourceStrings.Lookup(507375570);
                                             data.myy();
                                             data.mys.ParameterName = ResourceStrings.Lookup(507075751);
-                                            data.mys.Value = item.bpn;
+                                            data.mys.Value = item.UnitId;
                                             data.myp.Parameters.Add(data.mys);
                                             data.myy();
                                             data.mys.ParameterName = ResourceStrings.Lookup(507038675);
@@ -772,31 +772,31 @@ internal sealed class PositionManager
                                             data.myp.Parameters.Add(data.mys);
                                             data.myy();
                                             data.mys.ParameterName = ResourceStrings.Lookup(507086149);
-                                            data.mys.Value = item.bpl;
+                                            data.mys.Value = item.ItemId;
                                             data.myp.Parameters.Add(data.mys);
                                             data.mza();
                                             data.mys.ParameterName = ResourceStrings.Lookup(507075798);
-                                            data.mys.Value = item.bpo;
+                                            data.mys.Value = item.Cost;
                                             data.myp.Parameters.Add(data.mys);
                                             data.myy();
                                             data.mys.ParameterName = ResourceStrings.Lookup(507050102);
-                                            data.mys.Value = item.bpm;
+                                            data.mys.Value = item.WarehouseId;
                                             data.myp.Parameters.Add(data.mys);
                                             data.mza();
                                             data.mys.ParameterName = ResourceStrings.Lookup(507050104);
-                                            data.mys.Value = item.bpp;
+                                            data.mys.Value = item.Price;
                                             data.myp.Parameters.Add(data.mys);
                                             data.mza();
                                             data.mys.ParameterName = ResourceStrings.Lookup(507050093);
-                                            data.mys.Value = item.bpq;
+                                            data.mys.Value = item.MinimumStock;
                                             data.myp.Parameters.Add(data.mys);
                                             data.myy();
                                             data.mys.ParameterName = ResourceStrings.Lookup(507050125);
-                                            data.mys.Value = existingItems[other].bpu;
+                                            data.mys.Value = existingItems[other].CategoryId;
                                             data.myp.Parameters.Add(data.mys);
                                             data.myy();
                                             data.mys.ParameterName = ResourceStrings.Lookup(507345702);
-                                            data.mys.Value = existingItems[other].bpn;
+                                            data.mys.Value = existingItems[other].UnitId;
                                             data.myp.Parameters.Add(data.mys);
                                             data.myp.CommandText = msg;
                                             data.myp.ExecuteNonQuery();
@@ -822,10 +822,10 @@ internal sealed class PositionManager
         AccountLookup accounts = new AccountLookup();
         foreach (Holding existing in existingItems)
         {
-            if (existing.bpl > 0)
+            if (existing.ItemId > 0)
             {
                 // The cost is reversed before the row command runs for that line.
-                UpdateCostOnReverse(existing, accounts.yjl(existing.bpn));
+                UpdateCostOnReverse(existing, accounts.yjl(existing.UnitId));
                 data.myp.Parameters.Clear();
                 string msg = ResourceStrings.Lookup(507375294);
                 data.myy();
@@ -834,31 +834,31 @@ internal sealed class PositionManager
                 data.myp.Parameters.Add(data.mys);
                 data.myy();
                 data.mys.ParameterName = ResourceStrings.Lookup(507086149);
-                data.mys.Value = existing.bpl;
+                data.mys.Value = existing.ItemId;
                 data.myp.Parameters.Add(data.mys);
                 data.mza();
                 data.mys.ParameterName = ResourceStrings.Lookup(507075798);
-                data.mys.Value = existing.bpo;
+                data.mys.Value = existing.Cost;
                 data.myp.Parameters.Add(data.mys);
                 data.myy();
                 data.mys.ParameterName = ResourceStrings.Lookup(507050102);
-                data.mys.Value = existing.bpm;
+                data.mys.Value = existing.WarehouseId;
                 data.myp.Parameters.Add(data.mys);
                 data.mza();
                 data.mys.ParameterName = ResourceStrings.Lookup(507050104);
-                data.mys.Value = existing.bpp;
+                data.mys.Value = existing.Price;
                 data.myp.Parameters.Add(data.mys);
                 data.mza();
                 data.mys.ParameterName = ResourceStrings.Lookup(507050093);
-                data.mys.Value = existing.bpq;
+                data.mys.Value = existing.MinimumStock;
                 data.myp.Parameters.Add(data.mys);
                 data.myy();
                 data.mys.ParameterName = ResourceStrings.Lookup(507075751);
-                data.mys.Value = existing.bpn;
+                data.mys.Value = existing.UnitId;
                 data.myp.Parameters.Add(data.mys);
                 data.myy();
                 data.mys.ParameterName = ResourceStrings.Lookup(507050125);
-                data.mys.Value = existing.bpu;
+                data.mys.Value = existing.CategoryId;
                 data.myp.Parameters.Add(data.mys);
                 data.myp.CommandText = msg;
                 data.myp.ExecuteNonQuery();
@@ -880,12 +880,12 @@ internal sealed class PositionManager
         double newCost = 0;
         double balance = 0;
         double factor = 0;
-        currentCost = calculator.qzc(item.bpl, accountId);
-        factor = records.GetAmount(item.bpm);
-        newCost = Math.Round(item.bpr / factor, 6);
+        currentCost = calculator.qzc(item.ItemId, accountId);
+        factor = records.GetAmount(item.WarehouseId);
+        newCost = Math.Round(item.MaximumStock / factor, 6);
         if (currentCost == 0)
         {
-            calculator.qzc(item.bpl, newCost, accountId);
+            calculator.qzc(item.ItemId, newCost, accountId);
         }
         else 
         {
@@ -893,25 +893,25 @@ internal sealed class PositionManager
             {
                 return;
             }
-            balance = calculator.qzb(item.bpl, accountId, new int[0]);
+            balance = calculator.qzb(item.ItemId, accountId, new int[0]);
             if (balance == 0)
             {
-                calculator.qzc(item.bpl, newCost, accountId);
+                calculator.qzc(item.ItemId, newCost, accountId);
             }
             else if (balance < 0)
             {
                 balance = balance * (-1);
-                if ((balance) == (factor * item.bpo))
+                if ((balance) == (factor * item.Cost))
                 {
-                    calculator.qzc(item.bpl, newCost, accountId);
+                    calculator.qzc(item.ItemId, newCost, accountId);
                 }
-                else if ((balance) > (factor * item.bpo))
+                else if ((balance) > (factor * item.Cost))
                 {
-                    calculator.qzc(item.bpl, newCost, accountId);
+                    calculator.qzc(item.ItemId, newCost, accountId);
                 }
                 else
                 {
-                    calculator.qzc(item.bpl, newCost, accountId);
+                    calculator.qzc(item.ItemId, newCost, accountId);
                 }
             }
             else
@@ -919,8 +919,8 @@ internal sealed class PositionManager
                 // Reached only for a positive balance. Example: balance 8, currentCost 4.75, bpo
                 // 2, bpr 6, factor 1 gives (38 + 12) / (8 + 2) = 5, the cost the
                 // UpdateCostOnInsert example started from.
-                newCost = Math.Round(((balance * currentCost) + (item.bpo * item.bpr)) / (balance + (factor * item.bpo)), 6);
-                calculator.qzc(item.bpl, newCost, accountId);
+                newCost = Math.Round(((balance * currentCost) + (item.Cost * item.MaximumStock)) / (balance + (factor * item.Cost)), 6);
+                calculator.qzc(item.ItemId, newCost, accountId);
             }
         }
     }
@@ -991,16 +991,16 @@ internal sealed class PositionManager
         data.myr = data.myp.ExecuteReader();
         Batch header = default(Batch);
         data.myr.Read();
-        header.ccj = Int32.Parse(data.myr[ResourceStrings.Lookup(506993176)].ToString());
-        header.cct = Int32.Parse(data.myr[ResourceStrings.Lookup(507106680)].ToString());
-        header.ccm = DateTime.Parse(data.myr[ResourceStrings.Lookup(507007819)].ToString());
-        header.cck = Int32.Parse(data.myr[ResourceStrings.Lookup(507208758)].ToString());
-        header.ccl = Int32.Parse(data.myr[ResourceStrings.Lookup(507336620)].ToString());
-        header.ccr = Int32.Parse(data.myr[ResourceStrings.Lookup(507095193)].ToString());
-        header.ccw = data.myr[ResourceStrings.Lookup(507007886)].ToString();
-        header.ccn = Double.Parse(data.myr[ResourceStrings.Lookup(507038243)].ToString());
-        header.cco = Double.Parse(data.myr[ResourceStrings.Lookup(507038289)].ToString());
-        header.ccp = Double.Parse(data.myr[ResourceStrings.Lookup(507012012)].ToString());
+        header.InvoiceId = Int32.Parse(data.myr[ResourceStrings.Lookup(506993176)].ToString());
+        header.Sequence = Int32.Parse(data.myr[ResourceStrings.Lookup(507106680)].ToString());
+        header.InvoiceDate = DateTime.Parse(data.myr[ResourceStrings.Lookup(507007819)].ToString());
+        header.CustomerId = Int32.Parse(data.myr[ResourceStrings.Lookup(507208758)].ToString());
+        header.BranchId = Int32.Parse(data.myr[ResourceStrings.Lookup(507336620)].ToString());
+        header.PaymentTermId = Int32.Parse(data.myr[ResourceStrings.Lookup(507095193)].ToString());
+        header.Note = data.myr[ResourceStrings.Lookup(507007886)].ToString();
+        header.Subtotal = Double.Parse(data.myr[ResourceStrings.Lookup(507038243)].ToString());
+        header.Discount = Double.Parse(data.myr[ResourceStrings.Lookup(507038289)].ToString());
+        header.Tax = Double.Parse(data.myr[ResourceStrings.Lookup(507012012)].ToString());
 
         data.myr.Close();
         batch = header;
@@ -1010,7 +1010,7 @@ internal sealed class PositionManager
         msg = msg + ResourceStrings.Lookup(507332354);
         data.myy();
         data.mys.ParameterName = ResourceStrings.Lookup(507038675);
-        data.mys.Value = header.ccj;
+        data.mys.Value = header.InvoiceId;
         data.myp.Parameters.Add(data.mys);
         data.myp.CommandText = msg;
         data.myr = data.myp.ExecuteReader();
@@ -1020,25 +1020,25 @@ internal sealed class PositionManager
             Array.Resize(ref items, items.Length + 1);
             int index = items.Length - 1;
 
-            items[index].bpl = Int32.Parse(data.myr[ResourceStrings.Lookup(507018536)].ToString());
-            items[index].bpu = Int32.Parse(data.myr[ResourceStrings.Lookup(506987598)].ToString());
-            items[index].bpm = Int32.Parse(data.myr[ResourceStrings.Lookup(507018587)].ToString());
-            items[index].bpn = Int32.Parse(data.myr[ResourceStrings.Lookup(507018922)].ToString());
-            items[index].bpo = Double.Parse(data.myr[ResourceStrings.Lookup(507018604)].ToString());
-            items[index].bpp = Double.Parse(data.myr[ResourceStrings.Lookup(507018656)].ToString());
-            items[index].bpq = Double.Parse(data.myr[ResourceStrings.Lookup(507018699)].ToString());
-            items[index].bpr = Double.Parse(data.myr[ResourceStrings.Lookup(507016783)].ToString());
-            if (items[index].bpu != 0)
+            items[index].ItemId = Int32.Parse(data.myr[ResourceStrings.Lookup(507018536)].ToString());
+            items[index].CategoryId = Int32.Parse(data.myr[ResourceStrings.Lookup(506987598)].ToString());
+            items[index].WarehouseId = Int32.Parse(data.myr[ResourceStrings.Lookup(507018587)].ToString());
+            items[index].UnitId = Int32.Parse(data.myr[ResourceStrings.Lookup(507018922)].ToString());
+            items[index].Cost = Double.Parse(data.myr[ResourceStrings.Lookup(507018604)].ToString());
+            items[index].Price = Double.Parse(data.myr[ResourceStrings.Lookup(507018656)].ToString());
+            items[index].MinimumStock = Double.Parse(data.myr[ResourceStrings.Lookup(507018699)].ToString());
+            items[index].MaximumStock = Double.Parse(data.myr[ResourceStrings.Lookup(507016783)].ToString());
+            if (items[index].CategoryId != 0)
             {
-                items[index].bps = true;
-                items[index].bpt = data.myr[ResourceStrings.Lookup(507015075)].ToString();
+                items[index].IsActive = true;
+                items[index].Name = data.myr[ResourceStrings.Lookup(507015075)].ToString();
             }
             else
-                items[index].bps = false;
+                items[index].IsActive = false;
 
-            items[index].bpy = data.myr[ResourceStrings.Lookup(507018572)].ToString();
-            items[index].bpz = data.myr[ResourceStrings.Lookup(507018638)].ToString();
-            items[index].bqa = data.myr[ResourceStrings.Lookup(507018306)].ToString();
+            items[index].Barcode = data.myr[ResourceStrings.Lookup(507018572)].ToString();
+            items[index].Location = data.myr[ResourceStrings.Lookup(507018638)].ToString();
+            items[index].Supplier = data.myr[ResourceStrings.Lookup(507018306)].ToString();
         }
         data.myr.Close();
         return items;
@@ -1090,13 +1090,13 @@ internal sealed class PositionManager
 
     /// <summary>
     /// ownerId is bound to two parameters. Only filter[0] is used, and only when filter is
-    /// non-empty; further entries are ignored. With klg off, bpm stays 0.
+    /// non-empty; further entries are ignored. With ShowEmail off, bpm stays 0.
     /// </summary>
     public Holding[] QueryHoldings(Int32 ownerId, Int32[] filter)
     {
         data.myp.Parameters.Clear();
         string msg = ResourceStrings.Lookup(507374818);
-        if (ConfigLoader.Options.klg)
+        if (ConfigLoader.Options.ShowEmail)
             msg = msg + ResourceStrings.Lookup(507345135);
         msg = msg + ResourceStrings.Lookup(507374466);
         if (filter.Length != 0)
@@ -1105,7 +1105,7 @@ internal sealed class PositionManager
         }
         msg = msg + ResourceStrings.Lookup(507340243);
 
-        if (ConfigLoader.Options.klg)
+        if (ConfigLoader.Options.ShowEmail)
             msg = msg + ResourceStrings.Lookup(507345135);
 
         data.myy();
@@ -1131,19 +1131,19 @@ internal sealed class PositionManager
             Array.Resize(ref items, items.Length + 1);
             int index = items.Length - 1;
 
-            items[index].bpl = Int32.Parse(data.myr[ResourceStrings.Lookup(507018536)].ToString());
-            items[index].bpu = Int32.Parse(data.myr[ResourceStrings.Lookup(506987598)].ToString());
-            if (items[index].bpu != 0)
+            items[index].ItemId = Int32.Parse(data.myr[ResourceStrings.Lookup(507018536)].ToString());
+            items[index].CategoryId = Int32.Parse(data.myr[ResourceStrings.Lookup(506987598)].ToString());
+            if (items[index].CategoryId != 0)
             {
-                items[index].bps = true;
-                items[index].bpt = data.myr[ResourceStrings.Lookup(507015075)].ToString();
+                items[index].IsActive = true;
+                items[index].Name = data.myr[ResourceStrings.Lookup(507015075)].ToString();
             }
             else
-                items[index].bps = false;
-            items[index].bpn = Int32.Parse(data.myr[ResourceStrings.Lookup(507018922)].ToString());
-            items[index].bpo = Double.Parse(data.myr[ResourceStrings.Lookup(507010856)].ToString());
-            if (ConfigLoader.Options.klg)
-                items[index].bpm = Int32.Parse(data.myr[ResourceStrings.Lookup(507018587)].ToString());
+                items[index].IsActive = false;
+            items[index].UnitId = Int32.Parse(data.myr[ResourceStrings.Lookup(507018922)].ToString());
+            items[index].Cost = Double.Parse(data.myr[ResourceStrings.Lookup(507010856)].ToString());
+            if (ConfigLoader.Options.ShowEmail)
+                items[index].WarehouseId = Int32.Parse(data.myr[ResourceStrings.Lookup(507018587)].ToString());
         }
         data.myr.Close();
         return items;
@@ -1165,7 +1165,7 @@ internal sealed class PositionManager
             msg = msg + ResourceStrings.Lookup(507328929);
         }
         msg = msg + ResourceStrings.Lookup(507373568);
-        if (ConfigLoader.Options.klg)
+        if (ConfigLoader.Options.ShowEmail)
             msg = msg + ResourceStrings.Lookup(507373731);
         else
             msg = msg + ResourceStrings.Lookup(507373785);
@@ -1195,20 +1195,20 @@ internal sealed class PositionManager
             {
                 Array.Resize(ref items, items.Length + 1);
                 Int32 index = items.Length - 1;
-                items[index].bpl = Int32.Parse(data.myr[ResourceStrings.Lookup(507018536)].ToString());
-                items[index].bpu = Int32.Parse(data.myr[ResourceStrings.Lookup(506987598)].ToString());
-                if (items[index].bpu != 0)
+                items[index].ItemId = Int32.Parse(data.myr[ResourceStrings.Lookup(507018536)].ToString());
+                items[index].CategoryId = Int32.Parse(data.myr[ResourceStrings.Lookup(506987598)].ToString());
+                if (items[index].CategoryId != 0)
                 {
-                    items[index].bps = true;
-                    items[index].bpt = data.myr[ResourceStrings.Lookup(507015075)].ToString();
+                    items[index].IsActive = true;
+                    items[index].Name = data.myr[ResourceStrings.Lookup(507015075)].ToString();
                 }
                 else
-                    items[index].bps = false;
-                items[index].bpn = Int32.Parse(data.myr[ResourceStrings.Lookup(507018922)].ToString());
-                items[index].bpo = Math.Round(Double.Parse(data.myr[ResourceStrings.Lookup(507010856)].ToString()), 3);
-                items[index].bpy = data.myr[ResourceStrings.Lookup(507018572)].ToString();
-                items[index].bpz = data.myr[ResourceStrings.Lookup(507018638)].ToString();
-                items[index].bqa = data.myr[ResourceStrings.Lookup(507018306)].ToString();
+                    items[index].IsActive = false;
+                items[index].UnitId = Int32.Parse(data.myr[ResourceStrings.Lookup(507018922)].ToString());
+                items[index].Cost = Math.Round(Double.Parse(data.myr[ResourceStrings.Lookup(507010856)].ToString()), 3);
+                items[index].Barcode = data.myr[ResourceStrings.Lookup(507018572)].ToString();
+                items[index].Location = data.myr[ResourceStrings.Lookup(507018638)].ToString();
+                items[index].Supplier = data.myr[ResourceStrings.Lookup(507018306)].ToString();
             }
         }
         data.myr.Close();
@@ -1387,20 +1387,20 @@ internal sealed class PositionManager
 
                 Array.Resize(ref items, items.Length + 1);
                 Int32 index = items.Length - 1;
-                items[index].bpl = Int32.Parse(data.myr[ResourceStrings.Lookup(507018536)].ToString());
-                items[index].bpu = Int32.Parse(data.myr[ResourceStrings.Lookup(506987598)].ToString());
-                if (items[index].bpu != 0)
+                items[index].ItemId = Int32.Parse(data.myr[ResourceStrings.Lookup(507018536)].ToString());
+                items[index].CategoryId = Int32.Parse(data.myr[ResourceStrings.Lookup(506987598)].ToString());
+                if (items[index].CategoryId != 0)
                 {
-                    items[index].bps = true;
-                    items[index].bpt = data.myr[ResourceStrings.Lookup(507015075)].ToString();
+                    items[index].IsActive = true;
+                    items[index].Name = data.myr[ResourceStrings.Lookup(507015075)].ToString();
                 }
                 else
-                    items[index].bps = false;
-                items[index].bpo = Math.Round(Double.Parse(data.myr[ResourceStrings.Lookup(507010856)].ToString()), 3);
-                items[index].bpr = Double.Parse(data.myr[ResourceStrings.Lookup(507018656)].ToString());
-                items[index].bpy = data.myr[ResourceStrings.Lookup(507018572)].ToString();
-                items[index].bpm = Int32.Parse(data.myr[ResourceStrings.Lookup(507018587)].ToString());
-                items[index].bpz = data.myr[ResourceStrings.Lookup(507018638)].ToString();
+                    items[index].IsActive = false;
+                items[index].Cost = Math.Round(Double.Parse(data.myr[ResourceStrings.Lookup(507010856)].ToString()), 3);
+                items[index].MaximumStock = Double.Parse(data.myr[ResourceStrings.Lookup(507018656)].ToString());
+                items[index].Barcode = data.myr[ResourceStrings.Lookup(507018572)].ToString();
+                items[index].WarehouseId = Int32.Parse(data.myr[ResourceStrings.Lookup(507018587)].ToString());
+                items[index].Location = data.myr[ResourceStrings.Lookup(507018638)].ToString();
             }
         }
         data.myr.Close();
@@ -1408,18 +1408,18 @@ internal sealed class PositionManager
     }
 
     /// <summary>
-    /// With klg off, bpm stays 0 on every line returned.
+    /// With ShowEmail off, bpm stays 0 on every line returned.
     /// </summary>
     public Holding[] QueryByOwner(Int32 number)
     {
         data.myp.Parameters.Clear();
         string msg = ResourceStrings.Lookup(507347021);
-        if (ConfigLoader.Options.klg)
+        if (ConfigLoader.Options.ShowEmail)
             msg = msg + ResourceStrings.Lookup(507345135);
         msg = msg + ResourceStrings.Lookup(507347192);
         msg = msg + ResourceStrings.Lookup(507340243);
 
-        if (ConfigLoader.Options.klg)
+        if (ConfigLoader.Options.ShowEmail)
             msg = msg + ResourceStrings.Lookup(507345135);
 
         data.myy();
@@ -1434,19 +1434,19 @@ internal sealed class PositionManager
             Array.Resize(ref items, items.Length + 1);
             Int32 index = items.Length - 1;
 
-            items[index].bpl = Int32.Parse(data.myr[ResourceStrings.Lookup(507018536)].ToString());
-            items[index].bpu = Int32.Parse(data.myr[ResourceStrings.Lookup(506987598)].ToString());
-            if (items[index].bpu != 0)
+            items[index].ItemId = Int32.Parse(data.myr[ResourceStrings.Lookup(507018536)].ToString());
+            items[index].CategoryId = Int32.Parse(data.myr[ResourceStrings.Lookup(506987598)].ToString());
+            if (items[index].CategoryId != 0)
             {
-                items[index].bps = true;
-                items[index].bpt = data.myr[ResourceStrings.Lookup(507015075)].ToString();
+                items[index].IsActive = true;
+                items[index].Name = data.myr[ResourceStrings.Lookup(507015075)].ToString();
             }
             else
-                items[index].bps = false;
-            items[index].bpn = Int32.Parse(data.myr[ResourceStrings.Lookup(507018922)].ToString());
-            items[index].bpo = Double.Parse(data.myr[ResourceStrings.Lookup(507010856)].ToString());
-            if (ConfigLoader.Options.klg)
-                items[index].bpm = Int32.Parse(data.myr[ResourceStrings.Lookup(507018587)].ToString());
+                items[index].IsActive = false;
+            items[index].UnitId = Int32.Parse(data.myr[ResourceStrings.Lookup(507018922)].ToString());
+            items[index].Cost = Double.Parse(data.myr[ResourceStrings.Lookup(507010856)].ToString());
+            if (ConfigLoader.Options.ShowEmail)
+                items[index].WarehouseId = Int32.Parse(data.myr[ResourceStrings.Lookup(507018587)].ToString());
         }
         data.myr.Close();
         return items;
@@ -1488,8 +1488,8 @@ internal sealed class PositionManager
     public void ShowReport(Int32 documentId, Int32 accountId)
     {
         string msg = ResourceStrings.Lookup(507339907);
-        // The same ugf flag also picks the Four report classes below.
-        if (AppState.Settings.ugf)
+        // The same Option09 flag also picks the Four report classes below.
+        if (AppState.Settings.Option09)
             msg = msg + ResourceStrings.Lookup(507044360);
         msg = msg + ResourceStrings.Lookup(507350937);
         msg = msg + ResourceStrings.Lookup(507339608);
@@ -1497,21 +1497,21 @@ internal sealed class PositionManager
         msg = msg + ResourceStrings.Lookup(507339419) + documentId + ResourceStrings.Lookup(507000367);
 
         CrystalDecisions.CrystalReports.Engine.ReportClass report;
-        // klh takes precedence over every other setting.
-        if (ConfigLoader.Options.klh)
+        // ShowWebsite takes precedence over every other setting.
+        if (ConfigLoader.Options.ShowWebsite)
         {
             report = new SimpleReport();
         }
         else if (RuntimeFlags.IsOnline() || (!RuntimeFlags.IsOffline()))
         {
-            if (AppState.Settings.ugf)
+            if (AppState.Settings.Option09)
                 report = new ReportDocumentFour2();
             else
-                if (ConfigLoader.Options.kkc) report = new ReportDocumentSeven(); else report = new CompactReport2();
+                if (ConfigLoader.Options.ShowSignature) report = new ReportDocumentSeven(); else report = new CompactReport2();
         }
         else
         {
-            if (AppState.Settings.ugf)
+            if (AppState.Settings.Option09)
                 report = new ReportDocumentFour();
             else
                 report = new ReportDocumentTwo2();

@@ -140,9 +140,9 @@ public sealed class PrinterPageForm : Form
     private void AddNew()
     {
         UserRepository2 repository = new UserRepository2();
-        // A kkr of 0 means no limit. Otherwise adding is refused once Count reaches kkr, e.g. with
-        // kkr 5 and 5 entries.
-        if (ConfigLoader.Options.kkr != 0 && !(repository.Count() < ConfigLoader.Options.kkr))
+        // A Copies of 0 means no limit. Otherwise adding is refused once Count reaches Copies, e.g. with
+        // Copies 5 and 5 entries.
+        if (ConfigLoader.Options.Copies != 0 && !(repository.Count() < ConfigLoader.Options.Copies))
         {
             MessageBox.Show(ResourceStrings.Lookup(507205016));
         }

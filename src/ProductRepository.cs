@@ -15,7 +15,7 @@ internal sealed class ProductRepository {
     /// that id.
     /// </summary>
     public void Save(Category category) {
-        if (category.mnn == 0) {
+        if (category.Id == 0) {
             Insert(category);
         } else {
             Update(category);
@@ -32,12 +32,12 @@ internal sealed class ProductRepository {
         dataCommand.myp.CommandText = sql;
 
         dataCommand.myv();
-        dataCommand.mys.Value = category.mno;
+        dataCommand.mys.Value = category.Name;
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(507360557);
         dataCommand.myp.Parameters.Add(dataCommand.mys);
 
         dataCommand.myy();
-        dataCommand.mys.Value = category.mnn;
+        dataCommand.mys.Value = category.Id;
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(507360600);
         dataCommand.myp.Parameters.Add(dataCommand.mys);
 
@@ -108,16 +108,16 @@ internal sealed class ProductRepository {
         dataCommand.myr.Read();
         // DBNull becomes an empty string through ToString, which int.Parse, double.Parse and
         // bool.Parse all reject, so these columns must not be null.
-        result.mnn = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507360713)].ToString());
-        result.mnq = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007774)].ToString());
-        result.mno = dataCommand.myr[ResourceStrings.Lookup(507360761)].ToString();
+        result.Id = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507360713)].ToString());
+        result.Type = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007774)].ToString());
+        result.Name = dataCommand.myr[ResourceStrings.Lookup(507360761)].ToString();
         // ToString and double.Parse both use the current culture, so the decimal separator stays
         // consistent across the round trip.
-        result.mnp = double.Parse(dataCommand.myr[ResourceStrings.Lookup(507360279)].ToString());
-        result.mns = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
+        result.Balance = double.Parse(dataCommand.myr[ResourceStrings.Lookup(507360279)].ToString());
+        result.Email = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
         // bool.Parse accepts only the text True or False, ignoring case, so the column must come
         // back as a boolean rather than 0 or 1.
-        result.mnt = bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
+        result.IsActive = bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
         dataCommand.myr.Close();
 
         return result;
@@ -144,12 +144,12 @@ internal sealed class ProductRepository {
             // Fields are assigned directly into the new slot. This works only if Category is a
             // value type, because a new slot of a class type would be null.
             Array.Resize<Category>(ref result, length + 1);
-            result[length].mnn = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507360713)].ToString());
-            result[length].mnq = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007774)].ToString());
-            result[length].mno = dataCommand.myr[ResourceStrings.Lookup(507360761)].ToString();
-            result[length].mnp = double.Parse(dataCommand.myr[ResourceStrings.Lookup(507360279)].ToString());
-            result[length].mns = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
-            result[length].mnt = bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
+            result[length].Id = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507360713)].ToString());
+            result[length].Type = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007774)].ToString());
+            result[length].Name = dataCommand.myr[ResourceStrings.Lookup(507360761)].ToString();
+            result[length].Balance = double.Parse(dataCommand.myr[ResourceStrings.Lookup(507360279)].ToString());
+            result[length].Email = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
+            result[length].IsActive = bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
         }
         dataCommand.myr.Close();
 
@@ -176,12 +176,12 @@ internal sealed class ProductRepository {
         while (dataCommand.myr.Read()) {
             int length = result.Length;
             Array.Resize<Category>(ref result, length + 1);
-            result[length].mnn = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507360713)].ToString());
-            result[length].mnq = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007774)].ToString());
-            result[length].mno = dataCommand.myr[ResourceStrings.Lookup(507360761)].ToString();
-            result[length].mnp = double.Parse(dataCommand.myr[ResourceStrings.Lookup(507360279)].ToString());
-            result[length].mns = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
-            result[length].mnt = bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
+            result[length].Id = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507360713)].ToString());
+            result[length].Type = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007774)].ToString());
+            result[length].Name = dataCommand.myr[ResourceStrings.Lookup(507360761)].ToString();
+            result[length].Balance = double.Parse(dataCommand.myr[ResourceStrings.Lookup(507360279)].ToString());
+            result[length].Email = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
+            result[length].IsActive = bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
         }
         dataCommand.myr.Close();
 
@@ -206,12 +206,12 @@ internal sealed class ProductRepository {
         while (dataCommand.myr.Read()) {
             int length = result.Length;
             Array.Resize<Category>(ref result, length + 1);
-            result[length].mnn = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507360713)].ToString());
-            result[length].mnq = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007774)].ToString());
-            result[length].mno = dataCommand.myr[ResourceStrings.Lookup(507360761)].ToString();
-            result[length].mnp = double.Parse(dataCommand.myr[ResourceStrings.Lookup(507360279)].ToString());
-            result[length].mns = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
-            result[length].mnt = bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
+            result[length].Id = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507360713)].ToString());
+            result[length].Type = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007774)].ToString());
+            result[length].Name = dataCommand.myr[ResourceStrings.Lookup(507360761)].ToString();
+            result[length].Balance = double.Parse(dataCommand.myr[ResourceStrings.Lookup(507360279)].ToString());
+            result[length].Email = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
+            result[length].IsActive = bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
         }
         dataCommand.myr.Close();
 
@@ -232,13 +232,13 @@ internal sealed class ProductRepository {
         while (dataCommand.myr.Read()) {
             int length = result.Length;
             Array.Resize<Category>(ref result, length + 1);
-            result[length].mnn = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507360713)].ToString());
-            result[length].mnq = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007774)].ToString());
-            result[length].mno = dataCommand.myr[ResourceStrings.Lookup(507360761)].ToString();
-            result[length].mnp = double.Parse(dataCommand.myr[ResourceStrings.Lookup(507360279)].ToString());
-            result[length].mnr = dataCommand.myr[ResourceStrings.Lookup(507010106)].ToString();
-            result[length].mns = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
-            result[length].mnt = bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
+            result[length].Id = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507360713)].ToString());
+            result[length].Type = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007774)].ToString());
+            result[length].Name = dataCommand.myr[ResourceStrings.Lookup(507360761)].ToString();
+            result[length].Balance = double.Parse(dataCommand.myr[ResourceStrings.Lookup(507360279)].ToString());
+            result[length].Phone = dataCommand.myr[ResourceStrings.Lookup(507010106)].ToString();
+            result[length].Email = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
+            result[length].IsActive = bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
         }
         dataCommand.myr.Close();
 
@@ -253,22 +253,22 @@ internal sealed class ProductRepository {
         dataCommand.myp.Parameters.Clear();
 
         dataCommand.myv();
-        dataCommand.mys.Value = category.mno;
+        dataCommand.mys.Value = category.Name;
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(507360557);
         dataCommand.myp.Parameters.Add(dataCommand.mys);
 
         dataCommand.myy();
-        dataCommand.mys.Value = category.mnp;
+        dataCommand.mys.Value = category.Balance;
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(507360188);
         dataCommand.myp.Parameters.Add(dataCommand.mys);
 
         dataCommand.myy();
-        dataCommand.mys.Value = category.mnq;
+        dataCommand.mys.Value = category.Type;
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(507078055);
         dataCommand.myp.Parameters.Add(dataCommand.mys);
 
         dataCommand.myv();
-        dataCommand.mys.Value = category.mns;
+        dataCommand.mys.Value = category.Email;
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(506998615);
         dataCommand.myp.Parameters.Add(dataCommand.mys);
 
@@ -285,27 +285,27 @@ internal sealed class ProductRepository {
         string sql = ResourceStrings.Lookup(507360214);
 
         dataCommand.myv();
-        dataCommand.mys.Value = category.mno;
+        dataCommand.mys.Value = category.Name;
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(507360557);
         dataCommand.myp.Parameters.Add(dataCommand.mys);
 
         dataCommand.mza();
-        dataCommand.mys.Value = category.mnp;
+        dataCommand.mys.Value = category.Balance;
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(507360188);
         dataCommand.myp.Parameters.Add(dataCommand.mys);
 
         dataCommand.myy();
-        dataCommand.mys.Value = category.mnq;
+        dataCommand.mys.Value = category.Type;
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(507078055);
         dataCommand.myp.Parameters.Add(dataCommand.mys);
 
         dataCommand.myv();
-        dataCommand.mys.Value = category.mns;
+        dataCommand.mys.Value = category.Email;
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(506998615);
         dataCommand.myp.Parameters.Add(dataCommand.mys);
 
         dataCommand.myy();
-        dataCommand.mys.Value = category.mnn;
+        dataCommand.mys.Value = category.Id;
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(507360600);
         dataCommand.myp.Parameters.Add(dataCommand.mys);
 

@@ -65,16 +65,16 @@ public sealed partial class ReceiptPrintForm : Form {
         string savedCode = sale.Code;
         sale.Code = string.Empty;
         if( kind == 1 ) {
-            if( AppState.Settings.uic ) PrintDocumentThree.Print();
-            // The main receipt is skipped only when uib, printExtra and uiu are all set. Otherwise
-            // ujo picks the layout.
-            if( AppState.Settings.uib & printExtra & AppState.Settings.uiu ) {
+            if( AppState.Settings.Option58 ) PrintDocumentThree.Print();
+            // The main receipt is skipped only when Option57, printExtra and Option71 are all set. Otherwise
+            // Count7 picks the layout.
+            if( AppState.Settings.Option57 & printExtra & AppState.Settings.Option71 ) {
             } else {
-                // ujo picks the layout: 1 uses Six, 2 uses Nine, 3 uses Eleven, and any other
+                // Count7 picks the layout: 1 uses Six, 2 uses Nine, 3 uses Eleven, and any other
                 // value, including 0, uses Two.
-                if( AppState.Settings.ujo == 1 ) { PrintDocumentSix.Print(); }
-                else if( AppState.Settings.ujo == 2 ) { PrintDocumentNine.Print(); }
-                else if( AppState.Settings.ujo == 3 ) { PrintDocumentEleven.Print(); }
+                if( AppState.Settings.Count7 == 1 ) { PrintDocumentSix.Print(); }
+                else if( AppState.Settings.Count7 == 2 ) { PrintDocumentNine.Print(); }
+                else if( AppState.Settings.Count7 == 3 ) { PrintDocumentEleven.Print(); }
                 else { PrintDocumentTwo.Print(); }
             }
         }
@@ -83,20 +83,20 @@ public sealed partial class ReceiptPrintForm : Form {
             OpenCashDrawer();
         }
         if( kind == 7 || kind == 3 || kind == 5 || kind == 6 ) {
-            if( AppState.Settings.ujo == 1 ) { PrintDocumentSix.Print(); }
-            else if( AppState.Settings.ujo == 2 ) { PrintDocumentNine.Print(); }
-            else if( AppState.Settings.ujo == 3 ) { PrintDocumentEleven.Print(); }
+            if( AppState.Settings.Count7 == 1 ) { PrintDocumentSix.Print(); }
+            else if( AppState.Settings.Count7 == 2 ) { PrintDocumentNine.Print(); }
+            else if( AppState.Settings.Count7 == 3 ) { PrintDocumentEleven.Print(); }
             else { PrintDocumentTwo.Print(); }
         }
         sale.Code = savedCode;
 
-        if( printExtra && AppState.Settings.uiu ) {
+        if( printExtra && AppState.Settings.Option71 ) {
             SaleRepository2 sales = new SaleRepository2();
             PageSqlStore pageStore = new PageSqlStore();
             RecordRepository9 records = new RecordRepository9();
-            // This is the same as ujb || kind 1, 2 or 5. The kind 4 and 6 branch below is reached
-            // only when ujb is off.
-            if( !( !AppState.Settings.ujb && kind != 1 && kind != 2 ) || kind == 5 ) {
+            // This is the same as Option78 || kind 1, 2 or 5. The kind 4 and 6 branch below is reached
+            // only when Option78 is off.
+            if( !( !AppState.Settings.Option78 && kind != 1 && kind != 2 ) || kind == 5 ) {
                 int[] ids = sales.LoadIds( invoice.Number );
                 foreach( int I in ids ) {
                     itemRows = sales.LoadSummaryTable( invoice.Number, I );
@@ -106,13 +106,13 @@ public sealed partial class ReceiptPrintForm : Form {
                     PrintDocumentTen.PrinterSettings.PrinterName = PrintDocumentOne.PrinterSettings.PrinterName;
                     if( I != 0 ) {
                         recordTitle = records.GetById( I ).tjm;
-                        if( AppState.Settings.ujo == 2 ) { PrintDocumentTen.Print(); } else { PrintDocumentOne.Print(); }
+                        if( AppState.Settings.Count7 == 2 ) { PrintDocumentTen.Print(); } else { PrintDocumentOne.Print(); }
                     }
                     else {
-                        // Id 0 gets a resource title and is skipped entirely when uiv is set.
-                        if( !AppState.Settings.uiv ) {
+                        // Id 0 gets a resource title and is skipped entirely when Option72 is set.
+                        if( !AppState.Settings.Option72 ) {
                             recordTitle = ResourceStrings.Lookup( 507061488 );
-                            if( AppState.Settings.ujo == 2 ) { PrintDocumentTen.Print(); } else { PrintDocumentOne.Print(); }
+                            if( AppState.Settings.Count7 == 2 ) { PrintDocumentTen.Print(); } else { PrintDocumentOne.Print(); }
                         }
                     }
                 }
@@ -144,45 +144,45 @@ public sealed partial class ReceiptPrintForm : Form {
                     PrintDocumentTen.PrinterSettings.PrinterName = PrintDocumentOne.PrinterSettings.PrinterName;
                     if( I != 0 ) {
                         recordTitle = records.GetById( I ).tjm;
-                        if( AppState.Settings.ujo == 2 ) { PrintDocumentTen.Print(); } else { PrintDocumentOne.Print(); }
+                        if( AppState.Settings.Count7 == 2 ) { PrintDocumentTen.Print(); } else { PrintDocumentOne.Print(); }
                     }
                     else {
-                        if( !AppState.Settings.uiv ) {
+                        if( !AppState.Settings.Option72 ) {
                             recordTitle = ResourceStrings.Lookup( 507061488 );
-                            if( AppState.Settings.ujo == 2 ) { PrintDocumentTen.Print(); } else { PrintDocumentOne.Print(); }
+                            if( AppState.Settings.Count7 == 2 ) { PrintDocumentTen.Print(); } else { PrintDocumentOne.Print(); }
                         }
                     }
                 }
             }
         }
-        // With kle set, this needs kind other than 1, uiw, a non-empty PrinterName and printExtra.
-        // Without kle, it needs uiw, the name and printExtra, or else just kind 2.
-        if( ( kind != 1 && ConfigLoader.Options.kle && AppState.Settings.uiw && AppState.PrinterName != string.Empty ) & printExtra || ( ( AppState.Settings.uiw && AppState.PrinterName != string.Empty ) & printExtra || kind == 2 ) && !ConfigLoader.Options.kle ) {
-            if( AppState.Settings.uiy ) {
+        // With ShowAddress set, this needs kind other than 1, Option73, a non-empty PrinterName and printExtra.
+        // Without ShowAddress, it needs Option73, the name and printExtra, or else just kind 2.
+        if( ( kind != 1 && ConfigLoader.Options.ShowAddress && AppState.Settings.Option73 && AppState.PrinterName != string.Empty ) & printExtra || ( ( AppState.Settings.Option73 && AppState.PrinterName != string.Empty ) & printExtra || kind == 2 ) && !ConfigLoader.Options.ShowAddress ) {
+            if( AppState.Settings.Option75 ) {
                 isCopy = true;
-                if( AppState.Settings.ujo == 1 ) {
+                if( AppState.Settings.Count7 == 1 ) {
                     PrintDocumentSix.PrinterSettings.PrinterName = AppState.PrinterName;
                     PrintDocumentSix.Print();
-                    // The second copy is printed only for kind 2 with ujp.
-                    if( AppState.Settings.ujp && kind == 2 ) PrintDocumentSix.Print();
-                } else if( AppState.Settings.ujo == 2 ) {
+                    // The second copy is printed only for kind 2 with Option92.
+                    if( AppState.Settings.Option92 && kind == 2 ) PrintDocumentSix.Print();
+                } else if( AppState.Settings.Count7 == 2 ) {
                     PrintDocumentNine.PrinterSettings.PrinterName = AppState.PrinterName;
                     PrintDocumentNine.Print();
-                    if( AppState.Settings.ujp && kind == 2 ) PrintDocumentNine.Print();
-                } else if( AppState.Settings.ujo == 3 ) {
+                    if( AppState.Settings.Option92 && kind == 2 ) PrintDocumentNine.Print();
+                } else if( AppState.Settings.Count7 == 3 ) {
                     PrintDocumentEleven.PrinterSettings.PrinterName = AppState.PrinterName;
                     PrintDocumentEleven.Print();
-                    if( AppState.Settings.ujp && kind == 2 ) PrintDocumentEleven.Print();
+                    if( AppState.Settings.Option92 && kind == 2 ) PrintDocumentEleven.Print();
                 } else {
                     PrintDocumentTwo.PrinterSettings.PrinterName = AppState.PrinterName;
                     PrintDocumentTwo.Print();
-                    if( AppState.Settings.ujp && kind == 2 ) PrintDocumentTwo.Print();
+                    if( AppState.Settings.Option92 && kind == 2 ) PrintDocumentTwo.Print();
                 }
                 isCopy = false;
             }
             else {
                 // Eight and Five already target AppState.PrinterName through ApplyPrinterNames.
-                if( AppState.Settings.ujo > 0 ) PrintDocumentEight.Print(); else PrintDocumentFive.Print();
+                if( AppState.Settings.Count7 > 0 ) PrintDocumentEight.Print(); else PrintDocumentFive.Print();
             }
         }
         BackgroundImage = null;

@@ -51,7 +51,7 @@ sealed class ReceiptService
 
         // A cpr of 0 means the record is not stored yet. Insert writes the new id back into cpr
         // through the ref, so booking and ShowReport below both see the stored id.
-        if (record.cpr == 0)
+        if (record.CustomerId == 0)
         {
             Insert(ref record);
         }
@@ -61,16 +61,16 @@ sealed class ReceiptService
         }
 
 
-        if (AppState.AppSettings.uhi == 4)
+        if (AppState.Settings.Level2 == 4)
         {
             BookingSaver saver = new BookingSaver();
 
             // cpy must be set before blp. When cqb is 17 it takes cqg, and for any other value it
             // takes cqf.
-            if (record.cqb == 17)
-                record.cpy = record.cqg;
+            if (record.ShippingId == 17)
+                record.Total = record.Balance;
             else
-                record.cpy = record.cqf;
+                record.Total = record.Paid;
 
             saver.blp(record);
         }
@@ -117,46 +117,46 @@ sealed class ReceiptService
         // block's assignments.
         db.myy();
         db.mys.ParameterName = ResourceStrings.Decode(507039058);
-        db.mys.Value = record.cpz;
+        db.mys.Value = record.Status;
         db.myp.Parameters.Add(db.mys);
 
 
         db.myy();
         db.mys.ParameterName = ResourceStrings.Decode(507038675);
         // cpr is still 0 here. The real id is read back after the insert runs.
-        db.mys.Value = record.cpr;
+        db.mys.Value = record.CustomerId;
         db.myp.Parameters.Add(db.mys);
 
         db.myy();
         db.mys.ParameterName = ResourceStrings.Decode(507076029);
-        db.mys.Value = record.cqb;
+        db.mys.Value = record.ShippingId;
         db.myp.Parameters.Add(db.mys);
 
         db.myz();
         // Only the calendar date is stored. The time of day is dropped.
-        db.mys.Value = record.cpu.Date;
+        db.mys.Value = record.OrderDate.Date;
         db.mys.ParameterName = ResourceStrings.Decode(507050750);
         db.myp.Parameters.Add(db.mys);
 
         db.mza();
         db.mys.ParameterName = ResourceStrings.Decode(507076000);
-        db.mys.Value = record.cqf;
+        db.mys.Value = record.Paid;
         db.myp.Parameters.Add(db.mys);
 
         db.mza();
         db.mys.ParameterName = ResourceStrings.Decode(507050243);
-        db.mys.Value = record.cqg;
+        db.mys.Value = record.Balance;
         db.myp.Parameters.Add(db.mys);
 
 
         db.myv();
         db.mys.ParameterName = ResourceStrings.Decode(506998615);
-        db.mys.Value = record.cqc;
+        db.mys.Value = record.Note;
         db.myp.Parameters.Add(db.mys);
 
         db.myy();
         db.mys.ParameterName = ResourceStrings.Decode(507050292);
-        db.mys.Value = record.cqh;
+        db.mys.Value = record.Priority;
         db.myp.Parameters.Add(db.mys);
 
 
@@ -174,7 +174,7 @@ sealed class ReceiptService
 
         // This must run after ExecuteNonQuery on the same command, or the insert it looks for does
         // not exist yet.
-        record.cpr = GetLastId();
+        record.CustomerId = GetLastId();
     }
 
     void Update(HeaderRecord record) // for updating
@@ -185,38 +185,38 @@ sealed class ReceiptService
 
         db.myy();
         db.mys.ParameterName = ResourceStrings.Decode(507039058);
-        db.mys.Value = record.cpz;
+        db.mys.Value = record.Status;
         db.myp.Parameters.Add(db.mys);
 
         db.myz();
-        db.mys.Value = record.cpu.Date;
+        db.mys.Value = record.OrderDate.Date;
         db.mys.ParameterName = ResourceStrings.Decode(507050750);
         db.myp.Parameters.Add(db.mys);
 
         db.mza();
         db.mys.ParameterName = ResourceStrings.Decode(507076000);
-        db.mys.Value = record.cqf;
+        db.mys.Value = record.Paid;
         db.myp.Parameters.Add(db.mys);
 
         db.mza();
         db.mys.ParameterName = ResourceStrings.Decode(507050243);
-        db.mys.Value = record.cqg;
+        db.mys.Value = record.Balance;
         db.myp.Parameters.Add(db.mys);
 
         db.myv();
         db.mys.ParameterName = ResourceStrings.Decode(506998615);
-        db.mys.Value = record.cqc;
+        db.mys.Value = record.Note;
         db.myp.Parameters.Add(db.mys);
 
 
         db.myy();
         db.mys.ParameterName = ResourceStrings.Decode(507050292);
-        db.mys.Value = record.cqh;
+        db.mys.Value = record.Priority;
         db.myp.Parameters.Add(db.mys);
 
         db.myy();
         db.mys.ParameterName = ResourceStrings.Decode(507038675);
-        db.mys.Value = record.cpr;
+        db.mys.Value = record.CustomerId;
         db.myp.Parameters.Add(db.mys);
 
         db.myp.CommandText = sql;
@@ -230,7 +230,7 @@ sealed class ReceiptService
 
         db.myy();
         db.mys.ParameterName = ResourceStrings.Decode(507038675);
-        db.mys.Value = record.cpr;
+        db.mys.Value = record.CustomerId;
         db.myp.Parameters.Add(db.mys);
 
 
@@ -367,30 +367,30 @@ sealed class ReceiptService
         // or non-numeric value makes int.Parse throw.
         db.myr.Read();
 
-        record.cpq = int.Parse(db.myr[ResourceStrings.Decode(506993176)].ToString());
-        record.cpu = DateTime.Parse(db.myr[ResourceStrings.Decode(507007819)].ToString());
+        record.OrderId = int.Parse(db.myr[ResourceStrings.Decode(506993176)].ToString());
+        record.OrderDate = DateTime.Parse(db.myr[ResourceStrings.Decode(507007819)].ToString());
         // cpr is read from the same column as cpq. That is why tfh can take either one.
-        record.cpr = int.Parse(db.myr[ResourceStrings.Decode(506993176)].ToString());
-        record.cpz = int.Parse(db.myr[ResourceStrings.Decode(507038224)].ToString());
-        record.cqh = int.Parse(db.myr[ResourceStrings.Decode(507038209)].ToString());
-        record.cqb = int.Parse(db.myr[ResourceStrings.Decode(507106680)].ToString());
+        record.CustomerId = int.Parse(db.myr[ResourceStrings.Decode(506993176)].ToString());
+        record.Status = int.Parse(db.myr[ResourceStrings.Decode(507038224)].ToString());
+        record.Priority = int.Parse(db.myr[ResourceStrings.Decode(507038209)].ToString());
+        record.ShippingId = int.Parse(db.myr[ResourceStrings.Decode(507106680)].ToString());
 
-        record.cqc = db.myr[ResourceStrings.Decode(507007886)].ToString();
+        record.Note = db.myr[ResourceStrings.Decode(507007886)].ToString();
 
         // A cqb of 18 reads cpy from one column, and every other value reads it from the other.
         // ShowReport picks the column the same way.
-        if (record.cqb == 18)
+        if (record.ShippingId == 18)
         {
-            record.cpy = double.Parse(db.myr[ResourceStrings.Decode(506987910)].ToString());
+            record.Total = double.Parse(db.myr[ResourceStrings.Decode(506987910)].ToString());
         }
         else
-            record.cpy = double.Parse(db.myr[ResourceStrings.Decode(507012012)].ToString());
+            record.Total = double.Parse(db.myr[ResourceStrings.Decode(507012012)].ToString());
 
 
         db.myr.Close();
 
         TotalsCalculator calculator = new TotalsCalculator();
-        calculator.tfh(record.cpz, record.cpq, out record.cqf, out record.cqg);
+        calculator.tfh(record.Status, record.OrderId, out record.Paid, out record.Balance);
 
         return record;
     }
@@ -402,7 +402,7 @@ sealed class ReceiptService
     public void ShowReport(HeaderRecord record) //print
     {
         string column = string.Empty;
-        if (record.cqb == 18)
+        if (record.ShippingId == 18)
         {
             column = ResourceStrings.Decode(506987910);
         }
@@ -415,22 +415,22 @@ sealed class ReceiptService
         TotalsCalculator calculator = new TotalsCalculator();
         // This overwrites cqf and cqg. It must run before the query below is built, because both
         // values go into its text.
-        calculator.tfh(record.cpz, record.cpr, out record.cqf, out record.cqg);
+        calculator.tfh(record.Status, record.CustomerId, out record.Paid, out record.Balance);
 
         //----
 
         db.myp.Parameters.Clear();
-        string query = ResourceStrings.Decode(507045167) + record.cqf + ResourceStrings.Decode(507046767) + record.cqg + ResourceStrings.Decode(507274709);
+        string query = ResourceStrings.Decode(507045167) + record.Paid + ResourceStrings.Decode(507046767) + record.Balance + ResourceStrings.Decode(507274709);
         query += ResourceStrings.Decode(507274255) + column + ResourceStrings.Decode(507274280);
         query += ResourceStrings.Decode(507274343);
 
         query += ResourceStrings.Decode(507068786);
-        query += ResourceStrings.Decode(507068805) + record.cpr + ResourceStrings.Decode(507000367);
+        query += ResourceStrings.Decode(507068805) + record.CustomerId + ResourceStrings.Decode(507000367);
 
         CrystalDecisions.CrystalReports.Engine.ReportClass report;
 
-        // A uhi of 2 selects PrimaryReportDocument2. Every other value uses SiteReportDocument.
-        if (AppState.AppSettings.uhi == 2)
+        // A Level2 of 2 selects PrimaryReportDocument2. Every other value uses SiteReportDocument.
+        if (AppState.Settings.Level2 == 2)
             report = new PrimaryReportDocument2();
         else
             report = new SiteReportDocument();

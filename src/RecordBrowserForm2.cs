@@ -81,7 +81,7 @@ public sealed class RecordBrowserForm2 : System.Windows.Forms.Form
             nameComboBox.Items.Add(item.Name);
             idComboBox.Items.Add(item.Id);
         }
-        if (ConfigLoader.Options.kks == 0)
+        if (ConfigLoader.Options.Orientation == 0)
         {
             nameComboBox.Visible = false;
             nameLabel.Visible = false;
@@ -109,7 +109,7 @@ public sealed class RecordBrowserForm2 : System.Windows.Forms.Form
         {
             linesGrid.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.hit;
         }
-        if (ConfigLoader.Options.klh) notesColumn.HeaderText = RuntimeFlags.ErrorText;
+        if (ConfigLoader.Options.ShowWebsite) notesColumn.HeaderText = RuntimeFlags.ErrorText;
     }
 
     private void OnFormPaint(object sender, System.Windows.Forms.PaintEventArgs e)
@@ -252,7 +252,7 @@ public sealed class RecordBrowserForm2 : System.Windows.Forms.Form
 
         AccountLookup lookup = new AccountLookup();
         // The account comes from the first line only, so a record needs at least one line here.
-        accountTextBox.Text = lookup.GetById(arts[0].Number).ett.ToString();
+        accountTextBox.Text = lookup.GetById(arts[0].Number).AccountName.ToString();
         dateTextBox.Text = rar_inv.Date.ToShortDateString();
         descriptionTextBox.Text = rar_inv.Label;
         numberTextBox.Text = rar_inv.Id.ToString();
@@ -286,7 +286,7 @@ public sealed class RecordBrowserForm2 : System.Windows.Forms.Form
         foreach (InvoiceLine r in rs)
         {
             double tod = 0;
-            if (!ConfigLoader.Options.klg) tod = sr.GetWeightedRate(r.PaymentId, r.AccountId, r.BankId);
+            if (!ConfigLoader.Options.ShowEmail) tod = sr.GetWeightedRate(r.PaymentId, r.AccountId, r.BankId);
             else tod = sr.GetWeightedRateWithDepth(r.PaymentId, r.AccountId, r.BankId, r.InvoiceId);
             double bula = 0;
             double tm = 0;

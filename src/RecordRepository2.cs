@@ -73,11 +73,11 @@ internal sealed class RecordRepository2
     /// </summary>
     public void SaveRecord(Record record, string reportGroup)//تسجيل اضافة فاتورة صرف جديدة  
     {
-        if (record.noi == 0)//في حال كانت فاتورة صرف جديدة
+        if (record.Number == 0)//في حال كانت فاتورة صرف جديدة
             InsertRecord(ref record);
         else//في حال كان يتم تعديل فاتورة سابقة
             UpdateRecord(record);
-        PrintReport(record.noi, reportGroup);
+        PrintReport(record.Number, reportGroup);
     }
     /// <summary>
     /// record is passed by ref so the number read back at the end reaches SaveRecord.
@@ -88,28 +88,28 @@ internal sealed class RecordRepository2
         string sql = ResourceStrings.Lookup(507228640);
         command.myy();
         command.mys.ParameterName = ResourceStrings.Lookup(507228291);
-        command.mys.Value = record.nof;
+        command.mys.Value = record.Id;
         command.myp.Parameters.Add(command.mys);
 
         command.myy();
         command.mys.ParameterName = ResourceStrings.Lookup(507228339);
-        command.mys.Value = record.nog;
+        command.mys.Value = record.BranchId;
         command.myp.Parameters.Add(command.mys);
 
         command.myz();
         // Only the date part is stored; the time of day is dropped here.
-        command.mys.Value = record.noh.Date;
+        command.mys.Value = record.Date.Date;
         command.mys.ParameterName = ResourceStrings.Lookup(507050750);
         command.myp.Parameters.Add(command.mys);
 
         command.mza();
         command.mys.ParameterName = ResourceStrings.Lookup(507228320);
-        command.mys.Value = record.nok;
+        command.mys.Value = record.Amount;
         command.myp.Parameters.Add(command.mys);
 
         command.myv();
         command.mys.ParameterName = ResourceStrings.Lookup(506998615);
-        command.mys.Value = record.noj;
+        command.mys.Value = record.Reference;
         command.myp.Parameters.Add(command.mys);
 
         command.myy();
@@ -126,7 +126,7 @@ internal sealed class RecordRepository2
         command.myp.ExecuteNonQuery();
         // This must follow ExecuteNonQuery so that the counter already includes the row just
         // inserted.
-        record.noi = GetLastStationCounter();
+        record.Number = GetLastStationCounter();
     }
     /// <summary>
     /// The first statement rewrites the voucher fields by noi. The second is the same log statement
@@ -138,32 +138,32 @@ internal sealed class RecordRepository2
         string sql = ResourceStrings.Lookup(507228370);
         command.myy();
         command.mys.ParameterName = ResourceStrings.Lookup(507228291);
-        command.mys.Value = record.nof;
+        command.mys.Value = record.Id;
         command.myp.Parameters.Add(command.mys);
 
         command.myy();
         command.mys.ParameterName = ResourceStrings.Lookup(507228339);
-        command.mys.Value = record.nog;
+        command.mys.Value = record.BranchId;
         command.myp.Parameters.Add(command.mys);
 
         command.myz();
-        command.mys.Value = record.noh.Date;
+        command.mys.Value = record.Date.Date;
         command.mys.ParameterName = ResourceStrings.Lookup(507050750);
         command.myp.Parameters.Add(command.mys);
 
         command.mza();
         command.mys.ParameterName = ResourceStrings.Lookup(507228320);
-        command.mys.Value = record.nok;
+        command.mys.Value = record.Amount;
         command.myp.Parameters.Add(command.mys);
 
         command.myv();
         command.mys.ParameterName = ResourceStrings.Lookup(506998615);
-        command.mys.Value = record.noj;
+        command.mys.Value = record.Reference;
         command.myp.Parameters.Add(command.mys);
 
         command.myy();
         command.mys.ParameterName = ResourceStrings.Lookup(507232071);
-        command.mys.Value = record.noi;
+        command.mys.Value = record.Number;
         command.myp.Parameters.Add(command.mys);
 
         command.myp.CommandText = sql;
@@ -173,7 +173,7 @@ internal sealed class RecordRepository2
         sql = ResourceStrings.Lookup(507232116);
         command.myy();
         command.mys.ParameterName = ResourceStrings.Lookup(507232071);
-        command.mys.Value = record.noi;
+        command.mys.Value = record.Number;
         command.myp.Parameters.Add(command.mys);
 
         command.myy();
@@ -360,13 +360,13 @@ internal sealed class RecordRepository2
         command.myr.Read();
         // DateTime.Parse and double.Parse use the current culture, so the stored text has to match
         // it.
-        record.noh = DateTime.Parse(command.myr[ResourceStrings.Lookup(507007819)].ToString());
-        record.noi = int.Parse(command.myr[ResourceStrings.Lookup(507008801)].ToString());
-        record.nof = int.Parse(command.myr[ResourceStrings.Lookup(507231306)].ToString());
-        record.nog = int.Parse(command.myr[ResourceStrings.Lookup(507007048)].ToString());
-        record.nom = bool.Parse(command.myr[ResourceStrings.Lookup(507231500)].ToString());
-        record.noj = command.myr[ResourceStrings.Lookup(507007886)].ToString();
-        record.nok = double.Parse(command.myr[ResourceStrings.Lookup(507007128)].ToString());
+        record.Date = DateTime.Parse(command.myr[ResourceStrings.Lookup(507007819)].ToString());
+        record.Number = int.Parse(command.myr[ResourceStrings.Lookup(507008801)].ToString());
+        record.Id = int.Parse(command.myr[ResourceStrings.Lookup(507231306)].ToString());
+        record.BranchId = int.Parse(command.myr[ResourceStrings.Lookup(507007048)].ToString());
+        record.IsPosted = bool.Parse(command.myr[ResourceStrings.Lookup(507231500)].ToString());
+        record.Reference = command.myr[ResourceStrings.Lookup(507007886)].ToString();
+        record.Amount = double.Parse(command.myr[ResourceStrings.Lookup(507007128)].ToString());
         command.myr.Close();
         return record;
     }

@@ -28,15 +28,15 @@ internal sealed class RecordRepository4
 	private BalanceInfo ReadRecord(bool withNote)
 	{
 		BalanceInfo record = default(BalanceInfo);
-		record.poz = int.Parse(this.data.myr[ResourceStrings.Decode(507017434)].ToString());
-		record.ppa = this.data.myr[ResourceStrings.Decode(507002990)].ToString();
-		record.ppb = double.Parse(this.data.myr[ResourceStrings.Decode(507170901)].ToString());
-		record.ppc = int.Parse(this.data.myr[ResourceStrings.Decode(507170880)].ToString());
-		record.ppd = int.Parse(this.data.myr[ResourceStrings.Decode(507007774)].ToString());
-		record.ppf = bool.Parse(this.data.myr[ResourceStrings.Decode(507002982)].ToString());
+		record.Id = int.Parse(this.data.myr[ResourceStrings.Decode(507017434)].ToString());
+		record.Name = this.data.myr[ResourceStrings.Decode(507002990)].ToString();
+		record.Amount = double.Parse(this.data.myr[ResourceStrings.Decode(507170901)].ToString());
+		record.Quantity = int.Parse(this.data.myr[ResourceStrings.Decode(507170880)].ToString());
+		record.BranchId = int.Parse(this.data.myr[ResourceStrings.Decode(507007774)].ToString());
+		record.IsActive = bool.Parse(this.data.myr[ResourceStrings.Decode(507002982)].ToString());
 		if (withNote)
 		{
-			record.ppe = this.data.myr[ResourceStrings.Decode(507010106)].ToString();
+			record.Note = this.data.myr[ResourceStrings.Decode(507010106)].ToString();
 		}
 		return record;
 	}
@@ -48,9 +48,9 @@ internal sealed class RecordRepository4
 		this.data.myp.Parameters.Clear();
 		string query = ResourceStrings.Decode(507171079);
 		this.data.myv();
-		this.AddParameter(507171145, record.ppa);
+		this.AddParameter(507171145, record.Name);
 		this.data.myy();
-		this.AddParameter(507028296, record.poz);
+		this.AddParameter(507028296, record.Id);
 		this.data.myp.CommandText = query;
 		this.data.myr = this.data.myp.ExecuteReader();
 		this.data.myr.Read();
@@ -65,7 +65,7 @@ internal sealed class RecordRepository4
 	{
 		// A poz of 0, as in a default BalanceInfo, means a new record to insert. Any other value
 		// updates that record.
-		if (record.poz == 0)
+		if (record.Id == 0)
 		{
 			this.InsertRecord(record);
 		}
@@ -150,8 +150,8 @@ internal sealed class RecordRepository4
 		{
 			int index = records.Length;
 			Array.Resize<BalanceInfo>(ref records, index + 1);
-			records[index].poz = int.Parse(this.data.myr[ResourceStrings.Decode(507017434)].ToString());
-			records[index].ppa = this.data.myr[ResourceStrings.Decode(507002990)].ToString();
+			records[index].Id = int.Parse(this.data.myr[ResourceStrings.Decode(507017434)].ToString());
+			records[index].Name = this.data.myr[ResourceStrings.Decode(507002990)].ToString();
 		}
 		this.data.myr.Close();
 		return records;
@@ -258,13 +258,13 @@ internal sealed class RecordRepository4
 		this.data.myp.Parameters.Clear();
 		string query = ResourceStrings.Decode(507174616);
 		this.data.myv();
-		this.AddParameter(507171145, record.ppa);
+		this.AddParameter(507171145, record.Name);
 		this.data.mza();
-		this.AddParameter(507174233, record.ppb);
+		this.AddParameter(507174233, record.Amount);
 		this.data.myy();
-		this.AddParameter(507174261, record.ppc);
+		this.AddParameter(507174261, record.Quantity);
 		this.data.myy();
-		this.AddParameter(507078055, record.ppd);
+		this.AddParameter(507078055, record.BranchId);
 		this.data.myp.CommandText = query;
 		this.data.myp.ExecuteNonQuery();
 	}
@@ -274,17 +274,17 @@ internal sealed class RecordRepository4
 		this.data.myp.Parameters.Clear();
 		string query = ResourceStrings.Decode(507174254);
 		this.data.myv();
-		this.AddParameter(507171145, record.ppa);
+		this.AddParameter(507171145, record.Name);
 		this.data.myy();
-		this.AddParameter(507174233, record.ppb);
+		this.AddParameter(507174233, record.Amount);
 		this.data.myy();
-		this.AddParameter(507174261, record.ppc);
+		this.AddParameter(507174261, record.Quantity);
 		this.data.myy();
-		this.AddParameter(507078055, record.ppd);
+		this.AddParameter(507078055, record.BranchId);
 		this.data.myy();
 		// poz is added last, after the four fields shared with InsertRecord. The insert has no poz
 		// parameter.
-		this.AddParameter(507028296, record.poz);
+		this.AddParameter(507028296, record.Id);
 		this.data.myp.CommandText = query;
 		this.data.myp.ExecuteNonQuery();
 	}

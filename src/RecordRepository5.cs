@@ -31,11 +31,11 @@ internal sealed class RecordRepository5
         string sql = ResourceStrings.Lookup(507273389);
         dataCommand.myv();
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(507277074);
-        dataCommand.mys.Value = m.pxp;
+        dataCommand.mys.Value = m.Name;
         dataCommand.myp.Parameters.Add(dataCommand.mys);
         dataCommand.myy();
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(507114337);
-        dataCommand.mys.Value = m.pxo;
+        dataCommand.mys.Value = m.Id;
         dataCommand.myp.Parameters.Add(dataCommand.mys);
         dataCommand.myp.CommandText = sql;
         dataCommand.myr = dataCommand.myp.ExecuteReader();
@@ -47,7 +47,7 @@ internal sealed class RecordRepository5
 
     public void SaveRecord(CategoryInfo m)
     {
-        if (m.pxo == 0)
+        if (m.Id == 0)
         {
             InsertRecord(m);
         }
@@ -215,11 +215,11 @@ internal sealed class RecordRepository5
         dataCommand.myr = dataCommand.myp.ExecuteReader();
         CategoryInfo m = new CategoryInfo();
         dataCommand.myr.Read();
-        m.pxo = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007030)].ToString());
-        m.pxp = dataCommand.myr[ResourceStrings.Lookup(507006812)].ToString();
-        m.pxq = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007774)].ToString());
-        m.pxs = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
-        m.pxt =bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
+        m.Id = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007030)].ToString());
+        m.Name = dataCommand.myr[ResourceStrings.Lookup(507006812)].ToString();
+        m.Type = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007774)].ToString());
+        m.Note = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
+        m.IsActive =bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
         dataCommand.myr.Close();
         return m;
     }
@@ -237,10 +237,10 @@ internal sealed class RecordRepository5
         {
             int i = items.Length;
             Array.Resize(ref items, i + 1);
-            items[i].pxo = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007030)].ToString());
-            items[i].pxp = dataCommand.myr[ResourceStrings.Lookup(507006812)].ToString();
-            items[i].pxs = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
-            items[i].pxt = bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
+            items[i].Id = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007030)].ToString());
+            items[i].Name = dataCommand.myr[ResourceStrings.Lookup(507006812)].ToString();
+            items[i].Note = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
+            items[i].IsActive = bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
         }
         dataCommand.myr.Close();
         return items;
@@ -257,11 +257,11 @@ internal sealed class RecordRepository5
         {
             int i = items.Length;
             Array.Resize(ref items, i + 1);
-            items[i].pxo = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007030)].ToString());
-            items[i].pxp = dataCommand.myr[ResourceStrings.Lookup(507006812)].ToString();
-            items[i].pxq = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007774)].ToString());
-            items[i].pxs = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
-            items[i].pxt = bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
+            items[i].Id = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007030)].ToString());
+            items[i].Name = dataCommand.myr[ResourceStrings.Lookup(507006812)].ToString();
+            items[i].Type = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007774)].ToString());
+            items[i].Note = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
+            items[i].IsActive = bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
         }
         dataCommand.myr.Close();
         return items;
@@ -278,11 +278,11 @@ internal sealed class RecordRepository5
         {
             int i = items.Length;
             Array.Resize(ref items, i + 1);
-            items[i].pxo = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007030)].ToString());
-            items[i].pxp = dataCommand.myr[ResourceStrings.Lookup(507006812)].ToString();
-            items[i].pxq = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007774)].ToString());
-            items[i].pxs = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
-            items[i].pxt = bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
+            items[i].Id = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007030)].ToString());
+            items[i].Name = dataCommand.myr[ResourceStrings.Lookup(507006812)].ToString();
+            items[i].Type = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007774)].ToString());
+            items[i].Note = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
+            items[i].IsActive = bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
         }
         dataCommand.myr.Close();
         return items;
@@ -294,15 +294,15 @@ internal sealed class RecordRepository5
         string sql = ResourceStrings.Lookup(507276332);
         dataCommand.myv();
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(507277074);
-        dataCommand.mys.Value = m.pxp;
+        dataCommand.mys.Value = m.Name;
         dataCommand.myp.Parameters.Add(dataCommand.mys);
         dataCommand.myy();
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(507078055);
-        dataCommand.mys.Value = m.pxq;
+        dataCommand.mys.Value = m.Type;
         dataCommand.myp.Parameters.Add(dataCommand.mys);
         dataCommand.myv();
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(506998615);
-        dataCommand.mys.Value = m.pxs;
+        dataCommand.mys.Value = m.Note;
         dataCommand.myp.Parameters.Add(dataCommand.mys);
         dataCommand.myp.CommandText = sql;
         dataCommand.myp.ExecuteNonQuery();
@@ -314,19 +314,19 @@ internal sealed class RecordRepository5
         string sql = ResourceStrings.Lookup(507276441);
         dataCommand.myv();
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(507277074);
-        dataCommand.mys.Value = m.pxp;
+        dataCommand.mys.Value = m.Name;
         dataCommand.myp.Parameters.Add(dataCommand.mys);
         dataCommand.myy();
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(507078055);
-        dataCommand.mys.Value = m.pxq;
+        dataCommand.mys.Value = m.Type;
         dataCommand.myp.Parameters.Add(dataCommand.mys);
         dataCommand.myv();
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(506998615);
-        dataCommand.mys.Value = m.pxs;
+        dataCommand.mys.Value = m.Note;
         dataCommand.myp.Parameters.Add(dataCommand.mys);
         dataCommand.myy();
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(507114337);
-        dataCommand.mys.Value = m.pxo;
+        dataCommand.mys.Value = m.Id;
         dataCommand.myp.Parameters.Add(dataCommand.mys);
         dataCommand.myp.CommandText = sql;
         dataCommand.myp.ExecuteNonQuery();
@@ -344,9 +344,9 @@ internal sealed class RecordRepository5
         {
             int i = items.Length;
             Array.Resize(ref items, i + 1);
-            items[i].pxo = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007030)].ToString());
-            items[i].pxp = dataCommand.myr[ResourceStrings.Lookup(507006812)].ToString();
-            double.TryParse(dataCommand.myr[ResourceStrings.Lookup(507218117)].ToString(), out items[i].pxu);
+            items[i].Id = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007030)].ToString());
+            items[i].Name = dataCommand.myr[ResourceStrings.Lookup(507006812)].ToString();
+            double.TryParse(dataCommand.myr[ResourceStrings.Lookup(507218117)].ToString(), out items[i].Rate);
         }
         dataCommand.myr.Close();
         return items;
@@ -361,9 +361,9 @@ internal sealed class RecordRepository5
         dataCommand.myp.CommandText = sql;
         dataCommand.myr = dataCommand.myp.ExecuteReader();
         dataCommand.myr.Read();
-        m.pxo = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007030)].ToString());
-        m.pxp = dataCommand.myr[ResourceStrings.Lookup(507006812)].ToString();
-        double.TryParse(dataCommand.myr[ResourceStrings.Lookup(507218117)].ToString(), out m.pxu);
+        m.Id = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007030)].ToString());
+        m.Name = dataCommand.myr[ResourceStrings.Lookup(507006812)].ToString();
+        double.TryParse(dataCommand.myr[ResourceStrings.Lookup(507218117)].ToString(), out m.Rate);
         dataCommand.myr.Close();
         return m;
     }

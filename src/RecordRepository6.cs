@@ -55,7 +55,7 @@ internal sealed class RecordRepository6
 
 	public void SaveRecord(ExpenseRecord record, string reportFile)
 	{
-		if (record.pxz == 0)
+		if (record.Id == 0)
 		{
 			this.InsertRecord(ref record);
 		}
@@ -63,7 +63,7 @@ internal sealed class RecordRepository6
 		{
 			this.UpdateRecord(record);
 		}
-		this.ShowReport(record.pxz, reportFile);
+		this.ShowReport(record.Id, reportFile);
 	}
 
 	private void InsertRecord(ref ExpenseRecord record)
@@ -72,27 +72,27 @@ internal sealed class RecordRepository6
 		string commandText = "INSERT INTO  Transfers (HISTNumber ,[Date] ,TransferTo ,Notes ,CreatedBy ,CreatedOn ,SentBy ,SentTime) VALUES (@HISTNumber ,@Date , @TransferTo , @Notes ,@CreatedBy ,@CreatedOn ,@SentBy ,@SentTime)";
 		this.dataCommand.myy();
 		this.dataCommand.mys.ParameterName = "@HISTNumber";
-		this.dataCommand.mys.Value = record.pyb;
+		this.dataCommand.mys.Value = record.CustomerId;
 		this.dataCommand.myp.Parameters.Add(this.dataCommand.mys);
 		this.dataCommand.myy();
 		this.dataCommand.mys.ParameterName = "@TransferTo";
-		this.dataCommand.mys.Value = record.pyd;
+		this.dataCommand.mys.Value = record.Status;
 		this.dataCommand.myp.Parameters.Add(this.dataCommand.mys);
 		this.dataCommand.myz();
-		this.dataCommand.mys.Value = record.pya.Date;
+		this.dataCommand.mys.Value = record.Date.Date;
 		this.dataCommand.mys.ParameterName = "@Date";
 		this.dataCommand.myp.Parameters.Add(this.dataCommand.mys);
 		this.dataCommand.mza();
 		this.dataCommand.mys.ParameterName = "@Notes";
-		this.dataCommand.mys.Value = record.pyc;
+		this.dataCommand.mys.Value = record.Amount;
 		this.dataCommand.myp.Parameters.Add(this.dataCommand.mys);
 		this.dataCommand.myv();
 		this.dataCommand.mys.ParameterName = "@SentTime";
-		this.dataCommand.mys.Value = record.pye;
+		this.dataCommand.mys.Value = record.Reference;
 		this.dataCommand.myp.Parameters.Add(this.dataCommand.mys);
 		this.dataCommand.myv();
 		this.dataCommand.mys.ParameterName = "@SentBy";
-		this.dataCommand.mys.Value = record.pyf;
+		this.dataCommand.mys.Value = record.Note;
 		this.dataCommand.myp.Parameters.Add(this.dataCommand.mys);
 		this.dataCommand.myy();
 		this.dataCommand.mys.ParameterName = "@CreatedBy";
@@ -104,7 +104,7 @@ internal sealed class RecordRepository6
 		this.dataCommand.myp.Parameters.Add(this.dataCommand.mys);
 		this.dataCommand.myp.CommandText = commandText;
 		this.dataCommand.myp.ExecuteNonQuery();
-		record.pxz = this.GetLastNumber();
+		record.Id = this.GetLastNumber();
 	}
 
 	private void UpdateRecord(ExpenseRecord record)
@@ -113,31 +113,31 @@ internal sealed class RecordRepository6
 		string commandText = "UPDATE Transfers Set HISTNumber=@HISTNumber ,[Date]=@Date WHERE TrNumber=@TrNumber";
 		this.dataCommand.myy();
 		this.dataCommand.mys.ParameterName = "@HISTNumber";
-		this.dataCommand.mys.Value = record.pyb;
+		this.dataCommand.mys.Value = record.CustomerId;
 		this.dataCommand.myp.Parameters.Add(this.dataCommand.mys);
 		this.dataCommand.myz();
-		this.dataCommand.mys.Value = record.pya.Date;
+		this.dataCommand.mys.Value = record.Date.Date;
 		this.dataCommand.mys.ParameterName = "@Date";
 		this.dataCommand.myp.Parameters.Add(this.dataCommand.mys);
 		this.dataCommand.mza();
 		this.dataCommand.mys.ParameterName = "@Notes";
-		this.dataCommand.mys.Value = record.pyc;
+		this.dataCommand.mys.Value = record.Amount;
 		this.dataCommand.myp.Parameters.Add(this.dataCommand.mys);
 		this.dataCommand.myy();
 		this.dataCommand.mys.ParameterName = "@TransferTo";
-		this.dataCommand.mys.Value = record.pyd;
+		this.dataCommand.mys.Value = record.Status;
 		this.dataCommand.myp.Parameters.Add(this.dataCommand.mys);
 		this.dataCommand.myv();
 		this.dataCommand.mys.ParameterName = "@SentTime";
-		this.dataCommand.mys.Value = record.pye;
+		this.dataCommand.mys.Value = record.Reference;
 		this.dataCommand.myp.Parameters.Add(this.dataCommand.mys);
 		this.dataCommand.myv();
 		this.dataCommand.mys.ParameterName = "@SentBy";
-		this.dataCommand.mys.Value = record.pyf;
+		this.dataCommand.mys.Value = record.Note;
 		this.dataCommand.myp.Parameters.Add(this.dataCommand.mys);
 		this.dataCommand.myy();
 		this.dataCommand.mys.ParameterName = "@TrNumber";
-		this.dataCommand.mys.Value = record.pxz;
+		this.dataCommand.mys.Value = record.Id;
 		this.dataCommand.myp.Parameters.Add(this.dataCommand.mys);
 		this.dataCommand.myp.CommandText = commandText;
 		this.dataCommand.myp.ExecuteNonQuery();
@@ -145,7 +145,7 @@ internal sealed class RecordRepository6
 		commandText = "DELETE FROM TransfersDetail WHERE TrNumber = @TrNumber";
 		this.dataCommand.myy();
 		this.dataCommand.mys.ParameterName = "@TrNumber";
-		this.dataCommand.mys.Value = record.pxz;
+		this.dataCommand.mys.Value = record.Id;
 		this.dataCommand.myp.Parameters.Add(this.dataCommand.mys);
 		this.dataCommand.myy();
 		this.dataCommand.mys.ParameterName = "@CreatedBy";
@@ -215,13 +215,13 @@ internal sealed class RecordRepository6
 		this.dataCommand.myr = this.dataCommand.myp.ExecuteReader();
 		ExpenseRecord result = default(ExpenseRecord);
 		this.dataCommand.myr.Read();
-		result.pya = DateTime.Parse(this.dataCommand.myr["Date"].ToString());
-		result.pxz = int.Parse(this.dataCommand.myr["TrNumber"].ToString());
-		result.pyd = int.Parse(this.dataCommand.myr["TransferTo"].ToString());
-		result.pyb = int.Parse(this.dataCommand.myr["HISTNumber"].ToString());
-		result.pye = this.dataCommand.myr["SentTime"].ToString();
-		result.pyf = this.dataCommand.myr["SentBy"].ToString();
-		result.pyc = double.Parse(this.dataCommand.myr["Notes"].ToString());
+		result.Date = DateTime.Parse(this.dataCommand.myr["Date"].ToString());
+		result.Id = int.Parse(this.dataCommand.myr["TrNumber"].ToString());
+		result.Status = int.Parse(this.dataCommand.myr["TransferTo"].ToString());
+		result.CustomerId = int.Parse(this.dataCommand.myr["HISTNumber"].ToString());
+		result.Reference = this.dataCommand.myr["SentTime"].ToString();
+		result.Note = this.dataCommand.myr["SentBy"].ToString();
+		result.Amount = double.Parse(this.dataCommand.myr["Notes"].ToString());
 		this.dataCommand.myr.Close();
 		return result;
 	}

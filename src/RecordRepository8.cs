@@ -13,11 +13,11 @@ internal sealed class RecordRepository8
 		string str=ResourceStrings.Lookup(506996705);
 		dataCommand.myv();
 		dataCommand.mys.ParameterName="@UserName";
-		dataCommand.mys.Value=myEmployee.atm;
+		dataCommand.mys.Value=myEmployee.Description;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 		dataCommand.myy();
 		dataCommand.mys.ParameterName="@EmpNo";
-		dataCommand.mys.Value=myEmployee.atl;
+		dataCommand.mys.Value=myEmployee.TransactionId;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 		dataCommand.myp.CommandText=str;
 		dataCommand.myr=dataCommand.myp.ExecuteReader();
@@ -30,13 +30,13 @@ internal sealed class RecordRepository8
 	}
 	public int SaveRecord(RecordItem myEmployee)
 	{
-		if (myEmployee.atl==0)
+		if (myEmployee.TransactionId==0)
 		{
-			myEmployee.atl=InsertRecord(myEmployee);
+			myEmployee.TransactionId=InsertRecord(myEmployee);
 		}else{
 			UpdateRecord(myEmployee);
 		}
-		return myEmployee.atl;
+		return myEmployee.TransactionId;
 	}
 	public bool RecordExists(int myEmpNo)
 	{
@@ -78,12 +78,12 @@ internal sealed class RecordRepository8
 		RecordItem myEmployee=new RecordItem();
 		dataCommand.myr.Read();
 		
-		myEmployee.atl=(int.Parse(dataCommand.myr[ResourceStrings.Lookup(507014807)].ToString()));
-		myEmployee.atm=(dataCommand.myr["UserName"].ToString());
-		myEmployee.atn=(int.Parse(dataCommand.myr["DepartmentId"].ToString()));
-		myEmployee.ato=(int.Parse(dataCommand.myr[ResourceStrings.Lookup(507014754)].ToString()));
-		myEmployee.atp=(DateTime.Parse(dataCommand.myr["PasswordExpiryDate"].ToString()));
-		myEmployee.atq=(bool.Parse(dataCommand.myr["ChangePasswordOnNextLogOn"].ToString()));
+		myEmployee.TransactionId=(int.Parse(dataCommand.myr[ResourceStrings.Lookup(507014807)].ToString()));
+		myEmployee.Description=(dataCommand.myr["UserName"].ToString());
+		myEmployee.Type=(int.Parse(dataCommand.myr["DepartmentId"].ToString()));
+		myEmployee.ReferenceId=(int.Parse(dataCommand.myr[ResourceStrings.Lookup(507014754)].ToString()));
+		myEmployee.Timestamp=(DateTime.Parse(dataCommand.myr["PasswordExpiryDate"].ToString()));
+		myEmployee.IsReversed=(bool.Parse(dataCommand.myr["ChangePasswordOnNextLogOn"].ToString()));
 		dataCommand.myr.Close();
 		return myEmployee;
 	}
@@ -138,12 +138,12 @@ internal sealed class RecordRepository8
 			Array.Resize<RecordItem>(ref myEmployeeList, myArrayLen+1);
 			myEmployee=new RecordItem();
 
-			myEmployee.atl=(int.Parse(dataCommand.myr[ResourceStrings.Lookup(507014807)].ToString()));
-			myEmployee.atm=(dataCommand.myr["UserName"].ToString());
-			myEmployee.atn=(int.Parse(dataCommand.myr["DepartmentId"].ToString()));
-			myEmployee.ato=(int.Parse(dataCommand.myr[ResourceStrings.Lookup(507014754)].ToString()));
-			myEmployee.atp=(DateTime.Parse(dataCommand.myr["PasswordExpiryDate"].ToString()));
-			myEmployee.atq=(bool.Parse(dataCommand.myr["ChangePasswordOnNextLogOn"].ToString()));
+			myEmployee.TransactionId=(int.Parse(dataCommand.myr[ResourceStrings.Lookup(507014807)].ToString()));
+			myEmployee.Description=(dataCommand.myr["UserName"].ToString());
+			myEmployee.Type=(int.Parse(dataCommand.myr["DepartmentId"].ToString()));
+			myEmployee.ReferenceId=(int.Parse(dataCommand.myr[ResourceStrings.Lookup(507014754)].ToString()));
+			myEmployee.Timestamp=(DateTime.Parse(dataCommand.myr["PasswordExpiryDate"].ToString()));
+			myEmployee.IsReversed=(bool.Parse(dataCommand.myr["ChangePasswordOnNextLogOn"].ToString()));
 			
 			myEmployeeList[myArrayLen]=myEmployee;
 		}
@@ -157,23 +157,23 @@ internal sealed class RecordRepository8
 		string str=ResourceStrings.Lookup(506995909);
 		dataCommand.myv();
 		dataCommand.mys.ParameterName="@UserName";
-		dataCommand.mys.Value=myEmployee.atm;
+		dataCommand.mys.Value=myEmployee.Description;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 		dataCommand.myy();
 		dataCommand.mys.ParameterName="@DepartmentId";
-		dataCommand.mys.Value=myEmployee.atn;
+		dataCommand.mys.Value=myEmployee.Type;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 		dataCommand.myy();
 		dataCommand.mys.ParameterName="@RoleId";
-		dataCommand.mys.Value=myEmployee.ato;
+		dataCommand.mys.Value=myEmployee.ReferenceId;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 		dataCommand.myz();
 		dataCommand.mys.ParameterName="@PasswordExpiryDate";
-		dataCommand.mys.Value=myEmployee.atp;
+		dataCommand.mys.Value=myEmployee.Timestamp;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 		dataCommand.myx();
 		dataCommand.mys.ParameterName="@ChangePassword";
-		dataCommand.mys.Value=myEmployee.atq;
+		dataCommand.mys.Value=myEmployee.IsReversed;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 		dataCommand.myp.CommandText=str;
 		dataCommand.myp.ExecuteNonQuery();
@@ -181,7 +181,7 @@ internal sealed class RecordRepository8
 		str=ResourceStrings.Lookup(506995664);
 		dataCommand.myy();
 		dataCommand.mys.ParameterName="@RoleId";
-		dataCommand.mys.Value=myEmployee.ato;
+		dataCommand.mys.Value=myEmployee.ReferenceId;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 		dataCommand.myp.CommandText=str;
 		str=dataCommand.myp.ExecuteScalar().ToString();
@@ -195,27 +195,27 @@ internal sealed class RecordRepository8
 		string str=ResourceStrings.Lookup(506995204);
 		dataCommand.myv();
 		dataCommand.mys.ParameterName="@UserName";
-		dataCommand.mys.Value=myEmployee.atm;
+		dataCommand.mys.Value=myEmployee.Description;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 		dataCommand.myy();
 		dataCommand.mys.ParameterName="@DepartmentId";
-		dataCommand.mys.Value=myEmployee.atn;
+		dataCommand.mys.Value=myEmployee.Type;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 		dataCommand.myy();
 		dataCommand.mys.ParameterName="@RoleId";
-		dataCommand.mys.Value=myEmployee.ato;
+		dataCommand.mys.Value=myEmployee.ReferenceId;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 		dataCommand.myz();
 		dataCommand.mys.ParameterName="@PasswordExpiryDate";
-		dataCommand.mys.Value=myEmployee.atp;
+		dataCommand.mys.Value=myEmployee.Timestamp;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 		dataCommand.myx();
 		dataCommand.mys.ParameterName="@ChangePassword";
-		dataCommand.mys.Value=myEmployee.atq;
+		dataCommand.mys.Value=myEmployee.IsReversed;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 		dataCommand.myy();
 		dataCommand.mys.ParameterName="@EmpNo";
-		dataCommand.mys.Value=myEmployee.atl;
+		dataCommand.mys.Value=myEmployee.TransactionId;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 		dataCommand.myp.CommandText=str;
 		dataCommand.myp.ExecuteNonQuery();

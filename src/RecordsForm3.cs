@@ -65,7 +65,7 @@ using System.Windows.Forms;
                     // The flag is read from the repository rather than from the grid row. Rows
                     // with itb set are shown greyed by LoadItems and cannot be loaded into the
                     // editor.
-                    if (repository.Find(id).itb == true)
+                    if (repository.Find(id).IsActive == true)
                     {
                         MessageBox.Show(ResourceStrings.Lookup(507444478));
                     }
@@ -91,7 +91,7 @@ using System.Windows.Forms;
                     // The stored itb value decides which prompt appears and whether Enable or
                     // Disable is called. The grid is then reloaded so the row colour and tooltip
                     // follow the new state.
-                    if (repository.Find(id).itb == false)
+                    if (repository.Find(id).IsActive == false)
                     {
                         DialogResult answer = MessageBox.Show(ResourceStrings.Lookup(507444017), ResourceStrings.Lookup(507444034), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         if (answer == DialogResult.Yes)
@@ -123,15 +123,15 @@ using System.Windows.Forms;
             for (int i = 0; i < items.Length; i++)
             {
                 itemsGrid.Rows.Add();
-                itemsGrid.Rows[i].Cells[0].Value = items[i].isv;
-                itemsGrid.Rows[i].Cells[1].Value = items[i].isw;
-                itemsGrid.Rows[i].Cells[2].Value = items[i].isx;
-                itemsGrid.Rows[i].Cells[3].Value = items[i].isy;
-                itemsGrid.Rows[i].Cells[4].Value = items[i].isz;
-                itemsGrid.Rows[i].Cells[5].Value = items[i].ita;
+                itemsGrid.Rows[i].Cells[0].Value = items[i].Id;
+                itemsGrid.Rows[i].Cells[1].Value = items[i].Name;
+                itemsGrid.Rows[i].Cells[2].Value = items[i].Type;
+                itemsGrid.Rows[i].Cells[3].Value = items[i].Currency;
+                itemsGrid.Rows[i].Cells[4].Value = items[i].Address;
+                itemsGrid.Rows[i].Cells[5].Value = items[i].Email;
                 // Both branches set the tooltip and colour explicitly, so a reloaded row never
                 // keeps the style of an earlier state.
-                if (items[i].itb == true)
+                if (items[i].IsActive == true)
                 {
                     itemsGrid.Rows[i].Cells[7].ToolTipText = ResourceStrings.Lookup(507444167);
                     itemsGrid.Rows[i].DefaultCellStyle.BackColor = Color.Silver;
@@ -187,21 +187,21 @@ using System.Windows.Forms;
                 // A placeholder id means a new record, which is sent to the repository with id 0.
                 if (idTextBox.Text == ResourceStrings.Lookup(507017431))
                 {
-                    item.isv = 0;
+                    item.Id = 0;
                 }
                 else {
-                    item.isv = int.Parse(idTextBox.Text.ToString());
+                    item.Id = int.Parse(idTextBox.Text.ToString());
                 }
 
-                item.isw = nameTextBox.Text.ToString();
-                item.isx = (int)numberUpDown.Value;
-                item.isy = field3TextBox.Text.ToString();
-                item.isz = field4TextBox.Text.ToString();
-                item.ita = notesTextBox.Text.ToString();
+                item.Name = nameTextBox.Text.ToString();
+                item.Type = (int)numberUpDown.Value;
+                item.Currency = field3TextBox.Text.ToString();
+                item.Address = field4TextBox.Text.ToString();
+                item.Email = notesTextBox.Text.ToString();
                 ItemRepository repository = new ItemRepository();
                 // On a duplicate the editor stays open with the user's input, so it can be
                 // corrected.
-                if (repository.Exists(item.isv, item.isx, item.isw))
+                if (repository.Exists(item.Id, item.Type, item.Name))
                 {
                     MessageBox.Show(ResourceStrings.Lookup(507443726));
                     nameTextBox.Focus();

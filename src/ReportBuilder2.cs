@@ -33,7 +33,7 @@ internal sealed class ReportBuilder2
 		}
 		if (branchNo>0)
 		{
-			if( ConfigLoader.Options.kla )
+			if( ConfigLoader.Options.ShowQrCode )
 				str+=" AND BranchNo=" + branchNo;
 			else
 				str+=ResourceStrings.Lookup(507000804) + branchNo + "))";
@@ -153,7 +153,7 @@ internal sealed class ReportBuilder2
 		}
 		if (branchNo>0)
 		{
-			if( ConfigLoader.Options.kla )
+			if( ConfigLoader.Options.ShowQrCode )
 				str+=" AND BranchNo=" + branchNo;
 			else
 				str+=ResourceStrings.Lookup(507000804) + branchNo + "))";
@@ -241,7 +241,7 @@ internal sealed class ReportBuilder2
 		dataCommand.myt.SelectCommand = dataCommand.myp;
 		
 		ReportClass rptDocument;
-		if (ConfigLoader.Options.kla)
+		if (ConfigLoader.Options.ShowQrCode)
 			rptDocument= new ReportDocumentSix2();
 		else
 			rptDocument = new ReportDocumentThree2();
@@ -273,7 +273,7 @@ internal sealed class ReportBuilder2
 		{
 			query+=ResourceStrings.Lookup(507000873)+branchNo;
 		}
-		if (wasteGroup>0 && !ConfigLoader.Options.kla)
+		if (wasteGroup>0 && !ConfigLoader.Options.ShowQrCode)
 		{
 			query+=ResourceStrings.Lookup(507000897)+wasteGroup+"))";
 		}
@@ -283,7 +283,7 @@ internal sealed class ReportBuilder2
 		rptDocument.Database.Tables[ResourceStrings.Lookup(507000968)].SetDataSource(dsDataSet.Tables[ResourceStrings.Lookup(507000968)]);
 		
 		query=ResourceStrings.Lookup(507001018);
-		if (branchNo>0 && !ConfigLoader.Options.kla)
+		if (branchNo>0 && !ConfigLoader.Options.ShowQrCode)
 		{
 			query+=ResourceStrings.Lookup(507000873)+branchNo;
 		}
@@ -324,7 +324,7 @@ internal sealed class ReportBuilder2
 		}
 		if (branchNo>0)
 		{
-			if( ConfigLoader.Options.kla )
+			if( ConfigLoader.Options.ShowQrCode )
 				str+=" AND BranchNo=" + branchNo;
 			else
 				str+=ResourceStrings.Lookup(507000804) + branchNo + "))";

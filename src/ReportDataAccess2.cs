@@ -46,12 +46,12 @@ sealed class ReportDataAccess2 {
 	}
 
 	public void SaveRecord(ScheduleHeader header, ScheduleDetail[] details, string criteria) {
-		if (header.hzd == 0) {
+		if (header.ReceiptId == 0) {
 			InsertHeader(ref header, details);
 		} else {
 			UpdateHeader(header, details);
 		}
-		ShowReport(header.hzd, criteria);
+		ShowReport(header.ReceiptId, criteria);
 	}
 	public void SaveLinkedEntries(int recordId, int firstValue, int secondValue, string criteria) {
 		dataCommand.myp.Parameters.Clear();
@@ -126,32 +126,32 @@ sealed class ReportDataAccess2 {
 			double itemPrice = 0;
 			double itemQty = 0;
 			double unitFactor = 0;
-			oldDoublevalue = priceCalculator.qzc(detail.icb, periodId);
-			unitFactor = recordRepository.GetAmount(detail.icc);
-			itemPrice = Math.Round(detail.ice / unitFactor, 6);
+			oldDoublevalue = priceCalculator.qzc(detail.LineId, periodId);
+			unitFactor = recordRepository.GetAmount(detail.ItemId);
+			itemPrice = Math.Round(detail.UnitPrice / unitFactor, 6);
 
 			if (oldDoublevalue == 0) {
-				priceCalculator.qzc(detail.icb, itemPrice, periodId);
+				priceCalculator.qzc(detail.LineId, itemPrice, periodId);
 			} else {
 				if (itemPrice == oldDoublevalue) {
 					continue;
 				}
-				itemQty = priceCalculator.qzb(detail.icb, periodId, new int[0]);
+				itemQty = priceCalculator.qzb(detail.LineId, periodId, new int[0]);
 				if (itemQty == 0) {
-					priceCalculator.qzc(detail.icb, itemPrice, periodId);
+					priceCalculator.qzc(detail.LineId, itemPrice, periodId);
 				} else if (itemQty < 0) {
 					itemQty *= -1;
-					if (itemQty == unitFactor * detail.icd) {
-						priceCalculator.qzc(detail.icb, itemPrice, periodId);
-					} else if (itemQty > unitFactor * detail.icd) {
-						priceCalculator.qzc(detail.icb, itemPrice, periodId);
+					if (itemQty == unitFactor * detail.Quantity) {
+						priceCalculator.qzc(detail.LineId, itemPrice, periodId);
+					} else if (itemQty > unitFactor * detail.Quantity) {
+						priceCalculator.qzc(detail.LineId, itemPrice, periodId);
 					} else {
-						priceCalculator.qzc(detail.icb, itemPrice, periodId);
+						priceCalculator.qzc(detail.LineId, itemPrice, periodId);
 					}
 				} else {
 					// Redefine AvarageCost
-					itemPrice = Math.Round((itemQty * oldDoublevalue + detail.icd * detail.ice) / (itemQty + unitFactor * detail.icd), 6);
-					priceCalculator.qzc(detail.icb, itemPrice, periodId);
+					itemPrice = Math.Round((itemQty * oldDoublevalue + detail.Quantity * detail.UnitPrice) / (itemQty + unitFactor * detail.Quantity), 6);
+					priceCalculator.qzc(detail.LineId, itemPrice, periodId);
 				}
 			}
 		}
@@ -162,23 +162,23 @@ sealed class ReportDataAccess2 {
 		string mySqlString = ResourceStrings.Lookup(507315900);
 
 		dataCommand.myz();
-		dataCommand.mys.Value = header.hze.Date;
+		dataCommand.mys.Value = header.ReceiptDate.Date;
 		dataCommand.mys.ParameterName = ResourceStrings.Lookup(507050750);
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 
 		dataCommand.myy();
 		dataCommand.mys.ParameterName = ResourceStrings.Lookup(507315855);
-		dataCommand.mys.Value = header.hzg;
+		dataCommand.mys.Value = header.Count;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 
 		dataCommand.myy();
 		dataCommand.mys.ParameterName = ResourceStrings.Lookup(507315488);
-		dataCommand.mys.Value = header.hzh;
+		dataCommand.mys.Value = header.Terms;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 
 		dataCommand.myv();
 		dataCommand.mys.ParameterName = ResourceStrings.Lookup(506998615);
-		dataCommand.mys.Value = header.hzi;
+		dataCommand.mys.Value = header.Memo;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 
 		dataCommand.myy();
@@ -194,10 +194,10 @@ sealed class ReportDataAccess2 {
 		dataCommand.myp.CommandText = mySqlString;
 		dataCommand.myp.ExecuteNonQuery();
 
-		header.hzd = ReadScalarInt();
+		header.ReceiptId = ReadScalarInt();
 
-		header.hzg = 0;
-		header.hzh = 0;
+		header.Count = 0;
+		header.Terms = 0;
 		SaveDetails(header, details);
 
 	}
@@ -205,9 +205,9 @@ sealed class ReportDataAccess2 {
 		int itemPUnitId = 0;
 		foreach (ScheduleDetail detail in details) {
 			string mySqlString;
-			if (detail.icg) {
+			if (detail.IsFree) {
 				PriceCalculator priceCalculator = new PriceCalculator();
-				itemPUnitId = priceCalculator.ytz(detail.icb, detail.ich);
+				itemPUnitId = priceCalculator.ytz(detail.LineId, detail.Unit);
 			} else itemPUnitId = 0;
 
 			dataCommand.myp.Parameters.Clear();
@@ -215,32 +215,32 @@ sealed class ReportDataAccess2 {
 
 			dataCommand.myy();
 			dataCommand.mys.ParameterName = ResourceStrings.Lookup(507086164);
-			dataCommand.mys.Value = header.hzd;
+			dataCommand.mys.Value = header.ReceiptId;
 			dataCommand.myp.Parameters.Add(dataCommand.mys);
 
 			dataCommand.myy();
 			dataCommand.mys.ParameterName = ResourceStrings.Lookup(507086149);
-			dataCommand.mys.Value = detail.icb;
+			dataCommand.mys.Value = detail.LineId;
 			dataCommand.myp.Parameters.Add(dataCommand.mys);
 
 			dataCommand.mza();
 			dataCommand.mys.ParameterName = ResourceStrings.Lookup(507050054);
-			dataCommand.mys.Value = detail.icd;
+			dataCommand.mys.Value = detail.Quantity;
 			dataCommand.myp.Parameters.Add(dataCommand.mys);
 
 			dataCommand.myy();
 			dataCommand.mys.ParameterName = ResourceStrings.Lookup(507050102);
-			dataCommand.mys.Value = detail.icc;
+			dataCommand.mys.Value = detail.ItemId;
 			dataCommand.myp.Parameters.Add(dataCommand.mys);
 
 			dataCommand.mza();
 			dataCommand.mys.ParameterName = ResourceStrings.Lookup(507050104);
-			dataCommand.mys.Value = detail.ice;
+			dataCommand.mys.Value = detail.UnitPrice;
 			dataCommand.myp.Parameters.Add(dataCommand.mys);
 
 			dataCommand.mza();
 			dataCommand.mys.ParameterName = ResourceStrings.Lookup(507050141);
-			dataCommand.mys.Value = detail.icf;
+			dataCommand.mys.Value = detail.Discount;
 			dataCommand.myp.Parameters.Add(dataCommand.mys);
 
 			dataCommand.myy();
@@ -257,28 +257,28 @@ sealed class ReportDataAccess2 {
 		string mySqlString = ResourceStrings.Lookup(507315685);
 
 		dataCommand.myz();
-		dataCommand.mys.Value = header.hze.Date;
+		dataCommand.mys.Value = header.ReceiptDate.Date;
 		dataCommand.mys.ParameterName = ResourceStrings.Lookup(507050750);
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 
 		dataCommand.myy();
 		dataCommand.mys.ParameterName = ResourceStrings.Lookup(507315855);
-		dataCommand.mys.Value = header.hzg;
+		dataCommand.mys.Value = header.Count;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 
 		dataCommand.myy();
 		dataCommand.mys.ParameterName = ResourceStrings.Lookup(507315488);
-		dataCommand.mys.Value = header.hzh;
+		dataCommand.mys.Value = header.Terms;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 
 		dataCommand.myv();
 		dataCommand.mys.ParameterName = ResourceStrings.Lookup(506998615);
-		dataCommand.mys.Value = header.hzi;
+		dataCommand.mys.Value = header.Memo;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 
 		dataCommand.myy();
 		dataCommand.mys.ParameterName = ResourceStrings.Lookup(507086164);
-		dataCommand.mys.Value = header.hzd;
+		dataCommand.mys.Value = header.ReceiptId;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 
 		dataCommand.myp.CommandText = mySqlString;
@@ -289,7 +289,7 @@ sealed class ReportDataAccess2 {
 
 		dataCommand.myy();
 		dataCommand.mys.ParameterName = ResourceStrings.Lookup(507086164);
-		dataCommand.mys.Value = header.hzd;
+		dataCommand.mys.Value = header.ReceiptId;
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 
 		dataCommand.myy();
@@ -303,14 +303,14 @@ sealed class ReportDataAccess2 {
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 		dataCommand.myp.CommandText = mySqlString;
 		dataCommand.myp.ExecuteNonQuery();
-		if (!GetStatus(header.hzd)) {
-			header.hzg = 0;
-			header.hzh = 0;
+		if (!GetStatus(header.ReceiptId)) {
+			header.Count = 0;
+			header.Terms = 0;
 		}
 		ReplaceDetails(header, details);
 	}
 	private void ReplaceDetails(ScheduleHeader header, ScheduleDetail[] details) {
-		DeleteDetails(header.hzd);
+		DeleteDetails(header.ReceiptId);
 		SaveDetails(header, details);
 	}
 	public void DeleteDetails(int recordId) {
@@ -432,15 +432,15 @@ sealed class ReportDataAccess2 {
 		ScheduleHeader dq;
 		dq = new ScheduleHeader();
 		dataCommand.myr.Read();
-		dq.hzd = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507085369)].ToString());
-		dq.hze = System.DateTime.Parse(dataCommand.myr[ResourceStrings.Lookup(507007819)].ToString());
-		dq.hzg = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507143914)].ToString());
-		dq.hzh = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507137003)].ToString());
-		dq.hzj = bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507231500)].ToString());
-		dq.hzi = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
+		dq.ReceiptId = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507085369)].ToString());
+		dq.ReceiptDate = System.DateTime.Parse(dataCommand.myr[ResourceStrings.Lookup(507007819)].ToString());
+		dq.Count = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507143914)].ToString());
+		dq.Terms = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507137003)].ToString());
+		dq.IsVoided = bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507231500)].ToString());
+		dq.Memo = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
 		dataCommand.myr.Close();
 		header = dq;
-		return LoadDetails(dq.hzd);
+		return LoadDetails(dq.ReceiptId);
 	}
 	public ScheduleDetail[] LoadDetails(int recordId) {
 		dataCommand.myp.Parameters.Clear();
@@ -463,20 +463,20 @@ sealed class ReportDataAccess2 {
 		while (dataCommand.myr.Read()) {
 			Array.Resize(ref details, details.Length + 1);
 			int index = details.Length - 1;
-			details[index].icb = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507018536)].ToString());
-			details[index].ici = int.Parse(dataCommand.myr[ResourceStrings.Lookup(506987598)].ToString());
-			details[index].icc = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507018587)].ToString());
-			details[index].ice = double.Parse(dataCommand.myr[ResourceStrings.Lookup(507018656)].ToString());
-			details[index].icf = double.Parse(dataCommand.myr[ResourceStrings.Lookup(507016783)].ToString());
-			details[index].icd = double.Parse(dataCommand.myr[ResourceStrings.Lookup(507018604)].ToString());
-			if (details[index].ici != 0) {
-				details[index].icg = true;
-				details[index].ich = dataCommand.myr[ResourceStrings.Lookup(507015075)].ToString();
+			details[index].LineId = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507018536)].ToString());
+			details[index].TaxId = int.Parse(dataCommand.myr[ResourceStrings.Lookup(506987598)].ToString());
+			details[index].ItemId = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507018587)].ToString());
+			details[index].UnitPrice = double.Parse(dataCommand.myr[ResourceStrings.Lookup(507018656)].ToString());
+			details[index].Discount = double.Parse(dataCommand.myr[ResourceStrings.Lookup(507016783)].ToString());
+			details[index].Quantity = double.Parse(dataCommand.myr[ResourceStrings.Lookup(507018604)].ToString());
+			if (details[index].TaxId != 0) {
+				details[index].IsFree = true;
+				details[index].Unit = dataCommand.myr[ResourceStrings.Lookup(507015075)].ToString();
 			} else {
-				details[index].icg = false;
+				details[index].IsFree = false;
 			}
-			details[index].icj = dataCommand.myr[ResourceStrings.Lookup(507018572)].ToString();
-			details[index].ick = dataCommand.myr[ResourceStrings.Lookup(507018638)].ToString();
+			details[index].Barcode = dataCommand.myr[ResourceStrings.Lookup(507018572)].ToString();
+			details[index].Description = dataCommand.myr[ResourceStrings.Lookup(507018638)].ToString();
 		}
 		dataCommand.myr.Close();
 		return details;
@@ -500,15 +500,15 @@ sealed class ReportDataAccess2 {
 		while (dataCommand.myr.Read()) {
 			Array.Resize(ref details, details.Length + 1);
 			int index = details.Length - 1;
-			details[index].icb = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507018536)].ToString());
-			details[index].ici = int.Parse(dataCommand.myr[ResourceStrings.Lookup(506987598)].ToString());
-			details[index].icc = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507018587)].ToString());
-			details[index].icd = double.Parse(dataCommand.myr[ResourceStrings.Lookup(507318267)].ToString());
-			if (details[index].ici != 0) {
-				details[index].icg = true;
-				details[index].ich = dataCommand.myr[ResourceStrings.Lookup(507015075)].ToString();
+			details[index].LineId = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507018536)].ToString());
+			details[index].TaxId = int.Parse(dataCommand.myr[ResourceStrings.Lookup(506987598)].ToString());
+			details[index].ItemId = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507018587)].ToString());
+			details[index].Quantity = double.Parse(dataCommand.myr[ResourceStrings.Lookup(507318267)].ToString());
+			if (details[index].TaxId != 0) {
+				details[index].IsFree = true;
+				details[index].Unit = dataCommand.myr[ResourceStrings.Lookup(507015075)].ToString();
 			} else {
-				details[index].icg = false;
+				details[index].IsFree = false;
 			}
 		}
 		dataCommand.myr.Close();
@@ -587,7 +587,7 @@ sealed class ReportDataAccess2 {
 		dataCommand.myp.Parameters.Add(dataCommand.mys);
 
 		ReportClass report;
-		if (AppState.Settings.ugj) report = new PrimaryReportDocument3();
+		if (AppState.Settings.Option13) report = new PrimaryReportDocument3();
 		else report = new ReportDocumentCharlie();
 
 		DataSet dataset1 = new DataSet();

@@ -89,15 +89,15 @@ sealed class ReportDataService
 
 
         // Post Adjustments
-        int adjustmentId = PostAdjustments(header.dcg, lines[0].dbv, priceGroupId, header.dcj, notes);
+        int adjustmentId = PostAdjustments(header.Id, lines[0].Number, priceGroupId, header.IsActive, notes);
 
 
         // Link the adjustment invoice to the document
         if (adjustmentId > 0)
-            LinkAdjustment(header.dcg, adjustmentId);
+            LinkAdjustment(header.Id, adjustmentId);
 
 
-        PrintReport(header.dcg, notes);
+        PrintReport(header.Id, notes);
     }
 
 
@@ -108,23 +108,23 @@ sealed class ReportDataService
         string sql = ResourceStrings.Lookup(507092970);
 
         Q.myz();
-        Q.mys.Value = header.dch.Date;
+        Q.mys.Value = header.Date.Date;
         Q.mys.ParameterName = ResourceStrings.Lookup(507050750);
         Q.myp.Parameters.Add(Q.mys);
 
         Q.mza();
         Q.mys.ParameterName = ResourceStrings.Lookup(507092584);
-        Q.mys.Value = header.dci;
+        Q.mys.Value = header.Amount;
         Q.myp.Parameters.Add(Q.mys);
 
         Q.myv();
         Q.mys.ParameterName = ResourceStrings.Lookup(506998615);
-        Q.mys.Value = header.dck;
+        Q.mys.Value = header.Label;
         Q.myp.Parameters.Add(Q.mys);
 
         Q.myx();
         Q.mys.ParameterName = ResourceStrings.Lookup(507092635);
-        Q.mys.Value = header.dcj;
+        Q.mys.Value = header.IsActive;
         Q.myp.Parameters.Add(Q.mys);
 
         Q.myy();
@@ -143,8 +143,8 @@ sealed class ReportDataService
 
 
         // Update ID
-        header.dcg = CountForCurrentUser();
-        InsertDetailRows(header.dcg, lines);
+        header.Id = CountForCurrentUser();
+        InsertDetailRows(header.Id, lines);
     }
 
 
@@ -155,7 +155,7 @@ sealed class ReportDataService
 
         string sql = string.Empty;
 
-        if (!ConfigLoader.Options.klg)
+        if (!ConfigLoader.Options.ShowEmail)
         {
             sql = ResourceStrings.Lookup(507092619);
             sql += ResourceStrings.Lookup(507092304);
@@ -222,31 +222,31 @@ sealed class ReportDataService
                 double firstQuantity = 0d;
                 double firstRate = 0d;
 
-                invoiceLines[index].ddp = locationId;
-                int.TryParse(reader.GetValue(0).ToString(), out invoiceLines[index].ddn);
-                int.TryParse(reader.GetValue(1).ToString(), out invoiceLines[index].ddw);
-                int.TryParse(reader.GetValue(3).ToString(), out invoiceLines[index].ddo);
+                invoiceLines[index].AccountId = locationId;
+                int.TryParse(reader.GetValue(0).ToString(), out invoiceLines[index].PaymentId);
+                int.TryParse(reader.GetValue(1).ToString(), out invoiceLines[index].BankId);
+                int.TryParse(reader.GetValue(3).ToString(), out invoiceLines[index].InvoiceId);
                 double.TryParse(reader.GetValue(2).ToString(), out firstQuantity);
                 double.TryParse(reader.GetValue(5).ToString(), out firstRate);
 
-                invoiceLines[index].dds = Math.Round(double.Parse(reader.GetValue(4).ToString()) * firstRate, 3);
+                invoiceLines[index].Fee = Math.Round(double.Parse(reader.GetValue(4).ToString()) * firstRate, 3);
 
                 if (firstQuantity > 0d)
                 {
-                    invoiceLines[index].ddq = 0;
-                    invoiceLines[index].ddr = Math.Round(firstQuantity / firstRate, 4);
+                    invoiceLines[index].Method = 0;
+                    invoiceLines[index].Amount = Math.Round(firstQuantity / firstRate, 4);
                     changed++;
                 }
                 else if (firstQuantity < 0d)
                 {
-                    invoiceLines[index].ddq = 1;
-                    invoiceLines[index].ddr = Math.Round(Math.Abs(firstQuantity) / firstRate, 4);
+                    invoiceLines[index].Method = 1;
+                    invoiceLines[index].Amount = Math.Round(Math.Abs(firstQuantity) / firstRate, 4);
                     changed++;
                 }
                 else
                 {
-                    invoiceLines[index].ddq = -1;
-                    invoiceLines[index].ddr = 0d;
+                    invoiceLines[index].Method = -1;
+                    invoiceLines[index].Amount = 0d;
                 }
             }
             else if (secondItemId > 0 && firstItemId == 0)
@@ -254,35 +254,35 @@ sealed class ReportDataService
                 double secondQuantity = 0d;
                 double secondRate = 0d;
 
-                invoiceLines[index].ddp = locationId;
-                int.TryParse(reader.GetValue(8).ToString(), out invoiceLines[index].ddn);
-                int.TryParse(reader.GetValue(9).ToString(), out invoiceLines[index].ddw);
-                int.TryParse(reader.GetValue(10).ToString(), out invoiceLines[index].ddo);
+                invoiceLines[index].AccountId = locationId;
+                int.TryParse(reader.GetValue(8).ToString(), out invoiceLines[index].PaymentId);
+                int.TryParse(reader.GetValue(9).ToString(), out invoiceLines[index].BankId);
+                int.TryParse(reader.GetValue(10).ToString(), out invoiceLines[index].InvoiceId);
                 double.TryParse(reader.GetValue(6).ToString(), out secondQuantity);
                 double.TryParse(reader.GetValue(11).ToString(), out secondRate);
 
-                invoiceLines[index].dds = Math.Round(double.Parse(reader.GetValue(7).ToString()), 3);
-                invoiceLines[index].ddq = 1;
-                invoiceLines[index].ddr = Math.Round(secondQuantity / secondRate, 4);
+                invoiceLines[index].Fee = Math.Round(double.Parse(reader.GetValue(7).ToString()), 3);
+                invoiceLines[index].Method = 1;
+                invoiceLines[index].Amount = Math.Round(secondQuantity / secondRate, 4);
                 changed++;
 
-                double unitAmount = records.GetAmount(invoiceLines[index].ddo);
-                double price = Math.Round(invoiceLines[index].dds / unitAmount, 6);
+                double unitAmount = records.GetAmount(invoiceLines[index].InvoiceId);
+                double price = Math.Round(invoiceLines[index].Fee / unitAmount, 6);
 
                 if (singleEntry)
-                    calculator.qzc(invoiceLines[index].ddn, price, priceGroupId);
+                    calculator.qzc(invoiceLines[index].PaymentId, price, priceGroupId);
                 else
                 {
-                    double currentPrice = calculator.qzc(invoiceLines[index].ddn, priceGroupId);
+                    double currentPrice = calculator.qzc(invoiceLines[index].PaymentId, priceGroupId);
 
                     if (price != currentPrice)
                     {
-                        LineItem[] items = calculator.qzb(invoiceLines[index].ddn, priceGroupId);
+                        LineItem[] items = calculator.qzb(invoiceLines[index].PaymentId, priceGroupId);
 
                         if (items.Length < 2)
-                            calculator.qzc(invoiceLines[index].ddn, price, priceGroupId);
+                            calculator.qzc(invoiceLines[index].PaymentId, price, priceGroupId);
                         else
-                            calculator.qzc(invoiceLines[index].ddn, price, priceGroupId);
+                            calculator.qzc(invoiceLines[index].PaymentId, price, priceGroupId);
                     }
                 }
             }
@@ -293,9 +293,9 @@ sealed class ReportDataService
                 double firstQuantity = 0d;
                 double secondRate = 0d;
 
-                invoiceLines[index].ddp = locationId;
-                int.TryParse(reader.GetValue(0).ToString(), out invoiceLines[index].ddn);
-                int.TryParse(reader.GetValue(1).ToString(), out invoiceLines[index].ddw);
+                invoiceLines[index].AccountId = locationId;
+                int.TryParse(reader.GetValue(0).ToString(), out invoiceLines[index].PaymentId);
+                int.TryParse(reader.GetValue(1).ToString(), out invoiceLines[index].BankId);
                 double.TryParse(reader.GetValue(6).ToString(), out secondQuantity);
                 double.TryParse(reader.GetValue(2).ToString(), out firstQuantity);
                 double.TryParse(reader.GetValue(5).ToString(), out firstRate);
@@ -303,45 +303,45 @@ sealed class ReportDataService
 
                 if (secondQuantity > firstQuantity)
                 {
-                    invoiceLines[index].ddq = 1;
-                    int.TryParse(reader.GetValue(10).ToString(), out invoiceLines[index].ddo);
-                    invoiceLines[index].ddr = Math.Round((secondQuantity - firstQuantity) / secondRate, 4);
-                    invoiceLines[index].dds = double.Parse(reader.GetValue(7).ToString());
+                    invoiceLines[index].Method = 1;
+                    int.TryParse(reader.GetValue(10).ToString(), out invoiceLines[index].InvoiceId);
+                    invoiceLines[index].Amount = Math.Round((secondQuantity - firstQuantity) / secondRate, 4);
+                    invoiceLines[index].Fee = double.Parse(reader.GetValue(7).ToString());
                     changed++;
                 }
                 else if (secondQuantity < firstQuantity)
                 {
-                    invoiceLines[index].ddq = 0;
-                    int.TryParse(reader.GetValue(3).ToString(), out invoiceLines[index].ddo);
-                    invoiceLines[index].ddr = Math.Round((firstQuantity - secondQuantity) / firstRate, 4);
-                    invoiceLines[index].dds = Math.Round(double.Parse(reader.GetValue(4).ToString()) * firstRate, 3);
+                    invoiceLines[index].Method = 0;
+                    int.TryParse(reader.GetValue(3).ToString(), out invoiceLines[index].InvoiceId);
+                    invoiceLines[index].Amount = Math.Round((firstQuantity - secondQuantity) / firstRate, 4);
+                    invoiceLines[index].Fee = Math.Round(double.Parse(reader.GetValue(4).ToString()) * firstRate, 3);
                     changed++;
                 }
                 else
                 {
-                    invoiceLines[index].ddq = -1;
-                    invoiceLines[index].ddr = 0d;
-                    invoiceLines[index].dds = double.Parse(reader.GetValue(7).ToString());
-                    int.TryParse(reader.GetValue(10).ToString(), out invoiceLines[index].ddo);
+                    invoiceLines[index].Method = -1;
+                    invoiceLines[index].Amount = 0d;
+                    invoiceLines[index].Fee = double.Parse(reader.GetValue(7).ToString());
+                    int.TryParse(reader.GetValue(10).ToString(), out invoiceLines[index].InvoiceId);
                 }
 
-                double unitAmount = records.GetAmount(invoiceLines[index].ddo);
-                double price = Math.Round(invoiceLines[index].dds / unitAmount, 6);
+                double unitAmount = records.GetAmount(invoiceLines[index].InvoiceId);
+                double price = Math.Round(invoiceLines[index].Fee / unitAmount, 6);
 
                 if (singleEntry)
-                    calculator.qzc(invoiceLines[index].ddn, price, priceGroupId);
+                    calculator.qzc(invoiceLines[index].PaymentId, price, priceGroupId);
                 else
                 {
-                    double currentPrice = calculator.qzc(invoiceLines[index].ddn, priceGroupId);
+                    double currentPrice = calculator.qzc(invoiceLines[index].PaymentId, priceGroupId);
 
                     if (price != currentPrice)
                     {
-                        LineItem[] items = calculator.qzb(invoiceLines[index].ddn, priceGroupId);
+                        LineItem[] items = calculator.qzb(invoiceLines[index].PaymentId, priceGroupId);
 
                         if (items.Length < 2)
-                            calculator.qzc(invoiceLines[index].ddn, price, priceGroupId);
+                            calculator.qzc(invoiceLines[index].PaymentId, price, priceGroupId);
                         else
-                            calculator.qzc(invoiceLines[index].ddn, price, priceGroupId);
+                            calculator.qzc(invoiceLines[index].PaymentId, price, priceGroupId);
                     }
                 }
             }
@@ -353,12 +353,12 @@ sealed class ReportDataService
         if (changed > 0)
         {
             InvoiceHeader invoice = new InvoiceHeader();
-            invoice.hhb = 8;
-            invoice.hhc = ResourceStrings.Lookup(507086415) + documentId;
-            invoice.hgy = DateTime.Now;
+            invoice.Cashier = 8;
+            invoice.Notes = ResourceStrings.Lookup(507086415) + documentId;
+            invoice.StartTime = DateTime.Now;
 
             InvoiceRepository invoices = new InvoiceRepository();
-            result = invoices.SaveInvoice(invoice, invoiceLines, notes + ResourceStrings.Lookup(507008510) + invoice.hhc, new bool[] { true });
+            result = invoices.SaveInvoice(invoice, invoiceLines, notes + ResourceStrings.Lookup(507008510) + invoice.Notes, new bool[] { true });
         }
 
         return result;
@@ -375,40 +375,40 @@ sealed class ReportDataService
         double balance = 0d;
         double unitAmount = 0d;
 
-        currentPrice = calculator.qzc(holding.bpl, priceGroupId);
-        unitAmount = records.GetAmount(holding.bpm);
-        price = Math.Round(holding.bpr / unitAmount, 6);
+        currentPrice = calculator.qzc(holding.ItemId, priceGroupId);
+        unitAmount = records.GetAmount(holding.WarehouseId);
+        price = Math.Round(holding.MaximumStock / unitAmount, 6);
 
         if (currentPrice == 0d)
         {
-            calculator.qzc(holding.bpl, price, priceGroupId);
+            calculator.qzc(holding.ItemId, price, priceGroupId);
         }
         else
         {
             if (price == currentPrice)
                 return;
 
-            balance = calculator.qzb(holding.bpl, priceGroupId, new int[0]);
+            balance = calculator.qzb(holding.ItemId, priceGroupId, new int[0]);
 
             if (balance == 0d)
             {
-                calculator.qzc(holding.bpl, price, priceGroupId);
+                calculator.qzc(holding.ItemId, price, priceGroupId);
             }
             else if (balance < 0d)
             {
                 balance *= -1d;
 
-                if (balance == unitAmount * holding.bpo)
-                    calculator.qzc(holding.bpl, price, priceGroupId);
-                else if (balance > unitAmount * holding.bpo)
-                    calculator.qzc(holding.bpl, price, priceGroupId);
+                if (balance == unitAmount * holding.Cost)
+                    calculator.qzc(holding.ItemId, price, priceGroupId);
+                else if (balance > unitAmount * holding.Cost)
+                    calculator.qzc(holding.ItemId, price, priceGroupId);
                 else
-                    calculator.qzc(holding.bpl, price, priceGroupId);
+                    calculator.qzc(holding.ItemId, price, priceGroupId);
             }
             else
             {
-                price = Math.Round((balance * currentPrice + holding.bpo * holding.bpr) / (balance + unitAmount * holding.bpo), 6);
-                calculator.qzc(holding.bpl, price, priceGroupId);
+                price = Math.Round((balance * currentPrice + holding.Cost * holding.MaximumStock) / (balance + unitAmount * holding.Cost), 6);
+                calculator.qzc(holding.ItemId, price, priceGroupId);
             }
         }
     }
@@ -422,10 +422,10 @@ sealed class ReportDataService
         {
             string sql;
 
-            if (line.dbz)
+            if (line.IsPosted)
             {
                 PriceCalculator calculator = new PriceCalculator();
-                count = calculator.yuc(line.dbt, line.dca);
+                count = calculator.yuc(line.Id, line.Reference);
             }
             else
                 count = 0;
@@ -442,32 +442,32 @@ sealed class ReportDataService
 
             Q.myy();
             Q.mys.ParameterName = ResourceStrings.Lookup(507086149);
-            Q.mys.Value = line.dbt;
+            Q.mys.Value = line.Id;
             Q.myp.Parameters.Add(Q.mys);
 
             Q.myy();
             Q.mys.ParameterName = ResourceStrings.Lookup(507075751);
-            Q.mys.Value = line.dbv;
+            Q.mys.Value = line.Number;
             Q.myp.Parameters.Add(Q.mys);
 
             Q.mza();
             Q.mys.ParameterName = ResourceStrings.Lookup(507050054);
-            Q.mys.Value = line.dbw;
+            Q.mys.Value = line.Debit;
             Q.myp.Parameters.Add(Q.mys);
 
             Q.myy();
             Q.mys.ParameterName = ResourceStrings.Lookup(507050102);
-            Q.mys.Value = line.dbu;
+            Q.mys.Value = line.BranchId;
             Q.myp.Parameters.Add(Q.mys);
 
             Q.mza();
             Q.mys.ParameterName = ResourceStrings.Lookup(507050104);
-            Q.mys.Value = line.dbx;
+            Q.mys.Value = line.Credit;
             Q.myp.Parameters.Add(Q.mys);
 
             Q.mza();
             Q.mys.ParameterName = ResourceStrings.Lookup(507050141);
-            Q.mys.Value = line.dby;
+            Q.mys.Value = line.Balance;
             Q.myp.Parameters.Add(Q.mys);
 
             Q.myy();
@@ -614,17 +614,17 @@ sealed class ReportDataService
 
 
         Q.myr.Read();
-        loaded.dcg = int.Parse(Q.myr[ResourceStrings.Lookup(507085369)].ToString());
-        loaded.dcj = bool.Parse(Q.myr[ResourceStrings.Lookup(507085353)].ToString());
-        loaded.dch = DateTime.Parse(Q.myr[ResourceStrings.Lookup(507007819)].ToString());
-        loaded.dck = Q.myr[ResourceStrings.Lookup(507007886)].ToString();
-        loaded.dci = double.Parse(Q.myr[ResourceStrings.Lookup(507085400)].ToString());
-        loaded.dcl = int.Parse(Q.myr[ResourceStrings.Lookup(507085386)].ToString());
+        loaded.Id = int.Parse(Q.myr[ResourceStrings.Lookup(507085369)].ToString());
+        loaded.IsActive = bool.Parse(Q.myr[ResourceStrings.Lookup(507085353)].ToString());
+        loaded.Date = DateTime.Parse(Q.myr[ResourceStrings.Lookup(507007819)].ToString());
+        loaded.Label = Q.myr[ResourceStrings.Lookup(507007886)].ToString();
+        loaded.Amount = double.Parse(Q.myr[ResourceStrings.Lookup(507085400)].ToString());
+        loaded.Quantity = int.Parse(Q.myr[ResourceStrings.Lookup(507085386)].ToString());
 
         Q.myr.Close();
 
         header = loaded;
-        return LoadLines(loaded.dcg);
+        return LoadLines(loaded.Id);
     }
 
 
@@ -656,28 +656,28 @@ sealed class ReportDataService
             int index = lines.Length - 1;
 
 
-            lines[index].dbt = int.Parse(Q.myr[ResourceStrings.Lookup(507018536)].ToString());
-            lines[index].dcb = int.Parse(Q.myr[ResourceStrings.Lookup(506987598)].ToString());
-            lines[index].dbu = int.Parse(Q.myr[ResourceStrings.Lookup(507018587)].ToString());
-            lines[index].dbv = int.Parse(Q.myr[ResourceStrings.Lookup(507018922)].ToString());
-            lines[index].dbw = double.Parse(Q.myr[ResourceStrings.Lookup(507018604)].ToString());
-            lines[index].dbx = double.Parse(Q.myr[ResourceStrings.Lookup(507018656)].ToString());
-            lines[index].dby = double.Parse(Q.myr[ResourceStrings.Lookup(507016783)].ToString());
+            lines[index].Id = int.Parse(Q.myr[ResourceStrings.Lookup(507018536)].ToString());
+            lines[index].Sequence = int.Parse(Q.myr[ResourceStrings.Lookup(506987598)].ToString());
+            lines[index].BranchId = int.Parse(Q.myr[ResourceStrings.Lookup(507018587)].ToString());
+            lines[index].Number = int.Parse(Q.myr[ResourceStrings.Lookup(507018922)].ToString());
+            lines[index].Debit = double.Parse(Q.myr[ResourceStrings.Lookup(507018604)].ToString());
+            lines[index].Credit = double.Parse(Q.myr[ResourceStrings.Lookup(507018656)].ToString());
+            lines[index].Balance = double.Parse(Q.myr[ResourceStrings.Lookup(507016783)].ToString());
 
 
-            if (lines[index].dcb != 0)
+            if (lines[index].Sequence != 0)
             {
-                lines[index].dbz = true;
-                lines[index].dca = Q.myr[ResourceStrings.Lookup(507015075)].ToString();
+                lines[index].IsPosted = true;
+                lines[index].Reference = Q.myr[ResourceStrings.Lookup(507015075)].ToString();
             }
             else
             {
-                lines[index].dbz = false;
+                lines[index].IsPosted = false;
             }
 
 
-            lines[index].dcc = Q.myr[ResourceStrings.Lookup(507018572)].ToString();
-            lines[index].dcd = Q.myr[ResourceStrings.Lookup(507018638)].ToString();
+            lines[index].Description = Q.myr[ResourceStrings.Lookup(507018572)].ToString();
+            lines[index].Notes = Q.myr[ResourceStrings.Lookup(507018638)].ToString();
         }
 
         Q.myr.Close();

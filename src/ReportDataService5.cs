@@ -223,34 +223,34 @@ internal sealed class ReportDataService5
         // an empty field makes Parse throw. DateTime.Parse and Double.Parse follow the current
         // culture.
         dataCommand.myr.Read();
-        result.ccj = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(506993176)].ToString());
-        result.ccr = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507095193)].ToString());
-        result.ccm = DateTime.Parse(dataCommand.myr[ResourceStrings.Lookup(507007819)].ToString());
-        result.cct = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507106680)].ToString());
+        result.InvoiceId = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(506993176)].ToString());
+        result.PaymentTermId = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507095193)].ToString());
+        result.InvoiceDate = DateTime.Parse(dataCommand.myr[ResourceStrings.Lookup(507007819)].ToString());
+        result.Sequence = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507106680)].ToString());
         // cck comes from a column chosen by cct: 1 reads one column, 2 another, and 11 or 12 a
         // third. Any other value copies ccj.
-        if (result.cct == 1)
+        if (result.Sequence == 1)
         {
-            result.cck = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507114613)].ToString());
+            result.CustomerId = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507114613)].ToString());
         }
-        else if (result.cct == 2)
+        else if (result.Sequence == 2)
         {
-            result.cck = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507208758)].ToString());
+            result.CustomerId = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507208758)].ToString());
         }
-        else if (result.cct == 11 || result.cct == 12)
+        else if (result.Sequence == 11 || result.Sequence == 12)
         {
-            result.cck = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(506987903)].ToString());
+            result.CustomerId = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(506987903)].ToString());
         }
         else
         {
-            result.cck = result.ccj;
+            result.CustomerId = result.InvoiceId;
         }
-        result.ccw = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
-        result.ccn = Double.Parse(dataCommand.myr[ResourceStrings.Lookup(507038243)].ToString());
-        result.cco = Double.Parse(dataCommand.myr[ResourceStrings.Lookup(507038289)].ToString());
-        result.ccu = Double.Parse(dataCommand.myr[ResourceStrings.Lookup(506987910)].ToString());
-        result.ccl = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507336620)].ToString());
-        result.ccv = Double.Parse(dataCommand.myr[ResourceStrings.Lookup(507012012)].ToString());
+        result.Note = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
+        result.Subtotal = Double.Parse(dataCommand.myr[ResourceStrings.Lookup(507038243)].ToString());
+        result.Discount = Double.Parse(dataCommand.myr[ResourceStrings.Lookup(507038289)].ToString());
+        result.Paid = Double.Parse(dataCommand.myr[ResourceStrings.Lookup(506987910)].ToString());
+        result.BranchId = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507336620)].ToString());
+        result.Remaining = Double.Parse(dataCommand.myr[ResourceStrings.Lookup(507012012)].ToString());
         dataCommand.myr.Close();
 
         return result; 
@@ -375,11 +375,11 @@ internal sealed class ReportDataService5
             // Without a range, both balances come from ult and uls after uxb has run on totals for
             // this account.
             AmountTotals totals = new AmountTotals();
-            totals.ulj = accountId;
+            totals.Id = accountId;
             ItemSearch search = new ItemSearch();
             search.uxb(ref totals);
-            positiveBalance = totals.ult;
-            negativeBalance = totals.uls;
+            positiveBalance = totals.Height;
+            negativeBalance = totals.Width;
         }
 
         dataCommand.myp.Parameters.Clear();

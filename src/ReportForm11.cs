@@ -127,7 +127,7 @@ public sealed class ReportForm11 : Form
         // the one used.
         if (ItemGateway.GetMode() != 1) branchComboBox.Enabled = false;
 
-        if (ConfigLoader.Options.kks < 2) {
+        if (ConfigLoader.Options.Orientation < 2) {
             branchComboBox.Visible = false;
             branchLabel.Visible = false;
             // Index 0 is the leading entry added above, so hidden branch selection falls back to
@@ -162,7 +162,7 @@ public sealed class ReportForm11 : Form
             barcodeLabel.Visible = false;
         }
 
-        if (!ConfigLoader.Options.kki)
+        if (!ConfigLoader.Options.ShowCashier)
         {
             rejectedTotalLabel.Visible = false;
             adjustedTotalLabel.Visible = false;
@@ -172,14 +172,14 @@ public sealed class ReportForm11 : Form
             rejectedCurrencyTextBox.Visible = false;
         }
 
-        if (!ConfigLoader.Options.kkj)
+        if (!ConfigLoader.Options.ShowBranch)
         {
             cancelledTotalLabel.Visible = false;
             cancelledTotalTextBox.Visible = false;
             cancelledCurrencyTextBox.Visible = false;
         }
 
-        if (ConfigLoader.Options.kka < 2)
+        if (ConfigLoader.Options.MarginTop < 2)
         {
             shippedTotalLabel.Visible = false;
             shippedTotalTextBox.Visible = false;
@@ -191,13 +191,13 @@ public sealed class ReportForm11 : Form
     }
 
     /// <summary>
-    /// Groups always load; distributors load here for all groups only when kla is set, otherwise
+    /// Groups always load; distributors load here for all groups only when ShowQrCode is set, otherwise
     /// picking a group loads them.
     /// </summary>
     void ReportForm11_Load(object rsender, EventArgs e)
     {
         LoadGroups();
-        if (ConfigLoader.Options.kla) LoadDistributors(0);
+        if (ConfigLoader.Options.ShowQrCode) LoadDistributors(0);
 
         PriceCalculator lpItemInfos = new PriceCalculator();
         DataSet lpDS = lpItemInfos.LoadProductDataSetByName(string.Empty);
@@ -238,7 +238,7 @@ public sealed class ReportForm11 : Form
         if (groupIdComboBox.SelectedIndex != -1)
         {
             // int.Parse throws on non-numeric text; the id box only holds ids.
-            if(!ConfigLoader.Options.kla) LoadDistributors(int.Parse(groupIdComboBox.Text.ToString()));
+            if(!ConfigLoader.Options.ShowQrCode) LoadDistributors(int.Parse(groupIdComboBox.Text.ToString()));
             else
             {
                 int lpDistributor = 0;
@@ -258,8 +258,8 @@ public sealed class ReportForm11 : Form
             int lpDistributor = 0;
             int.TryParse(distributorIdComboBox.Text.ToString(), out lpDistributor);
             int lpBranch = 0;
-            // Without kla the group id is not passed and stays 0.
-            if (ConfigLoader.Options.kla) int.TryParse(groupIdComboBox.Text.ToString(), out lpBranch);          
+            // Without ShowQrCode the group id is not passed and stays 0.
+            if (ConfigLoader.Options.ShowQrCode) int.TryParse(groupIdComboBox.Text.ToString(), out lpBranch);          
 
             LoadItems(lpDistributor, lpBranch);
         }
@@ -339,7 +339,7 @@ public sealed class ReportForm11 : Form
             ReportQueries cls = new ReportQueries(); reportGrid.DataSource = cls.FetchComparisonRecords(lpBrid, lpUserID, fromDatePicker.Value.Date, toDatePicker.Value, dateFilterCheckBox.Checked, variantComboBox.Text.ToString(), variantCheckBox.Checked).Tables[0];
 
             PriceCalculator lpOJ = new PriceCalculator();
-            int lpCur = lpOJ.LoadProduct(lpUserID).pue;
+            int lpCur = lpOJ.LoadProduct(lpUserID).Sequence;
             RecordRepository lpC = new RecordRepository();
             CurrencyRate lpCurrency = lpC.GetRecord(lpCur);
             double lpCurValue = 0;
@@ -349,61 +349,61 @@ public sealed class ReportForm11 : Form
             // rounds halves to even, and a rate of 0 yields Infinity or NaN text rather than an
             // exception. Every total below uses the same rate.
             monthlyTotalTextBox.Text = Math.Round((lpCurValue / lpCurrency.MonthlyRate), 3).ToString();
-            monthlyCurrencyTextBox.Text = lpCurrency.dec;
+            monthlyCurrencyTextBox.Text = lpCurrency.Name;
 
             lpCurValue = cls.ScalarYearlyTotal(lpBrid, lpUserID, fromDatePicker.Value.Date, toDatePicker.Value, dateFilterCheckBox.Checked);
             yearlyTotalTextBox.Text = Math.Round((lpCurValue / lpCurrency.MonthlyRate), 3).ToString();
-            yearlyCurrencyTextBox.Text = lpCurrency.dec;
+            yearlyCurrencyTextBox.Text = lpCurrency.Name;
 
             lpCurValue = cls.ScalarDailyTotal(lpBrid, lpUserID, fromDatePicker.Value.Date, toDatePicker.Value, dateFilterCheckBox.Checked);
             dailyTotalTextBox.Text = Math.Round((lpCurValue / lpCurrency.MonthlyRate), 3).ToString();
-            dailyCurrencyTextBox.Text = lpCurrency.dec;
+            dailyCurrencyTextBox.Text = lpCurrency.Name;
 
             lpCurValue = cls.ScalarWeeklyTotal(lpBrid, lpUserID, fromDatePicker.Value.Date, toDatePicker.Value, dateFilterCheckBox.Checked);
             weeklyTotalTextBox.Text = Math.Round((lpCurValue / lpCurrency.MonthlyRate), 3).ToString();
-            weeklyCurrencyTextBox.Text = lpCurrency.dec;
+            weeklyCurrencyTextBox.Text = lpCurrency.Name;
 
             lpCurValue = cls.GetOpenOrderTotal(lpBrid, lpUserID, fromDatePicker.Value.Date, toDatePicker.Value, dateFilterCheckBox.Checked);
             openTotalTextBox.Text = Math.Round((lpCurValue / lpCurrency.MonthlyRate), 3).ToString();
-            openCurrencyTextBox.Text = lpCurrency.dec;
+            openCurrencyTextBox.Text = lpCurrency.Name;
 
             lpCurValue = cls.GetClosedOrderTotal(lpBrid, lpUserID, fromDatePicker.Value.Date, toDatePicker.Value, dateFilterCheckBox.Checked);
             closedTotalTextBox.Text = Math.Round((lpCurValue / lpCurrency.MonthlyRate), 3).ToString();
-            closedCurrencyTextBox.Text = lpCurrency.dec;
+            closedCurrencyTextBox.Text = lpCurrency.Name;
 
             lpCurValue = cls.GetPendingOrderTotal(lpBrid, lpUserID, fromDatePicker.Value.Date, toDatePicker.Value, dateFilterCheckBox.Checked);
             pendingTotalTextBox.Text = Math.Round((lpCurValue / lpCurrency.MonthlyRate), 3).ToString();
-            pendingCurrencyTextBox.Text = lpCurrency.dec;
+            pendingCurrencyTextBox.Text = lpCurrency.Name;
 
             lpCurValue = cls.GetPendingOrderTotal(lpBrid, lpUserID, fromDatePicker.Value.Date, toDatePicker.Value, dateFilterCheckBox.Checked);
             pendingTotalTextBox.Text = Math.Round((lpCurValue / lpCurrency.MonthlyRate), 3).ToString();
-            pendingCurrencyTextBox.Text = lpCurrency.dec;
+            pendingCurrencyTextBox.Text = lpCurrency.Name;
 
             lpCurValue = cls.GetShippedTotal(lpBrid, lpUserID, fromDatePicker.Value.Date, toDatePicker.Value, dateFilterCheckBox.Checked);
             shippedTotalTextBox.Text = Math.Round((lpCurValue / lpCurrency.MonthlyRate), 3).ToString();
-            shippedCurrencyTextBox.Text = lpCurrency.dec;
+            shippedCurrencyTextBox.Text = lpCurrency.Name;
 
             lpCurValue = cls.GetReturnedTotal(lpBrid, lpUserID, fromDatePicker.Value.Date, toDatePicker.Value, dateFilterCheckBox.Checked);
             returnedTotalTextBox.Text = Math.Round((lpCurValue / lpCurrency.MonthlyRate), 3).ToString();
-            returnedCurrencyTextBox.Text = lpCurrency.dec;
+            returnedCurrencyTextBox.Text = lpCurrency.Name;
 
             lpCurValue = cls.GetCancelledTotal(lpBrid, lpUserID, fromDatePicker.Value.Date, toDatePicker.Value, dateFilterCheckBox.Checked);
             cancelledTotalTextBox.Text = Math.Round((lpCurValue / lpCurrency.MonthlyRate), 3).ToString();
-            cancelledCurrencyTextBox.Text = lpCurrency.dec;
+            cancelledCurrencyTextBox.Text = lpCurrency.Name;
 
             lpCurValue = cls.GetAdjustedTotal(lpBrid, lpUserID, fromDatePicker.Value.Date, toDatePicker.Value, dateFilterCheckBox.Checked);
             adjustedTotalTextBox.Text = Math.Round((lpCurValue / lpCurrency.MonthlyRate), 3).ToString();
-            adjustedCurrencyTextBox.Text = lpCurrency.dec;
+            adjustedCurrencyTextBox.Text = lpCurrency.Name;
 
             lpCurValue = cls.GetRejectedTotal(lpBrid, lpUserID, fromDatePicker.Value.Date, toDatePicker.Value, dateFilterCheckBox.Checked);
             rejectedTotalTextBox.Text = Math.Round((lpCurValue / lpCurrency.MonthlyRate), 3).ToString();
-            rejectedCurrencyTextBox.Text = lpCurrency.dec;
+            rejectedCurrencyTextBox.Text = lpCurrency.Name;
 
 
             // Stock takes no dates, so it ignores the range and the date checkbox.
             lpCurValue = cls.GetCurrentStockLevel(lpBrid, lpUserID);
             stockTotalTextBox.Text = Math.Round((lpCurValue / lpCurrency.MonthlyRate), 3).ToString();
-            stockCurrencyTextBox.Text = lpCurrency.dec;
+            stockCurrencyTextBox.Text = lpCurrency.Name;
         }
     }
 

@@ -64,9 +64,9 @@ public sealed class ReportForm15 : Form
         {
             resultsGrid.Columns[ResourceStrings.Lookup(507017185)].Visible = false;
         }
-        // When kks is below 2, the item selector is hidden, and printButton_Click then leaves the
+        // When Orientation is below 2, the item selector is hidden, and printButton_Click then leaves the
         // item name out of the report heading.
-        if (ConfigLoader.Options.kks<2)
+        if (ConfigLoader.Options.Orientation<2)
         {
             itemNameComboBox.Visible =false;
             itemLabel.Visible = false;
@@ -74,14 +74,14 @@ public sealed class ReportForm15 : Form
 
         // Each option adds one search type, and the order of these Add calls sets which type index
         // 0 selects on load.
-        if (ConfigLoader.Options.kkj)
+        if (ConfigLoader.Options.ShowBranch)
             searchTypeComboBox.Items.Add(ResourceStrings.Lookup(507032264));
 
-        if (ConfigLoader.Options.kkq > 0)
+        if (ConfigLoader.Options.Columns > 0)
             searchTypeComboBox.Items.Add(ResourceStrings.Lookup(507032313));
 
 
-        if (ConfigLoader.Options.kkv)
+        if (ConfigLoader.Options.ShowHeaderLine)
             searchTypeComboBox.Items.Add(ResourceStrings.Lookup(507032296));
     }
 

@@ -357,7 +357,7 @@ public sealed class ReportForm19 : Form
 
 
         int yAxisContentsDIY = 10;
-        e.Graphics.DrawString(cSettings.LoadRecord().poa, font_10b, Brushes.Black, 220, yAxisContentsDIY, Farmat);
+        e.Graphics.DrawString(cSettings.LoadRecord().Name, font_10b, Brushes.Black, 220, yAxisContentsDIY, Farmat);
         yAxisContentsDIY = yAxisContentsDIY + 20;
         e.Graphics.DrawString(txtNameBranchs.Text.ToString(), font_10b, Brushes.Black, 200, yAxisContentsDIY, Farmat);
         yAxisContentsDIY = yAxisContentsDIY + 20;

@@ -54,8 +54,8 @@ public sealed class ReportForm2 : Form
         {
             // Each record adds one entry to each list, which keeps the two lists the same length
             // and in the same order.
-            comboBoxGroup.Items.Add(item.rze);
-            comboBoxGroupCode.Items.Add(item.rzd);
+            comboBoxGroup.Items.Add(item.Name);
+            comboBoxGroupCode.Items.Add(item.Id);
         }
         // This raises SelectedIndexChanged, which also selects the matching entry in the hidden
         // code list.

@@ -57,8 +57,8 @@ public sealed partial class ReportForm7 : Form
         {
             sideTabControl.TabPages[1].Dispose();
         }
-        operationColumn11.Visible = ConfigLoader.Options.kle;
-        invoiceColumn13.Visible = ConfigLoader.Options.klc;
+        operationColumn11.Visible = ConfigLoader.Options.ShowAddress;
+        invoiceColumn13.Visible = ConfigLoader.Options.ShowCompanyInfo;
     }
 
     private void ReportForm7_Load(object sender, EventArgs e)
@@ -331,7 +331,7 @@ public sealed partial class ReportForm7 : Form
             accountCodeTextBox.Text = nt.Code.ToString();
             accountDescriptionTextBox.Text = nt.Description.ToString();
             accountUnitTextBox.Text = nt.Unit.ToString();
-            accountExtraTextBox.Text = nt.pop.ToString();
+            accountExtraTextBox.Text = nt.Description.ToString();
         }
     }
 

@@ -50,7 +50,7 @@ public sealed class ReportForm9 : Form
         InitializeComponent();
         // When this option is off the activity filter is hidden and the criteria panel shrinks by
         // 275 pixels to close the gap.
-        if (!ConfigLoader.Options.kjw)
+        if (!ConfigLoader.Options.ShowUnit)
         {
             cmb_Activity.Visible = false;
             cb_Activity.Visible = false;
@@ -258,7 +258,7 @@ public sealed class ReportForm9 : Form
             int invID = 0;
             Int32.TryParse(dataview.Rows[e.RowIndex].Cells["InvoiceID"].Value.ToString(), out invID);
             SaleRepository3 cry = new SaleRepository3();
-            cry.ShowReport(cry.GetNumberWithRetry(id), invID, AppState.Settings.uhi);
+            cry.ShowReport(cry.GetNumberWithRetry(id), invID, AppState.Settings.Level2);
         }
         else if (dataview.Columns[e.ColumnIndex].Name.ToString() == "View_Activity")
         {

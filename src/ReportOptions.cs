@@ -138,10 +138,10 @@ public struct ReportOptions
     public bool ShowSeal;
 
     /// <summary>
-    /// Copying the struct copies only this array reference, so both copies share one Languages
-    /// array; default is null.
+    /// Copying the struct copies only this array reference, so both copies share one
+    /// AllowedMachineIds array; default is null.
     /// </summary>
-    public string[] Languages;
+    public string[] AllowedMachineIds;
 
     public int Margin;
 }

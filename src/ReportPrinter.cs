@@ -18,7 +18,7 @@ sealed class ReportPrinter {
 		ReportViewerForm mrv;
 
 		foreach (LineItem n1 in items) {
-			for (int j = 1; j <= n1.bxe; j++) {
+			for (int j = 1; j <= n1.Cost; j++) {
 				if (num == 1) {
 					nlmd = ResourceStrings.Lookup(507137540);
 					nlmd = nlmd + ResourceStrings.Lookup(507137599) + num
@@ -26,24 +26,24 @@ sealed class ReportPrinter {
 						+ ResourceStrings.Lookup(507137620) + num
 						+ ResourceStrings.Lookup(507137607) + num
 						+ ResourceStrings.Lookup(507137613) + num
-						+ ResourceStrings.Lookup(507137663) + n1.bxp
-						+ ResourceStrings.Lookup(507137645) + n1.bxf
-						+ ResourceStrings.Lookup(507137682) + n1.bxr
-						+ ResourceStrings.Lookup(507137688) + n1.bxo.ToString()
-						+ ResourceStrings.Lookup(507137679) + n1.bxj
+						+ ResourceStrings.Lookup(507137663) + n1.Barcode
+						+ ResourceStrings.Lookup(507137645) + n1.Price
+						+ ResourceStrings.Lookup(507137682) + n1.Brand
+						+ ResourceStrings.Lookup(507137688) + n1.IsService.ToString()
+						+ ResourceStrings.Lookup(507137679) + n1.Name
 						+ ResourceStrings.Lookup(507077770);
 				} else {
 					nlmd = ResourceStrings.Lookup(507137717);
 					nlmd = nlmd + ResourceStrings.Lookup(507137699) + num
-						+ ResourceStrings.Lookup(507137746) + n1.bxp
+						+ ResourceStrings.Lookup(507137746) + n1.Barcode
 						+ ResourceStrings.Lookup(507137752) + num
-						+ ResourceStrings.Lookup(507137738) + n1.bxf
+						+ ResourceStrings.Lookup(507137738) + n1.Price
 						+ ResourceStrings.Lookup(507137620) + num
-						+ ResourceStrings.Lookup(507137778) + n1.bxr
+						+ ResourceStrings.Lookup(507137778) + n1.Brand
 						+ ResourceStrings.Lookup(507137784) + num
-						+ ResourceStrings.Lookup(507137772) + n1.bxo.ToString()
+						+ ResourceStrings.Lookup(507137772) + n1.IsService.ToString()
 						+ ResourceStrings.Lookup(507137301) + num
-						+ ResourceStrings.Lookup(507137772) + n1.bxj
+						+ ResourceStrings.Lookup(507137772) + n1.Name
 						+ ResourceStrings.Lookup(507086956);
 					dataCommand.myp.CommandText = ResourceStrings.Lookup(507137284);
 					nlmd = nlmd + ResourceStrings.Lookup(507137316) + dataCommand.myp.ExecuteScalar().ToString();
@@ -56,7 +56,7 @@ sealed class ReportPrinter {
 			}
 		}
 
-		if (ConfigLoader.Options.kke & grouped) {
+		if (ConfigLoader.Options.ShowNotes & grouped) {
 			if (reportType == 1) Report = new GroupedReport();
 			else if (reportType == 2) Report = new GroupedSummaryReport();
 			else if (reportType == 3) Report = new FiveSectionReportD();

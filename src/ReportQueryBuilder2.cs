@@ -41,7 +41,7 @@ internal sealed class ReportQueryBuilder2
         }
         if (account > 0)
         {
-            if (ConfigLoader.Options.kla) condition += ResourceStrings.Lookup(507000779) + account; else condition += ResourceStrings.Lookup(507000804) + account + ResourceStrings.Lookup(507000367);
+            if (ConfigLoader.Options.ShowQrCode) condition += ResourceStrings.Lookup(507000779) + account; else condition += ResourceStrings.Lookup(507000804) + account + ResourceStrings.Lookup(507000367);
         }
         if (note != string.Empty) condition += ResourceStrings.Lookup(507025403) + EscapeSql(note) + ResourceStrings.Lookup(507000367);
         string sql = string.Empty;
@@ -115,7 +115,7 @@ internal sealed class ReportQueryBuilder2
         }
         if (account > 0)
         {
-            if (ConfigLoader.Options.kla) condition += ResourceStrings.Lookup(507000779) + account; else condition += ResourceStrings.Lookup(507000804) + account + ResourceStrings.Lookup(507000367);
+            if (ConfigLoader.Options.ShowQrCode) condition += ResourceStrings.Lookup(507000779) + account; else condition += ResourceStrings.Lookup(507000804) + account + ResourceStrings.Lookup(507000367);
         }
         if (note != string.Empty) condition += ResourceStrings.Lookup(507025403) + EscapeSql(note) + ResourceStrings.Lookup(507000367);
         string sql = string.Empty;
@@ -170,7 +170,7 @@ internal sealed class ReportQueryBuilder2
 
         ReportClass report;
 
-        if (ConfigLoader.Options.kla) report = new ReportDocumentBravo();
+        if (ConfigLoader.Options.ShowQrCode) report = new ReportDocumentBravo();
         else report = new AlternateReport2();
 
         DataSet Ds = new DataSet();
@@ -201,7 +201,7 @@ internal sealed class ReportQueryBuilder2
         {
             sql += ResourceStrings.Lookup(507000873) + account;
         }
-        if (curr > 0 && !ConfigLoader.Options.kla)
+        if (curr > 0 && !ConfigLoader.Options.ShowQrCode)
         {
             sql += ResourceStrings.Lookup(507000897) + curr + ResourceStrings.Lookup(507000367);
         }
@@ -211,7 +211,7 @@ internal sealed class ReportQueryBuilder2
         report.Database.Tables[ResourceStrings.Lookup(507000968)].SetDataSource(Ds.Tables[ResourceStrings.Lookup(507000968)]);
 
         sql = ResourceStrings.Lookup(507001018);
-        if (account > 0 && !ConfigLoader.Options.kla)
+        if (account > 0 && !ConfigLoader.Options.ShowQrCode)
         {
             sql += ResourceStrings.Lookup(507000873) + account;
         }
@@ -256,7 +256,7 @@ internal sealed class ReportQueryBuilder2
         }
         if (account > 0)
         {
-            if (ConfigLoader.Options.kla) filter += ResourceStrings.Lookup(507000779) + account; else filter += ResourceStrings.Lookup(507000804) + account + ResourceStrings.Lookup(507000367);
+            if (ConfigLoader.Options.ShowQrCode) filter += ResourceStrings.Lookup(507000779) + account; else filter += ResourceStrings.Lookup(507000804) + account + ResourceStrings.Lookup(507000367);
         }
         if (note != string.Empty) filter += ResourceStrings.Lookup(507025403) + EscapeSql(note) + ResourceStrings.Lookup(507000367);
 

@@ -101,16 +101,16 @@ internal sealed class SaleRepository
 	/// </summary>
 	public int SaveSale(SaleHeader sale, LineItem[] items, int option)
 	{
-		if (sale.qvt == 0)
+		if (sale.Id == 0)
 		{
 			// InsertSale takes the header by ref so that qvt carries the new id. UpdateRecordOwner
 			// below must see that id, not 0.
 			InsertSale(ref sale, items);
 			RecordDataGateway ownerGateway = new RecordDataGateway();
-			ownerGateway.UpdateRecordOwner(sale.qwb, sale.qvt);
+			ownerGateway.UpdateRecordOwner(sale.Status, sale.Id);
 
 			RecordDataGateway linkedGateway = new RecordDataGateway();
-			linkedGateway.DeactivateLinkedRecord(sale.qwb);
+			linkedGateway.DeactivateLinkedRecord(sale.Status);
 		}
 		else
 		{
@@ -118,9 +118,9 @@ internal sealed class SaleRepository
 		}
 
 		// Printing runs after the save because the receipt query reads the rows just written.
-		PrintReceipt(sale.qvt, sale.qvy);
+		PrintReceipt(sale.Id, sale.CustomerId);
 
-		return sale.qvt;
+		return sale.Id;
 	}
 
 	/// <summary>
@@ -138,7 +138,7 @@ internal sealed class SaleRepository
 
 		db.myy();
 		db.mys.ParameterName = "@storage_type";
-		db.mys.Value = sale.qvy;
+		db.mys.Value = sale.CustomerId;
 		db.myp.Parameters.Add(db.mys);
 
 		db.myy();
@@ -148,23 +148,23 @@ internal sealed class SaleRepository
 
 		db.myz();
 		// .Date drops the time of day, so only the calendar date is stored.
-		db.mys.Value = sale.qvu.Date;
+		db.mys.Value = sale.Date.Date;
 		db.mys.ParameterName = "@operation_date";
 		db.myp.Parameters.Add(db.mys);
 
 		db.mza();
 		db.mys.ParameterName = "@discount";
-		db.mys.Value = sale.qvv;
+		db.mys.Value = sale.Amount;
 		db.myp.Parameters.Add(db.mys);
 
 		db.mza();
 		db.mys.ParameterName = "@tax";
-		db.mys.Value = sale.qvw;
+		db.mys.Value = sale.Discount;
 		db.myp.Parameters.Add(db.mys);
 
 		db.mza();
 		db.mys.ParameterName = "@total";
-		db.mys.Value = sale.qvx;
+		db.mys.Value = sale.Tax;
 		db.myp.Parameters.Add(db.mys);
 
 		db.mza();
@@ -172,12 +172,12 @@ internal sealed class SaleRepository
 
 		db.myy();
 		db.mys.ParameterName = "@payment_method";
-		db.mys.Value = sale.qwe;
+		db.mys.Value = sale.Count;
 		db.myp.Parameters.Add(db.mys);
 
 		db.myv();
 		db.mys.ParameterName = "@notes";
-		db.mys.Value = sale.qwa;
+		db.mys.Value = sale.Note;
 		db.myp.Parameters.Add(db.mys);
 
 		db.myy();
@@ -195,9 +195,9 @@ internal sealed class SaleRepository
 
 		// The id must be read after the header insert and before the items, because every item row
 		// is keyed to it.
-		sale.qvt = ReadLastId();
+		sale.Id = ReadLastId();
 
-		InsertSaleItems(sale.qvt, items);
+		InsertSaleItems(sale.Id, items);
 	}
 
 	/// <summary>
@@ -214,10 +214,10 @@ internal sealed class SaleRepository
 
 			// Only items with bxi set get a unit id from PriceCalculator; all others store unit_ID
 			// 0. LoadItems reverses this by treating a non-zero unit_ID as bxi = true.
-			if (item.bxi)
+			if (item.IsActive)
 			{
 				PriceCalculator calculator = new PriceCalculator();
-				unitId = calculator.ytz(item.bxa, item.bxj);
+				unitId = calculator.ytz(item.ProductId, item.Name);
 			}
 			else
 			{
@@ -238,37 +238,37 @@ internal sealed class SaleRepository
 
 			db.myy();
 			db.mys.ParameterName = "@item_code";
-			db.mys.Value = item.bxa;
+			db.mys.Value = item.ProductId;
 			db.myp.Parameters.Add(db.mys);
 
 			db.myy();
 			db.mys.ParameterName = "@item_Quantity";
-			db.mys.Value = item.bxd;
+			db.mys.Value = item.SupplierId;
 			db.myp.Parameters.Add(db.mys);
 
 			db.mza();
 			db.mys.ParameterName = "@item_Price";
-			db.mys.Value = item.bxe;
+			db.mys.Value = item.Cost;
 			db.myp.Parameters.Add(db.mys);
 
 			db.myy();
 			db.mys.ParameterName = "@item_tax";
-			db.mys.Value = item.bxc;
+			db.mys.Value = item.UnitId;
 			db.myp.Parameters.Add(db.mys);
 
 			db.mza();
 			db.mys.ParameterName = "@item_tax_add";
-			db.mys.Value = item.bxf;
+			db.mys.Value = item.Price;
 			db.myp.Parameters.Add(db.mys);
 
 			db.mza();
 			db.mys.ParameterName = "@item_tax_withheld";
-			db.mys.Value = item.bxg;
+			db.mys.Value = item.WholesalePrice;
 			db.myp.Parameters.Add(db.mys);
 
 			db.mza();
 			db.mys.ParameterName = "@item_total";
-			db.mys.Value = item.bxh;
+			db.mys.Value = item.RetailPrice;
 			db.myp.Parameters.Add(db.mys);
 
 			db.myy();
@@ -278,7 +278,7 @@ internal sealed class SaleRepository
 
 			db.mza();
 			db.mys.ParameterName = "@Sell";
-			db.mys.Value = item.bxl;
+			db.mys.Value = item.Weight;
 			db.myp.Parameters.Add(db.mys);
 
 			db.myp.CommandText = query;
@@ -299,43 +299,43 @@ internal sealed class SaleRepository
 
 		db.myy();
 		db.mys.ParameterName = "@store_ID";
-		db.mys.Value = sale.qvy;
+		db.mys.Value = sale.CustomerId;
 		db.myp.Parameters.Add(db.mys);
 
 		db.myz();
 		// Time of day is dropped here just as in InsertSale.
-		db.mys.Value = sale.qvu.Date;
+		db.mys.Value = sale.Date.Date;
 		db.mys.ParameterName = "@operation_date";
 		db.myp.Parameters.Add(db.mys);
 
 		db.mza();
 		db.mys.ParameterName = "@discount";
-		db.mys.Value = sale.qvv;
+		db.mys.Value = sale.Amount;
 		db.myp.Parameters.Add(db.mys);
 
 		db.mza();
 		db.mys.ParameterName = "@tax";
-		db.mys.Value = sale.qvw;
+		db.mys.Value = sale.Discount;
 		db.myp.Parameters.Add(db.mys);
 
 		db.mza();
 		db.mys.ParameterName = "@total";
-		db.mys.Value = sale.qvx;
+		db.mys.Value = sale.Tax;
 		db.myp.Parameters.Add(db.mys);
 
 		db.myy();
 		db.mys.ParameterName = "@payment_method";
-		db.mys.Value = sale.qwe;
+		db.mys.Value = sale.Count;
 		db.myp.Parameters.Add(db.mys);
 
 		db.myv();
 		db.mys.ParameterName = "@notes";
-		db.mys.Value = sale.qwa;
+		db.mys.Value = sale.Note;
 		db.myp.Parameters.Add(db.mys);
 
 		db.myy();
 		db.mys.ParameterName = "@storage_ID";
-		db.mys.Value = sale.qvt;
+		db.mys.Value = sale.Id;
 		db.myp.Parameters.Add(db.mys);
 
 		db.myp.CommandText = query;
@@ -346,7 +346,7 @@ internal sealed class SaleRepository
 
 		db.myy();
 		db.mys.ParameterName = "@storage_ID";
-		db.mys.Value = sale.qvt;
+		db.mys.Value = sale.Id;
 		db.myp.Parameters.Add(db.mys);
 
 		db.myy();
@@ -364,7 +364,7 @@ internal sealed class SaleRepository
 
 		// The items are replaced as a whole, so after this call the stored set matches items
 		// exactly.
-		ReplaceSaleItems(sale.qvt, items);
+		ReplaceSaleItems(sale.Id, items);
 	}
 
 	/// <summary>
@@ -476,21 +476,21 @@ internal sealed class SaleRepository
 
 		db.myr.Read();
 
-		header.qvt = int.Parse(db.myr["storage_ID"].ToString());
-		header.qvu = DateTime.Parse(db.myr["operation_date"].ToString());
-		header.qvy = int.Parse(db.myr["store_ID"].ToString());
-		header.qvz = int.Parse(db.myr["store_ID"].ToString());
-		header.qwe = int.Parse(db.myr["discount"].ToString());
-		header.qwa = db.myr["notes"].ToString();
-		header.qvv = double.Parse(db.myr["tax"].ToString());
-		header.qvw = double.Parse(db.myr["total"].ToString());
-		header.qvx = double.Parse(db.myr["total"].ToString());
+		header.Id = int.Parse(db.myr["storage_ID"].ToString());
+		header.Date = DateTime.Parse(db.myr["operation_date"].ToString());
+		header.CustomerId = int.Parse(db.myr["store_ID"].ToString());
+		header.BranchId = int.Parse(db.myr["store_ID"].ToString());
+		header.Count = int.Parse(db.myr["discount"].ToString());
+		header.Note = db.myr["notes"].ToString();
+		header.Amount = double.Parse(db.myr["tax"].ToString());
+		header.Discount = double.Parse(db.myr["total"].ToString());
+		header.Tax = double.Parse(db.myr["total"].ToString());
 		db.myr.Close();
 
 		sale = header;
 
 		// Items are fetched with the id read back from the row, not with the argument.
-		return LoadItems(header.qvt);
+		return LoadItems(header.Id);
 	}
 
 	/// <summary>
@@ -521,31 +521,31 @@ internal sealed class SaleRepository
 			Array.Resize(ref items, items.Length + 1);
 			int index = items.Length - 1;
 
-			items[index].bxa = int.Parse(db.myr["item_code"].ToString());
-			items[index].bxk = int.Parse(db.myr["unit_ID"].ToString());
+			items[index].ProductId = int.Parse(db.myr["item_code"].ToString());
+			items[index].TaxId = int.Parse(db.myr["unit_ID"].ToString());
 
-			items[index].bxc = int.Parse(db.myr["item_tax"].ToString());
-			items[index].bxd = int.Parse(db.myr["item_Quantity"].ToString());
-			items[index].bxe = double.Parse(db.myr["item_Price"].ToString());
-			items[index].bxf = double.Parse(db.myr["item_tax_add"].ToString());
-			items[index].bxg = double.Parse(db.myr["item_tax_withheld"].ToString());
-			items[index].bxh = double.Parse(db.myr["item_total"].ToString());
-			items[index].bxl = double.Parse(db.myr[ResourceStrings.Lookup(507016838)].ToString());
+			items[index].UnitId = int.Parse(db.myr["item_tax"].ToString());
+			items[index].SupplierId = int.Parse(db.myr["item_Quantity"].ToString());
+			items[index].Cost = double.Parse(db.myr["item_Price"].ToString());
+			items[index].Price = double.Parse(db.myr["item_tax_add"].ToString());
+			items[index].WholesalePrice = double.Parse(db.myr["item_tax_withheld"].ToString());
+			items[index].RetailPrice = double.Parse(db.myr["item_total"].ToString());
+			items[index].Weight = double.Parse(db.myr[ResourceStrings.Lookup(507016838)].ToString());
 
 			// A unit_ID of 0 means no unit. notes is read into bxj only when a unit is present.
-			if (items[index].bxk != 0)
+			if (items[index].TaxId != 0)
 			{
-				items[index].bxi = true;
-				items[index].bxj = db.myr["notes"].ToString();
+				items[index].IsActive = true;
+				items[index].Name = db.myr["notes"].ToString();
 			}
 			else
 			{
-				items[index].bxi = false;
+				items[index].IsActive = false;
 			}
 
-			items[index].bxp = db.myr[ResourceStrings.Lookup(507018572)].ToString();
-			items[index].bxq = db.myr[ResourceStrings.Lookup(507018638)].ToString();
-			items[index].bxr = db.myr[ResourceStrings.Lookup(507018306)].ToString();
+			items[index].Barcode = db.myr[ResourceStrings.Lookup(507018572)].ToString();
+			items[index].Sku = db.myr[ResourceStrings.Lookup(507018638)].ToString();
+			items[index].Brand = db.myr[ResourceStrings.Lookup(507018306)].ToString();
 		}
 		db.myr.Close();
 		return items;
@@ -577,22 +577,22 @@ internal sealed class SaleRepository
 			Array.Resize(ref items, items.Length + 1);
 			int index = items.Length - 1;
 
-			items[index].bxa = int.Parse(db.myr["item_code"].ToString());
-			items[index].bxk = int.Parse(db.myr["unit_ID"].ToString());
+			items[index].ProductId = int.Parse(db.myr["item_code"].ToString());
+			items[index].TaxId = int.Parse(db.myr["unit_ID"].ToString());
 
-			if (items[index].bxk != 0)
+			if (items[index].TaxId != 0)
 			{
-				items[index].bxi = true;
-				items[index].bxj = db.myr["notes"].ToString();
+				items[index].IsActive = true;
+				items[index].Name = db.myr["notes"].ToString();
 			}
 			else
 			{
-				items[index].bxi = false;
+				items[index].IsActive = false;
 			}
 
-			items[index].bxd = int.Parse(db.myr["item_Quantity"].ToString());
-			items[index].bxe = double.Parse(db.myr["item_Price"].ToString());
-			items[index].bxp = db.myr[ResourceStrings.Lookup(507018572)].ToString();
+			items[index].SupplierId = int.Parse(db.myr["item_Quantity"].ToString());
+			items[index].Cost = double.Parse(db.myr["item_Price"].ToString());
+			items[index].Barcode = db.myr[ResourceStrings.Lookup(507018572)].ToString();
 		}
 		db.myr.Close();
 		return items;

@@ -11,9 +11,9 @@ class SaleRepository2  //sales invoice module
     ReportDataCommand db = new ReportDataCommand();
     public SaleRepository2()
     {
-        if (ConfigLoader.Options.kln == 1)
+        if (ConfigLoader.Options.Spacing == 1)
         {
-            if (!ConfigLoader.Options.kle)
+            if (!ConfigLoader.Options.ShowAddress)
             {
                 Labels[1] = ResourceStrings.Lookup(507422212);
                 Labels[2] = ResourceStrings.Lookup(507422263);
@@ -58,17 +58,17 @@ class SaleRepository2  //sales invoice module
     {
         db.myp.Parameters.Clear();
         string s = ResourceStrings.Lookup(507422366) + 5 + ResourceStrings.Lookup(507128782) + EntryRepository.GetCurrentLevel();
-        if (AppState.Settings.ujv)
+        if (AppState.Settings.Option98)
         {
             s = ResourceStrings.Lookup(507422377) + EntryRepository.GetCurrentLevel();
             s += ResourceStrings.Lookup(507421970);
         }
-        if (AppState.Settings.ujt) s = s + ResourceStrings.Lookup(507422070) + type;
+        if (AppState.Settings.Option96) s = s + ResourceStrings.Lookup(507422070) + type;
 
-        if (AppState.Settings.uju)
+        if (AppState.Settings.Option97)
         {
             s = s + ResourceStrings.Lookup(507422048) + SessionLog.GetCurrentId();
-            if (AppState.Settings.ujt)
+            if (AppState.Settings.Option96)
             {
                 if (type == 3 || type == 2) s += ResourceStrings.Lookup(507422106);
             }
@@ -86,7 +86,7 @@ class SaleRepository2  //sales invoice module
     {
         db.myp.Parameters.Clear();
         string s = string.Empty;
-        if (AppState.Settings.ujt)
+        if (AppState.Settings.Option96)
         {
             s = ResourceStrings.Lookup(507422135) + EntryRepository.GetCurrentLevel() + ResourceStrings.Lookup(507422199);
             db.myp.CommandText = s; db.myp.ExecuteNonQuery();
@@ -167,9 +167,9 @@ class SaleRepository2  //sales invoice module
         db.myp.Parameters.Clear();
         string s = ResourceStrings.Lookup(507420798) + 5 ?? string.Empty;
         s = s + ResourceStrings.Lookup(507128782) + EntryRepository.GetCurrentLevel();
-        if (AppState.Settings.ujv) s += ResourceStrings.Lookup(507421970);
-        if (AppState.Settings.ujt) s = s + ResourceStrings.Lookup(507422070) + type;
-        if (AppState.Settings.uju) s = s + ResourceStrings.Lookup(507420880) + SessionLog.GetCurrentId();
+        if (AppState.Settings.Option98) s += ResourceStrings.Lookup(507421970);
+        if (AppState.Settings.Option96) s = s + ResourceStrings.Lookup(507422070) + type;
+        if (AppState.Settings.Option97) s = s + ResourceStrings.Lookup(507420880) + SessionLog.GetCurrentId();
         db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507104335); db.mys.Value = number; db.myp.Parameters.Add(db.mys);
         db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507038675); db.mys.Value = id; db.myp.Parameters.Add(db.mys);
         db.myp.CommandText = s;
@@ -208,24 +208,24 @@ class SaleRepository2  //sales invoice module
             string s = ResourceStrings.Lookup(507420876);
             s += ResourceStrings.Lookup(507424624);
             db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507038675); db.mys.Value = i; db.myp.Parameters.Add(db.mys);
-            db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507050024); db.mys.Value = l.bxa; db.myp.Parameters.Add(db.mys);
-            db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507075751); db.mys.Value = l.bxd; db.myp.Parameters.Add(db.mys);
+            db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507050024); db.mys.Value = l.ProductId; db.myp.Parameters.Add(db.mys);
+            db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507075751); db.mys.Value = l.SupplierId; db.myp.Parameters.Add(db.mys);
             db.mza();
-            db.mys.ParameterName = ResourceStrings.Lookup(507075798); db.mys.Value = l.bxe; db.myp.Parameters.Add(db.mys);
-            db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507050102); db.mys.Value = l.bxc; db.myp.Parameters.Add(db.mys);
+            db.mys.ParameterName = ResourceStrings.Lookup(507075798); db.mys.Value = l.Cost; db.myp.Parameters.Add(db.mys);
+            db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507050102); db.mys.Value = l.UnitId; db.myp.Parameters.Add(db.mys);
             db.mza();
-            db.mys.ParameterName = ResourceStrings.Lookup(507050104); db.mys.Value = l.bxf; db.myp.Parameters.Add(db.mys);
+            db.mys.ParameterName = ResourceStrings.Lookup(507050104); db.mys.Value = l.Price; db.myp.Parameters.Add(db.mys);
             db.mza();
-            db.mys.ParameterName = ResourceStrings.Lookup(507050093); db.mys.Value = l.bxg; db.myp.Parameters.Add(db.mys);
+            db.mys.ParameterName = ResourceStrings.Lookup(507050093); db.mys.Value = l.WholesalePrice; db.myp.Parameters.Add(db.mys);
             db.mza();
-            db.mys.ParameterName = ResourceStrings.Lookup(507050141); db.mys.Value = l.bxh; db.myp.Parameters.Add(db.mys);
+            db.mys.ParameterName = ResourceStrings.Lookup(507050141); db.mys.Value = l.RetailPrice; db.myp.Parameters.Add(db.mys);
             db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507050125); db.mys.Value = k; db.myp.Parameters.Add(db.mys);
             db.mza();
-            db.mys.ParameterName = ResourceStrings.Lookup(507050171); db.mys.Value = l.bxl; db.myp.Parameters.Add(db.mys);
+            db.mys.ParameterName = ResourceStrings.Lookup(507050171); db.mys.Value = l.Weight; db.myp.Parameters.Add(db.mys);
             db.mza();
-            db.mys.ParameterName = ResourceStrings.Lookup(507346785); db.mys.Value = l.bxm; db.myp.Parameters.Add(db.mys);
+            db.mys.ParameterName = ResourceStrings.Lookup(507346785); db.mys.Value = l.Length; db.myp.Parameters.Add(db.mys);
             db.mza();
-            db.mys.ParameterName = ResourceStrings.Lookup(507346836); db.mys.Value = l.bxn; db.myp.Parameters.Add(db.mys);
+            db.mys.ParameterName = ResourceStrings.Lookup(507346836); db.mys.Value = l.Width; db.myp.Parameters.Add(db.mys);
             db.myp.CommandText = s;
             db.myp.ExecuteNonQuery();
 
@@ -240,40 +240,40 @@ class SaleRepository2  //sales invoice module
         s = s + ResourceStrings.Lookup(507424377);
         s = s + ResourceStrings.Lookup(507424425);
         s = s + ResourceStrings.Lookup(507424039);
-        s = string.Concat(new object[] { s, ResourceStrings.Lookup(507424187), j.vqu, ResourceStrings.Lookup(506989385), j.vqw, ResourceStrings.Lookup(506989385), j.vrl, ResourceStrings.Lookup(506989385), j.vrm, ResourceStrings.Lookup(506989385), j.vrn, ResourceStrings.Lookup(506989385), j.vro, ResourceStrings.Lookup(506989385) });
+        s = string.Concat(new object[] { s, ResourceStrings.Lookup(507424187), j.Priority, ResourceStrings.Lookup(506989385), j.Discount, ResourceStrings.Lookup(506989385), j.Status, ResourceStrings.Lookup(506989385), j.Total, ResourceStrings.Lookup(506989385), j.Paid, ResourceStrings.Lookup(506989385), j.Remaining, ResourceStrings.Lookup(506989385) });
         s = s + ResourceStrings.Lookup(507424170);
-        j.vqe = NextSequence(j.vqo);
-        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507045789); db.mys.Value = j.vqx; db.myp.Parameters.Add(db.mys);
-        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507077902); db.mys.Value = j.vqy; db.myp.Parameters.Add(db.mys);
-        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507104335); db.mys.Value = j.vqe; db.myp.Parameters.Add(db.mys);
+        j.Id = NextSequence(j.Year);
+        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507045789); db.mys.Value = j.BranchId; db.myp.Parameters.Add(db.mys);
+        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507077902); db.mys.Value = j.CustomerId; db.myp.Parameters.Add(db.mys);
+        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507104335); db.mys.Value = j.Id; db.myp.Parameters.Add(db.mys);
         db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507076029); db.mys.Value = 5; db.myp.Parameters.Add(db.mys);
         db.myz(); db.mys.Value = DateTime.Now.Date; db.mys.ParameterName = ResourceStrings.Lookup(507050750); db.myp.Parameters.Add(db.mys);
-        db.mza(); db.mys.ParameterName = ResourceStrings.Lookup(507050723); db.mys.Value = j.vqk; db.myp.Parameters.Add(db.mys);
-        db.mza(); db.mys.ParameterName = ResourceStrings.Lookup(507077927); db.mys.Value = j.vqi; db.myp.Parameters.Add(db.mys);
-        db.mza(); db.mys.ParameterName = ResourceStrings.Lookup(507050270); db.mys.Value = j.vqj; db.myp.Parameters.Add(db.mys);
-        db.mza(); db.mys.ParameterName = ResourceStrings.Lookup(507050243); db.mys.Value = j.vqm; db.myp.Parameters.Add(db.mys);
-        db.mza(); db.mys.ParameterName = ResourceStrings.Lookup(507076000); db.mys.Value = j.vqv; db.myp.Parameters.Add(db.mys);
-        db.myv(); db.mys.ParameterName = ResourceStrings.Lookup(506998615); db.mys.Value = string.Empty; if (j.vqo == 3) db.mys.Value = ResourceStrings.Lookup(507423790); db.myp.Parameters.Add(db.mys);
+        db.mza(); db.mys.ParameterName = ResourceStrings.Lookup(507050723); db.mys.Value = j.Credit; db.myp.Parameters.Add(db.mys);
+        db.mza(); db.mys.ParameterName = ResourceStrings.Lookup(507077927); db.mys.Value = j.Opening; db.myp.Parameters.Add(db.mys);
+        db.mza(); db.mys.ParameterName = ResourceStrings.Lookup(507050270); db.mys.Value = j.Debit; db.myp.Parameters.Add(db.mys);
+        db.mza(); db.mys.ParameterName = ResourceStrings.Lookup(507050243); db.mys.Value = j.Balance; db.myp.Parameters.Add(db.mys);
+        db.mza(); db.mys.ParameterName = ResourceStrings.Lookup(507076000); db.mys.Value = j.Rate; db.myp.Parameters.Add(db.mys);
+        db.myv(); db.mys.ParameterName = ResourceStrings.Lookup(506998615); db.mys.Value = string.Empty; if (j.Year == 3) db.mys.Value = ResourceStrings.Lookup(507423790); db.myp.Parameters.Add(db.mys);
         db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507050309); db.mys.Value = ItemGateway.GetMode(); db.myp.Parameters.Add(db.mys);
-        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507114337); db.mys.Value = j.vqt; db.myp.Parameters.Add(db.mys);
+        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507114337); db.mys.Value = j.Level; db.myp.Parameters.Add(db.mys);
         db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507050926); db.mys.Value = EntryRepository.GetCurrentId(); db.myp.Parameters.Add(db.mys);
-        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507077992); db.mys.Value = j.vqo; db.myp.Parameters.Add(db.mys);
-        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507224528); db.mys.Value = j.vrd; db.myp.Parameters.Add(db.mys);
-        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507078068); db.mys.Value = j.vqr; db.myp.Parameters.Add(db.mys);
-        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507423811); db.mys.Value = j.vqz; db.myp.Parameters.Add(db.mys);
-        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507423871); db.mys.Value = j.vrb; db.myp.Parameters.Add(db.mys);
-        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507078041); db.mys.Value = j.vqp; db.myp.Parameters.Add(db.mys);
-        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507078055); db.mys.Value = j.vqq; db.myp.Parameters.Add(db.mys);
-        db.myv(); db.mys.ParameterName = ResourceStrings.Lookup(507050279); db.mys.Value = j.vrh; db.myp.Parameters.Add(db.mys);
-        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507050292); db.mys.Value = j.vrk; db.myp.Parameters.Add(db.mys);
-        db.mza(); db.mys.Value = j.vql; db.mys.ParameterName = ResourceStrings.Lookup(507342970); db.myp.Parameters.Add(db.mys);
+        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507077992); db.mys.Value = j.Year; db.myp.Parameters.Add(db.mys);
+        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507224528); db.mys.Value = j.TaxId; db.myp.Parameters.Add(db.mys);
+        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507078068); db.mys.Value = j.Hour; db.myp.Parameters.Add(db.mys);
+        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507423811); db.mys.Value = j.SupplierId; db.myp.Parameters.Add(db.mys);
+        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507423871); db.mys.Value = j.UnitId; db.myp.Parameters.Add(db.mys);
+        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507078041); db.mys.Value = j.Month; db.myp.Parameters.Add(db.mys);
+        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507078055); db.mys.Value = j.Day; db.myp.Parameters.Add(db.mys);
+        db.myv(); db.mys.ParameterName = ResourceStrings.Lookup(507050279); db.mys.Value = j.Code; db.myp.Parameters.Add(db.mys);
+        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507050292); db.mys.Value = j.Sequence; db.myp.Parameters.Add(db.mys);
+        db.mza(); db.mys.Value = j.Closing; db.mys.ParameterName = ResourceStrings.Lookup(507342970); db.myp.Parameters.Add(db.mys);
         db.myp.CommandText = s;
         db.myp.ExecuteNonQuery();
         int l = NextDocumentNumber();
-        i = FindFreeSlot(l, j.vqe, j.vqo);
+        i = FindFreeSlot(l, j.Id, j.Year);
         InsertLines(l, k);
         ArchiveRecord(l);
-        if (j.vqo == 2)
+        if (j.Year == 2)
         {
             db.myp.Parameters.Clear();
             s = ResourceStrings.Lookup(507058164) + RecordRepository10.ReferenceTableName + ResourceStrings.Lookup(507077770);
@@ -316,7 +316,7 @@ class SaleRepository2  //sales invoice module
     }
     public int SaveOrUpdate(out int i, Invoice j, LineItem[] k)
     {
-        int l = GetFlag(j.vqr);
+        int l = GetFlag(j.Hour);
         if (l == 0)
         {
             l = SaveInvoice(out i, j, k);
@@ -327,23 +327,23 @@ class SaleRepository2  //sales invoice module
             InsertLines(l, k);
             RecordLineHistory(l, true, k);
             db.myp.Parameters.Clear();
-            string s = ResourceStrings.Lookup(507058164) + EscapeSql(j.vrh) + ResourceStrings.Lookup(507077770);
+            string s = ResourceStrings.Lookup(507058164) + EscapeSql(j.Code) + ResourceStrings.Lookup(507077770);
             db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507038675); db.mys.Value = l; db.myp.Parameters.Add(db.mys);
             db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507050309); db.mys.Value = ItemGateway.GetMode(); db.myp.Parameters.Add(db.mys);
             db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507050926); db.mys.Value = EntryRepository.GetCurrentId(); db.myp.Parameters.Add(db.mys);
             db.myp.CommandText = s;
-            if (j.vrh != string.Empty) db.myp.ExecuteNonQuery();
-            if (j.vrb != 0)
+            if (j.Code != string.Empty) db.myp.ExecuteNonQuery();
+            if (j.UnitId != 0)
             {
                 db.myp.Parameters.Clear();
                 s = ResourceStrings.Lookup(507423937);
-                db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507423871); db.mys.Value = j.vrb; db.myp.Parameters.Add(db.mys);
+                db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507423871); db.mys.Value = j.UnitId; db.myp.Parameters.Add(db.mys);
                 db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507038675); db.mys.Value = l; db.myp.Parameters.Add(db.mys);
                 db.myp.CommandText = s;
                 db.myp.ExecuteNonQuery();
             }
             UpdateRoundedAmount(l);
-            i = LoadInvoiceFull(l).vqe;
+            i = LoadInvoiceFull(l).Id;
             ArchiveRecord(l);
         }
         return l;
@@ -360,7 +360,7 @@ class SaleRepository2  //sales invoice module
         foreach (LineItem l in k)
         {
             db.myp.Parameters.Clear();
-            s = ResourceStrings.Lookup(507058164) + l.bxe + ResourceStrings.Lookup(507008502) + EscapeSql(l.bxq) + ResourceStrings.Lookup(507008502) + EscapeSql(l.bxp) + ResourceStrings.Lookup(507077770);
+            s = ResourceStrings.Lookup(507058164) + l.Cost + ResourceStrings.Lookup(507008502) + EscapeSql(l.Sku) + ResourceStrings.Lookup(507008502) + EscapeSql(l.Barcode) + ResourceStrings.Lookup(507077770);
             db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507038675); db.mys.Value = i; db.myp.Parameters.Add(db.mys);
             db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507050309); db.mys.Value = ItemGateway.GetMode(); db.myp.Parameters.Add(db.mys);
             db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507050926); db.mys.Value = EntryRepository.GetCurrentId(); db.myp.Parameters.Add(db.mys);
@@ -452,25 +452,25 @@ class SaleRepository2  //sales invoice module
     public void InsertInvoice(Invoice i, LineItem[] j)
     {
         db.myp.Parameters.Clear();
-        string s = string.Concat(new object[] { ResourceStrings.Lookup(507422761), i.vqv, ResourceStrings.Lookup(507422793), i.vqm, ResourceStrings.Lookup(507422843), i.vqj, ResourceStrings.Lookup(507422829), i.vqk });
-        s = string.Concat(new object[] { s, ResourceStrings.Lookup(507422873), i.vqu, ResourceStrings.Lookup(507422857), i.vqw, ResourceStrings.Lookup(507422884), i.vrl, ResourceStrings.Lookup(507422935), i.vrm, ResourceStrings.Lookup(507422917), i.vrn, ResourceStrings.Lookup(507422960), i.vro });
+        string s = string.Concat(new object[] { ResourceStrings.Lookup(507422761), i.Rate, ResourceStrings.Lookup(507422793), i.Balance, ResourceStrings.Lookup(507422843), i.Debit, ResourceStrings.Lookup(507422829), i.Credit });
+        s = string.Concat(new object[] { s, ResourceStrings.Lookup(507422873), i.Priority, ResourceStrings.Lookup(507422857), i.Discount, ResourceStrings.Lookup(507422884), i.Status, ResourceStrings.Lookup(507422935), i.Total, ResourceStrings.Lookup(507422917), i.Paid, ResourceStrings.Lookup(507422960), i.Remaining });
         s = s + ResourceStrings.Lookup(507467542) + SessionLog.GetCurrentId();
-        if (i.vqx != 0) s = s + ResourceStrings.Lookup(507467555) + i.vqx;
-        s = string.Concat(new object[] { s, ResourceStrings.Lookup(507467603), i.vql, ResourceStrings.Lookup(507080401), i.vqf });
+        if (i.BranchId != 0) s = s + ResourceStrings.Lookup(507467555) + i.BranchId;
+        s = string.Concat(new object[] { s, ResourceStrings.Lookup(507467603), i.Closing, ResourceStrings.Lookup(507080401), i.Number });
         db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507050926); db.mys.Value = EntryRepository.GetCurrentId(); db.myp.Parameters.Add(db.mys);
-        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507114337); db.mys.Value = i.vqt; db.myp.Parameters.Add(db.mys);
+        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507114337); db.mys.Value = i.Level; db.myp.Parameters.Add(db.mys);
         db.myp.CommandText = s;
         db.myp.ExecuteNonQuery();
         db.myp.Parameters.Clear();
         s = ResourceStrings.Lookup(507467585);
-        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507038675); db.mys.Value = i.vqf; db.myp.Parameters.Add(db.mys);
+        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507038675); db.mys.Value = i.Number; db.myp.Parameters.Add(db.mys);
         db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507050309); db.mys.Value = ItemGateway.GetMode(); db.myp.Parameters.Add(db.mys);
         db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507050926); db.mys.Value = EntryRepository.GetCurrentId(); db.myp.Parameters.Add(db.mys);
         db.myp.CommandText = s;
         db.myp.ExecuteNonQuery();
-        DeleteById(i.vqf);
-        InsertLines(i.vqf, j);
-        ArchiveRecord(i.vqf);
+        DeleteById(i.Number);
+        InsertLines(i.Number, j);
+        ArchiveRecord(i.Number);
     }
     public void DeleteRecord(int i)
     {
@@ -513,10 +513,10 @@ class SaleRepository2  //sales invoice module
         {
             System.Array.Resize(ref j, j.Length + 1);
             ItemRecord3 l = new ItemRecord3();
-            l.vtd = int.Parse(db.myr[ResourceStrings.Lookup(507438948)].ToString());
-            l.vth = bool.Parse(db.myr[ResourceStrings.Lookup(507466554)].ToString());
-            int.TryParse(db.myr[ResourceStrings.Lookup(506993176)].ToString(), out l.vtg);
-            l.vte = db.myr[ResourceStrings.Lookup(507439026)].ToString();
+            l.Id = int.Parse(db.myr[ResourceStrings.Lookup(507438948)].ToString());
+            l.IsActive = bool.Parse(db.myr[ResourceStrings.Lookup(507466554)].ToString());
+            int.TryParse(db.myr[ResourceStrings.Lookup(506993176)].ToString(), out l.Type);
+            l.Name = db.myr[ResourceStrings.Lookup(507439026)].ToString();
             j[j.Length - 1] = l;
         }
         db.myr.Close();
@@ -537,12 +537,12 @@ class SaleRepository2  //sales invoice module
         {
             System.Array.Resize(ref j, j.Length + 1);
             ItemRecord3 k = new ItemRecord3();
-            k.vtd = int.Parse(db.myr[ResourceStrings.Lookup(507438948)].ToString());
-            k.vth = bool.Parse(db.myr[ResourceStrings.Lookup(507466554)].ToString());
-            int.TryParse(db.myr[ResourceStrings.Lookup(506993176)].ToString(), out k.vtg);
-            int.TryParse(db.myr[ResourceStrings.Lookup(507155669)].ToString(), out k.vti);
-            int.TryParse(db.myr[ResourceStrings.Lookup(506992154)].ToString(), out k.vtj);
-            k.vte = db.myr[ResourceStrings.Lookup(507439026)].ToString();
+            k.Id = int.Parse(db.myr[ResourceStrings.Lookup(507438948)].ToString());
+            k.IsActive = bool.Parse(db.myr[ResourceStrings.Lookup(507466554)].ToString());
+            int.TryParse(db.myr[ResourceStrings.Lookup(506993176)].ToString(), out k.Type);
+            int.TryParse(db.myr[ResourceStrings.Lookup(507155669)].ToString(), out k.Count);
+            int.TryParse(db.myr[ResourceStrings.Lookup(506992154)].ToString(), out k.Level);
+            k.Name = db.myr[ResourceStrings.Lookup(507439026)].ToString();
             j[j.Length - 1] = k;
 
         }
@@ -566,13 +566,13 @@ class SaleRepository2  //sales invoice module
             System.Array.Resize(ref i, i.Length + 1);
             ItemRecord3 j = new ItemRecord3();
 
-            j.vtd = int.Parse(db.myr[ResourceStrings.Lookup(507438948)].ToString());
-            int.TryParse(db.myr[ResourceStrings.Lookup(507466227)].ToString(), out j.vtg);
-            double.TryParse(db.myr[ResourceStrings.Lookup(507012012)].ToString(), out j.vtf);
+            j.Id = int.Parse(db.myr[ResourceStrings.Lookup(507438948)].ToString());
+            int.TryParse(db.myr[ResourceStrings.Lookup(507466227)].ToString(), out j.Type);
+            double.TryParse(db.myr[ResourceStrings.Lookup(507012012)].ToString(), out j.Amount);
 
-            j.vte = db.myr[ResourceStrings.Lookup(507439026)].ToString();
-            j.vtk = DateTime.Parse(db.myr[ResourceStrings.Lookup(507466213)].ToString());
-            j.vtl = DateTime.Parse(db.myr[ResourceStrings.Lookup(507465749)].ToString());
+            j.Name = db.myr[ResourceStrings.Lookup(507439026)].ToString();
+            j.StartDate = DateTime.Parse(db.myr[ResourceStrings.Lookup(507466213)].ToString());
+            j.EndDate = DateTime.Parse(db.myr[ResourceStrings.Lookup(507465749)].ToString());
             i[i.Length - 1] = j;
 
         }
@@ -767,40 +767,40 @@ class SaleRepository2  //sales invoice module
         db.myr = db.myp.ExecuteReader();
         Invoice l = new Invoice();        
         db.myr.Read();
-        l.vqf = int.Parse(db.myr[ResourceStrings.Lookup(507466227)].ToString());
-        l.vqe = int.Parse(db.myr[ResourceStrings.Lookup(507011992)].ToString());
-        l.vqq = int.Parse(db.myr[ResourceStrings.Lookup(507007774)].ToString());
-        l.vqi = double.Parse(db.myr[ResourceStrings.Lookup(507018173)].ToString());
-        l.vqj = double.Parse(db.myr[ResourceStrings.Lookup(507038289)].ToString());
-        l.vqk = double.Parse(db.myr[ResourceStrings.Lookup(507038243)].ToString());
-        l.vqm = double.Parse(db.myr[ResourceStrings.Lookup(507012012)].ToString());
-        l.vqv = double.Parse(db.myr[ResourceStrings.Lookup(506987910)].ToString());
-        l.vql = k;
-        l.vqm = j + l.vqj - l.vqk + l.vqi + l.vqr;
-        l.vqo = int.Parse(db.myr[ResourceStrings.Lookup(507465967)].ToString());
-        l.vqp = int.Parse(db.myr[ResourceStrings.Lookup(507469739)].ToString());
-        l.vqr = int.Parse(db.myr[ResourceStrings.Lookup(507438917)].ToString());
-        l.vqs = int.Parse(db.myr[ResourceStrings.Lookup(507469785)].ToString());
-        l.vqt = int.Parse(db.myr[ResourceStrings.Lookup(507469773)].ToString());
-        l.vrc = int.Parse(db.myr[ResourceStrings.Lookup(506992154)].ToString());
-        int.TryParse(db.myr[ResourceStrings.Lookup(507014754)].ToString(), out l.vqx);
-        int.TryParse(db.myr[ResourceStrings.Lookup(507469822)].ToString(), out l.vqy);
-        l.vrf = DateTime.Parse(db.myr[ResourceStrings.Lookup(507114565)].ToString());
-        l.vqh = DateTime.Parse(db.myr[ResourceStrings.Lookup(507465749)].ToString());
-        int.TryParse(db.myr[ResourceStrings.Lookup(507469334)].ToString(), out l.vqz);
-        l.vrb = int.Parse(db.myr[ResourceStrings.Lookup(507469317)].ToString());
-        l.vrk = int.Parse(db.myr[ResourceStrings.Lookup(507469367)].ToString());
-        int.TryParse(db.myr[ResourceStrings.Lookup(507469369)].ToString(), out l.vrd);
-        l.vrh = db.myr[ResourceStrings.Lookup(506987806)].ToString();
-        l.vqu = int.Parse(db.myr[ResourceStrings.Lookup(507469355)].ToString());
-        l.vqw = double.Parse(db.myr[ResourceStrings.Lookup(507469599)].ToString());
-        l.vrl = int.Parse(db.myr[ResourceStrings.Lookup(507469405)].ToString());
-        l.vrm = double.Parse(db.myr[ResourceStrings.Lookup(507469390)].ToString());
-        l.vrn = double.Parse(db.myr[ResourceStrings.Lookup(507469438)].ToString());
-        l.vro = double.Parse(db.myr[ResourceStrings.Lookup(507469423)].ToString());
-        l.vqn = true;
-        if (!(l.vqm == l.vqv + l.vqw))
-        { l.vqn = false; }
+        l.Number = int.Parse(db.myr[ResourceStrings.Lookup(507466227)].ToString());
+        l.Id = int.Parse(db.myr[ResourceStrings.Lookup(507011992)].ToString());
+        l.Day = int.Parse(db.myr[ResourceStrings.Lookup(507007774)].ToString());
+        l.Opening = double.Parse(db.myr[ResourceStrings.Lookup(507018173)].ToString());
+        l.Debit = double.Parse(db.myr[ResourceStrings.Lookup(507038289)].ToString());
+        l.Credit = double.Parse(db.myr[ResourceStrings.Lookup(507038243)].ToString());
+        l.Balance = double.Parse(db.myr[ResourceStrings.Lookup(507012012)].ToString());
+        l.Rate = double.Parse(db.myr[ResourceStrings.Lookup(506987910)].ToString());
+        l.Closing = k;
+        l.Balance = j + l.Debit - l.Credit + l.Opening + l.Hour;
+        l.Year = int.Parse(db.myr[ResourceStrings.Lookup(507465967)].ToString());
+        l.Month = int.Parse(db.myr[ResourceStrings.Lookup(507469739)].ToString());
+        l.Hour = int.Parse(db.myr[ResourceStrings.Lookup(507438917)].ToString());
+        l.Minute = int.Parse(db.myr[ResourceStrings.Lookup(507469785)].ToString());
+        l.Level = int.Parse(db.myr[ResourceStrings.Lookup(507469773)].ToString());
+        l.WarehouseId = int.Parse(db.myr[ResourceStrings.Lookup(506992154)].ToString());
+        int.TryParse(db.myr[ResourceStrings.Lookup(507014754)].ToString(), out l.BranchId);
+        int.TryParse(db.myr[ResourceStrings.Lookup(507469822)].ToString(), out l.CustomerId);
+        l.Date = DateTime.Parse(db.myr[ResourceStrings.Lookup(507114565)].ToString());
+        l.EndDate = DateTime.Parse(db.myr[ResourceStrings.Lookup(507465749)].ToString());
+        int.TryParse(db.myr[ResourceStrings.Lookup(507469334)].ToString(), out l.SupplierId);
+        l.UnitId = int.Parse(db.myr[ResourceStrings.Lookup(507469317)].ToString());
+        l.Sequence = int.Parse(db.myr[ResourceStrings.Lookup(507469367)].ToString());
+        int.TryParse(db.myr[ResourceStrings.Lookup(507469369)].ToString(), out l.TaxId);
+        l.Code = db.myr[ResourceStrings.Lookup(506987806)].ToString();
+        l.Priority = int.Parse(db.myr[ResourceStrings.Lookup(507469355)].ToString());
+        l.Discount = double.Parse(db.myr[ResourceStrings.Lookup(507469599)].ToString());
+        l.Status = int.Parse(db.myr[ResourceStrings.Lookup(507469405)].ToString());
+        l.Total = double.Parse(db.myr[ResourceStrings.Lookup(507469390)].ToString());
+        l.Paid = double.Parse(db.myr[ResourceStrings.Lookup(507469438)].ToString());
+        l.Remaining = double.Parse(db.myr[ResourceStrings.Lookup(507469423)].ToString());
+        l.IsClosed = true;
+        if (!(l.Balance == l.Rate + l.Discount))
+        { l.IsClosed = false; }
         db.myr.Close();
 
         return l;
@@ -816,56 +816,56 @@ class SaleRepository2  //sales invoice module
         db.myr = db.myp.ExecuteReader();
         Invoice j = new Invoice();
         db.myr.Read();
-        j.vqf = int.Parse(db.myr[ResourceStrings.Lookup(507466227)].ToString());
-        j.vqe = int.Parse(db.myr[ResourceStrings.Lookup(507011992)].ToString());
-        j.vqq = int.Parse(db.myr[ResourceStrings.Lookup(507007774)].ToString());
-        j.vqi = double.Parse(db.myr[ResourceStrings.Lookup(507018173)].ToString());
-        j.vqj = double.Parse(db.myr[ResourceStrings.Lookup(507038289)].ToString());
-        j.vqk = double.Parse(db.myr[ResourceStrings.Lookup(507038243)].ToString());
-        j.vqm = double.Parse(db.myr[ResourceStrings.Lookup(507012012)].ToString());
-        j.vqv = double.Parse(db.myr[ResourceStrings.Lookup(506987910)].ToString());
-        j.vqo = int.Parse(db.myr[ResourceStrings.Lookup(507465967)].ToString());
-        j.vqp = int.Parse(db.myr[ResourceStrings.Lookup(507469739)].ToString());
-        j.vqr = int.Parse(db.myr[ResourceStrings.Lookup(507438917)].ToString());
-        j.vqs = int.Parse(db.myr[ResourceStrings.Lookup(507469785)].ToString());
-        j.vqt = int.Parse(db.myr[ResourceStrings.Lookup(507469773)].ToString());
-        j.vrc = int.Parse(db.myr[ResourceStrings.Lookup(506992154)].ToString());
-        int.TryParse(db.myr[ResourceStrings.Lookup(507014754)].ToString(), out j.vqx);
-        int.TryParse(db.myr[ResourceStrings.Lookup(507469822)].ToString(), out j.vqy);
-        j.vrf = DateTime.Parse(db.myr[ResourceStrings.Lookup(507114565)].ToString());
-        j.vqh = DateTime.Parse(db.myr[ResourceStrings.Lookup(507465749)].ToString());
-        int.TryParse(db.myr[ResourceStrings.Lookup(507469334)].ToString(), out j.vqz);
-        j.vrb = int.Parse(db.myr[ResourceStrings.Lookup(507469317)].ToString());
-        j.vrk = int.Parse(db.myr[ResourceStrings.Lookup(507469367)].ToString());
-        int.TryParse(db.myr[ResourceStrings.Lookup(507469369)].ToString(), out j.vrd);
-        j.vrh = db.myr[ResourceStrings.Lookup(506987806)].ToString();
-        j.vqu = int.Parse(db.myr[ResourceStrings.Lookup(507469355)].ToString());
-        j.vqw = double.Parse(db.myr[ResourceStrings.Lookup(507469599)].ToString());
-        j.vrl = int.Parse(db.myr[ResourceStrings.Lookup(507469405)].ToString());
-        j.vrm = double.Parse(db.myr[ResourceStrings.Lookup(507469390)].ToString());
-        j.vrn = double.Parse(db.myr[ResourceStrings.Lookup(507469438)].ToString());
-        j.vro = double.Parse(db.myr[ResourceStrings.Lookup(507469423)].ToString());
-        j.vql = double.Parse(db.myr[ResourceStrings.Lookup(507005153)].ToString());
-        j.vqn = true;
-        if (!(j.vqm == j.vqv + j.vqw))
-        { j.vqn = false; }
+        j.Number = int.Parse(db.myr[ResourceStrings.Lookup(507466227)].ToString());
+        j.Id = int.Parse(db.myr[ResourceStrings.Lookup(507011992)].ToString());
+        j.Day = int.Parse(db.myr[ResourceStrings.Lookup(507007774)].ToString());
+        j.Opening = double.Parse(db.myr[ResourceStrings.Lookup(507018173)].ToString());
+        j.Debit = double.Parse(db.myr[ResourceStrings.Lookup(507038289)].ToString());
+        j.Credit = double.Parse(db.myr[ResourceStrings.Lookup(507038243)].ToString());
+        j.Balance = double.Parse(db.myr[ResourceStrings.Lookup(507012012)].ToString());
+        j.Rate = double.Parse(db.myr[ResourceStrings.Lookup(506987910)].ToString());
+        j.Year = int.Parse(db.myr[ResourceStrings.Lookup(507465967)].ToString());
+        j.Month = int.Parse(db.myr[ResourceStrings.Lookup(507469739)].ToString());
+        j.Hour = int.Parse(db.myr[ResourceStrings.Lookup(507438917)].ToString());
+        j.Minute = int.Parse(db.myr[ResourceStrings.Lookup(507469785)].ToString());
+        j.Level = int.Parse(db.myr[ResourceStrings.Lookup(507469773)].ToString());
+        j.WarehouseId = int.Parse(db.myr[ResourceStrings.Lookup(506992154)].ToString());
+        int.TryParse(db.myr[ResourceStrings.Lookup(507014754)].ToString(), out j.BranchId);
+        int.TryParse(db.myr[ResourceStrings.Lookup(507469822)].ToString(), out j.CustomerId);
+        j.Date = DateTime.Parse(db.myr[ResourceStrings.Lookup(507114565)].ToString());
+        j.EndDate = DateTime.Parse(db.myr[ResourceStrings.Lookup(507465749)].ToString());
+        int.TryParse(db.myr[ResourceStrings.Lookup(507469334)].ToString(), out j.SupplierId);
+        j.UnitId = int.Parse(db.myr[ResourceStrings.Lookup(507469317)].ToString());
+        j.Sequence = int.Parse(db.myr[ResourceStrings.Lookup(507469367)].ToString());
+        int.TryParse(db.myr[ResourceStrings.Lookup(507469369)].ToString(), out j.TaxId);
+        j.Code = db.myr[ResourceStrings.Lookup(506987806)].ToString();
+        j.Priority = int.Parse(db.myr[ResourceStrings.Lookup(507469355)].ToString());
+        j.Discount = double.Parse(db.myr[ResourceStrings.Lookup(507469599)].ToString());
+        j.Status = int.Parse(db.myr[ResourceStrings.Lookup(507469405)].ToString());
+        j.Total = double.Parse(db.myr[ResourceStrings.Lookup(507469390)].ToString());
+        j.Paid = double.Parse(db.myr[ResourceStrings.Lookup(507469438)].ToString());
+        j.Remaining = double.Parse(db.myr[ResourceStrings.Lookup(507469423)].ToString());
+        j.Closing = double.Parse(db.myr[ResourceStrings.Lookup(507005153)].ToString());
+        j.IsClosed = true;
+        if (!(j.Balance == j.Rate + j.Discount))
+        { j.IsClosed = false; }
         string t = db.myr[ResourceStrings.Lookup(507336620)].ToString();
         db.myr.Close();
-        if (ConfigLoader.Options.kle)
+        if (ConfigLoader.Options.ShowAddress)
         {
-            if (j.vqo == 0)
+            if (j.Year == 0)
             {
-                if (j.vrh.Trim().Length > 0) j.vrh += ResourceStrings.Lookup(507008510);
-                j.vrh += ResourceStrings.Lookup(507469447) + t;
+                if (j.Code.Trim().Length > 0) j.Code += ResourceStrings.Lookup(507008510);
+                j.Code += ResourceStrings.Lookup(507469447) + t;
             }
             else
             {
                 ReportDataService4 service = new ReportDataService4();
-                t = service.GetJoinedValues(j.vqe);
+                t = service.GetJoinedValues(j.Id);
                 if (t != string.Empty)
                 {
-                    if (j.vrh.Trim().Length > 0) j.vrh += ResourceStrings.Lookup(507008510);
-                    j.vrh += ResourceStrings.Lookup(507469520) + t;
+                    if (j.Code.Trim().Length > 0) j.Code += ResourceStrings.Lookup(507008510);
+                    j.Code += ResourceStrings.Lookup(507469520) + t;
                 }
             }
         }
@@ -876,31 +876,31 @@ class SaleRepository2  //sales invoice module
     public void UpdateInvoice(Invoice i, LineItem[] j)
     {
         db.myp.Parameters.Clear();
-        string s = string.Concat(new object[] { ResourceStrings.Lookup(507469543), i.vqm, ResourceStrings.Lookup(507422843), i.vqj, ResourceStrings.Lookup(507422829), i.vqk, ResourceStrings.Lookup(507469062), i.vqi });
-        s = s + ResourceStrings.Lookup(507469106) + i.vqv;
-        s = string.Concat(new object[] { s, ResourceStrings.Lookup(507422873), i.vqu, ResourceStrings.Lookup(507422857), i.vqw, ResourceStrings.Lookup(507422884), i.vrl, ResourceStrings.Lookup(507422935), i.vrm, ResourceStrings.Lookup(507422917), i.vrn, ResourceStrings.Lookup(507422960), i.vro });
+        string s = string.Concat(new object[] { ResourceStrings.Lookup(507469543), i.Balance, ResourceStrings.Lookup(507422843), i.Debit, ResourceStrings.Lookup(507422829), i.Credit, ResourceStrings.Lookup(507469062), i.Opening });
+        s = s + ResourceStrings.Lookup(507469106) + i.Rate;
+        s = string.Concat(new object[] { s, ResourceStrings.Lookup(507422873), i.Priority, ResourceStrings.Lookup(507422857), i.Discount, ResourceStrings.Lookup(507422884), i.Status, ResourceStrings.Lookup(507422935), i.Total, ResourceStrings.Lookup(507422917), i.Paid, ResourceStrings.Lookup(507422960), i.Remaining });
         s += ResourceStrings.Lookup(507469093);
         s += ResourceStrings.Lookup(507469149);
-        s = s + ResourceStrings.Lookup(507469173) + i.vqy;
-        s = s + ResourceStrings.Lookup(507469161) + i.vql;
-        s = s + ResourceStrings.Lookup(507080401) + i.vqf;
-        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507078068); db.mys.Value = i.vqr; db.myp.Parameters.Add(db.mys);
-        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507045789); db.mys.Value = i.vqx; db.myp.Parameters.Add(db.mys);
+        s = s + ResourceStrings.Lookup(507469173) + i.CustomerId;
+        s = s + ResourceStrings.Lookup(507469161) + i.Closing;
+        s = s + ResourceStrings.Lookup(507080401) + i.Number;
+        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507078068); db.mys.Value = i.Hour; db.myp.Parameters.Add(db.mys);
+        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507045789); db.mys.Value = i.BranchId; db.myp.Parameters.Add(db.mys);
         db.myv();
-        db.mys.ParameterName = ResourceStrings.Lookup(507469229); db.mys.Value = i.vrh; db.myp.Parameters.Add(db.mys);
-        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507469272); db.mys.Value = i.vrk; db.myp.Parameters.Add(db.mys);
+        db.mys.ParameterName = ResourceStrings.Lookup(507469229); db.mys.Value = i.Code; db.myp.Parameters.Add(db.mys);
+        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507469272); db.mys.Value = i.Sequence; db.myp.Parameters.Add(db.mys);
         db.myp.CommandText = s;
         db.myp.ExecuteNonQuery();
         db.myp.Parameters.Clear();
         s = ResourceStrings.Lookup(507469258);
-        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507038675); db.mys.Value = i.vqf; db.myp.Parameters.Add(db.mys);
+        db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507038675); db.mys.Value = i.Number; db.myp.Parameters.Add(db.mys);
         db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507050309); db.mys.Value = ItemGateway.GetMode(); db.myp.Parameters.Add(db.mys);
         db.myy(); db.mys.ParameterName = ResourceStrings.Lookup(507050926); db.mys.Value = EntryRepository.GetCurrentId(); db.myp.Parameters.Add(db.mys);
         db.myp.CommandText = s;
         db.myp.ExecuteNonQuery();
-        DeleteById(i.vqf);
-        InsertLines(i.vqf, j);
-        ArchiveRecord(i.vqf);
+        DeleteById(i.Number);
+        InsertLines(i.Number, j);
+        ArchiveRecord(i.Number);
     }
 
     public void DeleteOrphans(int i)
@@ -928,26 +928,26 @@ class SaleRepository2  //sales invoice module
         while (db.myr.Read())
         {
             System.Array.Resize(ref j, j.Length + 1); int l = j.Length - 1;
-            j[l].bxa = int.Parse(db.myr[ResourceStrings.Lookup(506987535)].ToString());
-            j[l].bxk = int.Parse(db.myr[ResourceStrings.Lookup(506987598)].ToString());
-            j[l].bxc = int.Parse(db.myr[ResourceStrings.Lookup(507018587)].ToString());
-            j[l].bxd = int.Parse(db.myr[ResourceStrings.Lookup(507018922)].ToString());
-            j[l].bxe = double.Parse(db.myr[ResourceStrings.Lookup(507018604)].ToString());
-            j[l].bxf = double.Parse(db.myr[ResourceStrings.Lookup(507018656)].ToString());
-            j[l].bxg = double.Parse(db.myr[ResourceStrings.Lookup(507018699)].ToString());
-            j[l].bxh = double.Parse(db.myr[ResourceStrings.Lookup(507016783)].ToString());
-            j[l].bxl = double.Parse(db.myr[ResourceStrings.Lookup(507016838)].ToString());
-            j[l].bxm = double.Parse(db.myr[ResourceStrings.Lookup(506991755)].ToString());
-            j[l].bxn = double.Parse(db.myr[ResourceStrings.Lookup(506991793)].ToString());
-            if (j[l].bxk != 0)
+            j[l].ProductId = int.Parse(db.myr[ResourceStrings.Lookup(506987535)].ToString());
+            j[l].TaxId = int.Parse(db.myr[ResourceStrings.Lookup(506987598)].ToString());
+            j[l].UnitId = int.Parse(db.myr[ResourceStrings.Lookup(507018587)].ToString());
+            j[l].SupplierId = int.Parse(db.myr[ResourceStrings.Lookup(507018922)].ToString());
+            j[l].Cost = double.Parse(db.myr[ResourceStrings.Lookup(507018604)].ToString());
+            j[l].Price = double.Parse(db.myr[ResourceStrings.Lookup(507018656)].ToString());
+            j[l].WholesalePrice = double.Parse(db.myr[ResourceStrings.Lookup(507018699)].ToString());
+            j[l].RetailPrice = double.Parse(db.myr[ResourceStrings.Lookup(507016783)].ToString());
+            j[l].Weight = double.Parse(db.myr[ResourceStrings.Lookup(507016838)].ToString());
+            j[l].Length = double.Parse(db.myr[ResourceStrings.Lookup(506991755)].ToString());
+            j[l].Width = double.Parse(db.myr[ResourceStrings.Lookup(506991793)].ToString());
+            if (j[l].TaxId != 0)
             {
-                j[l].bxi = true;
-                j[l].bxj = db.myr[ResourceStrings.Lookup(507015075)].ToString();
+                j[l].IsActive = true;
+                j[l].Name = db.myr[ResourceStrings.Lookup(507015075)].ToString();
             }
-            else { j[l].bxi = false; }
-            j[l].bxp = db.myr[ResourceStrings.Lookup(507018572)].ToString();
-            j[l].bxq = db.myr[ResourceStrings.Lookup(507018638)].ToString();
-            j[l].bxr = db.myr[ResourceStrings.Lookup(507018306)].ToString();
+            else { j[l].IsActive = false; }
+            j[l].Barcode = db.myr[ResourceStrings.Lookup(507018572)].ToString();
+            j[l].Sku = db.myr[ResourceStrings.Lookup(507018638)].ToString();
+            j[l].Brand = db.myr[ResourceStrings.Lookup(507018306)].ToString();
 
         }
         db.myr.Close();
@@ -1049,7 +1049,7 @@ class SaleRepository2  //sales invoice module
         string j = string.Empty;
         if (i.Length != 0)
         {
-            foreach (LineItem l in i) j = j + l.bxa.ToString() + ResourceStrings.Lookup(506989385);
+            foreach (LineItem l in i) j = j + l.ProductId.ToString() + ResourceStrings.Lookup(506989385);
 
             j = j.Remove(j.Length - 1); j += ResourceStrings.Lookup(507000367);
         }
@@ -1071,7 +1071,7 @@ class SaleRepository2  //sales invoice module
         string[,] j = new string[i.Length, 4];
         Converter k = new Converter();
         int l = 0;
-        while (l < i.Length) { j[l, 0] = k.wbv(i[l].bxa).ToString(); j[l, 1] = i[l].bxp; j[l, 2] = i[l].bxe.ToString(); j[l, 3] = i[l].bxq.ToString(); l++; }
+        while (l < i.Length) { j[l, 0] = k.wbv(i[l].ProductId).ToString(); j[l, 1] = i[l].Barcode; j[l, 2] = i[l].Cost.ToString(); j[l, 3] = i[l].Sku.ToString(); l++; }
         return j;
     }
     #endregion

@@ -54,9 +54,9 @@ internal sealed class SalesReportService
         else
             soldbyinvestor += ResourceStrings.Lookup(507245153);
         // The same investors1 is spliced into several places of both queries below, so the rows
-        // and the total always follow the same klh choice.
+        // and the total always follow the same ShowWebsite choice.
         string investors1 = ResourceStrings.Lookup(507011992);
-        if (ConfigLoader.Options.klh)
+        if (ConfigLoader.Options.ShowWebsite)
             investors1 = ResourceStrings.Lookup(506987825);
         string s = ResourceStrings.Lookup(507245184);
         s += ResourceStrings.Lookup(507244856);
@@ -168,7 +168,7 @@ internal sealed class SalesReportService
         else
             soldbyinvestor += ResourceStrings.Lookup(507245153);
         string investors1 = ResourceStrings.Lookup(507011992);
-        if (ConfigLoader.Options.klh)
+        if (ConfigLoader.Options.ShowWebsite)
             investors1 = ResourceStrings.Lookup(506987825);
         string s = ResourceStrings.Lookup(507245184);
         s += ResourceStrings.Lookup(507244856);
@@ -297,9 +297,9 @@ internal sealed class SalesReportService
             Array.Resize<BalanceResult>(ref to, to.Length + 1);
             // int.Parse and double.Parse throw on a null column, because DBNull.ToString() gives
             // an empty string. One such row makes the whole call throw.
-            to[to.Length - 1].ter = int.Parse(reportCommand.myr[ResourceStrings.Lookup(507038224)].ToString());
-            to[to.Length - 1].tes = reportCommand.myr[ResourceStrings.Lookup(507010121)].ToString();
-            to[to.Length - 1].tfb = double.Parse(reportCommand.myr[ResourceStrings.Lookup(507012093)].ToString());
+            to[to.Length - 1].Id = int.Parse(reportCommand.myr[ResourceStrings.Lookup(507038224)].ToString());
+            to[to.Length - 1].Name = reportCommand.myr[ResourceStrings.Lookup(507010121)].ToString();
+            to[to.Length - 1].Width = double.Parse(reportCommand.myr[ResourceStrings.Lookup(507012093)].ToString());
 
         }
         // Closed before returning, so the reader held in myr does not stay open on the shared
@@ -835,7 +835,7 @@ internal sealed class SalesReportService
             RecordRepository5 repository = new RecordRepository5();
             // The record is looked up only for a positive recordId, the same test used by the data
             // condition.
-            sq = sq + ResourceStrings.Lookup(507243934) + repository.GetRecordById(recordId).pxp;
+            sq = sq + ResourceStrings.Lookup(507243934) + repository.GetRecordById(recordId).Name;
             sq += ResourceStrings.Lookup(507008510);
         }
 
@@ -867,8 +867,8 @@ internal sealed class SalesReportService
         where = string.Empty;
         s = ResourceStrings.Lookup(507036917);
         s += ResourceStrings.Lookup(507036579);
-        // uhb picks between two strings of the third query; the rest of the text does not change.
-        if (AppState.Settings.uhb)
+        // Option31 picks between two strings of the third query; the rest of the text does not change.
+        if (AppState.Settings.Option31)
             s += ResourceStrings.Lookup(507036193);
         else
             s += ResourceStrings.Lookup(507036231);
@@ -1064,7 +1064,7 @@ internal sealed class SalesReportService
             s += ResourceStrings.Lookup(507243629);
             s += ResourceStrings.Lookup(507243747);
             s += ResourceStrings.Lookup(507243384);
-            if (AppState.Settings.uhb)
+            if (AppState.Settings.Option31)
                 s += ResourceStrings.Lookup(507036193);
             else
                 s += ResourceStrings.Lookup(507036231);

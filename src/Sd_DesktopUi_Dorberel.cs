@@ -5,6 +5,8 @@ using CrystalDecisions.Shared;
 using System.Drawing;
 using System.ComponentModel;
 using CrystalDecisions.ReportSource;
+using Dorberel_Pro_4._7.Reports.Receipts;
+using Dorberel_Pro_47_;
 
 /// <summary>
 /// Wires a cacheable report source for the viewer; the three classes differ only in which report

@@ -10,8 +10,8 @@ public sealed class ServerSetupForm : System.Windows.Forms.Form
         private bool connectionSaved = false;
         private bool connectionTested = false;
         private bool showSetupRequested = false;
-        private string pass = ResourceStrings.Lookup(507087453);
-        private string userID = ResourceStrings.Lookup(507087477);
+        internal static readonly string pass = ResourceStrings.Lookup(507087453);
+        internal static readonly string userID = ResourceStrings.Lookup(507087477);
         private bool autoConnected = false;
         private bool runStartupProcedure = false;
         private string statusText = string.Empty;

@@ -49,14 +49,14 @@ internal sealed class SessionLog {
         return currentId;
     }
     /// <summary>
-    /// True when the query returns at least one row. AppState.Settings.ujs chooses whether the
+    /// True when the query returns at least one row. AppState.Settings.Option95 chooses whether the
     /// filter uses the repository's current id or its current level, and that value is appended to
     /// the SQL text.
     /// </summary>
     public bool HasPendingEntries() {
         command.myp.Parameters.Clear();
         string sql = ResourceStrings.Lookup(507357437);
-        if (AppState.Settings.ujs) {
+        if (AppState.Settings.Option95) {
             sql = sql + ResourceStrings.Lookup(507402034) + EntryRepository.GetCurrentId();
         } else {
             sql = sql + ResourceStrings.Lookup(507402025) + EntryRepository.GetCurrentLevel() + ResourceStrings.Lookup(507000367);
@@ -74,8 +74,8 @@ internal sealed class SessionLog {
         return hasRows;
     }
     public bool HasMatchingRecords(int id) {
-        // When AppState.Settings.uju is off, no query runs and the answer is false.
-        if (!AppState.Settings.uju)
+        // When AppState.Settings.Option97 is off, no query runs and the answer is false.
+        if (!AppState.Settings.Option97)
             return false;
         command.myp.Parameters.Clear();
         string sql = ResourceStrings.Lookup(507402138);
@@ -95,7 +95,7 @@ internal sealed class SessionLog {
     public int ReadLatestValue() {
         command.myp.Parameters.Clear();
         string sql = ResourceStrings.Lookup(507401828);
-        if (AppState.Settings.ujs) {
+        if (AppState.Settings.Option95) {
             sql = sql + ResourceStrings.Lookup(507402034) + EntryRepository.GetCurrentId();
         } else {
             sql = sql + ResourceStrings.Lookup(507402025) + EntryRepository.GetCurrentLevel() + ResourceStrings.Lookup(507000367);
@@ -158,7 +158,7 @@ internal sealed class SessionLog {
         command.myp.ExecuteNonQuery();
         command.myp.Parameters.Clear();
         sql = ResourceStrings.Lookup(507401597);
-        if (AppState.Settings.ujs) {
+        if (AppState.Settings.Option95) {
             sql = sql + ResourceStrings.Lookup(507402034) + EntryRepository.GetCurrentId();
         } else {
             sql = sql + ResourceStrings.Lookup(507402025) + EntryRepository.GetCurrentLevel() + ResourceStrings.Lookup(507000367);
@@ -174,7 +174,7 @@ internal sealed class SessionLog {
     }
     /// <summary>
     /// Returns true and stores the id only when the scalar parses to a non-zero number. The mode
-    /// parameter is bound only when AppState.Settings.ujs is set.
+    /// parameter is bound only when AppState.Settings.Option95 is set.
     /// </summary>
     public bool TryRestoreCurrentId() {
         command.myp.Parameters.Clear();
@@ -185,7 +185,7 @@ internal sealed class SessionLog {
         command.mys.ParameterName = ResourceStrings.Lookup(507401724);
         command.mys.Value = false;
         command.myp.Parameters.Add(command.mys);
-        if (AppState.Settings.ujs) {
+        if (AppState.Settings.Option95) {
             sql = sql + ResourceStrings.Lookup(507401701) + EntryRepository.GetCurrentId();
             command.myy();
             command.mys.ParameterName = ResourceStrings.Lookup(507030077);
@@ -315,7 +315,7 @@ internal sealed class SessionLog {
     public int LoadLatestEntry() {
         command.myp.Parameters.Clear();
         string sql = ResourceStrings.Lookup(507401038);
-        if (AppState.Settings.ujs) {
+        if (AppState.Settings.Option95) {
             sql = sql + ResourceStrings.Lookup(507402034) + EntryRepository.GetCurrentId();
         } else {
             sql = sql + ResourceStrings.Lookup(507402025) + EntryRepository.GetCurrentLevel() + ResourceStrings.Lookup(507000367);

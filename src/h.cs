@@ -7,6 +7,7 @@ using System.Data.SqlClient;
 
 using CrystalDecisions.Shared; 
 using CrystalDecisions.ReportSource;
+using dorberel_express.Desktop;
 
 
 /// <summary>

@@ -79,15 +79,15 @@ namespace Dorberel_Pro
             foreach(BalanceResult balance in balances)
             {
                 // Accounts with id 0 get no button, since 0 is the "nothing selected" value.
-                if (balance.ter == 0) {continue;}
+                if (balance.Id == 0) {continue;}
                 Button accountButton = new Button();
                 accountButton.Click += AccountButton_Click;
                 accountButton.Width = buttonWidth;
                 accountButton.Height = buttonHeight;
                 accountButton.Font = buttonFont;
                 accountButton.BackColor = buttonColor;
-                accountButton.Name = ResourceStrings.Lookup(507017104) + balance.ter;
-                accountButton.Text = balance.tes + ResourceStrings.Lookup(507017090) + balance.tfb;
+                accountButton.Name = ResourceStrings.Lookup(507017104) + balance.Id;
+                accountButton.Text = balance.Name + ResourceStrings.Lookup(507017090) + balance.Width;
                 accountsPanel.Controls.Add(accountButton);
             }
             Thread.CurrentThread.Priority = ThreadPriority.Normal;

@@ -8,14 +8,14 @@ namespace Dorberel_Pro_47_
     public sealed partial class ItemsForm : Form
     {
         /// <summary>
-        /// When kks is 0, the shop column and shop picker are hidden for the life of the form, and
+        /// When Orientation is 0, the shop column and shop picker are hidden for the life of the form, and
         /// PrepareForEdit then picks the first shop itself.
         /// </summary>
         public ItemsForm()
         {
             InitializeComponent();
 
-            if (ConfigLoader.Options.kks == 0)
+            if (ConfigLoader.Options.Orientation == 0)
             {
                 this.shopColumn.Visible = false;
                 this.shopComboBox.Visible = false;
@@ -35,8 +35,8 @@ namespace Dorberel_Pro_47_
             // each. The selection sync and LoadData depend on that.
             foreach (ItemRecord2 ss in _store)
             {
-                this.shopComboBox.Items.Add(ss.rze);
-                this.shopIdComboBox.Items.Add(ss.rzd);
+                this.shopComboBox.Items.Add(ss.Name);
+                this.shopIdComboBox.Items.Add(ss.Id);
             }
 
             // This must run after the combo boxes are filled, because LoadData resolves each shop
@@ -60,7 +60,7 @@ namespace Dorberel_Pro_47_
                     int _clientId = int.Parse(clientsGrid.Rows[e.RowIndex].Cells[0].Value.ToString());
                     // Records with pxt set are the default customer, which is shown silver in the
                     // grid and cannot be edited.
-                    if (_client.GetRecordById(_clientId).pxt == true)
+                    if (_client.GetRecordById(_clientId).IsActive == true)
                     {
                         MessageBox.Show(ResourceStrings.Lookup(507274014) /*"لايمكن تعديل بيانات العميل الافتراضي"*/);
                         return;
@@ -95,7 +95,7 @@ namespace Dorberel_Pro_47_
 
                     // Other records are archived after a yes/no prompt. The default record is
                     // never archived and is only offered a reset.
-                    if(_client.GetRecordById(_clientId).pxt==false)
+                    if(_client.GetRecordById(_clientId).IsActive==false)
                     {
 
                         DialogResult _result = MessageBox.Show(ResourceStrings.Lookup(507274138) /*"هل تريد حذف العميل"*/,
@@ -134,16 +134,16 @@ namespace Dorberel_Pro_47_
             {
 
                 this.clientsGrid.Rows.Add();
-                this.clientsGrid.Rows[i].Cells[0].Value = _allUsers[i].pxo;
+                this.clientsGrid.Rows[i].Cells[0].Value = _allUsers[i].Id;
                 // Setting the hidden id box's text selects the matching id. Its
                 // SelectedIndexChanged handler then moves shopComboBox to the same index, and that
                 // name is copied into the cell.
-                shopIdComboBox.Text = _allUsers[i].pxq.ToString();
+                shopIdComboBox.Text = _allUsers[i].Type.ToString();
                 this.clientsGrid.Rows[i].Cells[1].Value = shopComboBox.Text;
-                this.clientsGrid.Rows[i].Cells[2].Value = _allUsers[i].pxp;
-                this.clientsGrid.Rows[i].Cells[3].Value = _allUsers[i].pxs;
+                this.clientsGrid.Rows[i].Cells[2].Value = _allUsers[i].Name;
+                this.clientsGrid.Rows[i].Cells[3].Value = _allUsers[i].Note;
 
-                if (_allUsers[i].pxt)
+                if (_allUsers[i].IsActive)
                 {
                     clientsGrid.Rows[i].Cells[5].ToolTipText = ResourceStrings.Lookup(507273760) /* "لا يمكن حذف العميل الافتراضي" */;
                     clientsGrid.Rows[i].DefaultCellStyle.BackColor = System.Drawing.Color.Silver;
@@ -174,7 +174,7 @@ namespace Dorberel_Pro_47_
 
             // With the shop picker hidden, the first shop is chosen so the shop check on save
             // still passes.
-            if (ConfigLoader.Options.kks == 0)
+            if (ConfigLoader.Options.Orientation == 0)
                 this.shopComboBox.SelectedIndex = 0;
         }
 
@@ -208,9 +208,9 @@ namespace Dorberel_Pro_47_
         private void Button()
         {
             RecordRepository5 _client = new RecordRepository5();
-            // Opening the panel is refused once the record count reaches kkb. The check uses
-            // at-or-above, so the count can reach kkb but never pass it from here.
-            if (_client.GetRecordCount() >= ConfigLoader.Options.kkb)
+            // Opening the panel is refused once the record count reaches MarginBottom. The check uses
+            // at-or-above, so the count can reach MarginBottom but never pass it from here.
+            if (_client.GetRecordCount() >= ConfigLoader.Options.MarginBottom)
             {
                 MessageBox.Show(ResourceStrings.Lookup(507273835)/* "لقد تخطيت الحد المسموح به من العملاء" */);
                 return;
@@ -238,17 +238,17 @@ namespace Dorberel_Pro_47_
                 CategoryInfo _client = new CategoryInfo();
                 if (idTextBox.Text == ResourceStrings.Lookup(507017431) /*"جديد"*/)
                 {
-                    _client.pxo = 0;
+                    _client.Id = 0;
                 }
                 else
                 {
-                    _client.pxo = int.Parse(idTextBox.Text.ToString());
+                    _client.Id = int.Parse(idTextBox.Text.ToString());
                 }
 
-                _client.pxp = nameTextBox.Text.ToString();
+                _client.Name = nameTextBox.Text.ToString();
                 
-                _client.pxq = int.Parse(shopIdComboBox.Text.ToString());
-                _client.pxs = addressTextBox.Text.ToString();
+                _client.Type = int.Parse(shopIdComboBox.Text.ToString());
+                _client.Note = addressTextBox.Text.ToString();
 
                 RecordRepository5 _c = new RecordRepository5();
                 // Nothing is written unless IsNameAvailable accepts the record. On refusal the

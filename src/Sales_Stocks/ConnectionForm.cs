@@ -20,8 +20,8 @@ namespace Sales_Stocks
         private bool connectionSucess = false;
         private bool directly = false;
         private bool StillLoading = false;
-        private string userID = "<SQL_USER>";
-        private string Password = "<SQL_PASSWORD>";
+        private static string userID = "<SQL_USER>";
+        private static string Password = "<SQL_PASSWORD>";
         private bool unload = false;
         private bool rebulidIndexes = false;
         public static bool regetServerIP = false;
@@ -41,6 +41,21 @@ namespace Sales_Stocks
         private Label label2;
         public static string FinalServerName = "";
         public static string DatabaseName = "";
+        /// <summary>
+        /// The program database found by the last successful test: the online connection string
+        /// in an online build, else DatabaseName on FinalServerName with the same login the tests
+        /// use. The Sales_Stocks database helper con connects through it.
+        /// </summary>
+        public static string ConnectionString
+        {
+            get
+            {
+                if (Sales_Stocks.Versions.ProgramVersion.OnlineDataBase)
+                    return Sales_Stocks.Versions.ProgramVersion.ConStr;
+                string str = Sales_Stocks.Versions.ProgramVersion.demo ? "Integrated Security=true;" : "Connection Timeout=20;Integrated Security=false;User ID=" + userID + ";Password=" + Password;
+                return "Data Source= " + FinalServerName + " ;Initial Catalog=" + DatabaseName + ";" + str;
+            }
+        }
         private Panel panel1;
         private Timer timer2;
         private string ConfigPath = "";
@@ -199,7 +214,7 @@ namespace Sales_Stocks
             }
             else
             {
-                str = "Connection Timeout=20;Integrated Security=false;User ID=" + this.userID + ";Password=" + this.Password;
+                str = "Connection Timeout=20;Integrated Security=false;User ID=" + userID + ";Password=" + Password;
             }
             string str2 = "";
             this.TestError = "";
@@ -319,7 +334,7 @@ namespace Sales_Stocks
             }
             else
             {
-                str = "Connection Timeout=20;Integrated Security=false;User ID=" + this.userID + ";Password=" + this.Password;
+                str = "Connection Timeout=20;Integrated Security=false;User ID=" + userID + ";Password=" + Password;
             }
             string str2 = "";
             this.TestError = "";

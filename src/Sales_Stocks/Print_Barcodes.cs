@@ -101,7 +101,7 @@ namespace Sales_Stocks
                 cn.da.Fill(ds, "bar");
                 // The report reads the bar rows through a table that must be named "bar".
                 docfile.Database.Tables["bar"].SetDataSource(ds.Tables["bar"]);
-                reportviewer r = new reportviewer(docfile, false);
+                ReportViewerForm r = new ReportViewerForm(docfile, false);
                 r.Show();
         }
 
@@ -130,7 +130,7 @@ namespace Sales_Stocks
             cn.da.SelectCommand = cn.cmd1;
             cn.da.Fill(ds, "bar");
             docfile.Database.Tables["bar"].SetDataSource(ds.Tables["bar"]);
-            reportviewer r = new reportviewer(docfile, false);
+            ReportViewerForm r = new ReportViewerForm(docfile, false);
             r.Show();
         }
     }

@@ -1161,7 +1161,7 @@ namespace Sales_Stocks
                        cn.cmd1.Parameters.Add(cn.pa);
                        cn.da.Fill(ds, "title");
                        rpt.Database.Tables["title"].SetDataSource(ds.Tables["title"]);
-            reportviewer v = new reportviewer(rpt, false, new string[] { "فاتورة مبيعات رقم " + billNo(orderid) });
+            ReportViewerForm v = new ReportViewerForm(rpt, false, new string[] { "فاتورة مبيعات رقم " + billNo(orderid) });
             v.Show();
             // The stock delivery slip is printed after the invoice only when the setting is on.
             if (GeneralSetting.Settings.printStockDeliveryPermission)
@@ -1205,7 +1205,7 @@ namespace Sales_Stocks
                 com += " expires ON orderDetail.expirecode = expires.expirecode  WHERE (orderDetail.orderid = " + orderid + ")";
 
             }
-            reportviewer v;
+            ReportViewerForm v;
             // The compound layout replaces whichever query and report were chosen above.
             if (Versions.ProgramVersion.Saudia_Allaria_units_compoundsBill)
             {
@@ -1258,7 +1258,7 @@ namespace Sales_Stocks
             cn.da.SelectCommand = cn.cmd1;
             cn.da.Fill(ds, "billdetail");
             rpt.Database.Tables["billdetail"].SetDataSource(ds.Tables["billdetail"]);
-         v = new reportviewer(rpt,false);
+         v = new ReportViewerForm(rpt,false);
             v.Show();
         }
 

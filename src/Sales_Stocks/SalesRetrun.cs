@@ -1152,7 +1152,7 @@ namespace Sales_Stocks
             cn.da.SelectCommand = cn.cmd1;
             cn.da.Fill(ds, "title");
             cr.Database.Tables["title"].SetDataSource(ds.Tables["title"]);
-            reportviewer r = new reportviewer(cr, false);
+            ReportViewerForm r = new ReportViewerForm(cr, false);
             r.Show();
             #endregion
         }

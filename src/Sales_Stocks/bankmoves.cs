@@ -350,7 +350,7 @@ namespace Sales_Stocks
             cry.Database.Tables["title"].SetDataSource(ds.Tables["title"]);
 
             // The viewer is shown modeless and is not awaited, so printing returns at once.
-            reportviewer rp = new reportviewer(cry, false, new string[0]);
+            ReportViewerForm rp = new ReportViewerForm(cry, false, new string[0]);
             rp.Show();
         }
 
@@ -794,7 +794,7 @@ namespace Sales_Stocks
 
 
 
-            reportviewer rp = new reportviewer(br, false, new string[0]);
+            ReportViewerForm rp = new ReportViewerForm(br, false, new string[0]);
             rp.Show();
         }
 
@@ -960,7 +960,7 @@ namespace Sales_Stocks
 
 
 
-            reportviewer rp = new reportviewer(br, false, new string[0]);
+            ReportViewerForm rp = new ReportViewerForm(br, false, new string[0]);
             rp.Show();
         }
     }

@@ -460,7 +460,7 @@ namespace Sales_Stocks
             // that follows will fail.
             cn.da.Fill(ds, "receiptdetail");
             rp.Database.Tables["receiptdetail"].SetDataSource(ds.Tables["receiptdetail"]);
-            reportviewer vr = new reportviewer(rp,false);
+            ReportViewerForm vr = new ReportViewerForm(rp,false);
             vr.Show();
         }
         int w = 0;

@@ -296,7 +296,7 @@ namespace Sales_Stocks
             cn.da.Fill(ds, "title");
             rpt.Database.Tables["title"].SetDataSource(ds.Tables["title"]);
             
-            reportviewer frm = new reportviewer(rpt, false);
+            ReportViewerForm frm = new ReportViewerForm(rpt, false);
             frm.Show();
         }
         public DataSet GetExpenseMoves_Peroid(int branchid, bool depart, bool expenseITem,
@@ -475,7 +475,7 @@ namespace Sales_Stocks
             cn.da.SelectCommand = cn.cmd1;
             cn.da.Fill(ds, "title");
             rpt.Database.Tables["title"].SetDataSource(ds.Tables["title"]);
-            reportviewer frm= new reportviewer(rpt,false);
+            ReportViewerForm frm= new ReportViewerForm(rpt,false);
             frm.Show();
         }
         public DataSet GetExpenseAnaylsis_Peroid(int branchid, bool depart, bool expenseITem,
@@ -628,7 +628,7 @@ namespace Sales_Stocks
                 cn.da.SelectCommand = cn.cmd1;
                 cn.da.Fill(dsp, "title");
                 rpt.Database.Tables["title"].SetDataSource(dsp.Tables["title"]);
-                reportviewer frm = new reportviewer(rpt, false);
+                ReportViewerForm frm = new ReportViewerForm(rpt, false);
                 frm.Show();
             }
             // This total filters only by expense item, category and period. The branch and car

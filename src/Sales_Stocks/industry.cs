@@ -499,7 +499,7 @@ namespace Sales_Stocks
             cn.da.Fill(ds, "title");
             rs.Database.Tables["title"].SetDataSource(ds.Tables["title"]);
 
-            reportviewer p = new reportviewer(rs, false);
+            ReportViewerForm p = new ReportViewerForm(rs, false);
             p.Show();
         }
         /// <summary>

@@ -1571,7 +1571,7 @@ namespace Sales_Stocks
 
 
 
-            Sales_Stocks.reportviewer rv = new reportviewer(rpc, false);
+            Sales_Stocks.ReportViewerForm rv = new ReportViewerForm(rpc, false);
             rv.Show();
         }
 
@@ -1843,7 +1843,7 @@ namespace Sales_Stocks
 
 
 
-            Sales_Stocks.reportviewer rv = new reportviewer(rpc, false);
+            Sales_Stocks.ReportViewerForm rv = new ReportViewerForm(rpc, false);
             rv.Show();
 
 
@@ -1940,7 +1940,7 @@ namespace Sales_Stocks
 
 
 
-            Sales_Stocks.reportviewer rv = new reportviewer(rpc, false);
+            Sales_Stocks.ReportViewerForm rv = new ReportViewerForm(rpc, false);
             rv.Show();
 
 
@@ -2198,7 +2198,7 @@ namespace Sales_Stocks
 
 
 
-            Sales_Stocks.reportviewer rv = new reportviewer(rpc, false);
+            Sales_Stocks.ReportViewerForm rv = new ReportViewerForm(rpc, false);
             rv.Show();
 
 
@@ -2306,7 +2306,7 @@ namespace Sales_Stocks
 
 
 
-            Sales_Stocks.reportviewer rv = new reportviewer(rpc, false);
+            Sales_Stocks.ReportViewerForm rv = new ReportViewerForm(rpc, false);
             rv.Show();
 
 
@@ -2411,7 +2411,7 @@ namespace Sales_Stocks
 
 
 
-            Sales_Stocks.reportviewer rv = new reportviewer(rpc, false);
+            Sales_Stocks.ReportViewerForm rv = new ReportViewerForm(rpc, false);
             rv.Show();
 
 
@@ -2629,7 +2629,7 @@ namespace Sales_Stocks
             cn.da.SelectCommand = cn.cmd1;
             cn.da.Fill(ds, "agentbills");
             rpc.Database.Tables["agentbills"].SetDataSource(ds.Tables["agentbills"]);
-            reportviewer mod = new reportviewer(rpc, false);
+            ReportViewerForm mod = new ReportViewerForm(rpc, false);
 
             mod.Show();
         }

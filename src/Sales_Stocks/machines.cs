@@ -1089,7 +1089,7 @@ namespace Sales_Stocks
             this.cn.da.SelectCommand = this.cn.cmd1;
             this.cn.da.Fill(ds, "SubscriptionPayment");
             rpt.Database.Tables["SubscriptionPayment"].SetDataSource(ds.Tables["SubscriptionPayment"]);
-            reportviewer form = new reportviewer(rpt,false);
+            ReportViewerForm form = new ReportViewerForm(rpt,false);
             form.Show();
         }
 
@@ -1111,7 +1111,7 @@ namespace Sales_Stocks
             this.cn.da.SelectCommand = this.cn.cmd1;
             this.cn.da.Fill(ds, "machineProcess");
             rpt.Database.Tables["machineProcess"].SetDataSource(ds.Tables["machineProcess"]);
-            reportviewer form = new reportviewer(rpt,false);
+            ReportViewerForm form = new ReportViewerForm(rpt,false);
             form.Show();
         }
 
@@ -1676,7 +1676,7 @@ namespace Sales_Stocks
                 this.cn.da.Fill(DS, "agentbills");
                 rpt.Database.Tables["agentbills"].SetDataSource(DS.Tables["agentbills"]);
             
-            reportviewer form = new reportviewer(rpt, false);
+            ReportViewerForm form = new ReportViewerForm(rpt, false);
             form.Show();
         }
 

@@ -2,8 +2,8 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using CrystalDecisions.Shared;
-using Versions;
-using GeneralSetting;
+using static Sales_Stocks.Versions;
+using static Sales_Stocks.GeneralSetting;
 
 namespace Sales_Stocks
 {
@@ -133,7 +133,7 @@ namespace Sales_Stocks
           Report.Database.Tables["title"].SetDataSource(ds.Tables["title"]);
 
 
-          reportviewer w = new reportviewer(Report, false);
+          ReportViewerForm w = new ReportViewerForm(Report, false);
           w.Show();
 
       }
@@ -232,7 +232,7 @@ namespace Sales_Stocks
           Report.Database.Tables["title"].SetDataSource(ds.Tables["title"]);
 
 
-          reportviewer w = new reportviewer(Report, false);
+          ReportViewerForm w = new ReportViewerForm(Report, false);
           w.Show();
 
       }
@@ -431,7 +431,7 @@ namespace Sales_Stocks
           Report.Database.Tables["agentbills"].SetDataSource(ds.Tables["agentbills"]);
 
 
-          reportviewer w = new reportviewer(Report, false);
+          ReportViewerForm w = new ReportViewerForm(Report, false);
           w.Show();
 
       }

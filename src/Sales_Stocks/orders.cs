@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data;
-using Stocks;
-using Paths;
 using System.Data.SqlClient;
 
 namespace Sales_Stocks
@@ -282,10 +280,10 @@ namespace Sales_Stocks
             cn.cmd1.ExecuteNonQuery();
         }
 
-        public void SaveItems(int orderid, Stocks.SaleBill_Item[] billitems)
+        public void SaveItems(int orderid, SaleBill_Item[] billitems)
         {
             int i = 0;
-            foreach (Stocks.SaleBill_Item x in billitems)
+            foreach (SaleBill_Item x in billitems)
             {
                 cn.cmd1.Parameters.Clear();
                 string mq = "insert into orderDetail (orderid,compoundid,stockid,outquantity,unitid,price,discount,netprice,expirecode,unitnetprice,VAT,VAT_Value)";
@@ -352,7 +350,7 @@ namespace Sales_Stocks
         /// lines and records check copy 1. The order of these steps matters: items and the sequence
         /// need the orderid from MaxOrderkNo, so the header insert must come first.
         /// </summary>
-        public int Saveorder(out int processno, Stocks.order bill, params Stocks.SaleBill_Item[] d)
+        public int Saveorder(out int processno, order bill, params SaleBill_Item[] d)
         {
             
                 cn.cmd1.Parameters.Clear();
@@ -585,7 +583,7 @@ namespace Sales_Stocks
         /// existing order the new lines are appended, not replaced, then debit is recomputed from
         /// all the lines and a new check copy is saved.
         /// </summary>
-        public int Save2table(out int processno, Stocks.order o, params Stocks.SaleBill_Item[] d)
+        public int Save2table(out int processno, order o, params SaleBill_Item[] d)
         {
             // GetTableOrderId sees only orders with debit<>0 and nothing paid yet, so a table
             // whose open order totals zero counts as free, and a new order is created for it.
@@ -652,7 +650,7 @@ namespace Sales_Stocks
         /// Logs each item line against the order. The general upsell entry is written only when
         /// lines are added to an existing order, not when the order is first created.
         /// </summary>
-        void recordUpsaleing(int orderid, bool upsaleing, params Stocks.SaleBill_Item[] billitems)
+        void recordUpsaleing(int orderid, bool upsaleing, params SaleBill_Item[] billitems)
         {
                 cn.cmd1.Parameters.Clear();
                 string mq = "insert into custsdatalogs (orderid,empid,stationid,notes) values (@orderid,@empid,@stationid,'زيادة المبيعات')";
@@ -671,7 +669,7 @@ namespace Sales_Stocks
                 cn.cmd1.CommandText = mq;
                 if (upsaleing)
                     cn.cmd1.ExecuteNonQuery();
-                foreach (Stocks.SaleBill_Item x in billitems)
+                foreach (SaleBill_Item x in billitems)
                 {
                     cn.cmd1.Parameters.Clear();
                     mq = "insert into custsdatalogs (orderid,empid,stationid,notes) values (@orderid,@empid,@stationid,@note)";
@@ -829,7 +827,7 @@ namespace Sales_Stocks
             cn.cmd1.ExecuteNonQuery();
         }
 
-        public void FinishResturantOrder(Stocks.order o, params Stocks.SaleBill_Item[] d)
+        public void FinishResturantOrder(order o, params SaleBill_Item[] d)
         {
             cn.cmd1.Parameters.Clear();
   // Values are built into the SQL text as in Saveorder, so decimal formatting depends on culture.
@@ -1401,7 +1399,7 @@ namespace Sales_Stocks
             }
             return o;
         }
-        public void Saveeditorderorder(Stocks.order o, params Stocks.SaleBill_Item[] d)
+        public void Saveeditorderorder(order o, params SaleBill_Item[] d)
         {
             cn.cmd1.Parameters.Clear();
             string mq = "update orders set debit=" + o.billsum + ",added=" + o.added + ",substracted=" + o.substracted + ",servicecost=" + o.servicecost;
@@ -1646,7 +1644,7 @@ mq += " stocks ON orderDetail.stockid = stocks.stockid) ON compoundsdata.compoun
            
             return items;
         }
-        public int[] GetKitchensInTableOrder(Stocks.SaleBill_Item[] items)
+        public int[] GetKitchensInTableOrder(SaleBill_Item[] items)
         {
             cn.cmd1.Parameters.Clear();
             string mq = "SELECT DISTINCT (kitchenitems.kitchenid) FROM " +
@@ -1658,7 +1656,7 @@ mq += " stocks ON orderDetail.stockid = stocks.stockid) ON compoundsdata.compoun
             // throws. Callers must pass at least one item.
             if (items.Length != 0)
             {
-                foreach (Stocks.SaleBill_Item n in items)
+                foreach (SaleBill_Item n in items)
                 {
                     s += n.compoundid + ",";
                 }
@@ -1682,7 +1680,7 @@ mq += " stocks ON orderDetail.stockid = stocks.stockid) ON compoundsdata.compoun
         /// Each row holds kitchen id, item, quantity and unit, in that order, as text. The kitchen
         /// is looked up once for each line.
         /// </summary>
-        public string[,] GetkitchenitemsInTableOrder(Stocks.SaleBill_Item[] items)
+        public string[,] GetkitchenitemsInTableOrder(SaleBill_Item[] items)
         {
             string[,] values = new string[items.Length, 4];
             kitchen_items ki=new kitchen_items();

@@ -96,7 +96,7 @@ namespace Sales_Stocks
             cn.da.Fill(ds, "title");
             rpt.Database.Tables["title"].SetDataSource(ds.Tables["title"]);
 
-            reportviewer rv = new reportviewer(rpt
+            ReportViewerForm rv = new ReportViewerForm(rpt
              , false
              );
             rv.Show();

@@ -1175,7 +1175,7 @@ namespace Sales_Stocks
             cr.Database.Tables["peroid_static"].SetDataSource(ds.Tables["peroid_static"]);
             // The viewer is shown modeless, so this method returns before the report window
             // closes.
-            reportviewer o = new reportviewer(cr, false, new string[0]);
+            ReportViewerForm o = new ReportViewerForm(cr, false, new string[0]);
                 o.Show();
 
 
@@ -1278,7 +1278,7 @@ namespace Sales_Stocks
 
 
                cr.Database.Tables["peroid_static"].SetDataSource(ds.Tables["peroid_static"]);
-               reportviewer o = new reportviewer(cr, false, new string[0]);
+               ReportViewerForm o = new ReportViewerForm(cr, false, new string[0]);
                o.Show();
 
 
@@ -1406,7 +1406,7 @@ namespace Sales_Stocks
 
             cr.Database.Tables["detailedincome"].SetDataSource(ds.Tables["detailedincome"]);
 
-            reportviewer o = new reportviewer(cr, false, new string[0]);
+            ReportViewerForm o = new ReportViewerForm(cr, false, new string[0]);
             o.Show();
 
 
@@ -1477,7 +1477,7 @@ namespace Sales_Stocks
             cr.Database.Tables["sheekSequences"].SetDataSource(ds.Tables["sheekSequences"]);
 
 
-            reportviewer o = new reportviewer(cr, false, new string[0]);
+            ReportViewerForm o = new ReportViewerForm(cr, false, new string[0]);
             o.Show();
 
         }

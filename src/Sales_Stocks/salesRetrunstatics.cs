@@ -317,7 +317,7 @@ namespace Sales_Stocks
        cn.da.Fill(ds, "groups");
        rpt.Database.Tables["groups"].SetDataSource(ds.Tables["groups"]);
 
-        reportviewer rv = new reportviewer(rpt
+        ReportViewerForm rv = new ReportViewerForm(rpt
         ,false
         );
         rv.Show();

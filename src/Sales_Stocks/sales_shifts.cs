@@ -625,7 +625,7 @@ namespace Sales_Stocks
 
             // The viewer is shown without waiting, so this method returns before the report window
             // is closed.
-            reportviewer v = new reportviewer(rp, false, new string[0]);
+            ReportViewerForm v = new ReportViewerForm(rp, false, new string[0]);
             v.Show();
 
             

@@ -151,7 +151,7 @@ namespace Sales_Stocks
            
             cn.da.Fill(ds, "title");
             cr.Database.Tables["title"].SetDataSource(ds.Tables["title"]);
-            reportviewer rv = new reportviewer(cr);
+            ReportViewerForm rv = new ReportViewerForm(cr);
             rv.Show();
            
         }
@@ -356,7 +356,7 @@ namespace Sales_Stocks
 
             cn.da.Fill(ds, "title");
             cr.Database.Tables["title"].SetDataSource(ds.Tables["title"]);
-            reportviewer rv = new reportviewer(cr);
+            ReportViewerForm rv = new ReportViewerForm(cr);
             rv.Show();
             
         }
@@ -522,7 +522,7 @@ namespace Sales_Stocks
 
             cn.da.Fill(ds, "title");
             cr.Database.Tables["title"].SetDataSource(ds.Tables["title"]);
-            reportviewer rv = new reportviewer(cr);
+            ReportViewerForm rv = new ReportViewerForm(cr);
             rv.Show();
         }
         public DataSet GetUncompletedOrdersStatic(int branchid, DateTime str, DateTime end, bool peroid, int orderstatus,int show)
@@ -700,7 +700,7 @@ namespace Sales_Stocks
 
             cn.da.Fill(ds, "title");
             cr.Database.Tables["title"].SetDataSource(ds.Tables["title"]);
-            reportviewer rv = new reportviewer(cr);
+            ReportViewerForm rv = new ReportViewerForm(cr);
             rv.Show();
 
         }
@@ -1029,7 +1029,7 @@ namespace Sales_Stocks
             cr.Database.Tables["groups"].SetDataSource(ds.Tables["groups"]);
 
 
-            reportviewer rv = new reportviewer(cr);
+            ReportViewerForm rv = new ReportViewerForm(cr);
             rv.Show();
         }
 
@@ -1393,7 +1393,7 @@ namespace Sales_Stocks
             cn.da.Fill(ds, "groups");
             cr.Database.Tables["groups"].SetDataSource(ds.Tables["groups"]);
 
-            reportviewer rv = new reportviewer(cr);
+            ReportViewerForm rv = new ReportViewerForm(cr);
             rv.Show();
         }
     }

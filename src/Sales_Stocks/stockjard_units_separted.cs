@@ -244,7 +244,7 @@ namespace Sales_Stocks
             kk.da.SelectCommand = kk.cmd1;
             kk.da.Fill(ds, "departs");
             report1.Database.Tables["departs"].SetDataSource(ds.Tables["departs"]);
-            reportviewer rep = new reportviewer(report1, false);
+            ReportViewerForm rep = new ReportViewerForm(report1, false);
             rep.Show();
         }
 
@@ -412,7 +412,7 @@ namespace Sales_Stocks
             kk.da.SelectCommand = kk.cmd1;
             kk.da.Fill(ds, "departs");
             report1.Database.Tables["departs"].SetDataSource(ds.Tables["departs"]);
-            reportviewer rep = new reportviewer(report1, false);
+            ReportViewerForm rep = new ReportViewerForm(report1, false);
             rep.Show();
         }
 
@@ -616,7 +616,7 @@ namespace Sales_Stocks
             kk.da.SelectCommand = kk.cmd1;
             kk.da.Fill(ds, "departs");
             report1.Database.Tables["departs"].SetDataSource(ds.Tables["departs"]);
-            reportviewer rep = new reportviewer(report1, false);
+            ReportViewerForm rep = new ReportViewerForm(report1, false);
             rep.Show();
         }
 
@@ -782,7 +782,7 @@ namespace Sales_Stocks
             kk.da.SelectCommand = kk.cmd1;
             kk.da.Fill(ds, "departs");
             report1.Database.Tables["departs"].SetDataSource(ds.Tables["departs"]);
-            reportviewer rep = new reportviewer(report1, false);
+            ReportViewerForm rep = new ReportViewerForm(report1, false);
             rep.Show();
         }
 

@@ -488,7 +488,7 @@ namespace Sales_Stocks
             report.Database.Tables["agentbills"].SetDataSource(data.Tables["agentbills"]);
 
             // Shows the report with no extra parameters.
-            reportviewer gg = new reportviewer(report, false, new string[0]);
+            ReportViewerForm gg = new ReportViewerForm(report, false, new string[0]);
             gg.Show();
         }
 

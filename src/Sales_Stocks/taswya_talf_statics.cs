@@ -449,7 +449,7 @@ namespace Sales_Stocks
             cn.da.Fill(ds, "groups");
             r1.Database.Tables["groups"].SetDataSource(ds.Tables["groups"]);
 
-            reportviewer rv1 = new reportviewer(r1, false, new string[0]);
+            ReportViewerForm rv1 = new ReportViewerForm(r1, false, new string[0]);
             rv1.Show();
         }
 

@@ -1,0 +1,62 @@
+// Stand-in for Crystal Reports: lays a report's parameters and tables out as rows of text, for printing
+// and export.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using CrystalDecisions.Shared;
+
+namespace CrystalDecisions.CrystalReports.Engine
+{
+    internal static class ReportText
+    {
+        internal static string Title(ReportDocument report)
+        {
+            ReportClass typed = report as ReportClass;
+            return typed != null && !string.IsNullOrEmpty(typed.ResourceName) ? typed.ResourceName : report.GetType().Name;
+        }
+
+        /// <summary>The report's lines: title, parameters, selection formula, then each bound table with a
+        /// header row. separator null gives columns padded to their widest value.</summary>
+        internal static List<string> Lines(ReportDocument report, string separator)
+        {
+            List<string> lines = new List<string>();
+            lines.Add(Title(report));
+            foreach (IParameterField p in report.DataDefinition.ParameterFields)
+                lines.Add(p.Name + ": " + Convert.ToString(p.CurrentValue));
+            if (!string.IsNullOrEmpty(report.RecordSelectionFormula))
+                lines.Add(report.RecordSelectionFormula);
+            foreach (Table t in report.Database.Tables)
+            {
+                DataTable data = t.ToDataTable();
+                if (data == null) continue;
+                lines.Add("");
+                lines.Add(t.Name);
+                List<string[]> rows = new List<string[]>();
+                rows.Add(data.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray());
+                foreach (DataRow r in data.Rows)
+                    if (r.RowState != DataRowState.Deleted)
+                        rows.Add(r.ItemArray.Select(v => Convert.ToString(v)).ToArray());
+                if (separator != null)
+                {
+                    foreach (string[] cells in rows)
+                        lines.Add(string.Join(separator, cells.Select(c => Quote(c, separator))));
+                    continue;
+                }
+                int[] widths = new int[data.Columns.Count];
+                foreach (string[] cells in rows)
+                    for (int i = 0; i < cells.Length; i++) widths[i] = Math.Max(widths[i], cells[i].Length);
+                foreach (string[] cells in rows)
+                    lines.Add(string.Join("  ", cells.Select((c, i) => c.PadRight(widths[i]))).TrimEnd());
+            }
+            return lines;
+        }
+
+        private static string Quote(string cell, string separator)
+        {
+            if (cell.Contains(separator) || cell.Contains("\"") || cell.Contains("\n"))
+                return "\"" + cell.Replace("\"", "\"\"") + "\"";
+            return cell;
+        }
+    }
+}

@@ -1,0 +1,1 @@
+class P { static void Main(){ using var c = new Microsoft.Data.Sqlite.SqliteConnection("Data Source=:memory:"); c.Open(); var cmd=c.CreateCommand(); cmd.CommandText="select sqlite_version(), floor(2.5)"; using var r=cmd.ExecuteReader(); r.Read(); System.Console.WriteLine(r.GetString(0)+" "+r.GetValue(1)); } }

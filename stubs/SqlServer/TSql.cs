@@ -1,0 +1,766 @@
+// Stands in for SQL Server: reads T-SQL text into tokens, splits a batch into statements and
+// translates the T-SQL that the program uses into SQLite's dialect.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Text;
+
+namespace SqlServer
+{
+    public enum TokKind { Word, QIdent, Str, Num, Var, Op }
+
+    public sealed class Tok
+    {
+        public TokKind Kind;
+        public string Text;
+
+        public Tok(TokKind kind, string text) { Kind = kind; Text = text; }
+
+        public bool Is(string word) => Kind == TokKind.Word && string.Equals(Text, word, StringComparison.OrdinalIgnoreCase);
+        public bool IsOp(string op) => Kind == TokKind.Op && Text == op;
+        public bool IsName => Kind == TokKind.Word || Kind == TokKind.QIdent;
+
+        public string Emit()
+        {
+            switch (Kind)
+            {
+                case TokKind.QIdent: return "\"" + Text.Replace("\"", "\"\"") + "\"";
+                case TokKind.Str: return "'" + Text.Replace("'", "''") + "'";
+                case TokKind.Word: return Text.StartsWith("#") ? "\"" + Text + "\"" : Text;
+                default: return Text;
+            }
+        }
+
+        public override string ToString() => Emit();
+    }
+
+    public static class TSql
+    {
+        public static List<Tok> Tokenize(string sql)
+        {
+            var list = new List<Tok>();
+            int i = 0, n = sql.Length;
+            while (i < n)
+            {
+                char c = sql[i];
+                if (char.IsWhiteSpace(c)) { i++; continue; }
+                if (c == '-' && i + 1 < n && sql[i + 1] == '-')
+                {
+                    while (i < n && sql[i] != '\n') i++;
+                    continue;
+                }
+                if (c == '/' && i + 1 < n && sql[i + 1] == '*')
+                {
+                    int end = sql.IndexOf("*/", i + 2, StringComparison.Ordinal);
+                    i = end < 0 ? n : end + 2;
+                    continue;
+                }
+                if ((c == 'N' || c == 'n') && i + 1 < n && sql[i + 1] == '\'')
+                {
+                    i++;
+                    c = '\'';
+                }
+                if (c == '\'')
+                {
+                    var sb = new StringBuilder();
+                    i++;
+                    while (true)
+                    {
+                        if (i >= n) throw new SqlError(105, "Unclosed quotation mark after the character string '" + sb + "'.");
+                        if (sql[i] == '\'')
+                        {
+                            if (i + 1 < n && sql[i + 1] == '\'') { sb.Append('\''); i += 2; continue; }
+                            i++;
+                            break;
+                        }
+                        sb.Append(sql[i++]);
+                    }
+                    list.Add(new Tok(TokKind.Str, sb.ToString()));
+                    continue;
+                }
+                if (c == '[' || c == '"')
+                {
+                    char close = c == '[' ? ']' : '"';
+                    var sb = new StringBuilder();
+                    i++;
+                    while (true)
+                    {
+                        if (i >= n) throw new SqlError(105, "Unclosed quotation mark after the identifier '" + sb + "'.");
+                        if (sql[i] == close)
+                        {
+                            if (i + 1 < n && sql[i + 1] == close) { sb.Append(close); i += 2; continue; }
+                            i++;
+                            break;
+                        }
+                        sb.Append(sql[i++]);
+                    }
+                    list.Add(new Tok(TokKind.QIdent, sb.ToString()));
+                    continue;
+                }
+                if (char.IsDigit(c) || (c == '.' && i + 1 < n && char.IsDigit(sql[i + 1])))
+                {
+                    int s = i;
+                    if (c == '0' && i + 1 < n && (sql[i + 1] == 'x' || sql[i + 1] == 'X'))
+                    {
+                        i += 2;
+                        while (i < n && Uri.IsHexDigit(sql[i])) i++;
+                    }
+                    else
+                    {
+                        while (i < n && (char.IsDigit(sql[i]) || sql[i] == '.')) i++;
+                        if (i < n && (sql[i] == 'e' || sql[i] == 'E') && i + 1 < n && (char.IsDigit(sql[i + 1]) || sql[i + 1] == '-' || sql[i + 1] == '+'))
+                        {
+                            i += 2;
+                            while (i < n && char.IsDigit(sql[i])) i++;
+                        }
+                    }
+                    list.Add(new Tok(TokKind.Num, sql.Substring(s, i - s)));
+                    continue;
+                }
+                if (char.IsLetter(c) || c == '_' || c == '#')
+                {
+                    int s = i;
+                    while (i < n && (char.IsLetterOrDigit(sql[i]) || sql[i] == '_' || sql[i] == '#' || sql[i] == '$')) i++;
+                    list.Add(new Tok(TokKind.Word, sql.Substring(s, i - s)));
+                    continue;
+                }
+                if (c == '@')
+                {
+                    int s = i;
+                    i++;
+                    if (i < n && sql[i] == '@') i++;
+                    while (i < n && (char.IsLetterOrDigit(sql[i]) || sql[i] == '_' || sql[i] == '#' || sql[i] == '$' || sql[i] == '@')) i++;
+                    list.Add(new Tok(TokKind.Var, sql.Substring(s, i - s)));
+                    continue;
+                }
+                if (i + 1 < n)
+                {
+                    string two = sql.Substring(i, 2);
+                    if (two == "<>" || two == "!=" || two == "<=" || two == ">=" || two == "||" || two == "!<" || two == "!>"
+                        || two == "+=" || two == "-=" || two == "*=" || two == "/=")
+                    {
+                        list.Add(new Tok(TokKind.Op, two));
+                        i += 2;
+                        continue;
+                    }
+                }
+                list.Add(new Tok(TokKind.Op, c.ToString()));
+                i++;
+            }
+            return list;
+        }
+
+        static readonly HashSet<string> StartWords = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        {
+            "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "DROP", "ALTER", "USE", "SET", "DECLARE", "EXEC", "EXECUTE",
+            "PRINT", "BEGIN", "COMMIT", "ROLLBACK", "TRUNCATE", "WITH", "IF", "RETURN"
+        };
+
+        /// <summary>Splits a batch into statements: at ';' and where a new statement's first word
+        /// stands at the outer level (T-SQL needs no separator between statements).</summary>
+        public static List<List<Tok>> Split(List<Tok> toks)
+        {
+            var result = new List<List<Tok>>();
+            var cur = new List<Tok>();
+            int depth = 0;
+            bool seenBody = false;
+            for (int i = 0; i < toks.Count; i++)
+            {
+                var t = toks[i];
+                if (t.IsOp("(")) depth++;
+                else if (t.IsOp(")")) depth--;
+                if (depth == 0 && t.IsOp(";"))
+                {
+                    if (cur.Count > 0) result.Add(cur);
+                    cur = new List<Tok>();
+                    seenBody = false;
+                    continue;
+                }
+                if (depth == 0 && cur.Count > 0 && t.Kind == TokKind.Word && StartWords.Contains(t.Text) && StartsNew(cur, t, i + 1 < toks.Count ? toks[i + 1] : null, i + 2 < toks.Count ? toks[i + 2] : null, seenBody))
+                {
+                    result.Add(cur);
+                    cur = new List<Tok>();
+                    seenBody = false;
+                }
+                if (depth == 0 && cur.Count > 0 && (t.Is("SELECT") || t.Is("VALUES") || t.Is("INSERT") || t.Is("UPDATE") || t.Is("DELETE") || t.Is("SET")))
+                    seenBody = true;
+                cur.Add(t);
+            }
+            if (cur.Count > 0) result.Add(cur);
+            return result;
+        }
+
+        static bool StartsNew(List<Tok> cur, Tok t, Tok next, Tok next2, bool seenBody)
+        {
+            var first = cur[0];
+            var prev = cur[cur.Count - 1];
+            if (prev.Is("ON") || prev.Is("FOR") || prev.IsOp(",")) return false;
+            if (first.Is("CREATE") || first.Is("ALTER"))
+            {
+                // CREATE VIEW x AS SELECT ..., FOREIGN KEY ... ON DELETE SET NULL
+                if (t.Is("SELECT") || t.Is("WITH")) return false;
+                if ((t.Is("SET")) && (prev.Is("DELETE") || prev.Is("UPDATE"))) return false;
+            }
+            if (t.Is("SELECT"))
+            {
+                if (prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT")) return false;
+                if (first.Is("INSERT") && !seenBody) return false;
+                if (first.Is("WITH") && !seenBody) return false;
+                return true;
+            }
+            if (t.Is("WITH"))
+                return next != null && next.IsName && next2 != null && (next2.Is("AS") || next2.IsOp("("));
+            if (t.Is("SET"))
+            {
+                if (first.Is("UPDATE")) return false;
+                if (prev.Is("DELETE") || prev.Is("UPDATE")) return false;
+                return true;
+            }
+            if (t.Is("INSERT") || t.Is("UPDATE") || t.Is("DELETE"))
+            {
+                if (first.Is("WITH") && !seenBody) return false;
+                if (first.Is("GRANT") || first.Is("DENY") || first.Is("REVOKE")) return false;
+                return true;
+            }
+            if (t.Is("BEGIN")) return next != null && (next.Is("TRAN") || next.Is("TRANSACTION"));
+            if (t.Is("IF")) return !(prev.Is("TABLE") || prev.Is("INDEX") || prev.Is("VIEW"));
+            return true;
+        }
+
+        /// <summary>Splits a script at lines holding only GO.</summary>
+        public static List<string> SplitGo(string script)
+        {
+            var batches = new List<string>();
+            var sb = new StringBuilder();
+            foreach (var raw in script.Replace("\r\n", "\n").Split('\n'))
+            {
+                if (raw.Trim().Equals("GO", StringComparison.OrdinalIgnoreCase) || raw.Trim().Equals("GO;", StringComparison.OrdinalIgnoreCase))
+                {
+                    batches.Add(sb.ToString());
+                    sb.Clear();
+                }
+                else sb.Append(raw).Append('\n');
+            }
+            batches.Add(sb.ToString());
+            return batches.Where(b => b.Trim().Length > 0).ToList();
+        }
+
+        public static string Join(IEnumerable<Tok> toks)
+        {
+            var sb = new StringBuilder();
+            Tok prev = null;
+            foreach (var t in toks)
+            {
+                if (prev != null && !(prev.IsOp(".") || t.IsOp(".") || t.IsOp(",") || t.IsOp(")") || prev.IsOp("(") || (t.IsOp("(") && prev.Kind == TokKind.Word)))
+                    sb.Append(' ');
+                sb.Append(t.Emit());
+                prev = t;
+            }
+            return sb.ToString();
+        }
+
+        public static int Match(List<Tok> t, int open)
+        {
+            int depth = 0;
+            for (int i = open; i < t.Count; i++)
+            {
+                if (t[i].IsOp("(")) depth++;
+                else if (t[i].IsOp(")")) { depth--; if (depth == 0) return i; }
+            }
+            throw new SqlError(102, "Incorrect syntax near '('.");
+        }
+
+        static int MatchBack(List<Tok> t, int close)
+        {
+            int depth = 0;
+            for (int i = close; i >= 0; i--)
+            {
+                if (t[i].IsOp(")")) depth++;
+                else if (t[i].IsOp("(")) { depth--; if (depth == 0) return i; }
+            }
+            return -1;
+        }
+
+        static Tok W(string s) => new Tok(TokKind.Word, s);
+        static Tok O(string s) => new Tok(TokKind.Op, s);
+        static Tok S(string s) => new Tok(TokKind.Str, s);
+
+        static readonly Dictionary<string, string> Renames = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "ISNULL", "ifnull" }, { "LEN", "tsql_len" }, { "LEFT", "tsql_left" }, { "RIGHT", "tsql_right" },
+            { "CHARINDEX", "tsql_charindex" }, { "NEWID", "tsql_newid" }, { "DATALENGTH", "length" },
+            { "SCOPE_IDENTITY", "last_insert_rowid" }, { "SPACE", "tsql_space" }, { "REPLICATE", "tsql_replicate" },
+            { "STR", "tsql_str" }, { "ISNUMERIC", "tsql_isnumeric" }, { "SUBSTRING", "substr" }, { "ISDATE", "tsql_isdate" },
+        };
+
+        static readonly HashSet<string> DateParts = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "DATEADD", "DATEDIFF", "DATEPART", "DATENAME" };
+        const string Now = "strftime('%Y-%m-%d %H:%M:%f','now','localtime')";
+
+        /// <summary>Translates the expressions and names of one statement (any kind) in place.</summary>
+        public static List<Tok> TranslateExpr(List<Tok> src, Func<string, bool?> isTextName)
+        {
+            var t = new List<Tok>(src);
+            for (int i = 0; i < t.Count; i++)
+            {
+                var k = t[i];
+                Tok next = i + 1 < t.Count ? t[i + 1] : null;
+                // dbo. and database.dbo. / database..
+                if (k.IsName && next != null && next.IsOp(".") && i + 2 < t.Count)
+                {
+                    if (k.Text.Equals("dbo", StringComparison.OrdinalIgnoreCase))
+                    {
+                        t.RemoveRange(i, 2);
+                        if (i >= 2 && t[i - 1].IsOp(".") && t[i - 2].IsName) { t.RemoveRange(i - 2, 2); i -= 2; }
+                        i--;
+                        continue;
+                    }
+                    if (t[i + 2].IsOp(".") && i + 3 < t.Count && t[i + 3].IsName)
+                    {
+                        t.RemoveRange(i, 3);
+                        i--;
+                        continue;
+                    }
+                }
+                if (k.Is("sys") && next != null && next.IsOp(".") && i + 2 < t.Count && t[i + 2].IsName)
+                {
+                    string what = t[i + 2].Text.ToLowerInvariant();
+                    if (what == "databases" || what == "tables" || what == "objects" || what == "columns")
+                    {
+                        t.RemoveRange(i, 3);
+                        t.Insert(i, new Tok(TokKind.QIdent, "sys_" + what));
+                        continue;
+                    }
+                }
+                if (k.Kind == TokKind.Word && (k.Is("sysdatabases") || k.Is("sysobjects") || k.Is("syscolumns")))
+                {
+                    t[i] = new Tok(TokKind.QIdent, "sys_" + k.Text.Substring(3).ToLowerInvariant());
+                    continue;
+                }
+                // table hints WITH (NOLOCK) / (NOLOCK)
+                if ((k.Is("WITH") && next != null && next.IsOp("(") && i + 2 < t.Count && IsHint(t[i + 2]))
+                    || (k.IsOp("(") && next != null && IsHint(next) && i > 0 && t[i - 1].IsName && i + 2 < t.Count && t[i + 2].IsOp(")")))
+                {
+                    int open = k.IsOp("(") ? i : i + 1;
+                    int close = Match(t, open);
+                    t.RemoveRange(i, close - i + 1);
+                    i--;
+                    continue;
+                }
+                // TOP n -> LIMIT n at the end of the select
+                if (k.Is("TOP") && i > 0 && (t[i - 1].Is("SELECT") || t[i - 1].Is("DISTINCT") || t[i - 1].Is("ALL")))
+                {
+                    int start = i;
+                    List<Tok> count;
+                    int after;
+                    if (next != null && next.IsOp("("))
+                    {
+                        int close = Match(t, i + 1);
+                        count = t.GetRange(i + 2, close - i - 2);
+                        after = close + 1;
+                    }
+                    else
+                    {
+                        count = new List<Tok> { next };
+                        after = i + 2;
+                    }
+                    if (after < t.Count && t[after].Is("PERCENT")) after++;
+                    t.RemoveRange(start, after - start);
+                    int end = ScopeEnd(t, start);
+                    var lim = new List<Tok> { W("LIMIT"), O("(") };
+                    lim.AddRange(count);
+                    lim.Add(O(")"));
+                    t.InsertRange(end, lim);
+                    i--;
+                    continue;
+                }
+                if (k.Kind == TokKind.Word && next != null && next.IsOp("("))
+                {
+                    if (k.Is("CONVERT"))
+                    {
+                        int close = Match(t, i + 1);
+                        int comma = FindAtDepth(t, i + 2, close, ",");
+                        if (comma < 0) throw new SqlError(102, "Incorrect syntax near 'CONVERT'.");
+                        string type = string.Concat(t.GetRange(i + 2, comma - i - 2).Select(x => x.Kind == TokKind.QIdent ? x.Text : x.Text));
+                        t.RemoveRange(i, comma - i);
+                        t.InsertRange(i, new[] { W("tsql_convert"), O("("), S(type.ToLowerInvariant()) });
+                        i++;
+                        continue;
+                    }
+                    if (k.Is("CAST"))
+                    {
+                        int close = Match(t, i + 1);
+                        int asAt = -1;
+                        int depth = 0;
+                        for (int j = i + 2; j < close; j++)
+                        {
+                            if (t[j].IsOp("(")) depth++;
+                            else if (t[j].IsOp(")")) depth--;
+                            else if (depth == 0 && t[j].Is("AS")) asAt = j;
+                        }
+                        if (asAt < 0) throw new SqlError(102, "Incorrect syntax near 'CAST'.");
+                        string type = string.Concat(t.GetRange(asAt + 1, close - asAt - 1).Select(x => x.Text)).ToLowerInvariant();
+                        t.RemoveRange(asAt, close - asAt);
+                        t.InsertRange(asAt, new[] { O(","), S(type) });
+                        // tsql_cast(expr, 'type') keeps the expression first; same function as convert
+                        t[i] = W("tsql_cast");
+                        i++;
+                        continue;
+                    }
+                    if (DateParts.Contains(k.Text) && i + 2 < t.Count && t[i + 2].IsName)
+                    {
+                        t[i] = W("tsql_" + k.Text.ToLowerInvariant());
+                        t[i + 2] = S(t[i + 2].Text.ToLowerInvariant());
+                        continue;
+                    }
+                    if (k.Is("GETDATE") || k.Is("SYSDATETIME") || k.Is("CURRENT_TIMESTAMP") || k.Is("GETUTCDATE"))
+                    {
+                        int close = Match(t, i + 1);
+                        t.RemoveRange(i, close - i + 1);
+                        t.Insert(i, W(k.Is("GETUTCDATE") ? "strftime('%Y-%m-%d %H:%M:%f','now')" : Now));
+                        continue;
+                    }
+                    if (k.Is("IDENT_CURRENT"))
+                    {
+                        int close = Match(t, i + 1);
+                        var arg = t[i + 2];
+                        t.RemoveRange(i, close - i + 1);
+                        t.InsertRange(i, Tokenize("(SELECT seq FROM sqlite_sequence WHERE name = '" + arg.Text.Replace("'", "''") + "' COLLATE NOCASE)"));
+                        continue;
+                    }
+                    if (Renames.TryGetValue(k.Text, out var nn))
+                    {
+                        t[i] = W(nn);
+                        continue;
+                    }
+                }
+                if (k.Kind == TokKind.Var)
+                {
+                    if (k.Text.Equals("@@IDENTITY", StringComparison.OrdinalIgnoreCase)) t[i] = W("last_insert_rowid()");
+                    else if (k.Text.Equals("@@ROWCOUNT", StringComparison.OrdinalIgnoreCase)) t[i] = W("changes()");
+                    else if (k.Text.Equals("@@VERSION", StringComparison.OrdinalIgnoreCase)) t[i] = S("Microsoft SQL Server stand-in (SQLite " + SQLitePCL.raw.sqlite3_libversion().utf8_to_string() + ")");
+                    else if (k.Text.Equals("@@SPID", StringComparison.OrdinalIgnoreCase)) t[i] = new Tok(TokKind.Num, "51");
+                    continue;
+                }
+                if (k.Is("CURRENT_TIMESTAMP")) { t[i] = W(Now); continue; }
+                if (k.Kind == TokKind.Str && (k.Text.Equals("true", StringComparison.OrdinalIgnoreCase) || k.Text.Equals("false", StringComparison.OrdinalIgnoreCase)))
+                {
+                    Tok prev = i > 0 ? t[i - 1] : null;
+                    if ((prev != null && (prev.IsOp("=") || prev.IsOp("<>") || prev.IsOp("!="))) || (next != null && (next.IsOp("=") || next.IsOp("<>") || next.IsOp("!="))) || InValues(t, i))
+                        t[i] = new Tok(TokKind.Num, k.Text.Equals("true", StringComparison.OrdinalIgnoreCase) ? "1" : "0");
+                }
+            }
+            ConcatPlus(t, isTextName);
+            return t;
+        }
+
+        static bool IsHint(Tok t) => t.Is("NOLOCK") || t.Is("READPAST") || t.Is("UPDLOCK") || t.Is("ROWLOCK") || t.Is("HOLDLOCK") || t.Is("READUNCOMMITTED") || t.Is("TABLOCK") || t.Is("TABLOCKX") || t.Is("XLOCK") || t.Is("PAGLOCK") || t.Is("NOWAIT");
+
+        static bool InValues(List<Tok> t, int i)
+        {
+            Tok prev = i > 0 ? t[i - 1] : null;
+            if (prev == null || !(prev.IsOp(",") || prev.IsOp("("))) return false;
+            int depth = 0;
+            for (int j = i - 1; j >= 0; j--)
+            {
+                if (t[j].IsOp(")")) depth++;
+                else if (t[j].IsOp("(")) { if (depth == 0) return j > 0 && t[j - 1].Is("VALUES"); depth--; }
+            }
+            return false;
+        }
+
+        static int FindAtDepth(List<Tok> t, int from, int to, string op)
+        {
+            int depth = 0;
+            for (int j = from; j < to; j++)
+            {
+                if (t[j].IsOp("(")) depth++;
+                else if (t[j].IsOp(")")) depth--;
+                else if (depth == 0 && t[j].IsOp(op)) return j;
+            }
+            return -1;
+        }
+
+        /// <summary>Where the select that starts before index start ends: its closing paren, the end,
+        /// or a following UNION at its level.</summary>
+        static int ScopeEnd(List<Tok> t, int start)
+        {
+            int depth = 0;
+            for (int j = start; j < t.Count; j++)
+            {
+                if (t[j].IsOp("(")) depth++;
+                else if (t[j].IsOp(")")) { if (depth == 0) return j; depth--; }
+                else if (depth == 0 && (t[j].Is("UNION") || t[j].Is("EXCEPT") || t[j].Is("INTERSECT") || t[j].IsOp(";"))) return j;
+            }
+            return t.Count;
+        }
+
+        static readonly HashSet<string> TextFuncs = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        {
+            "tsql_left", "tsql_right", "substr", "ltrim", "rtrim", "trim", "upper", "lower", "replace", "tsql_datename", "tsql_str",
+            "tsql_space", "tsql_replicate", "tsql_newid", "char", "nchar"
+        };
+
+        /// <summary>'+' between text operands becomes '||'; a chain of '+' with any text operand is
+        /// all concatenation (T-SQL evaluates it left to right on text).</summary>
+        static void ConcatPlus(List<Tok> t, Func<string, bool?> isTextName)
+        {
+            var plus = new List<int>();
+            for (int i = 0; i < t.Count; i++) if (t[i].IsOp("+")) plus.Add(i);
+            if (plus.Count == 0) return;
+            var text = new HashSet<int>();
+            foreach (int p in plus)
+            {
+                if (IsTextOperand(t, LeftOperand(t, p), p - 1, isTextName) || IsTextOperand(t, p + 1, RightOperandEnd(t, p), isTextName))
+                    text.Add(p);
+            }
+            bool changed = true;
+            while (changed)
+            {
+                changed = false;
+                foreach (int p in plus)
+                {
+                    if (text.Contains(p)) continue;
+                    int re = RightOperandEnd(t, p);
+                    int ls = LeftOperand(t, p);
+                    if ((re + 1 < t.Count && text.Contains(re + 1)) || (ls - 1 >= 0 && text.Contains(ls - 1)))
+                    {
+                        text.Add(p);
+                        changed = true;
+                    }
+                }
+            }
+            foreach (int p in text) t[p] = O("||");
+        }
+
+        static int LeftOperand(List<Tok> t, int p)
+        {
+            int j = p - 1;
+            if (j < 0) return 0;
+            if (t[j].IsOp(")"))
+            {
+                int o = MatchBack(t, j);
+                if (o > 0 && t[o - 1].Kind == TokKind.Word && !IsKeyword(t[o - 1])) return o - 1;
+                return Math.Max(o, 0);
+            }
+            while (j >= 2 && t[j - 1].IsOp(".") && t[j - 2].IsName) j -= 2;
+            return j;
+        }
+
+        static int RightOperandEnd(List<Tok> t, int p)
+        {
+            int j = p + 1;
+            if (j >= t.Count) return t.Count - 1;
+            if (t[j].IsOp("(")) return Match(t, j);
+            if (t[j].Kind == TokKind.Word && j + 1 < t.Count && t[j + 1].IsOp("(")) return Match(t, j + 1);
+            while (j + 2 < t.Count && t[j + 1].IsOp(".") && t[j + 2].IsName) j += 2;
+            return j;
+        }
+
+        static bool IsKeyword(Tok t) => t.Is("IN") || t.Is("AS") || t.Is("AND") || t.Is("OR") || t.Is("NOT") || t.Is("EXISTS") || t.Is("SELECT") || t.Is("WHERE") || t.Is("THEN") || t.Is("ELSE") || t.Is("WHEN") || t.Is("ON") || t.Is("FROM");
+
+        static bool IsTextOperand(List<Tok> t, int s, int e, Func<string, bool?> isTextName)
+        {
+            if (s < 0 || s >= t.Count || e < s) return false;
+            var f = t[s];
+            if (f.Kind == TokKind.Str) return true;
+            if (f.Kind == TokKind.Num) return false;
+            if (f.Kind == TokKind.Var) return isTextName(f.Text) == true;
+            if (f.IsOp("("))
+            {
+                // (select col ...) or (expr)
+                if (s + 1 < t.Count && t[s + 1].Is("SELECT")) return IsTextOperand(t, s + 2, s + 2, isTextName);
+                return IsTextOperand(t, s + 1, s + 1, isTextName);
+            }
+            if (f.Kind == TokKind.Word && s + 1 < t.Count && t[s + 1].IsOp("("))
+            {
+                if (f.Is("tsql_convert") && s + 2 < t.Count && t[s + 2].Kind == TokKind.Str) return IsCharType(t[s + 2].Text);
+                if (f.Is("tsql_cast"))
+                {
+                    int close = Match(t, s + 1);
+                    return t[close - 1].Kind == TokKind.Str && IsCharType(t[close - 1].Text);
+                }
+                if (TextFuncs.Contains(f.Text)) return true;
+                if (f.Is("ifnull") || f.Is("coalesce")) return IsTextOperand(t, s + 2, s + 2, isTextName);
+                return false;
+            }
+            if (f.IsName)
+            {
+                int j = s;
+                while (j + 2 <= e && t[j + 1].IsOp(".")) j += 2;
+                return isTextName(t[j].Text) == true;
+            }
+            return false;
+        }
+
+        public static bool IsCharType(string type)
+        {
+            type = type.ToLowerInvariant();
+            return type.StartsWith("varchar") || type.StartsWith("nvarchar") || type.StartsWith("char") || type.StartsWith("nchar") || type.StartsWith("text") || type.StartsWith("ntext") || type.StartsWith("sysname");
+        }
+
+        // ---------------------------------------------------------------- DDL
+
+        /// <summary>Maps a T-SQL column type to a SQLite type name that keeps the T-SQL name (read back
+        /// as the column's declared type) and gives SQLite the storage it needs.</summary>
+        public static string MapType(string name, string args)
+        {
+            string n = name.ToLowerInvariant();
+            args = args ?? "";
+            if (args.Equals("(max)", StringComparison.OrdinalIgnoreCase)) args = "(-1)";
+            switch (n)
+            {
+                case "int": case "integer": case "smallint": case "tinyint": case "bigint":
+                    return n;
+                case "bit":
+                    return "bit";
+                case "decimal": case "numeric": case "money": case "smallmoney":
+                    return n + " real" + args;
+                case "float": case "real":
+                    return "float";
+                case "datetime": case "smalldatetime": case "date": case "datetime2": case "datetimeoffset": case "time":
+                    return n + " text";
+                case "char": case "nchar": case "varchar": case "nvarchar": case "text": case "ntext": case "sysname": case "xml":
+                    return n + args + " COLLATE NOCASE";
+                case "uniqueidentifier":
+                    return "uniqueidentifier text COLLATE NOCASE";
+                case "image": case "varbinary": case "binary": case "timestamp": case "rowversion":
+                    return n + " blob" + args;
+                default:
+                    return name + args;
+            }
+        }
+
+        /// <summary>CREATE TABLE in T-SQL → SQLite: types mapped, IDENTITY as INTEGER PRIMARY KEY
+        /// AUTOINCREMENT, storage options dropped.</summary>
+        public static string TranslateCreateTable(List<Tok> t, Func<string, bool?> isTextName)
+        {
+            int open = -1;
+            for (int i = 0; i < t.Count; i++) if (t[i].IsOp("(")) { open = i; break; }
+            if (open < 0) throw new SqlError(102, "Incorrect syntax near '" + t[t.Count - 1].Text + "'.");
+            int close = Match(t, open);
+            var head = t.GetRange(0, open);
+            // CREATE TABLE dbo.x -> CREATE TABLE x
+            head = TranslateExpr(head, isTextName);
+            if (head.Count >= 3 && head[2].Kind == TokKind.Word && head[2].Text.StartsWith("#")) head.Insert(1, W("TEMP"));
+            var parts = new List<List<Tok>>();
+            var cur = new List<Tok>();
+            int depth = 0;
+            for (int i = open + 1; i < close; i++)
+            {
+                if (t[i].IsOp("(")) depth++;
+                else if (t[i].IsOp(")")) depth--;
+                if (depth == 0 && t[i].IsOp(",")) { parts.Add(cur); cur = new List<Tok>(); continue; }
+                cur.Add(t[i]);
+            }
+            if (cur.Count > 0) parts.Add(cur);
+
+            string identityCol = null;
+            var cols = new List<string>();
+            var constraints = new List<List<Tok>>();
+            foreach (var p in parts)
+            {
+                if (p.Count == 0) continue;
+                var f = p[0];
+                if (f.Is("CONSTRAINT") || f.Is("PRIMARY") || f.Is("UNIQUE") || f.Is("FOREIGN") || f.Is("CHECK") || f.Is("INDEX"))
+                {
+                    constraints.Add(p);
+                    continue;
+                }
+                string col = TranslateColumn(p, isTextName, out bool identity);
+                if (identity) identityCol = p[0].Text;
+                cols.Add(col);
+            }
+            foreach (var c in constraints)
+            {
+                var ct = CleanConstraint(c);
+                if (ct.Count == 0) continue;
+                if (identityCol != null && ct.Any(x => x.Is("PRIMARY")))
+                {
+                    // the identity column already is the key; another key stays unique
+                    var names = ct.SkipWhile(x => !x.IsOp("(")).Where(x => x.IsName).Select(x => x.Text).ToList();
+                    if (names.Count == 1 && names[0].Equals(identityCol, StringComparison.OrdinalIgnoreCase)) continue;
+                    int pk = ct.FindIndex(x => x.Is("PRIMARY"));
+                    ct[pk] = W("UNIQUE");
+                    ct.RemoveAt(pk + 1);
+                }
+                if (ct.Count > 0 && ct[0].Is("INDEX")) continue;
+                cols.Add(Join(TranslateExpr(ct, isTextName)));
+            }
+            return Join(head) + " (" + string.Join(", ", cols) + ")";
+        }
+
+        static List<Tok> CleanConstraint(List<Tok> c)
+        {
+            var r = new List<Tok>();
+            for (int i = 0; i < c.Count; i++)
+            {
+                if (c[i].Is("CLUSTERED") || c[i].Is("NONCLUSTERED")) continue;
+                if (c[i].Is("WITH") && i + 1 < c.Count && c[i + 1].IsOp("(")) { i = Match(c, i + 1); continue; }
+                if (c[i].Is("ON") && i + 1 < c.Count && c[i + 1].IsName && !(c[i + 1].Is("DELETE") || c[i + 1].Is("UPDATE"))) { i++; continue; }
+                if (c[i].Is("NOT") && i + 2 < c.Count && c[i + 1].Is("FOR") && c[i + 2].Is("REPLICATION")) { i += 2; continue; }
+                r.Add(c[i]);
+            }
+            return r;
+        }
+
+        public static string TranslateColumn(List<Tok> p, Func<string, bool?> isTextName, out bool identity)
+        {
+            identity = false;
+            var name = p[0];
+            int i = 1;
+            string typeName = "", args = "";
+            if (i < p.Count && p[i].IsName && !IsColumnKeyword(p[i]))
+            {
+                typeName = p[i].Text;
+                i++;
+                if (i < p.Count && p[i].IsOp("("))
+                {
+                    int c = Match(p, i);
+                    args = "(" + string.Join(",", p.GetRange(i + 1, c - i - 1).Where(x => !x.IsOp(",")).Select(x => x.Text)) + ")";
+                    i = c + 1;
+                }
+            }
+            var rest = new List<Tok>();
+            for (; i < p.Count; i++)
+            {
+                var k = p[i];
+                if (k.Is("IDENTITY"))
+                {
+                    identity = true;
+                    if (i + 1 < p.Count && p[i + 1].IsOp("(")) i = Match(p, i + 1);
+                    continue;
+                }
+                if (k.Is("CLUSTERED") || k.Is("NONCLUSTERED") || k.Is("ROWGUIDCOL") || k.Is("SPARSE")) continue;
+                if (k.Is("NOT") && i + 2 < p.Count && p[i + 1].Is("FOR") && p[i + 2].Is("REPLICATION")) { i += 2; continue; }
+                if (k.Is("COLLATE") && i + 1 < p.Count) { i++; continue; }
+                if (k.Is("DEFAULT") && i + 1 < p.Count && !p[i + 1].IsOp("("))
+                {
+                    // DEFAULT getdate() / DEFAULT 'x': SQLite wants an expression in parentheses
+                    int e = i + 1;
+                    if (p[e].Kind == TokKind.Word && e + 1 < p.Count && p[e + 1].IsOp("(")) e = Match(p, e + 1);
+                    else if ((p[e].IsOp("-") || p[e].IsOp("+")) && e + 1 < p.Count) e++;
+                    rest.Add(k);
+                    rest.Add(O("("));
+                    rest.AddRange(p.GetRange(i + 1, e - i));
+                    rest.Add(O(")"));
+                    i = e;
+                    continue;
+                }
+                rest.Add(k);
+            }
+            rest = TranslateExpr(rest, isTextName);
+            if (identity)
+            {
+                rest.RemoveAll(x => x.Is("NULL") || x.Is("NOT"));
+                int pk = rest.FindIndex(x => x.Is("PRIMARY"));
+                if (pk >= 0) rest.RemoveRange(pk, 2);
+                return name.Emit() + " INTEGER PRIMARY KEY AUTOINCREMENT " + Join(rest);
+            }
+            string type = typeName.Length == 0 ? "" : MapType(typeName, args);
+            return (name.Emit() + " " + type + " " + Join(rest)).Trim();
+        }
+
+        static bool IsColumnKeyword(Tok t) => t.Is("NOT") || t.Is("NULL") || t.Is("PRIMARY") || t.Is("DEFAULT") || t.Is("IDENTITY") || t.Is("CONSTRAINT") || t.Is("UNIQUE") || t.Is("REFERENCES") || t.Is("CHECK");
+    }
+}
