@@ -22,4 +22,38 @@ public struct AccountInfo
     public string Type;
 
     public string Size;
+
+    public string Remarks;
+
+    public string Mobile;
+
+    public string Details;
+
+    public string Key;
+
+    public double Price;
+
+    public int CustomerId;
+
+    public double Quantity;
+
+    public double Tax;
+
+    public double Cost;
+
+    public string Note;
+
+    public string Location;
+
+    public int RecordId;
+
+    public int AccountId;
+
+    public string Item;
+
+    public int Count;
+
+    public double Discount;
+
+    public string Gift;
 }

@@ -1,3 +1,4 @@
+using Dorberel_Pro_4._7.Reports.Receipts;
 /// <summary>
 /// Builds the related report's SQL the same way as ReportQueryBuilder, with its own date, owner,
 /// category and code fragments. Branch and store use the same fragments as there. All methods share
@@ -38,9 +39,9 @@ internal sealed class AltReportQueryBuilder {
             condition = string.Concat((object)condition, (object)ResourceStrings.Lookup(507000784), (object)branchId);
         }
         if (storeId > 0) {
-            // UseBravoReport picks the store clause, and only the non-Bravo form adds the closing
+            // ShowQrCode picks the store clause, and only the non-Bravo form adds the closing
             // 507000367 fragment.
-            if (ConfigLoader.Options.UseBravoReport) condition = string.Concat((object)condition, (object)ResourceStrings.Lookup(507000779), (object)storeId); else condition = string.Concat(new object[]{condition, ResourceStrings.Lookup(507000804), storeId, ResourceStrings.Lookup(507000367)});
+            if (ConfigLoader.Options.ShowQrCode) condition = string.Concat((object)condition, (object)ResourceStrings.Lookup(507000779), (object)storeId); else condition = string.Concat(new object[]{condition, ResourceStrings.Lookup(507000804), storeId, ResourceStrings.Lookup(507000367)});
         }
         // A null code passes this check as well and is spliced as empty text, so a filter with an
         // empty code value is added. Quotes in code are doubled before splicing.
@@ -121,7 +122,7 @@ internal sealed class AltReportQueryBuilder {
             condition = string.Concat((object)condition, (object)ResourceStrings.Lookup(507000784), (object)branchId);
         }
         if (storeId > 0) {
-            if (ConfigLoader.Options.UseBravoReport) condition = string.Concat((object)condition, (object)ResourceStrings.Lookup(507000779), (object)storeId); else condition = string.Concat(new object[]{condition, ResourceStrings.Lookup(507000804), storeId, ResourceStrings.Lookup(507000367)});
+            if (ConfigLoader.Options.ShowQrCode) condition = string.Concat((object)condition, (object)ResourceStrings.Lookup(507000779), (object)storeId); else condition = string.Concat(new object[]{condition, ResourceStrings.Lookup(507000804), storeId, ResourceStrings.Lookup(507000367)});
         }
         if (code != string.Empty) condition = condition + ResourceStrings.Lookup(507020346) + (code ?? string.Empty).Replace("'", "''") + ResourceStrings.Lookup(507000367);
         string sql = string.Empty;
@@ -173,9 +174,9 @@ internal sealed class AltReportQueryBuilder {
         this.data.Command.CommandText = sql;
         this.data.Adapter.SelectCommand = this.data.Command;
         CrystalDecisions.CrystalReports.Engine.ReportClass report;
-        // The report class depends on UseBravoReport, and the table names filled below must exist
+        // The report class depends on ShowQrCode, and the table names filled below must exist
         // in it.
-        if (ConfigLoader.Options.UseBravoReport) report = new ReportDocumentBravo(); else report = new AlternateReport2();
+        if (ConfigLoader.Options.ShowQrCode) report = new ReportDocumentBravo(); else report = new AlternateReport2();
         System.Data.DataSet dataSet = new System.Data.DataSet();
         // The main rows must be filled before GetAltReportTotals replaces the command text and
         // parameters.
@@ -207,11 +208,11 @@ internal sealed class AltReportQueryBuilder {
         this.data.Command.Parameters.Clear();
         sql = ResourceStrings.Lookup(507000885);
         // This lookup filters by store under both report classes and by branch only without
-        // UseBravoReport; the following lookup does the opposite.
+        // ShowQrCode; the following lookup does the opposite.
         if (storeId > 0) {
             sql = string.Concat((object)sql, (object)ResourceStrings.Lookup(507000873), (object)storeId);
         }
-        if (branchId > 0 && !ConfigLoader.Options.UseBravoReport) {
+        if (branchId > 0 && !ConfigLoader.Options.ShowQrCode) {
             sql = string.Concat(new object[]{sql, ResourceStrings.Lookup(507000897), branchId, ResourceStrings.Lookup(507000367)});
         }
         this.data.Command.CommandText = sql;
@@ -219,7 +220,7 @@ internal sealed class AltReportQueryBuilder {
         this.data.Adapter.Fill(dataSet, ResourceStrings.Lookup(507000968));
         ((CrystalDecisions.CrystalReports.Engine.ReportDocument)report).Database.Tables[ResourceStrings.Lookup(507000968)].SetDataSource(dataSet.Tables[ResourceStrings.Lookup(507000968)]);
         sql = ResourceStrings.Lookup(507001018);
-        if (storeId > 0 && !ConfigLoader.Options.UseBravoReport) {
+        if (storeId > 0 && !ConfigLoader.Options.ShowQrCode) {
             sql = string.Concat((object)sql, (object)ResourceStrings.Lookup(507000873), (object)storeId);
         }
         if (branchId > 0) {
@@ -259,7 +260,7 @@ internal sealed class AltReportQueryBuilder {
             extraCondition = string.Concat((object)extraCondition, (object)ResourceStrings.Lookup(507000784), (object)branchId);
         }
         if (storeId > 0) {
-            if (ConfigLoader.Options.UseBravoReport) extraCondition = string.Concat((object)extraCondition, (object)ResourceStrings.Lookup(507000779), (object)storeId); else extraCondition = string.Concat(new object[]{extraCondition, ResourceStrings.Lookup(507000804), storeId, ResourceStrings.Lookup(507000367)});
+            if (ConfigLoader.Options.ShowQrCode) extraCondition = string.Concat((object)extraCondition, (object)ResourceStrings.Lookup(507000779), (object)storeId); else extraCondition = string.Concat(new object[]{extraCondition, ResourceStrings.Lookup(507000804), storeId, ResourceStrings.Lookup(507000367)});
         }
         if (code != string.Empty) extraCondition = extraCondition + ResourceStrings.Lookup(507020346) + (code ?? string.Empty).Replace("'", "''") + ResourceStrings.Lookup(507000367);
         string sql = ResourceStrings.Lookup(507022116);

@@ -30,4 +30,12 @@ public struct AmountTotals
 	public double Weight;
 
 	public double Volume;
+
+	public int Number;
+
+	public string Office;
+
+	public string Fax;
+
+	public string Address2;
 }

@@ -13,8 +13,8 @@ internal sealed class AppState {
 
     /// <summary>
     /// The position in this array is the key's identity. SaveSettings stores values[i] under
-    /// SettingKeys[i], and LoadSettings reads SettingKeys[n] into the n-th field of ReportSettings. Inserting or reordering
-    /// entries moves every later setting to a different stored key. There are 114 entries, indexes
+    /// SettingKeys[i], and LoadSettings reads SettingKeys[n] into the n-th field of ReportSettings.
+    /// Inserting or reordering entries moves every later setting to a different stored key. There are 114 entries, indexes
     /// 0 to 113.
     /// </summary>
     public static string[] SettingKeys = {

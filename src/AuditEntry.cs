@@ -10,4 +10,10 @@ public struct AuditEntry
 	public int Count;
 
 	public string Name;
+
+	public int RecordId;
+
+	public int ActionType;
+
+	public string Description;
 }

@@ -18,4 +18,16 @@ public struct BalanceInfo
     public string Note;
 
     public bool IsActive;
+
+    public string Description;
+
+    public string Text;
+
+    public string Details;
+
+    public double ListPrice;
+
+    public string BranchCode;
+
+    public int AccountType;
 }

@@ -34,4 +34,22 @@ public struct BalanceResult
 	public double Weight;
 
 	public bool IsTaxable;
+
+	public bool TaxExempt;
+
+	public int Number;
+
+	public string Office;
+
+	public string Fax;
+
+	public string Address2;
+
+	public string TypeCode;
+
+	public int AccountId;
+
+	public double Debit;
+
+	public double Credit;
 }

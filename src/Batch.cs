@@ -35,4 +35,28 @@ public struct Batch
     public double Remaining;
 
     public string Note;
+
+    public int actCode;
+
+    public double actGold;
+
+    public double actBaseamt;
+
+    public int Transtype;
+
+    public int ActVoucherNo;
+
+    public int Number;
+
+    public double ActAmount;
+
+    public string UserId;
+
+    public int AccountId;
+
+    public double Charges;
+
+    public double Net;
+
+    public int CompanyID;
 }

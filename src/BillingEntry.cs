@@ -24,4 +24,26 @@ public struct BillingEntry
     public bool IsReturned;
 
     public double Total;
+
+    public int EntryType;
+
+    public double Amount;
+
+    public string Notes;
+
+    public int CustomerId;
+
+    public int CardReference;
+
+    public int ClientId;
+
+    public string Description;
+
+    public int OwnerId;
+
+    public bool IsSettlement;
+
+    public bool IsCreditCard;
+
+    public double PaidAmount;
 }

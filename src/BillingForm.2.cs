@@ -24,7 +24,7 @@ public sealed partial class BillingForm : Form
         double quantity = 0;
         double.TryParse(basePriceBox.Text.ToString(), out quantity);
         double bonus = 0;
-        double.TryParse(adjustmentBox.Text.ToString(), out bonus);
+        double.TryParse(expenseBox.Text.ToString(), out bonus);
         double discount = 0;
         double.TryParse(discountAmountBox.Text.ToString(), out discount);
 
@@ -58,14 +58,14 @@ public sealed partial class BillingForm : Form
                 // Adjustment is base / 100 * percent. Base 250 at 12 percent gives 30. Percent is
                 // capped at 100, so the adjustment never exceeds the base.
                 double bonus = Math.Round((quantity / 100) * perc, 2);
-                adjustmentBox.Text = bonus.ToString();
+                expenseBox.Text = bonus.ToString();
                 // Replacing Text puts the caret at the start; moving it to the end lets typing
                 // continue after the cap rewrites the box.
                 discountNoteBox.SelectionStart = discountNoteBox.Text.Length;
             }
             else
             {
-                adjustmentBox.Text = "0.00";
+                expenseBox.Text = "0.00";
                 discountNoteBox.Text = "0.00";
             }
         }
@@ -77,7 +77,7 @@ public sealed partial class BillingForm : Form
     /// </summary>
     private void OnExpenseAmountChanged(object sender, EventArgs e)
     {
-        if (adjustmentBox.Focused)
+        if (expenseBox.Focused)
         {
             UpdateRatios();
         }
@@ -120,9 +120,9 @@ public sealed partial class BillingForm : Form
             // The branch filter applies only when the box is ticked and a branch is chosen;
             // otherwise the products are not limited by branch.
             if (filterByBranchCheck.Checked && branchCodeBox.SelectedIndex != -1)
-                tbld = tbl.ytk((int.Parse(customerCodeCombo.SelectedItem.ToString())), (int.Parse(branchCodeBox.Text.ToString())));
+                tbld = tbl.LoadDataSetPage((int.Parse(customerCodeCombo.SelectedItem.ToString())), (int.Parse(branchCodeBox.Text.ToString())));
             else
-                tbld = tbl.ytc((int.Parse(customerCodeCombo.SelectedItem.ToString())));
+                tbld = tbl.LoadDataSetById((int.Parse(customerCodeCombo.SelectedItem.ToString())));
 
             productCombo.DataSource = tbld.Tables[0];
             productCombo.DisplayMember = "psw1";
@@ -141,7 +141,7 @@ public sealed partial class BillingForm : Form
         customerCodeCombo.Items.Clear();
 
         CategoryRepository temp = new CategoryRepository();
-        CategoryRow[] rows = temp.yuz(categoryId);
+        CategoryRow[] rows = temp.GetActivePages(categoryId);
 
         foreach (CategoryRow row in rows)
         {
@@ -295,7 +295,7 @@ public sealed partial class BillingForm : Form
 
                             idinvo = new Invoice();
                             // Defaults for an immediate sale. The deferred branch below replaces
-                            // vqp, and the keep-list-price case also replaces vqo and sets vqr.
+                            // Month, and the keep-list-price case also replaces Year and sets Hour.
                             idinvo.Year = 2;
                             idinvo.Month = 1;
                             idinvo.Minute = ItemGateway.GetMode();
@@ -322,7 +322,7 @@ public sealed partial class BillingForm : Form
 
                                 if (keepListPriceCheck.Checked)
                                 {
-                                    // vqr stays 0 when the region box has no numeric code.
+                                    // Hour stays 0 when the region box has no numeric code.
                                     int.TryParse(regionCodeBox.Text.ToString(), out idinvo.Hour);
                                     idinvo.Year = 3;
                                 }
@@ -333,7 +333,7 @@ public sealed partial class BillingForm : Form
                             }
 
                             double.TryParse(discountAmountBox.Text.ToString(), out idinvo.Debit);
-                            double.TryParse(adjustmentBox.Text.ToString(), out idinvo.Credit);
+                            double.TryParse(expenseBox.Text.ToString(), out idinvo.Credit);
                             // Unlike the fields above, this uses double.Parse, so changeBox must
                             // hold a number at this point.
                             idinvo.Balance = double.Parse(changeBox.Text.ToString());
@@ -349,7 +349,7 @@ public sealed partial class BillingForm : Form
                             {
                                 this.Cursor = Cursors.WaitCursor;
 
-                                int savedId = temp.tby(idinvo, items);
+                                int savedId = temp.InsertRecord(idinvo, items);
 
                                 // ResetForm closes the form when autoLoadEnabled is false, and the
                                 // lines after it still run.
@@ -375,7 +375,7 @@ public sealed partial class BillingForm : Form
     private void RecalcRowShares()
     {
         double cost = 0;
-        double.TryParse(adjustmentBox.Text.ToString(), out cost);
+        double.TryParse(expenseBox.Text.ToString(), out cost);
 
         double bonus = 0;
         double.TryParse(discountAmountBox.Text.ToString(), out bonus);
@@ -460,7 +460,7 @@ public sealed partial class BillingForm : Form
 
         discountAmountBox.ResetText();
 
-        adjustmentBox.ResetText();
+        expenseBox.ResetText();
 
         discountNoteBox.ResetText();
 
@@ -510,10 +510,10 @@ public sealed partial class BillingForm : Form
         ApprovalService temp = new ApprovalService();
 
         dateSummaryGrid.Visible = false;
-        dateSummaryGrid.DataSource = temp.ywv(-1).Tables[0];
+        dateSummaryGrid.DataSource = temp.LoadRecordSet(-1).Tables[0];
         dateSummaryGrid.Visible = true;
 
-        dateDetailGrid.DataSource = temp.ywp(-1).Tables[0];
+        dateDetailGrid.DataSource = temp.LoadRecordDetails(-1).Tables[0];
 
         RecordRepository11 temp2 = new RecordRepository11();
 
@@ -627,7 +627,7 @@ public sealed partial class BillingForm : Form
     private void PostDataSave(object sender, EventArgs e)
     {
         ApprovalService temp = new ApprovalService();
-        temp.tby();
+        temp.RebuildAll();
     }
 
     private void OnSearchByIdClick(object sender, EventArgs e)
@@ -645,7 +645,7 @@ public sealed partial class BillingForm : Form
 
             ApprovalService temp = new ApprovalService();
 
-            dateSummaryGrid.DataSource = temp.ywt(nn).Tables[0];
+            dateSummaryGrid.DataSource = temp.LoadSummarySet(nn).Tables[0];
             dateSummaryGrid.Visible = true;
         }
     }
@@ -665,7 +665,7 @@ public sealed partial class BillingForm : Form
 
             ApprovalService temp = new ApprovalService();
 
-            dateSummaryGrid.DataSource = temp.ywv(nn).Tables[0];
+            dateSummaryGrid.DataSource = temp.LoadRecordSet(nn).Tables[0];
             dateSummaryGrid.Visible = true;
         }
     }
@@ -696,7 +696,7 @@ public sealed partial class BillingForm : Form
                     repository = new SaleRepository2();
 
                     Invoice temp = repository.LoadInvoiceFull(invoiceId);
-                    // The page counter starts at vrc, and GoToNextPage stops there. The other
+                    // The page counter starts at WarehouseId, and GoToNextPage stops there. The other
                     // paging button is enabled only when a lower page exists.
                     retryCount = temp.WarehouseId;
                     variantKeyLabel.Text = temp.WarehouseId.ToString();
@@ -719,13 +719,13 @@ public sealed partial class BillingForm : Form
 
                 // The checks are tried in order and the first match wins. An invoice that passes
                 // ywg or tcd never reaches the ywk confirmation.
-                if (service.ywg(returnId) || service.tcd(returnId))
+                if (service.HasPendingRows(returnId) || service.HasFlaggedRows(returnId))
                 {
                     CustomerForm temp = new CustomerForm(returnId);
                     temp.ShowDialog();
                 }
                 else
-                    if (service.ywk(returnId))
+                    if (service.HasArchivedRows(returnId))
                 {
                     DialogResult answer = MessageBox.Show("لا توجد أى مرتجعات متعلقه بهذه الفاتورة. عند اعادة الفاتورة سيتم اعتبار فاتورتك مرتجع و الفاتورة الأصلية فاتورة. هل تود الأعادة أم الألغاء؟", "عفوا", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (answer == DialogResult.Yes)
@@ -735,9 +735,9 @@ public sealed partial class BillingForm : Form
                     }
                 }
                 else
-                    if (service.tca(returnId) || service.tcc(returnId))
+                    if (service.HasActiveRows(returnId) || service.HasClosedRows(returnId))
                 {
-                    ReceiptForm temp = new ReceiptForm(returnId);
+                    SaleEntryForm temp = new SaleEntryForm(returnId);
                     temp.ShowDialog();
                 }
                 else
@@ -754,13 +754,13 @@ public sealed partial class BillingForm : Form
 
         // This condition also appears in GoToPreviousPage and GoToNextPage. Changing one means
         // changing all three, or the grid will show different data for the same invoice.
-        if (temp.ywg(invoiceId) || temp.tcd(invoiceId) || temp.ywk(invoiceId))
+        if (temp.HasPendingRows(invoiceId) || temp.HasFlaggedRows(invoiceId) || temp.HasArchivedRows(invoiceId))
         {
-            dateDetailGrid.DataSource = temp.ywp(invoiceId).Tables[0];
+            dateDetailGrid.DataSource = temp.LoadRecordDetails(invoiceId).Tables[0];
         }
         else
         {
-            dateDetailGrid.DataSource = temp.ywr(invoiceId).Tables[0];
+            dateDetailGrid.DataSource = temp.LoadRecordStatusDetails(invoiceId).Tables[0];
         }
 
         ReportDataAccess4 temp3 = new ReportDataAccess4();
@@ -820,7 +820,7 @@ public sealed partial class BillingForm : Form
             // both on the same index.
             entry.Id = int.Parse(typeCodeBox.Text.ToString());
             entry.Name = typeSearchBox.Text.ToString();
-            // tel stays 0 when no product code is loaded.
+            // Count stays 0 when no product code is loaded.
             int.TryParse(productCodeBox.Text.ToString(), out entry.Count);
 
             RecordRepository11 repository = new RecordRepository11();
@@ -975,7 +975,7 @@ public sealed partial class BillingForm : Form
             if (accountId != 0)
             {
                 AccountService service = new AccountService();
-                AccountInfo account = service.yqt(accountId);
+                AccountInfo account = service.GetItem(accountId);
 
                 RecordRepository4 repository = new RecordRepository4();
 
@@ -1218,7 +1218,7 @@ public sealed partial class BillingForm : Form
 
         string name = string.Empty;
 
-        int accountId = service.pov(caller, out name);
+        int accountId = service.GetIdByCode(caller, out name);
 
         PushRecentCall(caller, name);
 
@@ -1252,7 +1252,7 @@ public sealed partial class BillingForm : Form
 
                 // skt is static and is read after the picker closes. A value of 0 or less means
                 // nothing was chosen.
-                int selectedId = ItemPickerDialog.skt;
+                int selectedId = ItemPickerDialog.Result;
                 if (selectedId > 0)
                 {
                     ReloadAfterSave(selectedId);
@@ -1313,7 +1313,7 @@ public sealed partial class BillingForm : Form
         {
             // loadedItems must be in the same order as unitCodeBox for this index to pick the
             // right item.
-            quantityBox.Text = loadedItems[unitCodeBox.SelectedIndex].Quantity.ToString();
+            quantityBox.Text = loadedItems[unitCodeBox.SelectedIndex].Price.ToString();
             UpdateLineTotal();
         }
     }
@@ -1347,11 +1347,11 @@ public sealed partial class BillingForm : Form
 
         ApprovalService service = new ApprovalService();
 
-        if (service.tca(ID) || service.tcc(ID))
+        if (service.HasActiveRows(ID) || service.HasClosedRows(ID))
         {
             // Allowed only for tca or tcc invoices. It records the text passed to tca against the
             // invoice.
-            service.tca(ID, "محذوفة");
+            service.RenameRecord(ID, "محذوفة");
             MessageBox.Show("تم تسجيل الفاتورة بنجاح");
         }
         else
@@ -1376,9 +1376,9 @@ public sealed partial class BillingForm : Form
         {
             ApprovalService service = new ApprovalService();
             // Notes accept ywg invoices as well as the two kinds DeleteCustomer allows.
-            if (service.ywg(ID) || service.tca(ID) || service.tcc(ID))
+            if (service.HasPendingRows(ID) || service.HasActiveRows(ID) || service.HasClosedRows(ID))
             {
-                service.tca(ID, historyFilterBox.Text.ToString());
+                service.RenameRecord(ID, historyFilterBox.Text.ToString());
 
                 historyFilterBox.ResetText();
                 MessageBox.Show("تم تسجيل الفاتورة بنجاح");
@@ -1451,9 +1451,9 @@ public sealed partial class BillingForm : Form
 
         ApprovalService temp = new ApprovalService();
 
-        if (temp.ywg(eventSequence) || temp.tcd(eventSequence) || temp.ywk(eventSequence))
+        if (temp.HasPendingRows(eventSequence) || temp.HasFlaggedRows(eventSequence) || temp.HasArchivedRows(eventSequence))
         {
-            dateDetailGrid.DataSource = temp.ywp(eventSequence).Tables[0];
+            dateDetailGrid.DataSource = temp.LoadRecordDetails(eventSequence).Tables[0];
         }
         else
         {
@@ -1483,9 +1483,9 @@ public sealed partial class BillingForm : Form
 
         ApprovalService temp = new ApprovalService();
 
-        if (temp.ywg(eventSequence) || temp.tcd(eventSequence) || temp.ywk(eventSequence))
+        if (temp.HasPendingRows(eventSequence) || temp.HasFlaggedRows(eventSequence) || temp.HasArchivedRows(eventSequence))
         {
-            dateDetailGrid.DataSource = temp.ywp(eventSequence).Tables[0];
+            dateDetailGrid.DataSource = temp.LoadRecordDetails(eventSequence).Tables[0];
         }
         else
         {

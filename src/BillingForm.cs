@@ -93,6 +93,7 @@ public sealed partial class BillingForm : Form
     private System.Windows.Forms.TextBox discountAmountBox;
     private System.Windows.Forms.Label discountAmountLabel;
     private System.Windows.Forms.TextBox discountNoteBox;
+    private System.Windows.Forms.TextBox expenseBox;
     private System.Windows.Forms.Label discountNoteLabel;
     private System.Windows.Forms.TextBox paidBox;
     private System.Windows.Forms.Label paidLabel;
@@ -358,7 +359,7 @@ public sealed partial class BillingForm : Form
             branchCodeBox.Items.Add(record.Code);
         }
         lookupProvider = new LookupProvider();
-        lookupItems = lookupProvider.GetItems();
+        lookupItems = lookupProvider.GetPages();
         foreach (LookupItem item in lookupItems)
         {
             warehouseCodeBox.Items.Add(item.Name);
@@ -495,7 +496,7 @@ public sealed partial class BillingForm : Form
     {
         ItemPickerDialog picker = new ItemPickerDialog(new int[0]);
         picker.ShowDialog();
-        int selectedId = ItemPickerDialog.SelectedId;
+        int selectedId = ItemPickerDialog.Result;
         if (selectedId > 0)
         {
             ReloadAfterSave(selectedId);
@@ -524,30 +525,30 @@ public sealed partial class BillingForm : Form
     void LoadProductByCode(int code)
     {
         AccountService service = new AccountService();
-        ProductInfo product = service.GetProduct(code);
-        if (product.Accounts.Length == 0)
+        ProductInfo product = service.GetVisit(code);
+        if (product.Children.Length == 0)
         {
             productCodeBox.Text = code.ToString();
             SearchByCodeField();
         }
-        else if (product.Accounts.Length > 1)
+        else if (product.Children.Length > 1)
         {
             SelectionDialog dialog = new SelectionDialog(code);
             dialog.ShowDialog();
-            int selectedId = SelectionDialog.SelectedId;
+            int selectedId = SelectionDialog.SelectedPageId;
             // If the picked id matches none of the accounts, SelectedAccount keeps whatever value
             // it already had.
-            foreach (AccountInfo account in product.Accounts)
+            foreach (AccountInfo account in product.Children)
             {
                 if (account.Id == selectedId)
                 {
-                    product.SelectedAccount = account;
+                    product.Parent = account;
                 }
             }
         }
         else
         {
-            product.SelectedAccount = product.Accounts[0];
+            product.Parent = product.Children[0];
         }
         ShowProductInfo(product);
     }
@@ -561,8 +562,8 @@ public sealed partial class BillingForm : Form
         priceBox.Text = product.Price.ToString();
         noteBox.Text = product.Note.ToString();
         // Variant details are filled in only when the selected account has a positive id.
-        if (product.SelectedAccount.Id > 0)
-            ShowVariantInfo(product.SelectedAccount);
+        if (product.Parent.Id > 0)
+            ShowVariantInfo(product.Parent);
     }
 
     void ShowVariantInfo(AccountInfo account)
@@ -603,12 +604,12 @@ public sealed partial class BillingForm : Form
     {
         ItemPickerDialog picker = new ItemPickerDialog(id, true, new int[0]);
         picker.ShowDialog();
-        int selectedId = ItemPickerDialog.SelectedId;
+        int selectedId = ItemPickerDialog.Result;
         if (selectedId > 0)
         {
             ResetInputs();
             AccountService service = new AccountService();
-            AccountInfo account = service.GetAccount(selectedId);
+            AccountInfo account = service.GetItem(selectedId);
             ShowVariantInfo(account);
         }
     }
@@ -677,11 +678,11 @@ public sealed partial class BillingForm : Form
         {
             PriceCalculator calculator = new PriceCalculator();
             int itemId = selectedCategoryId;
-            ItemInfo itemInfo = calculator.GetItem(itemId);
+            ItemInfo itemInfo = calculator.LoadProduct(itemId);
             unitNameBox.Items.Clear();
             unitCodeBox.Items.Clear();
             quantityBox.ResetText();
-            loadedItems = itemInfo.Details;
+            loadedItems = itemInfo.Items;
             foreach (EntryDetail itm in loadedItems)
             {
                 unitNameBox.Items.Add(itm.Name);
@@ -903,7 +904,7 @@ public sealed partial class BillingForm : Form
                 System.Console.Beep();
                 searchBox.ResetText();
                 PriceCalculator calculator = new PriceCalculator();
-                DataSet objDS = calculator.GetItemsById(intItemId);
+                DataSet objDS = calculator.LoadProductDataSet(intItemId);
                 productCombo.DataSource = objDS.Tables[0];
                 productCombo.DisplayMember = ResourceStrings.Lookup(507018572);
                 productCombo.ValueMember = ResourceStrings.Lookup(507018536);
@@ -969,9 +970,9 @@ public sealed partial class BillingForm : Form
         PriceCalculator calculator = new PriceCalculator();
         DataSet objDS;
         if (filterByBranchCheck.Checked && branchCodeBox.SelectedIndex != -1)
-            objDS = calculator.SearchByNameInBranch(name, int.Parse(branchCodeBox.Text.ToString()));
+            objDS = calculator.LoadDataSetByNameAndPage(name, int.Parse(branchCodeBox.Text.ToString()));
         else
-            objDS = calculator.SearchByName(name);
+            objDS = calculator.LoadDataSetByName(name);
         productCombo.DataSource = objDS.Tables[0];
         productCombo.DataSource = objDS.Tables[0];
         // The product combo shows one column and yields another as SelectedValue, which

@@ -12,4 +12,10 @@ public struct BookEntry
     public string Note;
 
     public bool IsActive;
+
+    public int Code;
+
+    public string Group;
+
+    public bool IsArchived;
 }

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.IO;
+using Dorberel_Pro_4._7;
 
 /// <summary>
 /// Hosts three print documents that share the bill fields: pd1 draws the invoice, pd2 the item list
@@ -162,7 +163,7 @@ public sealed class BookingSaver : Form
 
         e.Graphics.DrawString(ResourceStrings.Lookup(507049946), cairo8MR, Brushes.Black, 265, rowCounter, drawFormat1);
         e.Graphics.DrawString(ResourceStrings.Lookup(507061177), cairo8MR, Brushes.Black, 230, rowCounter, drawFormat1);
-        e.Graphics.DrawString(bill.Date.ToShortDateString(), cairo8MR, Brushes.Black, 220, rowCounter, drawFormat1);//SHORT DATE
+        e.Graphics.DrawString(bill.OrderDate.ToShortDateString(), cairo8MR, Brushes.Black, 220, rowCounter, drawFormat1);//SHORT DATE
 
         rowCounter += 24;
 
@@ -483,7 +484,7 @@ public sealed class BookingSaver : Form
         rowCounter += 24;
         e.Graphics.DrawString(ResourceStrings.Lookup(507049946), cairo8MR, Brushes.Black, 265, rowCounter, drawFormat1);
         e.Graphics.DrawString(ResourceStrings.Lookup(507061177), cairo8MR, Brushes.Black, 230, rowCounter, drawFormat1);
-        // The list shows today's date and time, not bill.Date.
+        // The list shows today's date and time, not bill.OrderDate.
         e.Graphics.DrawString(DateTime.Now.ToShortDateString(), cairo8MR, Brushes.Black, 220, rowCounter, drawFormat1);//SHORT DATE
 
         e.Graphics.DrawString(ResourceStrings.Lookup(507061153), cairo8MR, Brushes.Black, 115, rowCounter, drawFormat1);
@@ -702,7 +703,7 @@ public sealed class BookingSaver : Form
         rowCounter += 24;
         e.Graphics.DrawString(ResourceStrings.Lookup(507049946), cairo8M, Brushes.Black, 265, rowCounter, drawFormat1);
         e.Graphics.DrawString(ResourceStrings.Lookup(507061177), cairo8M, Brushes.Black, 230, rowCounter, drawFormat1);
-        e.Graphics.DrawString(bill.Date.ToShortDateString(), cairo8M, Brushes.Black, 220, rowCounter, drawFormat1);//SHORT DATE
+        e.Graphics.DrawString(bill.OrderDate.ToShortDateString(), cairo8M, Brushes.Black, 220, rowCounter, drawFormat1);//SHORT DATE
 
         rowCounter += 24;
 

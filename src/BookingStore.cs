@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using CrystalDecisions.CrystalReports.Engine;
+using dorberel_express.Desktop;
 
 internal sealed class BookingStore {
     /// <summary>
@@ -63,7 +64,7 @@ internal sealed class BookingStore {
     /// </summary>
     public int SaveWithDetails(HeaderRecord header, LineItem[] items, int reportType) {
         bool isNew = false;
-        if (header.Id == 0) {
+        if (header.OrderId == 0) {
             InsertHeader(ref header, items);
             isNew = true;
         } else {
@@ -72,12 +73,12 @@ internal sealed class BookingStore {
         // A reportType of 4 saves through BookingSaver instead of opening a report. Every other
         // value goes to ShowReport, which does nothing for 0.
         if (reportType != 4) {
-            ShowReport(header.Id, header.Status, reportType);
+            ShowReport(header.OrderId, header.Status, reportType);
         } else {
             BookingSaver saver = new BookingSaver();
             // The & evaluates both sides and gives the same result as &&. The first argument is
             // true only for a new header whose Status is 0.
-            saver.Save(header.Status == 0 & isNew, header, items);
+            saver.PrintInvoice(header.Status == 0 & isNew, header, items);
         }
         return header.Number;
     }
@@ -106,7 +107,7 @@ internal sealed class BookingStore {
         db.Command.Parameters.Add(db.Parameter);
         db.NewDateParameter();
         // Only the date part is stored. The time of day is dropped here and in UpdateHeader.
-        db.Parameter.Value = header.Date.Date;
+        db.Parameter.Value = header.OrderDate.Date;
         db.Parameter.ParameterName = ResourceStrings.Lookup(507050750);
         db.Command.Parameters.Add(db.Parameter);
         db.NewDoubleParameter();
@@ -132,8 +133,8 @@ internal sealed class BookingStore {
         db.NewStringParameter();
         // Notes is made non-null before binding. Because header is by ref, the caller's record
         // also ends up with an empty string instead of null.
-        if (string.IsNullOrEmpty(header.Notes)) header.Notes = string.Empty;
-        db.Parameter.Value = header.Notes;
+        if (string.IsNullOrEmpty(header.Note)) header.Note = string.Empty;
+        db.Parameter.Value = header.Note;
         db.Parameter.ParameterName = ResourceStrings.Lookup(507050279);
         db.Command.Parameters.Add(db.Parameter);
         db.NewIntParameter();
@@ -152,10 +153,10 @@ internal sealed class BookingStore {
         db.Command.Parameters.Add(db.Parameter);
         db.Command.CommandText = query;
         db.Command.ExecuteNonQuery();
-        // header.Id takes whatever this query returns for the current user id, so it has to run
+        // header.OrderId takes whatever this query returns for the current user id, so it has to run
         // after the insert above and before InsertDetails, which needs that id.
-        header.Id = ReadScalarForUser();
-        InsertDetails(header.Id, items);
+        header.OrderId = ReadScalarForUser();
+        InsertDetails(header.OrderId, items);
     }
 
     public void InsertDetails(int id, LineItem[] items) {
@@ -166,7 +167,7 @@ internal sealed class BookingStore {
             // LoadDetails reads back as "no batch".
             if (item.HasBatch) {
                 PriceCalculator calculator = new PriceCalculator();
-                batchId = calculator.ResolveBatchId(item.ItemId, item.BatchCode);
+                batchId = calculator.GetLinkedKey(item.ProductId, item.BatchCode);
             }
             db.Command.Parameters.Clear();
             query = ResourceStrings.Lookup(507050358);
@@ -177,7 +178,7 @@ internal sealed class BookingStore {
             db.Command.Parameters.Add(db.Parameter);
             db.NewIntParameter();
             db.Parameter.ParameterName = ResourceStrings.Lookup(507050024);
-            db.Parameter.Value = item.ItemId;
+            db.Parameter.Value = item.ProductId;
             db.Command.Parameters.Add(db.Parameter);
             db.NewDoubleParameter();
             db.Parameter.ParameterName = ResourceStrings.Lookup(507050054);
@@ -220,7 +221,7 @@ internal sealed class BookingStore {
         db.Parameter.Value = header.Status;
         db.Command.Parameters.Add(db.Parameter);
         db.NewDateParameter();
-        db.Parameter.Value = header.Date.Date;
+        db.Parameter.Value = header.OrderDate.Date;
         db.Parameter.ParameterName = ResourceStrings.Lookup(507050750);
         db.Command.Parameters.Add(db.Parameter);
         db.NewDoubleParameter();
@@ -244,8 +245,8 @@ internal sealed class BookingStore {
         db.Parameter.Value = header.Reference;
         db.Command.Parameters.Add(db.Parameter);
         db.NewStringParameter();
-        if (string.IsNullOrEmpty(header.Notes)) header.Notes = string.Empty;
-        db.Parameter.Value = header.Notes;
+        if (string.IsNullOrEmpty(header.Note)) header.Note = string.Empty;
+        db.Parameter.Value = header.Note;
         db.Parameter.ParameterName = ResourceStrings.Lookup(507050279);
         db.Command.Parameters.Add(db.Parameter);
         db.NewIntParameter();
@@ -254,7 +255,7 @@ internal sealed class BookingStore {
         db.Command.Parameters.Add(db.Parameter);
         db.NewIntParameter();
         db.Parameter.ParameterName = ResourceStrings.Lookup(507038675);
-        db.Parameter.Value = header.Id;
+        db.Parameter.Value = header.OrderId;
         db.Command.Parameters.Add(db.Parameter);
         db.Command.CommandText = query;
         db.Command.ExecuteNonQuery();
@@ -264,7 +265,7 @@ internal sealed class BookingStore {
         query = ResourceStrings.Lookup(507045775);
         db.NewIntParameter();
         db.Parameter.ParameterName = ResourceStrings.Lookup(507038675);
-        db.Parameter.Value = header.Id;
+        db.Parameter.Value = header.OrderId;
         db.Command.Parameters.Add(db.Parameter);
         db.NewIntParameter();
         db.Parameter.ParameterName = ResourceStrings.Lookup(507050309);
@@ -276,7 +277,7 @@ internal sealed class BookingStore {
         db.Command.Parameters.Add(db.Parameter);
         db.Command.CommandText = query;
         db.Command.ExecuteNonQuery();
-        ReplaceDetails(header.Id, items);
+        ReplaceDetails(header.OrderId, items);
     }
 
     /// <summary>
@@ -361,9 +362,9 @@ internal sealed class BookingStore {
         // copy reaches the caller only through the out parameter.
         HeaderRecord record = default(HeaderRecord);
         db.Reader.Read();
-        record.Id = int.Parse(db.Reader[ResourceStrings.Lookup(506993176)].ToString());
-        record.Date = DateTime.Parse(db.Reader[ResourceStrings.Lookup(507007819)].ToString());
-        record.Notes = db.Reader[ResourceStrings.Lookup(506987806)].ToString();
+        record.OrderId = int.Parse(db.Reader[ResourceStrings.Lookup(506993176)].ToString());
+        record.OrderDate = DateTime.Parse(db.Reader[ResourceStrings.Lookup(507007819)].ToString());
+        record.Note = db.Reader[ResourceStrings.Lookup(506987806)].ToString();
         record.Status = int.Parse(db.Reader[ResourceStrings.Lookup(507038224)].ToString());
         record.AccountId = int.Parse(db.Reader[ResourceStrings.Lookup(507038209)].ToString());
         record.Reference = db.Reader[ResourceStrings.Lookup(507007886)].ToString();
@@ -373,7 +374,7 @@ internal sealed class BookingStore {
         record.IsCash = int.Parse(db.Reader[ResourceStrings.Lookup(507038259)].ToString()) == 0;
         db.Reader.Close();
         header = record;
-        return LoadDetails(record.Id);
+        return LoadDetails(record.OrderId);
     }
 
     public LineItem[] LoadDetails(int id) {
@@ -396,7 +397,7 @@ internal sealed class BookingStore {
         while (db.Reader.Read()) {
             Array.Resize<LineItem>(ref items, items.Length + 1);
             int index = items.Length - 1;
-            items[index].ItemId = int.Parse(db.Reader[ResourceStrings.Lookup(506987535)].ToString());
+            items[index].ProductId = int.Parse(db.Reader[ResourceStrings.Lookup(506987535)].ToString());
             if (ConfigLoader.Options.UseUnits) items[index].UnitId = int.Parse(db.Reader[ResourceStrings.Lookup(507044861)].ToString());
             items[index].BatchId = int.Parse(db.Reader[ResourceStrings.Lookup(506987598)].ToString());
             items[index].StoreId = int.Parse(db.Reader[ResourceStrings.Lookup(507018587)].ToString());
@@ -445,7 +446,7 @@ internal sealed class BookingStore {
     public void ShowReport(int id, int status, int reportType) {
         if (reportType != 0) {
             string query = ResourceStrings.Lookup(507044374);
-            if (AppState.Settings.UseTax) query += ResourceStrings.Lookup(507044360);
+            if (AppState.Settings.Option09) query += ResourceStrings.Lookup(507044360);
             query += ResourceStrings.Lookup(507044391);
             query += ResourceStrings.Lookup(507044551);
             query += ResourceStrings.Lookup(507044181);
@@ -455,13 +456,13 @@ internal sealed class BookingStore {
             ReportClass report;
             string firstName, secondName;
             ReportViewerForm viewer;
-            // Precedence: UseItemReport wins, then UseSimpleReport, then reportType 2, then 3,
+            // Precedence: UseItemReport wins, then ShowWebsite, then reportType 2, then 3,
             // then the general case. Only the item report replaces the query built above and fills
             // an extra item table.
             if (ConfigLoader.Options.UseItemReport) {
                 report = new ItemReport();
                 query = ResourceStrings.Lookup(507043969);
-                if (AppState.Settings.UseTax) query += ResourceStrings.Lookup(507044360);
+                if (AppState.Settings.Option09) query += ResourceStrings.Lookup(507044360);
                 query += ResourceStrings.Lookup(507044391);
                 query += ResourceStrings.Lookup(507044059);
                 query += ResourceStrings.Lookup(507044181);
@@ -475,7 +476,7 @@ internal sealed class BookingStore {
                 db.Adapter.SelectCommand = db.Command;
                 db.Adapter.Fill(data, ResourceStrings.Lookup(507047383));
                 report.Database.Tables[ResourceStrings.Lookup(507047383)].SetDataSource(data.Tables[ResourceStrings.Lookup(507047383)]);
-            } else if (ConfigLoader.Options.UseSimpleReport) {
+            } else if (ConfigLoader.Options.ShowWebsite) {
                 report = new SimpleReport();
             } else if (reportType == 2) {
                 report = new CachedReportDocument();
@@ -485,15 +486,15 @@ internal sealed class BookingStore {
             } else {
                 // In the general case UseCompactReport comes first. Next comes the online branch,
                 // taken when the program is online and the online report is not disabled, or when
-                // it is not offline. UseTax picks the layout inside each branch.
+                // it is not offline. Option09 picks the layout inside each branch.
                 if (AppState.Settings.UseCompactReport) {
                     report = new CompactReport3();
                 } else if ((RuntimeFlags.IsOnline() && !AppState.Settings.DisableOnlineReport) || !RuntimeFlags.IsOffline()) {
-                    if (AppState.Settings.UseTax) report = new ReportDocumentFour2(); else {
-                        if (ConfigLoader.Options.UseAlternateLayout) report = new ReportDocumentSeven(); else report = new CompactReport2();
+                    if (AppState.Settings.Option09) report = new ReportDocumentFour2(); else {
+                        if (ConfigLoader.Options.ShowSignature) report = new ReportDocumentSeven(); else report = new CompactReport2();
                     }
-                } else if (!AppState.Settings.ShowPrices && !AppState.Settings.UseTax) report = new ReportDocumentOne2(); else {
-                    if (AppState.Settings.UseTax) report = new ReportDocumentFour(); else report = new ReportDocumentTwo2();
+                } else if (!AppState.Settings.ShowPrices && !AppState.Settings.Option09) report = new ReportDocumentOne2(); else {
+                    if (AppState.Settings.Option09) report = new ReportDocumentFour(); else report = new ReportDocumentTwo2();
                 }
             }
             db.Command.CommandText = query;
@@ -508,7 +509,7 @@ internal sealed class BookingStore {
             db.Command.Parameters.Clear();
             query = ResourceStrings.Lookup(507047394);
             query = query + ResourceStrings.Lookup(507046701) + firstName + ResourceStrings.Lookup(507046767) + secondName + ResourceStrings.Lookup(507046809);
-            if (ConfigLoader.Options.UseSimpleReport) query += ResourceStrings.Lookup(507046837); else {
+            if (ConfigLoader.Options.ShowWebsite) query += ResourceStrings.Lookup(507046837); else {
                 query += ResourceStrings.Lookup(507046882);
                 if (ConfigLoader.Options.UseSecondaryName) query += ResourceStrings.Lookup(507046891); else query += ResourceStrings.Lookup(507046493);
                 query += ResourceStrings.Lookup(507046466);

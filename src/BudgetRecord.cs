@@ -22,4 +22,26 @@ public struct BudgetRecord
 	public string Note;
 
 	public int Count;
+
+	public string Narration;
+
+	public int Voucher_ID;
+
+	public int LinkedId;
+
+	public int Category_ID;
+
+	public int SubGroup_ID;
+
+	public int AccountId;
+
+	public int VoucherNo;
+
+	public string EnteredBy;
+
+	public int Document_Number;
+
+	public DateTime Document_Date;
+
+	public string Details;
 }

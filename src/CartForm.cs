@@ -87,7 +87,7 @@ public sealed class CartForm : Form
        gridLines.Rows[rowIndex].Cells[colTaxRate.Name].Value = (object) line.Length;
        gridLines.Rows[rowIndex].Cells[colTaxAmount.Name].Value = (object) line.Width;
        gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016811)].Value = (object) line.IsActive;
-       // When bxi is false the expiry cell stays null.
+       // When IsActive is false the expiry cell stays null.
        if (line.IsActive)
          gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507016830)].Value = (object) line.Name.ToString();
        gridLines.Rows[rowIndex].Cells[ResourceStrings.Lookup(507017145)].Value = (object) line.TaxId.ToString();

@@ -14,4 +14,10 @@ public struct CatalogEntry2
 	public string Code;
 
 	public bool IsActive;
+
+	public int ParentId;
+
+	public bool IsPrimary;
+
+	public string ParentName;
 }

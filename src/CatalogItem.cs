@@ -17,4 +17,8 @@ public struct CatalogItem
 	public string Phone;
 
 	public bool IsActive;
+
+	public int GroupId;
+
+	public int Number;
 }

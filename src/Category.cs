@@ -18,4 +18,18 @@ public struct Category
     public string Email;
 
     public bool IsActive;
+
+    public bool IsDisabled;
+
+    public int LevelId;
+
+    public double Price;
+
+    public string Remarks;
+
+    public string Title;
+
+    public string LevelName;
+
+    public string BranchName;
 }

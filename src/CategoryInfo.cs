@@ -18,4 +18,12 @@ public struct CategoryInfo
 	public bool IsActive;
 
 	public double Rate;
+
+	public string Title;
+
+	public double OpeningBalance;
+
+	public int CurrencyId;
+
+	public int Parent_ID;
 }

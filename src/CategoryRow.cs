@@ -18,4 +18,6 @@ public struct CategoryRow
     public string Note;
 
     public bool IsActive;
+
+    public int GroupId;
 }

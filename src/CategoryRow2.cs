@@ -10,4 +10,8 @@ public struct CategoryRow2
 	public string Name;
 
 	public string Code;
+
+	public string my_license;
+
+	public string Printer;
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using Dorberel_Pro_4._7;
 
 public sealed class CodeLookupForm : Form
 {
@@ -72,7 +73,7 @@ public sealed class CodeLookupForm : Form
         fillAccountList();
         // With the combined filter the category lists are filled unfiltered at start. Otherwise
         // they stay empty until a group is picked.
-        if (ConfigLoader.Options.UseCombinedFilter) fillAccountList(0);
+        if (ConfigLoader.Options.ShowQrCode) fillAccountList(0);
 		fillExchangeList(0, 0);
 		PriceCalculator exchange = new PriceCalculator();
 		// Rebinds cbExTypeList to the empty-name search, replacing the list bound just above.
@@ -112,7 +113,7 @@ public sealed class CodeLookupForm : Form
 		{
 			// Without the combined filter, the group id narrows the category lists. With it, the
 			// group and category ids together narrow the account list.
-			if (!ConfigLoader.Options.UseCombinedFilter)
+			if (!ConfigLoader.Options.ShowQrCode)
 				fillAccountList(int.Parse(cbExCodeNum.Text.ToString()));
 			else
 			{
@@ -134,7 +135,7 @@ public sealed class CodeLookupForm : Form
 			int acc = 0;
 			// acc stays 0 without the combined filter, so only the category narrows the account
 			// list.
-			if (ConfigLoader.Options.UseCombinedFilter)
+			if (ConfigLoader.Options.ShowQrCode)
 				int.TryParse(cbExCodeNum.Text.ToString(), out acc);
 			fillExchangeList(ex,acc);
 		}

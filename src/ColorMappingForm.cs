@@ -204,7 +204,7 @@ public sealed class ColorMappingForm : Form {
         filterGroupIdComboBox.Items.Add(ResourceStrings.Lookup(507010920));
 
         GroupRepository repository = new GroupRepository();
-        GroupInfo[] groups = repository.oqa(new bool[] { true });
+        GroupInfo[] groups = repository.GetGroups(new bool[] { true });
 
         // Names and ids are added in the same order, so index i in a name combo matches index i in
         // its id combo.

@@ -16,4 +16,6 @@ public struct ConversionRate
 	public int Level;
 
 	public string Name;
+
+	public int UnitId;
 }

@@ -18,4 +18,16 @@ public struct ConvertedItem
     public string Reference;
 
     public string Note;
+
+    public int ItemId;
+
+    public string ItemName;
+
+    public string ItemCode;
+
+    public int UnitId;
+
+    public double Quantity;
+
+    public double Price;
 }

@@ -14,4 +14,8 @@ public struct Credential
 	public string Note;
 
 	public bool IsActive2;
+
+	public string Password;
+
+	public string ParentName;
 }

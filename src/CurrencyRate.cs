@@ -14,4 +14,24 @@ public struct CurrencyRate
     public double MonthlyRate;
 
     public int Discount;
+
+    public int SizeType;
+
+    public int Kind;
+
+    public string Description;
+
+    public double Amount;
+
+    public int RefId;
+
+    public string CurrencyName;
+
+    public int BaseId;
+
+    public double Factor;
+
+    public string Caption;
+
+    public int CategoryId;
 }

@@ -217,7 +217,7 @@ public sealed class CustomerForm : Form
         {
             approval.ReleaseRecord(invoiceId);
         }
-        approval.LockRecord(invoiceId);
+        approval.SuspendRecord(invoiceId);
         SaleRepository2 sales = new SaleRepository2();
         Invoice invoice = sales.LoadInvoice(invoiceId);
         lblWarehouseId.Text = invoice.WarehouseId.ToString();
@@ -315,7 +315,7 @@ public sealed class CustomerForm : Form
     {
         GroupInfo[] groups = new GroupInfo[] { };
         GroupRepository groupRepository = new GroupRepository();
-        groups = groupRepository.GetAll();
+        groups = groupRepository.GetGroups();
         foreach (GroupInfo group in groups)
         {
             cmbGroup.Items.Add(group.Name);

@@ -14,7 +14,7 @@ internal sealed class CustomerRepository
 	}
 
 	/// <summary>
-	/// Binds both the code hhe and the entry's own id hhd, and returns true when the query yields
+	/// Binds both the code Name and the entry's own id Id, and returns true when the query yields
 	/// no row.
 	/// </summary>
 	public bool IsCodeUnique(CatalogEntry entry)
@@ -39,8 +39,8 @@ internal sealed class CustomerRepository
 	}
 
 	/// <summary>
-	/// CatalogEntry is a value type, so after an insert the caller's copy keeps hhd 0; the stored
-	/// id is not read back. Neither insert nor update writes hhg, so the active state changes only
+	/// CatalogEntry is a value type, so after an insert the caller's copy keeps Id 0; the stored
+	/// id is not read back. Neither insert nor update writes IsActive, so the active state changes only
 	/// through SetActiveState and Deactivate.
 	/// </summary>
 	public void SaveCustomer(CatalogEntry entry)

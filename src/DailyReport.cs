@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Data;
 using CrystalDecisions.CrystalReports.Engine;
+using Dorberel_Pro_4._7.Reports.Receipts;
 
 internal sealed class DailyReport
 {

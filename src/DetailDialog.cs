@@ -239,7 +239,7 @@ public sealed class DetailDialog : Form
         }
         else
         {
-            lblMeasure.Text = RuntimeFlags.MeasureText;
+            lblMeasure.Text = RuntimeFlags.hit;
         }
 
         if (!RuntimeFlags.CanShowMenu())
@@ -252,15 +252,15 @@ public sealed class DetailDialog : Form
 
     private void ApplySettings()
     {
-        pnlCost.Visible = AppState.Settings.ShowCost;
-        pnlCode.Visible = AppState.Settings.ShowCode;
+        pnlCost.Visible = AppState.Settings.Option25;
+        pnlCode.Visible = AppState.Settings.Option34;
 
         // The rate panel starts hidden from the designer and is only ever shown here, never hidden
         // again.
-        if (AppState.Settings.ShowRate && (ItemGateway.GetMode() == 1 || ItemGateway.IsSettingEnabled(ResourceStrings.Lookup(507049469))))
+        if (AppState.Settings.Option33 && (ItemGateway.GetMode() == 1 || ItemGateway.IsSettingEnabled(ResourceStrings.Lookup(507049469))))
             pnlRate.Visible = true;
 
-        txtPrice.Enabled = AppState.Settings.AllowPriceEdit;
+        txtPrice.Enabled = AppState.Settings.Option15;
         // Stepping back first makes NextPriceMode land on a valid mode and set lblPriceMode: 0
         // becomes -1, then the call brings it back to 0.
         priceMode--;
@@ -277,17 +277,17 @@ public sealed class DetailDialog : Form
             lblUnit.Text = RuntimeFlags.ErrorText;
         }
 
-        if (AppState.Settings.CustomerDisplay)
+        if (AppState.Settings.Option32)
             MainForm6.SetCustomerDisplay(true);
 
-        // A StartMode outside 0 to 3 leaves the default focus.
-        if (AppState.Settings.StartMode == 0)
+        // A Level outside 0 to 3 leaves the default focus.
+        if (AppState.Settings.Level == 0)
             FocusSearch();
-        else if (AppState.Settings.StartMode == 1)
+        else if (AppState.Settings.Level == 1)
             ShowSearchPanel();
-        else if (AppState.Settings.StartMode == 2)
+        else if (AppState.Settings.Level == 2)
             ShowCategoryPanel();
-        else if (AppState.Settings.StartMode == 3)
+        else if (AppState.Settings.Level == 3)
             FocusBarcode();
     }
 
@@ -309,7 +309,7 @@ public sealed class DetailDialog : Form
         cmbAccountId.Text = EntryRepository.GetCurrentGroupId().ToString();
 
         GroupRepository groupRepository = new GroupRepository();
-        GroupInfo[] groups = groupRepository.LoadGroups(new bool[0]);
+        GroupInfo[] groups = groupRepository.GetGroups(new bool[0]);
         cmbGroup.Items.Clear();
         cmbGroupId.Items.Clear();
         foreach (GroupInfo group in groups)
@@ -320,7 +320,7 @@ public sealed class DetailDialog : Form
 
         // In flat mode the categories are loaded once for group 0. Otherwise they reload whenever
         // a group is selected.
-        if (ConfigLoader.Options.FlatCategories)
+        if (ConfigLoader.Options.ShowQrCode)
             LoadCategories(0);
     }
 
@@ -391,7 +391,7 @@ public sealed class DetailDialog : Form
 
             // costs is reloaded only when cost display is on; DisplayCost returns early otherwise,
             // so stale entries are never shown.
-            if (AppState.Settings.ShowCost)
+            if (AppState.Settings.Option25)
                 costs = calculator.LoadNonZeroPriceTiers(item.Id);
 
             DisplayCost();
@@ -412,7 +412,7 @@ public sealed class DetailDialog : Form
 
     private void DisplayCost()
     {
-        if (!AppState.Settings.ShowCost) return;
+        if (!AppState.Settings.Option25) return;
 
         if (cmbAccountId.SelectedIndex != -1)
         {
@@ -542,7 +542,7 @@ public sealed class DetailDialog : Form
 
     private bool CheckAgainstCost(double cost, double price)
     {
-        if (!AppState.Settings.CheckCost) return true;
+        if (!AppState.Settings.Option26) return true;
 
         RecordRepository records = new RecordRepository();
         // The threshold scales the cost by the unit amount. Example: cost 2.5 and amount 12 give
@@ -551,7 +551,7 @@ public sealed class DetailDialog : Form
         {
             // Confirmation takes precedence over blocking. With neither setting on, a price below
             // cost passes.
-            if (AppState.Settings.ConfirmBelowCost)
+            if (AppState.Settings.Option27)
             {
                 DialogResult answer = MessageBox.Show(ResourceStrings.Lookup(507090924), string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
                 if (answer == DialogResult.Yes)
@@ -559,7 +559,7 @@ public sealed class DetailDialog : Form
                 return false;
             }
 
-            if (AppState.Settings.BlockBelowCost)
+            if (AppState.Settings.Option28)
             {
                 MessageBox.Show(ResourceStrings.Lookup(506990931));
                 return false;
@@ -775,7 +775,7 @@ public sealed class DetailDialog : Form
         PriceCalculator calculator = new PriceCalculator();
         if (cmbMeasure.Enabled && calculator.GetLinkedKey(selectedProductId, cmbMeasure.Text) == 0)
         {
-            MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.MeasureText + ResourceStrings.Lookup(506991601));
+            MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.hit + ResourceStrings.Lookup(506991601));
             cmbMeasure.Focus();
             return;
         }
@@ -809,7 +809,7 @@ public sealed class DetailDialog : Form
 
     private bool CheckSalesLimit()
     {
-        if (!ConfigLoader.Options.LimitSales) return true;
+        if (!ConfigLoader.Options.ShowLogo) return true;
 
         bool allowed = true;
         SaleRepository3 sales = new SaleRepository3();
@@ -994,7 +994,7 @@ public sealed class DetailDialog : Form
     {
         if (cmbGroupId.SelectedIndex != -1)
         {
-            if (!ConfigLoader.Options.FlatCategories)
+            if (!ConfigLoader.Options.ShowQrCode)
             {
                 LoadCategories(int.Parse(cmbGroupId.Text.ToString()));
             }
@@ -1016,7 +1016,7 @@ public sealed class DetailDialog : Form
             int categoryId = 0;
             int.TryParse(cmbCategoryId.Text.ToString(), out categoryId);
             int groupId = 0;
-            if (ConfigLoader.Options.FlatCategories)
+            if (ConfigLoader.Options.ShowQrCode)
                 int.TryParse(cmbGroupId.Text.ToString(), out groupId);
             LoadProductsByCategory(categoryId, groupId);
         }

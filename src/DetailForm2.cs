@@ -87,7 +87,7 @@ public sealed class DetailForm2 : Form
         ReportDataService3 service = new ReportDataService3();
         HeaderRecord record = service.LoadEntry(this.recordId);
         // The time of day is dropped from the stored date.
-        this.datePicker.Value = record.EntryDate.Date;
+        this.datePicker.Value = record.OrderDate.Date;
         TotalsCalculator calculator = new TotalsCalculator();
         this.itemComboBox.Text = calculator.GetName(record.Status);
         this.categoryIdComboBox.Text = record.PaymentTermId.ToString();
@@ -425,7 +425,7 @@ public sealed class DetailForm2 : Form
                         else
                         {
                             HeaderRecord record = default(HeaderRecord);
-                            record.EntryDate = this.datePicker.Value;
+                            record.OrderDate = this.datePicker.Value;
                             record.Note = this.noteTextBox.Text.ToString();
                             record.Status = this.selectedItemId;
                             record.PaymentTermId = int.Parse(this.categoryIdComboBox.Text.ToString());
@@ -550,7 +550,7 @@ public sealed class DetailForm2 : Form
 
     private bool CheckTrialLimit()
     {
-        if (!ConfigLoader.Options.IsTrialVersion)
+        if (!ConfigLoader.Options.ShowLogo)
         {
             return true;
         }

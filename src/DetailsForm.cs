@@ -127,27 +127,27 @@ public sealed class DetailsForm : System.Windows.Forms.Form {
 	private void LoadItem(int itemId) {
 		PriceCalculator calculator = new PriceCalculator();
 		Holding[] holdings;
-		ItemInfo item = calculator.qzb(itemId, out holdings);
+		ItemInfo item = calculator.LoadProductWithPriceEntries(itemId, out holdings);
 		idTextBox.Text = item.Id.ToString();
 		nameTextBox.Text = item.Name;
 		descriptionTextBox.Text = item.Code;
 		statusTextBox.Text = RecordRepository.StatusMessages[item.Count];
-		// When ShowQrCode is set, the group comes from the item's own pug. Otherwise it is the group of
+		// When ShowQrCode is set, the group comes from the item's own Rows. Otherwise it is the group of
 		// the item's category, so both boxes always agree.
 		if (ConfigLoader.Options.ShowQrCode) {
 			CategoryRepository categories = new CategoryRepository();
-			categoryTextBox.Text = categories.yuy(item.Columns).Name;
+			categoryTextBox.Text = categories.GetPage(item.Columns).Name;
 			GroupRepository groups = new GroupRepository();
-			groupTextBox.Text = groups.yqa(item.Rows).onu;
+			groupTextBox.Text = groups.GetById(item.Rows).Name;
 		} else {
 			CategoryRepository categories = new CategoryRepository();
-			CategoryRow category = categories.yuy(item.Columns);
+			CategoryRow category = categories.GetPage(item.Columns);
 			categoryTextBox.Text = category.Name;
 			GroupRepository groups = new GroupRepository();
-			groupTextBox.Text = groups.yqa(category.Count).onu;
+			groupTextBox.Text = groups.GetById(category.Count).Name;
 		}
-		// Each radio button that is checked unchecks its siblings on the same page. If both ptw
-		// and ptx are set, only the second kind stays checked.
+		// Each radio button that is checked unchecks its siblings on the same page. If both IsActive
+		// and IsDefault are set, only the second kind stays checked.
 		firstKindRadioButton.Checked = item.IsActive;
 		secondKindRadioButton.Checked = item.IsDefault;
 		standardRadioButton.Checked = !item.IsActive && !item.IsDefault;
@@ -155,7 +155,7 @@ public sealed class DetailsForm : System.Windows.Forms.Form {
 		flagCheckBox.Checked = item.IsPrinted;
 		trackedCheckBox.Checked = item.IsRounded;
 		quantityTextBox.Text = item.Total.ToString();
-		// Clearing first keeps grid row i aligned with pul[i]. The grid allows no user-added rows,
+		// Clearing first keeps grid row i aligned with Items[i]. The grid allows no user-added rows,
 		// so Rows[i] is the row just added.
 		detailsGrid.Rows.Clear();
 		for (int i = 0; i < item.Items.Length; i++) {
@@ -164,27 +164,27 @@ public sealed class DetailsForm : System.Windows.Forms.Form {
 			DataGridViewRow row = detailsGrid.Rows[i];
 			// Cells are addressed by column Name. Each lookup must match the Name given to its
 			// column in InitializeComponent.
-			row.Cells[ResourceStrings.Lookup(506993320)].Value = detail.qwh.ToString();
-			row.Cells[ResourceStrings.Lookup(507017185)].Value = detail.qwj.ToString();
-			row.Cells[ResourceStrings.Lookup(507017153)].Value = detail.qwi.ToString();
-			row.Cells[ResourceStrings.Lookup(507016720)].Value = detail.qwl;
-			row.Cells[ResourceStrings.Lookup(507296522)].Value = detail.qwm;
-			row.Cells[ResourceStrings.Lookup(507296571)].Value = detail.qwn;
-			row.Cells[ResourceStrings.Lookup(507296552)].Value = detail.qwk;
-			row.Cells[ResourceStrings.Lookup(507296536)].Value = detail.qwp;
-			row.Cells[ResourceStrings.Lookup(507141165)].Value = detail.qwo;
+			row.Cells[ResourceStrings.Lookup(506993320)].Value = detail.Id.ToString();
+			row.Cells[ResourceStrings.Lookup(507017185)].Value = detail.Name.ToString();
+			row.Cells[ResourceStrings.Lookup(507017153)].Value = detail.ItemId.ToString();
+			row.Cells[ResourceStrings.Lookup(507016720)].Value = detail.Price;
+			row.Cells[ResourceStrings.Lookup(507296522)].Value = detail.Cost;
+			row.Cells[ResourceStrings.Lookup(507296571)].Value = detail.Discount;
+			row.Cells[ResourceStrings.Lookup(507296552)].Value = detail.Quantity;
+			row.Cells[ResourceStrings.Lookup(507296536)].Value = detail.Unit;
+			row.Cells[ResourceStrings.Lookup(507141165)].Value = detail.Tax;
 			// The line whose key equals item.Sequence is shaded khaki. All other lines are white.
-			row.DefaultCellStyle.BackColor = detail.qwi == item.Sequence ? Color.Khaki : Color.White;
+			row.DefaultCellStyle.BackColor = detail.ItemId == item.Sequence ? Color.Khaki : Color.White;
 		}
 		amountTextBox.Text = item.Rate.ToString();
 		RecordRepository records = new RecordRepository();
-		recordTextBox.Text = records.GetRecord(item.Precision).dec.ToString();
+		recordTextBox.Text = records.GetRecord(item.Precision).Name.ToString();
 		if (ConfigLoader.Options.ShowEmail) {
 			// The grid binds the first table of the returned set. Designer columns pick up fields
 			// through their DataPropertyName.
-			componentsGrid.DataSource = calculator.ysw(item.Id).Tables[0];
+			componentsGrid.DataSource = calculator.LoadProductDetailData(item.Id).Tables[0];
 		} else {
-			componentsGrid.DataSource = calculator.ysk(item.Id).Tables[0];
+			componentsGrid.DataSource = calculator.LoadProductReportData(item.Id).Tables[0];
 		}
 	}
 

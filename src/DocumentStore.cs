@@ -1,4 +1,5 @@
 using System;
+using dorberel_express.Desktop;
 
 /// <summary>
 /// Saves, edits, resets and loads stock exit vouchers and their lines, keeps average item costs in
@@ -136,14 +137,14 @@ internal sealed class DocumentStore
 		}
 		// The audit log and the report are alternatives. When the audit log is on, no report is
 		// shown from here.
-		if (AppState.Settings.UseAuditLog)
+		if (AppState.Settings.Option05)
 		{
 			AuditLogger logger = new AuditLogger();
-			logger.Log(batch, itemsCopy);
+			logger.Print(batch, itemsCopy);
 		}
 		else
 		{
-			this.ShowDocumentReport(batch.Id, batch.AccountId);
+			this.ShowDocumentReport(batch.InvoiceId, batch.AccountId);
 		}
 	}
 
@@ -196,7 +197,7 @@ internal sealed class DocumentStore
 		this.data.Command.Parameters.Add(this.data.Parameter);
 		this.data.NewDateParameter();
 		// Only the date part is stored; the time of day is dropped.
-		this.data.Parameter.Value = batch.Date.Date;
+		this.data.Parameter.Value = batch.InvoiceDate.Date;
 		this.data.Parameter.ParameterName = ResourceStrings.Lookup(507050750);
 		this.data.Command.Parameters.Add(this.data.Parameter);
 		this.data.NewDoubleParameter();
@@ -217,7 +218,7 @@ internal sealed class DocumentStore
 		this.data.Command.Parameters.Add(this.data.Parameter);
 		this.data.NewTextParameter();
 		this.data.Parameter.ParameterName = ResourceStrings.Lookup(506998615);
-		this.data.Parameter.Value = batch.Notes;
+		this.data.Parameter.Value = batch.Note;
 		this.data.Command.Parameters.Add(this.data.Parameter);
 		this.data.NewIntParameter();
 		this.data.Parameter.ParameterName = ResourceStrings.Lookup(507050309);
@@ -232,9 +233,9 @@ internal sealed class DocumentStore
 		// This must run straight after the insert above, because the id is read through a query
 		// scoped to the current user id. Lines are inserted only after the Id is known, and the
 		// Number may still change in ResolveUniqueNumber.
-		batch.Id = this.FetchUserScopedId();
-		batch.Number = this.ResolveUniqueNumber(batch.Id, batch.Number);
-		this.InsertItems(batch.Id, items);
+		batch.InvoiceId = this.FetchUserScopedId();
+		batch.Number = this.ResolveUniqueNumber(batch.InvoiceId, batch.Number);
+		this.InsertItems(batch.InvoiceId, items);
 	}
 
 	private void InsertItems(int documentId, Holding[] items)
@@ -244,12 +245,12 @@ internal sealed class DocumentStore
 		foreach (Holding item in items)
 		{
 			// The cost is updated before each line's insert runs. The depot passed in is the one
-			// returned by GetDepotId, not item.DepotId itself.
-			this.PostStockMovement(item, lookup.GetDepotId(item.DepotId));
+			// returned by GetDepotId, not item.WarehouseId itself.
+			this.PostStockMovement(item, lookup.GetLevel(item.WarehouseId));
 			if (item.HasLot)
 			{
 				PriceCalculator calculator = new PriceCalculator();
-				lotId = calculator.FindLotId(item.ItemId, item.LotCode);
+				lotId = calculator.GetLinkedKey(item.ItemId, item.LotCode);
 			}
 			else
 			{
@@ -267,7 +268,7 @@ internal sealed class DocumentStore
 			this.data.Command.Parameters.Add(this.data.Parameter);
 			this.data.NewIntParameter();
 			this.data.Parameter.ParameterName = ResourceStrings.Lookup(507075751);
-			this.data.Parameter.Value = item.DepotId;
+			this.data.Parameter.Value = item.WarehouseId;
 			this.data.Command.Parameters.Add(this.data.Parameter);
 			this.data.NewDoubleParameter();
 			this.data.Parameter.ParameterName = ResourceStrings.Lookup(507346803);
@@ -319,7 +320,7 @@ internal sealed class DocumentStore
 		double unitCost = 0.0;
 		double stock = 0.0;
 		double unitFactor = 0.0;
-		currentCost = calculator.GetCost(item.ItemId, depotId);
+		currentCost = calculator.GetRateValue(item.ItemId, depotId);
 		unitFactor = records.GetAmount(item.UnitId);
 		// The line's cost is per unit of its own unit; this turns it into cost per base unit. For
 		// example, a Cost of 12 with a factor of 2 gives 6.0. A factor of 0 gives Infinity, or NaN
@@ -327,29 +328,29 @@ internal sealed class DocumentStore
 		unitCost = Math.Round(item.Cost / unitFactor, 6);
 		if (currentCost == 0.0)
 		{
-			calculator.SetCost(item.ItemId, unitCost, depotId);
+			calculator.SaveRate(item.ItemId, unitCost, depotId);
 		}
 		else if (unitCost != currentCost)
 		{
-			stock = calculator.GetStock(item.ItemId, depotId, new int[0]);
+			stock = calculator.GetSumByFilter(item.ItemId, depotId, new int[0]);
 			if (stock == 0.0)
 			{
-				calculator.SetCost(item.ItemId, unitCost, depotId);
+				calculator.SaveRate(item.ItemId, unitCost, depotId);
 			}
 			else if (stock < 0.0)
 			{
 				stock *= -1.0;
 				if (stock == unitFactor * item.Quantity)
 				{
-					calculator.SetCost(item.ItemId, unitCost, depotId);
+					calculator.SaveRate(item.ItemId, unitCost, depotId);
 				}
 				else if (stock > unitFactor * item.Quantity)
 				{
-					calculator.SetCost(item.ItemId, unitCost, depotId);
+					calculator.SaveRate(item.ItemId, unitCost, depotId);
 				}
 				else
 				{
-					calculator.SetCost(item.ItemId, unitCost, depotId);
+					calculator.SaveRate(item.ItemId, unitCost, depotId);
 				}
 			}
 			else
@@ -358,7 +359,7 @@ internal sealed class DocumentStore
 				// with a factor of 2 and a Cost of 12: (10×5 + 2×12) / (10 + 2×2) = 74 / 14 =
 				// 5.285714. Stock here is above 0, so the divisor is always positive.
 				unitCost = Math.Round((stock * currentCost + item.Quantity * item.Cost) / (stock + unitFactor * item.Quantity), 6);
-				calculator.SetCost(item.ItemId, unitCost, depotId);
+				calculator.SaveRate(item.ItemId, unitCost, depotId);
 			}
 		}
 	}
@@ -372,7 +373,7 @@ internal sealed class DocumentStore
 		this.data.Parameter.Value = batch.AccountId;
 		this.data.Command.Parameters.Add(this.data.Parameter);
 		this.data.NewDateParameter();
-		this.data.Parameter.Value = batch.Date.Date;
+		this.data.Parameter.Value = batch.InvoiceDate.Date;
 		this.data.Parameter.ParameterName = ResourceStrings.Lookup(507050750);
 		this.data.Command.Parameters.Add(this.data.Parameter);
 		this.data.NewDoubleParameter();
@@ -393,7 +394,7 @@ internal sealed class DocumentStore
 		this.data.Command.Parameters.Add(this.data.Parameter);
 		this.data.NewTextParameter();
 		this.data.Parameter.ParameterName = ResourceStrings.Lookup(506998615);
-		this.data.Parameter.Value = batch.Notes;
+		this.data.Parameter.Value = batch.Note;
 		this.data.Command.Parameters.Add(this.data.Parameter);
 		this.data.NewIntParameter();
 		this.data.Parameter.ParameterName = ResourceStrings.Lookup(507104335);
@@ -404,12 +405,12 @@ internal sealed class DocumentStore
 		// The header update is keyed by Number, so the Id is looked up by Number afterwards. If
 		// the lookup still finds nothing after the retries, 0 is used as the Id for the statements
 		// below.
-		batch.Id = this.FetchCountWithRetry(batch.Number);
+		batch.InvoiceId = this.FetchCountWithRetry(batch.Number);
 		this.data.Command.Parameters.Clear();
 		sql = ResourceStrings.Lookup(507334031);
 		this.data.NewIntParameter();
 		this.data.Parameter.ParameterName = ResourceStrings.Lookup(507038675);
-		this.data.Parameter.Value = batch.Id;
+		this.data.Parameter.Value = batch.InvoiceId;
 		this.data.Command.Parameters.Add(this.data.Parameter);
 		this.data.NewIntParameter();
 		this.data.Parameter.ParameterName = ResourceStrings.Lookup(507050309);
@@ -421,7 +422,7 @@ internal sealed class DocumentStore
 		this.data.Command.Parameters.Add(this.data.Parameter);
 		this.data.Command.CommandText = sql;
 		this.data.Command.ExecuteNonQuery();
-		this.UpdateItems(batch.Id, items);
+		this.UpdateItems(batch.InvoiceId, items);
 	}
 
 	private void UpdateItems(int documentId, Holding[] items)
@@ -480,10 +481,10 @@ internal sealed class DocumentStore
 			{
 				if (item.IsActive)
 				{
-					this.PostStockMovement(item, lookup.GetDepotId(item.DepotId));
+					this.PostStockMovement(item, lookup.GetLevel(item.WarehouseId));
 					if (item.HasLot)
 					{
-						lotId = calculator.FindLotId(item.ItemId, item.LotCode);
+						lotId = calculator.GetLinkedKey(item.ItemId, item.LotCode);
 					}
 					else
 					{
@@ -501,7 +502,7 @@ internal sealed class DocumentStore
 					this.data.Command.Parameters.Add(this.data.Parameter);
 					this.data.NewIntParameter();
 					this.data.Parameter.ParameterName = ResourceStrings.Lookup(507075751);
-					this.data.Parameter.Value = item.DepotId;
+					this.data.Parameter.Value = item.WarehouseId;
 					this.data.Command.Parameters.Add(this.data.Parameter);
 					this.data.NewDoubleParameter();
 					this.data.Parameter.ParameterName = ResourceStrings.Lookup(507346803);
@@ -561,7 +562,7 @@ internal sealed class DocumentStore
 			item.ItemId = int.Parse(this.data.Reader[ResourceStrings.Lookup(507018536)].ToString());
 			item.LotId = int.Parse(this.data.Reader[ResourceStrings.Lookup(506987598)].ToString());
 			item.UnitId = int.Parse(this.data.Reader[ResourceStrings.Lookup(507018587)].ToString());
-			item.DepotId = int.Parse(this.data.Reader[ResourceStrings.Lookup(507018922)].ToString());
+			item.WarehouseId = int.Parse(this.data.Reader[ResourceStrings.Lookup(507018922)].ToString());
 			item.Quantity = double.Parse(this.data.Reader[ResourceStrings.Lookup(507018604)].ToString());
 			item.Price = double.Parse(this.data.Reader[ResourceStrings.Lookup(507018656)].ToString());
 			item.Discount = double.Parse(this.data.Reader[ResourceStrings.Lookup(507018699)].ToString());
@@ -605,7 +606,7 @@ internal sealed class DocumentStore
 			{
 				continue;
 			}
-			if (item.ItemId == stored.ItemId && item.DepotId == stored.DepotId && item.Quantity == stored.Quantity && item.UnitId == stored.UnitId && item.Price == stored.Price && item.Discount == stored.Discount && ((item.LotId == 0 && !stored.HasLot) || item.LotCode == stored.LotCode))
+			if (item.ItemId == stored.ItemId && item.WarehouseId == stored.WarehouseId && item.Quantity == stored.Quantity && item.UnitId == stored.UnitId && item.Price == stored.Price && item.Discount == stored.Discount && ((item.LotId == 0 && !stored.HasLot) || item.LotCode == stored.LotCode))
 			{
 				this.incomingItems[i] = default(Holding);
 				return false;
@@ -630,7 +631,7 @@ internal sealed class DocumentStore
 			}
 			for (int j = 0; j < this.storedItems.Length; j++)
 			{
-				if (this.storedItems[j].ItemId == this.incomingItems[i].ItemId && this.storedItems[j].DepotId == this.incomingItems[i].DepotId && this.storedItems[j].Quantity == this.incomingItems[i].Quantity && this.storedItems[j].UnitId == this.incomingItems[i].UnitId && this.storedItems[j].Price == this.incomingItems[i].Price && this.storedItems[j].Discount == this.incomingItems[i].Discount && this.storedItems[j].Cost == this.incomingItems[i].Cost && this.storedItems[j].SecondMeasure == this.incomingItems[i].SecondMeasure && ((this.storedItems[j].LotId == 0 && !this.incomingItems[i].HasLot) || this.incomingItems[i].LotCode == this.storedItems[j].LotCode))
+				if (this.storedItems[j].ItemId == this.incomingItems[i].ItemId && this.storedItems[j].WarehouseId == this.incomingItems[i].WarehouseId && this.storedItems[j].Quantity == this.incomingItems[i].Quantity && this.storedItems[j].UnitId == this.incomingItems[i].UnitId && this.storedItems[j].Price == this.incomingItems[i].Price && this.storedItems[j].Discount == this.incomingItems[i].Discount && this.storedItems[j].Cost == this.incomingItems[i].Cost && this.storedItems[j].SecondMeasure == this.incomingItems[i].SecondMeasure && ((this.storedItems[j].LotId == 0 && !this.incomingItems[i].HasLot) || this.incomingItems[i].LotCode == this.storedItems[j].LotCode))
 				{
 					this.incomingItems[i] = default(Holding);
 					this.storedItems[j] = default(Holding);
@@ -655,14 +656,14 @@ internal sealed class DocumentStore
 			}
 			for (int j = 0; j < this.storedItems.Length; j++)
 			{
-				if (this.storedItems[j].ItemId == this.incomingItems[i].ItemId && this.storedItems[j].DepotId == this.incomingItems[i].DepotId && this.storedItems[j].Quantity == this.incomingItems[i].Quantity && this.storedItems[j].UnitId == this.incomingItems[i].UnitId && this.storedItems[j].Price == this.incomingItems[i].Price && this.storedItems[j].Discount == this.incomingItems[i].Discount && this.storedItems[j].Cost == this.incomingItems[i].Cost && this.storedItems[j].SecondMeasure == this.incomingItems[i].SecondMeasure)
+				if (this.storedItems[j].ItemId == this.incomingItems[i].ItemId && this.storedItems[j].WarehouseId == this.incomingItems[i].WarehouseId && this.storedItems[j].Quantity == this.incomingItems[i].Quantity && this.storedItems[j].UnitId == this.incomingItems[i].UnitId && this.storedItems[j].Price == this.incomingItems[i].Price && this.storedItems[j].Discount == this.incomingItems[i].Discount && this.storedItems[j].Cost == this.incomingItems[i].Cost && this.storedItems[j].SecondMeasure == this.incomingItems[i].SecondMeasure)
 				{
 					int lotId = 0;
 					Holding item = this.incomingItems[i];
 					PriceCalculator calculator = new PriceCalculator();
 					if (item.HasLot)
 					{
-						lotId = calculator.FindLotId(item.ItemId, item.LotCode);
+						lotId = calculator.GetLinkedKey(item.ItemId, item.LotCode);
 					}
 					else
 					{
@@ -684,7 +685,7 @@ internal sealed class DocumentStore
 					this.data.Command.Parameters.Add(this.data.Parameter);
 					this.data.NewIntParameter();
 					this.data.Parameter.ParameterName = ResourceStrings.Lookup(507075751);
-					this.data.Parameter.Value = item.DepotId;
+					this.data.Parameter.Value = item.WarehouseId;
 					this.data.Command.Parameters.Add(this.data.Parameter);
 					this.data.NewDoubleParameter();
 					this.data.Parameter.ParameterName = ResourceStrings.Lookup(507346803);
@@ -738,7 +739,7 @@ internal sealed class DocumentStore
 					string sql = ResourceStrings.Lookup(507346008);
 					this.data.NewIntParameter();
 					this.data.Parameter.ParameterName = ResourceStrings.Lookup(507075751);
-					this.data.Parameter.Value = item.DepotId;
+					this.data.Parameter.Value = item.WarehouseId;
 					this.data.Command.Parameters.Add(this.data.Parameter);
 					this.data.NewIntParameter();
 					this.data.Parameter.ParameterName = ResourceStrings.Lookup(507038675);
@@ -770,7 +771,7 @@ internal sealed class DocumentStore
 					this.data.Command.Parameters.Add(this.data.Parameter);
 					this.data.NewIntParameter();
 					this.data.Parameter.ParameterName = ResourceStrings.Lookup(507345702);
-					this.data.Parameter.Value = this.storedItems[j].DepotId;
+					this.data.Parameter.Value = this.storedItems[j].WarehouseId;
 					this.data.Command.Parameters.Add(this.data.Parameter);
 					this.data.Command.CommandText = sql;
 					this.data.Command.ExecuteNonQuery();
@@ -789,7 +790,7 @@ internal sealed class DocumentStore
 		{
 			if (item.ItemId > 0)
 			{
-				this.ReverseStockMovement(item, lookup.GetDepotId(item.DepotId));
+				this.ReverseStockMovement(item, lookup.GetLevel(item.WarehouseId));
 				this.data.Command.Parameters.Clear();
 				string sql = ResourceStrings.Lookup(507345750);
 				this.data.NewIntParameter();
@@ -818,7 +819,7 @@ internal sealed class DocumentStore
 				this.data.Command.Parameters.Add(this.data.Parameter);
 				this.data.NewIntParameter();
 				this.data.Parameter.ParameterName = ResourceStrings.Lookup(507075751);
-				this.data.Parameter.Value = item.DepotId;
+				this.data.Parameter.Value = item.WarehouseId;
 				this.data.Command.Parameters.Add(this.data.Parameter);
 				this.data.NewIntParameter();
 				this.data.Parameter.ParameterName = ResourceStrings.Lookup(507050125);
@@ -842,33 +843,33 @@ internal sealed class DocumentStore
 		double unitCost = 0.0;
 		double stock = 0.0;
 		double unitFactor = 0.0;
-		currentCost = calculator.GetCost(item.ItemId, depotId);
+		currentCost = calculator.GetRateValue(item.ItemId, depotId);
 		unitFactor = records.GetAmount(item.UnitId);
 		unitCost = Math.Round(item.Cost / unitFactor, 6);
 		if (unitCost != currentCost)
 		{
 			if (currentCost == 0.0)
 			{
-				calculator.SetCost(item.ItemId, unitCost, depotId);
+				calculator.SaveRate(item.ItemId, unitCost, depotId);
 			}
 			else
 			{
-				stock = calculator.GetStock(item.ItemId, depotId, new int[0]);
+				stock = calculator.GetSumByFilter(item.ItemId, depotId, new int[0]);
 				if (stock == 0.0)
 				{
-					calculator.SetCost(item.ItemId, unitCost, depotId);
+					calculator.SaveRate(item.ItemId, unitCost, depotId);
 				}
 				else if (stock < 0.0)
 				{
-					calculator.SetCost(item.ItemId, unitCost, depotId);
+					calculator.SaveRate(item.ItemId, unitCost, depotId);
 				}
 				else if (stock == unitFactor * item.Quantity)
 				{
-					calculator.SetCost(item.ItemId, unitCost, depotId);
+					calculator.SaveRate(item.ItemId, unitCost, depotId);
 				}
 				else if (stock < unitFactor * item.Quantity)
 				{
-					calculator.SetCost(item.ItemId, unitCost, depotId);
+					calculator.SaveRate(item.ItemId, unitCost, depotId);
 				}
 				else
 				{
@@ -877,7 +878,7 @@ internal sealed class DocumentStore
 					// = 5.0 after rounding. The branches above catch every stock up to unitFactor
 					// × Quantity, so the divisor here is always above 0.
 					unitCost = Math.Round((stock * currentCost - item.Quantity * item.Cost) / (stock - unitFactor * item.Quantity), 6);
-					calculator.SetCost(item.ItemId, unitCost, depotId);
+					calculator.SaveRate(item.ItemId, unitCost, depotId);
 				}
 			}
 		}
@@ -947,18 +948,18 @@ internal sealed class DocumentStore
 		// There is no check for a row here. When no header matches the number, the column reads
 		// below throw.
 		this.data.Reader.Read();
-		header.Id = int.Parse(this.data.Reader[ResourceStrings.Lookup(506993176)].ToString());
-		header.Date = DateTime.Parse(this.data.Reader[ResourceStrings.Lookup(507007819)].ToString());
+		header.InvoiceId = int.Parse(this.data.Reader[ResourceStrings.Lookup(506993176)].ToString());
+		header.InvoiceDate = DateTime.Parse(this.data.Reader[ResourceStrings.Lookup(507007819)].ToString());
 		header.Number = int.Parse(this.data.Reader[ResourceStrings.Lookup(507114613)].ToString());
 		header.AccountId = int.Parse(this.data.Reader[ResourceStrings.Lookup(507095193)].ToString());
-		header.Notes = this.data.Reader[ResourceStrings.Lookup(507007886)].ToString();
+		header.Note = this.data.Reader[ResourceStrings.Lookup(507007886)].ToString();
 		header.Total = double.Parse(this.data.Reader[ResourceStrings.Lookup(507038243)].ToString());
 		header.Discount = double.Parse(this.data.Reader[ResourceStrings.Lookup(507038289)].ToString());
 		header.Charges = double.Parse(this.data.Reader[ResourceStrings.Lookup(507005153)].ToString());
 		header.Net = double.Parse(this.data.Reader[ResourceStrings.Lookup(506987910)].ToString());
 		this.data.Reader.Close();
 		batch = header;
-		return this.LoadDocumentItems(header.Id);
+		return this.LoadDocumentItems(header.InvoiceId);
 	}
 
 	public Holding[] LoadDocumentItems(int documentId)
@@ -983,7 +984,7 @@ internal sealed class DocumentStore
 			result[index].ItemId = int.Parse(this.data.Reader[ResourceStrings.Lookup(507018536)].ToString());
 			result[index].LotId = int.Parse(this.data.Reader[ResourceStrings.Lookup(506987598)].ToString());
 			result[index].UnitId = int.Parse(this.data.Reader[ResourceStrings.Lookup(507018587)].ToString());
-			result[index].DepotId = int.Parse(this.data.Reader[ResourceStrings.Lookup(507018922)].ToString());
+			result[index].WarehouseId = int.Parse(this.data.Reader[ResourceStrings.Lookup(507018922)].ToString());
 			result[index].Quantity = double.Parse(this.data.Reader[ResourceStrings.Lookup(507018604)].ToString());
 			result[index].Price = double.Parse(this.data.Reader[ResourceStrings.Lookup(507018656)].ToString());
 			result[index].FirstMeasure = double.Parse(this.data.Reader[ResourceStrings.Lookup(506991755)].ToString());
@@ -1000,7 +1001,7 @@ internal sealed class DocumentStore
 				result[index].HasLot = false;
 			}
 			result[index].ItemCode = this.data.Reader[ResourceStrings.Lookup(507018572)].ToString();
-			result[index].ItemName = this.data.Reader[ResourceStrings.Lookup(507018638)].ToString();
+			result[index].Name = this.data.Reader[ResourceStrings.Lookup(507018638)].ToString();
 			result[index].UnitName = this.data.Reader[ResourceStrings.Lookup(507018306)].ToString();
 		}
 		this.data.Reader.Close();
@@ -1086,7 +1087,7 @@ internal sealed class DocumentStore
 			{
 				result[index].HasLot = false;
 			}
-			result[index].DepotId = int.Parse(this.data.Reader[ResourceStrings.Lookup(507018922)].ToString());
+			result[index].WarehouseId = int.Parse(this.data.Reader[ResourceStrings.Lookup(507018922)].ToString());
 			result[index].Quantity = double.Parse(this.data.Reader[ResourceStrings.Lookup(507010856)].ToString());
 			if (ConfigLoader.Options.MultiUnit)
 			{
@@ -1135,7 +1136,7 @@ internal sealed class DocumentStore
 			{
 				result[index].HasLot = false;
 			}
-			result[index].DepotId = int.Parse(this.data.Reader[ResourceStrings.Lookup(507018922)].ToString());
+			result[index].WarehouseId = int.Parse(this.data.Reader[ResourceStrings.Lookup(507018922)].ToString());
 			result[index].Quantity = double.Parse(this.data.Reader[ResourceStrings.Lookup(507010856)].ToString());
 			if (ConfigLoader.Options.MultiUnit)
 			{
@@ -1174,7 +1175,7 @@ internal sealed class DocumentStore
 	public void ShowDocumentReport(int documentId, int accountId)
 	{
 		string sql = ResourceStrings.Lookup(507339907);
-		if (AppState.Settings.UseAlternateLayout)
+		if (AppState.Settings.Option09)
 		{
 			sql += ResourceStrings.Lookup(507044360);
 		}
@@ -1183,19 +1184,19 @@ internal sealed class DocumentStore
 		sql += ResourceStrings.Lookup(507339727);
 		sql = sql + ResourceStrings.Lookup(507339419) + documentId + ResourceStrings.Lookup(507000367);
 		CrystalDecisions.CrystalReports.Engine.ReportClass report;
-		// SimpleReports takes priority over every other setting. The offline branch below chooses
+		// ShowWebsite takes priority over every other setting. The offline branch below chooses
 		// only by layout.
-		if (ConfigLoader.Options.SimpleReports)
+		if (ConfigLoader.Options.ShowWebsite)
 		{
 			report = new SimpleReport();
 		}
 		else if (RuntimeFlags.IsOnline() || !RuntimeFlags.IsOffline())
 		{
-			if (AppState.Settings.UseAlternateLayout)
+			if (AppState.Settings.Option09)
 			{
 				report = new ReportDocumentFour2();
 			}
-			else if (ConfigLoader.Options.DetailedReports)
+			else if (ConfigLoader.Options.ShowSignature)
 			{
 				report = new ReportDocumentSeven();
 			}
@@ -1218,7 +1219,7 @@ internal sealed class DocumentStore
 				report = new ReportDocumentOne6();
 			}
 		}
-		else if (AppState.Settings.UseAlternateLayout)
+		else if (AppState.Settings.Option09)
 		{
 			report = new ReportDocumentFour();
 		}
@@ -1236,7 +1237,7 @@ internal sealed class DocumentStore
 		ItemSearch search = new ItemSearch();
 		double previousBalance = 0.0;
 		double currentBalance = 0.0;
-		search.LoadBalances(accountId, documentId, out previousBalance, out currentBalance);
+		search.GetBalanceDifference(accountId, documentId, out previousBalance, out currentBalance);
 		// Adapter.Fill uses the shared Command, so parameters left from earlier calls are cleared
 		// before each query.
 		this.data.Command.Parameters.Clear();
@@ -1269,7 +1270,7 @@ internal sealed class DocumentStore
 		CrystalDecisions.CrystalReports.Engine.ReportClass report = new ReportDocumentFive3();
 		System.Data.DataSet dataSet = new System.Data.DataSet();
 		string sql = ResourceStrings.Lookup(507339907);
-		if (AppState.Settings.UseAlternateLayout)
+		if (AppState.Settings.Option09)
 		{
 			sql += ResourceStrings.Lookup(507044360);
 		}

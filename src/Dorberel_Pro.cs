@@ -206,7 +206,7 @@ public sealed class StartupForm : Form
 		this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
 		this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 		this.BackColor = Color.White;
-		this.BackgroundImage = ImageProvider.yid();
+		this.BackgroundImage = ImageProvider.GetBitmap();
 		this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 		this.ClientSize = new System.Drawing.Size(735, 512);
 		this.ControlBox = false;

@@ -22,4 +22,32 @@ public struct EntryDetail
     public double Tax;
 
     public string Unit;
+
+    public double ListPrice;
+
+    public string BranchName;
+
+    public int BranchId;
+
+    public double Price2;
+
+    public double Price3;
+
+    public double Price1;
+
+    public string Code;
+
+    public double Adjustment;
+
+    public int UnitId;
+
+    public int CurrencyId;
+
+    public double PriceA;
+
+    public double PriceB;
+
+    public double PriceC;
+
+    public double PriceD;
 }

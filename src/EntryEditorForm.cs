@@ -151,7 +151,7 @@ public sealed class EntryEditorForm : Form
     {
         ReportRepository repository = new ReportRepository();
         BillingEntry entry = repository.LoadEntry(entryId);
-        entryDatePicker.Value = entry.EntryDate.Date;
+        entryDatePicker.Value = entry.Date.Date;
         RecordRepository5 records = new RecordRepository5();
         // The currency is set before the client because changing the currency clears and refills
         // the client lists. A client set first would be wiped out.
@@ -160,7 +160,7 @@ public sealed class EntryEditorForm : Form
         // The amount must be set after the client. Selecting the client clears the amount box.
         amountTextBox.Text = entry.Amount.ToString();
         descriptionTextBox.Text = entry.Description;
-        entryNumberTextBox.Text = entry.EntryId.ToString();
+        entryNumberTextBox.Text = entry.Id.ToString();
         entryType = entry.EntryType;
         // Types 21 and 22 form the transfer pair, and 19 and 20 form the other pair. The toggle
         // label shows the opposite type of the pair, and the title shows the current one.
@@ -350,10 +350,10 @@ public sealed class EntryEditorForm : Form
                 {
                     //أخذ الجدول من الشاشة
                     BillingEntry entry = default(BillingEntry);
-                    entry.EntryDate = entryDatePicker.Value;
+                    entry.Date = entryDatePicker.Value;
                     entry.Description = descriptionTextBox.Text.ToString();
                     entry.ClientId = int.Parse(clientIdComboBox.Text.ToString());
-                    entry.EntryId = entryId;
+                    entry.Id = entryId;
                     entry.EntryType = entryType;
                     entry.Amount = amount;
                     // An ownerId of 0 means no owner was given, so the session's current id is

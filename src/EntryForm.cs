@@ -11,7 +11,7 @@ using System.Media;
 public sealed partial class EntryForm : System.Windows.Forms.Form
 {
     /// <summary>
-    /// Stays false for a new entry; when true, CheckBalance runs and a successful save closes the
+    /// Stays false for a new entry; when true, ShowLogo runs and a successful save closes the
     /// window.
     /// </summary>
     bool isEdit = false;
@@ -49,10 +49,10 @@ public sealed partial class EntryForm : System.Windows.Forms.Form
         RecordRepository6 r = new RecordRepository6();
         ExpenseRecord tg = r.LoadRecord(recordId);
         datePicker.Value = tg.Date.Date;
-        currencyCodeComboBox.Text = new RecordRepository5().GetRecordById(tg.AccountId).CurrencyCode.ToString();
+        currencyCodeComboBox.Text = new RecordRepository5().GetRecordById(tg.AccountId).Currency.ToString();
         accountIdComboBox.Text = tg.AccountId.ToString();
         amountTextBox.Text = tg.Amount.ToString();
-        notesTextBox.Text = tg.Notes;
+        notesTextBox.Text = tg.Note;
         entryNumberTextBox.Text = tg.EntryNumber;
         typeIdComboBox.Text = tg.TypeId.ToString();
         numberTextBox.Text = tg.Id.ToString();
@@ -185,7 +185,7 @@ public sealed partial class EntryForm : System.Windows.Forms.Form
 
                         filter.Date = datePicker.Value;
 
-                        filter.Notes = notesTextBox.Text.ToString();
+                        filter.Note = notesTextBox.Text.ToString();
                         filter.AccountId = int.Parse(accountIdComboBox.Text.ToString());
                         filter.TypeId = int.Parse(typeIdComboBox.Text.ToString());
                         filter.Id = recordId;
@@ -254,7 +254,7 @@ public sealed partial class EntryForm : System.Windows.Forms.Form
     }
     private bool CheckLimit()
     {
-        if (ConfigLoader.Options.IsTrial)
+        if (ConfigLoader.Options.ShowLogo)
         {
             bool x = true;
             RecordRepository6 n = new RecordRepository6();

@@ -8,7 +8,7 @@ public sealed partial class EntryManagerForm : Form
     public EntryManagerForm()
     {
         InitializeComponent();
-        if (ConfigLoader.Options.BranchMode == 0)
+        if (ConfigLoader.Options.Orientation == 0)
         {
             typeColumn.Visible = false;
             typeComboBox.Visible = false;
@@ -54,7 +54,7 @@ public sealed partial class EntryManagerForm : Form
         cancelButton.Visible = true;
         entriesGrid.Enabled = false;
         addButton.Visible = false;
-        if (ConfigLoader.Options.BranchMode == 0)
+        if (ConfigLoader.Options.Orientation == 0)
         typeComboBox.SelectedIndex = 0;
     }
     void ResetForm() {

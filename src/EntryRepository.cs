@@ -197,7 +197,7 @@ internal sealed class EntryRepository
     }
 
     /// <summary>
-    /// An spb of 0 marks a new record, which is inserted. Any other value is used as the ProcessID
+    /// An Id of 0 marks a new record, which is inserted. Any other value is used as the ProcessID
     /// in the UPDATE.
     /// </summary>
     public void SaveRecord(Record3 altb)
@@ -661,7 +661,7 @@ internal sealed class EntryRepository
     }
 
     /// <summary>
-    /// Called only from SaveRecord, for records whose spb is 0. ProcessID and Custom_ID are left
+    /// Called only from SaveRecord, for records whose Id is 0. ProcessID and Custom_ID are left
     /// out of the column list.
     /// </summary>
     private void InsertRecord(Record3 altb)
@@ -706,7 +706,7 @@ internal sealed class EntryRepository
     }
 
     /// <summary>
-    /// Called only from SaveRecord for a nonzero spb. Every listed column is overwritten, so fields
+    /// Called only from SaveRecord for a nonzero Id. Every listed column is overwritten, so fields
     /// left at their default in altb replace the stored values.
     /// </summary>
     private void UpdateRecord(Record3 altb)
@@ -747,7 +747,7 @@ internal sealed class EntryRepository
         sql.myp.Parameters.Add(sql.mys);
 
 
-        // Matches on the ProcessID taken from spb. If no row has it, nothing is updated and no
+        // Matches on the ProcessID taken from Id. If no row has it, nothing is updated and no
         // error is raised.
         sql.myy();
         sql.mys.ParameterName = "@ProcessID";

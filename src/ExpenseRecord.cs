@@ -20,4 +20,10 @@ public struct ExpenseRecord
 	public string Reference;
 
 	public string Note;
+
+	public int AccountId;
+
+	public int TypeId;
+
+	public string EntryNumber;
 }

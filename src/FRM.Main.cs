@@ -362,9 +362,9 @@ public sealed class MainForm6 : Form
         resourceManager = new ResourceManager(ResourceStrings.Lookup(507420558), typeof(MainForm6).Assembly);
         // The menu item, status label and separator share one condition, so they are shown or
         // hidden together.
-        this.languageMenuItem.Visible = ConfigLoader.Options.kkj && !ConfigLoader.Options.kle;
-        this.languageStatusLabel.Visible = ConfigLoader.Options.kkj && !ConfigLoader.Options.kle;
-        this.separator53.Visible = ConfigLoader.Options.kkj && !ConfigLoader.Options.kle;
+        this.languageMenuItem.Visible = ConfigLoader.Options.ShowBranch && !ConfigLoader.Options.ShowAddress;
+        this.languageStatusLabel.Visible = ConfigLoader.Options.ShowBranch && !ConfigLoader.Options.ShowAddress;
+        this.separator53.Visible = ConfigLoader.Options.ShowBranch && !ConfigLoader.Options.ShowAddress;
         // Must follow InitializeComponent because it changes the menu items created there.
         this.ApplyEditionSettings();
     }
@@ -413,19 +413,19 @@ public sealed class MainForm6 : Form
     {
         // Labels has 5 entries when kkr > 0 and 4 otherwise. Code that indexes it must allow for
         // both lengths.
-        if (ConfigLoader.Options.kkr > 0)
+        if (ConfigLoader.Options.Copies > 0)
             RuntimeFlags.Labels = new string[] { ResourceStrings.Lookup(507420588), ResourceStrings.Lookup(507420611), ResourceStrings.Lookup(507420668), ResourceStrings.Lookup(507420649), ResourceStrings.Lookup(507035631) };
         else
             RuntimeFlags.Labels = new string[] { ResourceStrings.Lookup(507420588), ResourceStrings.Lookup(507420611), ResourceStrings.Lookup(507420668), ResourceStrings.Lookup(507420649) };
         this.Icon = ImageProvider.yif();
-        this.Text = ConfigLoader.Options.kje;
-        if (!ConfigLoader.Options.klf)
+        this.Text = ConfigLoader.Options.ReportTitle;
+        if (!ConfigLoader.Options.ShowPhone)
         {
             this.menuItem28.Visible = false;
             this.menuItem56.Visible = false;
             this.menuItem72.Visible = false;
         }
-        if (ConfigLoader.Options.kle)
+        if (ConfigLoader.Options.ShowAddress)
         {
             // This overwrites element 1 of the shared static array, and every user of
             // SaleRepository2.Labels sees the change for the rest of the run.
@@ -447,7 +447,7 @@ public sealed class MainForm6 : Form
             this.menuItem164.Visible = false;
             this.menuItem164.Visible = false;
         }
-        if (!ConfigLoader.Options.kkv)
+        if (!ConfigLoader.Options.ShowHeaderLine)
         {
             this.menuItem111.Visible = false;
             this.separator28.Visible = false;
@@ -462,7 +462,7 @@ public sealed class MainForm6 : Form
             this.menuItem162.Visible = false;
             this.menuItem139.Visible = false;
         }
-        if (!ConfigLoader.Options.kkw)
+        if (!ConfigLoader.Options.ShowFooterLine)
         {
             this.menuItem105.Visible = false;
             this.separator21.Visible = false;
@@ -498,7 +498,7 @@ public sealed class MainForm6 : Form
         // Same effect as a single test of !HasItems() && !kkv.
         if (!RuntimeFlags.HasItems())
         {
-            if (!ConfigLoader.Options.kkv)
+            if (!ConfigLoader.Options.ShowHeaderLine)
             {
                 this.separator43.Visible = false;
             }
@@ -516,7 +516,7 @@ public sealed class MainForm6 : Form
             this.menuItem20.Visible = false;
         }
         // Hidden only when all three conditions hold together.
-        if (!RuntimeFlags.HasItems() && !RuntimeFlags.CanOverride() && (ConfigLoader.Options.kku == 0))
+        if (!RuntimeFlags.HasItems() && !RuntimeFlags.CanOverride() && (ConfigLoader.Options.Density == 0))
         {
             this.separator44.Visible = false;
         }
@@ -551,34 +551,34 @@ public sealed class MainForm6 : Form
             this.separator37.Visible = false;
             this.menuItem88.Visible = false;
         }
-        if (ConfigLoader.Options.kkb == 0)
+        if (ConfigLoader.Options.MarginBottom == 0)
         {
             this.menuItem49.Visible = false;
             this.separator18.Visible = false;
             this.menuItem48.Visible = false;
         }
-        if (!ConfigLoader.Options.klk)
+        if (!ConfigLoader.Options.ShowTitle)
         {
             this.menuItem125.Visible = false;
             this.separator25.Visible = false;
             this.menuItem60.Visible = false;
             this.menuItem101.Visible = false;
         }
-        if (!ConfigLoader.Options.kkz)
+        if (!ConfigLoader.Options.ShowWatermark)
         {
             this.menuItem88.Visible = false;
             this.separator37.Visible = false;
         }
-        if (!ConfigLoader.Options.kkx)
+        if (!ConfigLoader.Options.ShowGrid)
         {
             this.menuItem87.Visible = false;
         }
-        if (!ConfigLoader.Options.kky)
+        if (!ConfigLoader.Options.ShowBorder)
         {
             this.menuItem157.Visible = false;
             this.separator52.Visible = false;
         }
-        if (!ConfigLoader.Options.klj)
+        if (!ConfigLoader.Options.ShowLogoRight)
         {
             this.menuItem33.Visible = false;
             this.menuItem22.Visible = false;
@@ -593,24 +593,24 @@ public sealed class MainForm6 : Form
             this.menuItem69.Visible = false;
         }
         // menuItem84 stays visible only when klj, klk and kll are all true.
-        if (!(ConfigLoader.Options.klj && ConfigLoader.Options.klk) || !ConfigLoader.Options.kll)
+        if (!(ConfigLoader.Options.ShowLogoRight && ConfigLoader.Options.ShowTitle) || !ConfigLoader.Options.ShowSubtitle)
         {
             this.menuItem84.Visible = false;
         }
-        if (!ConfigLoader.Options.kld)
+        if (!ConfigLoader.Options.ShowBankInfo)
         {
             this.menuItem193.Visible = false;
             this.menuItem194.Visible = false;
             this.separator76.Visible = false;
             this.separator75.Visible = false;
         }
-        if (!ConfigLoader.Options.kkh)
+        if (!ConfigLoader.Options.ShowRemaining)
         {
             this.menuItem160.Visible = false;
             this.separator57.Visible = false;
         }
         // Both operands are plain bools, so | gives the same result as ||.
-        if ((ConfigLoader.Options.kka == 1) | flag)
+        if ((ConfigLoader.Options.MarginTop == 1) | flag)
         {
             this.menuItem39.Visible = false;
             this.menuItem44.Visible = false;
@@ -632,17 +632,17 @@ public sealed class MainForm6 : Form
             this.separator27.Visible = false;
             this.menuItem103.Visible = false;
         }
-        if (ConfigLoader.Options.kks == 0)
+        if (ConfigLoader.Options.Orientation == 0)
         {
             this.menuItem104.Visible = false;
             this.separator17.Visible = false;
         }
-        if (ConfigLoader.Options.kku == 0)
+        if (ConfigLoader.Options.Density == 0)
         {
             this.menuItem133.Visible = false;
             this.separator41.Visible = false;
         }
-        if (ConfigLoader.Options.kkr == 0)
+        if (ConfigLoader.Options.Copies == 0)
         {
             this.menuItem131.Visible = false;
         }
@@ -656,22 +656,22 @@ public sealed class MainForm6 : Form
             this.menuItem186.Visible = false;
             this.separator70.Visible = false;
         }
-        if (!ConfigLoader.Options.kjv)
+        if (!ConfigLoader.Options.ShowBarcode)
         {
             this.menuItem117.Visible = false;
             this.separator12.Visible = false;
             this.menuItem121.Visible = false;
         }
-        if (!ConfigLoader.Options.kjw)
+        if (!ConfigLoader.Options.ShowUnit)
         {
             this.menuItem123.Visible = false;
         }
-        if (!ConfigLoader.Options.kjx)
+        if (!ConfigLoader.Options.ShowQuantity)
         {
             this.menuItem73.Visible = false;
         }
         // Renames five entries and shows the alternative items 181, 182 and 183.
-        if (ConfigLoader.Options.klh)
+        if (ConfigLoader.Options.ShowWebsite)
         {
             this.menuItem16.Text = ResourceStrings.Lookup(507420168);
             this.menuItem17.Text = ResourceStrings.Lookup(507438596);
@@ -689,12 +689,12 @@ public sealed class MainForm6 : Form
             this.menuItem181.ShortcutKeys = Keys.Control | Keys.S;
             this.menuItem182.ShortcutKeys = Keys.Control | Keys.A;
         }
-        if (!ConfigLoader.Options.klb)
+        if (!ConfigLoader.Options.ShowVatNumber)
         {
             this.menuItem187.Visible = false;
             this.separator71.Visible = false;
         }
-        if (!ConfigLoader.Options.klc)
+        if (!ConfigLoader.Options.ShowCompanyInfo)
         {
             this.menuItem190.Visible = false;
             this.separator74.Visible = false;
@@ -977,7 +977,7 @@ public sealed class MainForm6 : Form
                 // when kka is 0. With kka = 3, a count of 3 passes and 4 ends the program.
                 if (num > 1)
                 {
-                    if (num > ConfigLoader.Options.kka)
+                    if (num > ConfigLoader.Options.MarginTop)
                     {
                         MessageBox.Show(ResourceStrings.Lookup(507420354));
                         ForceExit();
@@ -988,7 +988,7 @@ public sealed class MainForm6 : Form
                 // Same rule against kkb: counts of 0 and 1 always pass.
                 if (num2 > 1)
                 {
-                    if (num2 > ConfigLoader.Options.kkb)
+                    if (num2 > ConfigLoader.Options.MarginBottom)
                     {
                         MessageBox.Show(ResourceStrings.Lookup(507420354));
                         ForceExit();
@@ -996,7 +996,7 @@ public sealed class MainForm6 : Form
                 }
                 // When kjj is off, a StartupForm dialog is shown instead of the seven count checks
                 // in the else branch.
-                if (!ConfigLoader.Options.kjj)
+                if (!ConfigLoader.Options.ShowLogo)
                 {
                     new StartupForm().ShowDialog();
                 }
@@ -1039,7 +1039,7 @@ public sealed class MainForm6 : Form
                         // On this path two message boxes can appear in a row: this one, and the
                         // one inside ShowStoreSetup when the record count is below kkt.
                         MessageBox.Show(ResourceStrings.Lookup(507420078));
-                        if (entryRepository.CountRecords() < ConfigLoader.Options.kkt)
+                        if (entryRepository.CountRecords() < ConfigLoader.Options.Alignment)
                         {
                             this.ShowStoreSetup();
                         }
@@ -1106,7 +1106,7 @@ public sealed class MainForm6 : Form
                 AppState.Settings = appState.LoadSettings(EntryRepository.GetCurrentLevel());
                 // The level label appears only when kks is 2 or more. With a single level there is
                 // nothing to tell apart.
-                if (ConfigLoader.Options.kks < 2)
+                if (ConfigLoader.Options.Orientation < 2)
                 {
                     this.levelStatusLabel.Visible = false;
                 }
@@ -1116,7 +1116,7 @@ public sealed class MainForm6 : Form
                     this.levelStatusLabel.Text = ResourceStrings.Lookup(507004307) + itemRepository.GetById(EntryRepository.GetCurrentLevel()).rze + ResourceStrings.Lookup(507004307);
                 }
                 // Same rule for the title label, using kkt.
-                if (ConfigLoader.Options.kkt < 2)
+                if (ConfigLoader.Options.Alignment < 2)
                 {
                     this.titleStatusLabel.Visible = false;
                 }
@@ -1129,7 +1129,7 @@ public sealed class MainForm6 : Form
                 // them through a permission check instead.
                 if (ItemGateway.GetMode() == 1)
                 {
-                    if (AppState.Settings.ugg)
+                    if (AppState.Settings.Option10)
                     {
                         this.ShowStartupAlerts();
                     }
@@ -1140,7 +1140,7 @@ public sealed class MainForm6 : Form
                 }
                 // This sets Visible, while ApplyPermissions sets Enabled on the same item. The two
                 // properties are independent.
-                this.menuItem109.Visible = !AppState.Settings.ujb;
+                this.menuItem109.Visible = !AppState.Settings.Option78;
                 this.UpdateSessionMenu();
             }
             else
@@ -1178,7 +1178,7 @@ public sealed class MainForm6 : Form
             form.Left = 20;
             this.ShowChild(form);
         }
-        if (ConfigLoader.Options.kke)
+        if (ConfigLoader.Options.ShowNotes)
         {
             int num3 = ReportLauncher.CountRecordsNextMonth();
             if (num3 > 0)
@@ -1252,9 +1252,9 @@ public sealed class MainForm6 : Form
         SessionLog sessionLog = new SessionLog();
         if (sessionLog.ReadLatestValue() == SessionLog.GetCurrentId())
         {
-            if (ConfigLoader.Options.kle)
+            if (ConfigLoader.Options.ShowAddress)
             {
-                if (ConfigLoader.Options.kjv)
+                if (ConfigLoader.Options.ShowBarcode)
                 {
                     OptionsDialog dialog = new OptionsDialog();
                     this.ShowTwinChild(dialog);
@@ -1272,7 +1272,7 @@ public sealed class MainForm6 : Form
             }
             // This goes through the timer, so the switch to full screen happens after the child
             // above has been shown.
-            if (AppState.Settings.uhc)
+            if (AppState.Settings.Option32)
             {
                 RequestFullScreen(true);
             }
@@ -1481,7 +1481,7 @@ public sealed class MainForm6 : Form
     {
         // When kkj is off, only the welcome label is changed. Every session item keeps the Enabled
         // state it already had.
-        if (!ConfigLoader.Options.kkj)
+        if (!ConfigLoader.Options.ShowBranch)
         {
             this.welcomeStatusLabel.Visible = false;
         }
@@ -1842,15 +1842,15 @@ public sealed class MainForm6 : Form
     /// </summary>
     private void ShowEntryEditors(int sessionId)
     {
-        if (AppState.Settings.uji)
+        if (AppState.Settings.Option85)
         {
             // When ujs is set, the current category's editor opens first.
-            if (AppState.Settings.ujs)
+            if (AppState.Settings.Option95)
             {
                 new EntryEditorForm(sessionId, false, EntryRepository.GetCurrentCategoryId()) { StartPosition = FormStartPosition.CenterScreen, FormBorderStyle = FormBorderStyle.FixedDialog }.ShowDialog();
             }
             RecordRepository5 recordRepository = new RecordRepository5();
-            CategoryInfo[] categories = recordRepository.FindRecordsByName(AppState.Settings.ujj);
+            CategoryInfo[] categories = recordRepository.FindRecordsByName(AppState.Settings.Text16);
             // One editor per category returned for ujj. An empty result opens none.
             for (int i = 0; i < categories.Length; i++)
             {
@@ -2154,7 +2154,7 @@ public sealed class MainForm6 : Form
         st form = new st();
         // With more than one level the user chooses in the oi dialog. Otherwise the current level
         // is used.
-        if (ConfigLoader.Options.kks > 0)
+        if (ConfigLoader.Options.Orientation > 0)
         {
             oi dialog = new oi();
             dialog.ShowDialog();
@@ -2684,7 +2684,7 @@ public sealed class MainForm6 : Form
     /// </summary>
     private void menuItem124_Click(object sender, EventArgs e)
     {
-        if (ConfigLoader.Options.klh)
+        if (ConfigLoader.Options.ShowWebsite)
         {
             ea form = new ea();
             this.ShowChild(form);
@@ -2720,11 +2720,11 @@ public sealed class MainForm6 : Form
     /// </summary>
     private void menuItem149_Click(object sender, EventArgs e)
     {
-        if (AppState.Settings.ujv)
+        if (AppState.Settings.Option98)
         {
             ActivationChecker checker = new ActivationChecker();
             checker.rzi(new bool[0]);
-            if (checker.rzi() == AppState.Settings.ujw)
+            if (checker.rzi() == AppState.Settings.Text19)
             {
                 SaleRepository2 saleRepository = new SaleRepository2();
                 saleRepository.RecalculateBalances();

@@ -157,7 +157,7 @@ public sealed class FilterForm : Form {
 
         GroupRepository treasuries = new GroupRepository();
 
-        GroupInfo[] groups = treasuries.oqb(new bool[0]);
+        GroupInfo[] groups = treasuries.GetGroups(new bool[0]);
 
         cmb_acc_1.Items.Clear();
         cmb_acc_1_nam.Items.Clear();

@@ -14,4 +14,8 @@ public struct GroupItemInfo
     public string Code;
 
     public bool IsActive;
+
+    public int Group_ID;
+
+    public string Group_Name;
 }

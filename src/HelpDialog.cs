@@ -502,7 +502,7 @@ public sealed class HelpDialog : Form
                 // currentProduct is set because productUnitPrice reads it. Without this, the
                 // button would show the previous product's price.
                 currentProduct = groupProducts[i];
-                button.Text = groupProducts[i].Name + ResourceStrings.Lookup(507017090) + productUnitPrice(groupProducts[i].Items[0].Id);
+                button.Text = groupProducts[i].Name + ResourceStrings.Lookup(507017090) + productUnitPrice(groupProducts[i].Items[0].ItemId);
             }
             else
             {
@@ -549,12 +549,12 @@ public sealed class HelpDialog : Form
         {
             double lableNumber = 0;
             double.TryParse(textNumber.Text.ToString(), out lableNumber);
-            double price = productUnitPrice(currentProduct.Items[0].Id);
-            // In amount mode the typed figure is money. It is divided by the first unit's qwl and
+            double price = productUnitPrice(currentProduct.Items[0].ItemId);
+            // In amount mode the typed figure is money. It is divided by the first unit's Price and
             // rounded to 3 places; for example, 10 at 4 gives 2.5 units.
             if (!quantityMode && lableNumber != 0)
             {
-                lableNumber = Math.Round(lableNumber / currentProduct.Items[0].Quantity, 3);
+                lableNumber = Math.Round(lableNumber / currentProduct.Items[0].Price, 3);
             }
             // An empty, unparsable or zero entry counts as one unit.
             if (lableNumber == 0)
@@ -624,9 +624,9 @@ public sealed class HelpDialog : Form
             // bq later parses these cells with int.Parse and double.Parse, so every one gets a
             // value here.
             dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017098)].Value = currentProduct.Level.ToString();
-            dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017153)].Value = currentProduct.Items[0].Id.ToString();
+            dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017153)].Value = currentProduct.Items[0].ItemId.ToString();
             dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017214)].Value = currentProduct.Name.ToString();
-            dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017185)].Value = currentProduct.Items[0].ItemId.ToString();
+            dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017185)].Value = currentProduct.Items[0].Name.ToString();
             dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017170)].Value = lableNumber.ToString();
             dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507016720)].Value = price.ToString();
             dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507016704)].Value = ResourceStrings.Lookup(507010920);
@@ -652,10 +652,10 @@ public sealed class HelpDialog : Form
             {
                 Button button = new Button();
                 button.Click += new EventHandler(productUnitButton_Click);
-                // Name = 5-character prefix + unit id (qwi). productUnitButton_Click cuts 5
+                // Name = 5-character prefix + unit id (ItemId). productUnitButton_Click cuts 5
                 // characters to recover the id.
-                button.Name = ResourceStrings.Lookup(507016867) + currentProduct.Items[i].Id;
-                if (AppState.Settings.Option43) button.Text = currentProduct.Items[i].ItemId + ResourceStrings.Lookup(507017090) + productUnitPrice(currentProduct.Items[i].Id).ToString(); else button.Text = currentProduct.Items[i].ItemId;
+                button.Name = ResourceStrings.Lookup(507016867) + currentProduct.Items[i].ItemId;
+                if (AppState.Settings.Option43) button.Text = currentProduct.Items[i].Name + ResourceStrings.Lookup(507017090) + productUnitPrice(currentProduct.Items[i].ItemId).ToString(); else button.Text = currentProduct.Items[i].Name;
                 button.BackColor = Color.Khaki;
 
                 panelUnits.Controls.Add(button);
@@ -708,7 +708,7 @@ public sealed class HelpDialog : Form
         // Falls back to the first unit when no id matches.
         for (int i = 0; i < currentProduct.Items.Length; i++)
         {
-            if (currentProduct.Items[i].Id == rownumber)
+            if (currentProduct.Items[i].ItemId == rownumber)
                 index = i;
         }
 
@@ -718,7 +718,7 @@ public sealed class HelpDialog : Form
             MessageBox.Show(MainForm6.GetLocalizedText(ResourceStrings.Lookup(507014039)));
             return;
         }
-        double price = productUnitPrice(currentProduct.Items[index].Id);
+        double price = productUnitPrice(currentProduct.Items[index].ItemId);
         double lableNumber = 0;
         double.TryParse(textNumber.Text.ToString(), out lableNumber);
 
@@ -750,7 +750,7 @@ public sealed class HelpDialog : Form
             {
                 if (dgvProducts.Rows[hj].Cells[ResourceStrings.Lookup(507017098)].Value.ToString() == currentProduct.Level.ToString())
                 {
-                    if (dgvProducts.Rows[hj].Cells[ResourceStrings.Lookup(507017153)].Value.ToString() == currentProduct.Items[index].Id.ToString())
+                    if (dgvProducts.Rows[hj].Cells[ResourceStrings.Lookup(507017153)].Value.ToString() == currentProduct.Items[index].ItemId.ToString())
                     {
                         lableNumber += double.Parse(dgvProducts.Rows[hj].Cells[ResourceStrings.Lookup(507017170)].Value.ToString());
                         discountSum = double.Parse(dgvProducts.Rows[hj].Cells[columnDiscountAmount.Name].Value.ToString());
@@ -788,9 +788,9 @@ public sealed class HelpDialog : Form
         }
 
         dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017098)].Value = currentProduct.Level.ToString();
-        dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017153)].Value = currentProduct.Items[index].Id.ToString();
+        dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017153)].Value = currentProduct.Items[index].ItemId.ToString();
         dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017214)].Value = currentProduct.Name.ToString();
-        dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017185)].Value = currentProduct.Items[index].ItemId.ToString();
+        dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017185)].Value = currentProduct.Items[index].Name.ToString();
         dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507017170)].Value = lableNumber.ToString();
         dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507016720)].Value = price.ToString();
         dgvProducts.Rows[forBreak].Cells[ResourceStrings.Lookup(507016704)].Value = ResourceStrings.Lookup(507010920);
@@ -871,25 +871,25 @@ public sealed class HelpDialog : Form
         int index = 0;
         for (int i = 0; i < currentProduct.Items.Length; i++)
         {
-            if (currentProduct.Items[i].Id == unit) index = i;
+            if (currentProduct.Items[i].ItemId == unit) index = i;
         }
-        // Level 0 reads qwl, 1 reads qwm, 2 reads qwn and 3 reads qwk. Any other level leaves the
+        // Level 0 reads Price, 1 reads Cost, 2 reads Discount and 3 reads Quantity. Any other level leaves the
         // price at 0.
         if (priceLevel == 0)
         {
-            result = currentProduct.Items[index].Quantity;
+            result = currentProduct.Items[index].Price;
         }
         else if (priceLevel == 1)
         {
-            result = currentProduct.Items[index].Price;
+            result = currentProduct.Items[index].Cost;
         }
         else if (priceLevel == 2)
         {
-            result = currentProduct.Items[index].Cost;
+            result = currentProduct.Items[index].Discount;
         }
         else if (priceLevel == 3)
         {
-            result = currentProduct.Items[index].Name;
+            result = currentProduct.Items[index].Quantity;
         }
 
         // With Option66 set and a rounded product, the stored price is taken to include Total percent
@@ -907,7 +907,7 @@ public sealed class HelpDialog : Form
     private void fk()
     {
         GroupRepository groups = new GroupRepository();
-        GroupInfo[] groupSet = groups.oqa();
+        GroupInfo[] groupSet = groups.GetGroups();
         foreach (GroupInfo item in groupSet)
         {
             Button button = new Button();
@@ -1837,7 +1837,7 @@ public sealed class HelpDialog : Form
     }
 
     /// <summary>
-    /// When checker.yus() is true, saving also needs checker.rzj(). An empty rzi() ends silently;
+    /// When checker.IsUnlocked() is true, saving also needs checker.CheckPrimaryPassphrase(). An empty GetPassphrase() ends silently;
     /// otherwise a message is shown.
     /// </summary>
     private void btnFreeInvoice_Click(object sender, EventArgs e)
@@ -1845,15 +1845,15 @@ public sealed class HelpDialog : Form
         if (testElexces())
         {
             ActivationChecker checker = new ActivationChecker();
-            if (checker.yus())
+            if (checker.IsUnlocked())
             {
-                if (checker.rzj())
+                if (checker.CheckPrimaryPassphrase())
                 {
                     SaveFreeInvoice();
                 }
                 else
                 {
-                    if (checker.rzi() == string.Empty) return;
+                    if (checker.GetPassphrase() == string.Empty) return;
 
                     MessageBox.Show(MainForm6.GetLocalizedText(ResourceStrings.Lookup(507013435)));
                 }
@@ -2185,16 +2185,16 @@ public sealed class HelpDialog : Form
 
             for (int fr = 0; fr < prod_pt.Items.Length; fr++)
             {
-                if (prod_pt.Items[fr].Id.ToString() == num) Number_index = fr;
+                if (prod_pt.Items[fr].ItemId.ToString() == num) Number_index = fr;
             }
             // currentProduct is set before productUnitPrice, which prices through it.
             currentProduct = prod_pt;
-            // The level price overwrites qwl on this loaded copy, so every later qwl read in this
+            // The level price overwrites Price on this loaded copy, so every later Price read in this
             // method is the level price.
-            prod_pt.Items[Number_index].Quantity = productUnitPrice(prod_pt.Items[Number_index].Id);
+            prod_pt.Items[Number_index].Price = productUnitPrice(prod_pt.Items[Number_index].ItemId);
             if (!quantityMode && mit_num != 0)
             {
-                mit_num = Math.Round(mit_num / prod_pt.Items[Number_index].Quantity, 3);
+                mit_num = Math.Round(mit_num / prod_pt.Items[Number_index].Price, 3);
             }
 
             if (mit_num == 0)
@@ -2203,7 +2203,7 @@ public sealed class HelpDialog : Form
             double ta = 0;
 
             double.TryParse(testTotal.Text.ToString(), out ta);
-            testTotal.Text = Math.Round(ta + prod_pt.Items[Number_index].Quantity * mit_num, 2).ToString();
+            testTotal.Text = Math.Round(ta + prod_pt.Items[Number_index].Price * mit_num, 2).ToString();
             textNumber.ResetText();
 
             #region first
@@ -2242,12 +2242,12 @@ public sealed class HelpDialog : Form
             dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507017185)].Value = units.GetRecord(int.Parse(num)).Name;
 
             dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507017170)].Value = mit_num.ToString();
-            dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507016720)].Value = prod_pt.Items[Number_index].Quantity.ToString();
+            dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507016720)].Value = prod_pt.Items[Number_index].Price.ToString();
             dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507016704)].Value = ResourceStrings.Lookup(507010920);
-            dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507016767)].Value = Math.Round(prod_pt.Items[Number_index].Quantity * mit_num, 2).ToString();
+            dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507016767)].Value = Math.Round(prod_pt.Items[Number_index].Price * mit_num, 2).ToString();
             dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507016737)].Value = employeeName.ToString();
             dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507016785)].Value = employeeId.ToString();
-            dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507016783)].Value = Math.Round(prod_pt.Items[Number_index].Quantity, 2).ToString();
+            dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507016783)].Value = Math.Round(prod_pt.Items[Number_index].Price, 2).ToString();
             dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507017145)].Value = ResourceStrings.Lookup(507010920);
 
             dgvProducts.Rows[row].Cells[ResourceStrings.Lookup(507016811)].Value = false;
@@ -2308,7 +2308,7 @@ public sealed class HelpDialog : Form
         cmbStaffId.Items.Clear();
 
         CredentialReader reader = new CredentialReader();
-        Customer[] staff = reader.onr(EntryRepository.GetCurrentLevel(), 2);
+        Customer[] staff = reader.GetCustomers(EntryRepository.GetCurrentLevel(), 2);
         foreach (Customer member in staff)
         {
             cmbStaffName.Items.Add(member.Name);
@@ -2555,7 +2555,7 @@ public sealed class HelpDialog : Form
 
             ActivationChecker checker = new ActivationChecker();
 
-            if (checker.rzm())
+            if (checker.CheckFourthPassphrase())
             {
                 CartForm cart = new CartForm(tableInvoiceId);
                 cart.ShowDialog();
@@ -2571,7 +2571,7 @@ public sealed class HelpDialog : Form
             }
             else
             {
-                if (checker.rzi() == string.Empty) return;
+                if (checker.GetPassphrase() == string.Empty) return;
 
                 MessageBox.Show(MainForm6.GetLocalizedText(ResourceStrings.Lookup(507013435)));
             }
@@ -2835,13 +2835,13 @@ public sealed class HelpDialog : Form
     {
         SessionLog session = new SessionLog();
         ActivationChecker checker = new ActivationChecker();
-        if (checker.rzm())
+        if (checker.CheckFourthPassphrase())
         {
             printDocumentTables.Print();
         }
         else
         {
-            if (checker.rzi() == string.Empty) return;
+            if (checker.GetPassphrase() == string.Empty) return;
 
             MessageBox.Show(MainForm6.GetLocalizedText(ResourceStrings.Lookup(507013435)));
         }

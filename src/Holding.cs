@@ -36,4 +36,38 @@ public struct Holding
     public string Location;
 
     public string Supplier;
+
+    public double Quantity;
+
+    public double Discount;
+
+    public bool HasLot;
+
+    public int LotId;
+
+    public string LotCode;
+
+    public double SecondMeasure;
+
+    public double FirstMeasure;
+
+    public double DiscountRate;
+
+    public bool HasNote;
+
+    public string ItemCode;
+
+    public string UnitName;
+
+    public int ItemNumber;
+
+    public string Detail;
+
+    public double Bonus;
+
+    public int LineId;
+
+    public double PriceDiscount;
+
+    public string Note;
 }

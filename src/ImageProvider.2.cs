@@ -387,7 +387,7 @@ public sealed class MessageForm : Form
 		base.AutoScaleDimensions = new SizeF(6.0f, 13.0f);
 		base.AutoScaleMode = AutoScaleMode.Font;
 		BackColor = Color.White;
-		BackgroundImage = ImageProvider.dej();
+		BackgroundImage = ImageProvider.GetImage();
 		BackgroundImageLayout = ImageLayout.Stretch;
 		base.CancelButton = closeButton;
 		base.ClientSize = new Size(351, 291);

@@ -81,4 +81,70 @@ public struct Invoice
     public double Paid;
 
     public double Remaining;
+
+    public double Fare;
+
+    public string InvoiceNumber;
+
+    public double ServiceCharge;
+
+    public double Margin;
+
+    public double Deposit;
+
+    public double Tax;
+
+    public int AccountId;
+
+    public DateTime TravelDate;
+
+    public DateTime DeliveryTime;
+
+    public double DeliveryCharge;
+
+    public double Points;
+
+    public double PointsValue;
+
+    public double PointsRedeemed;
+
+    public double PointsEarned;
+
+    public double FirstAmount;
+
+    public int FirstAccountId;
+
+    public double SecondAmount;
+
+    public int ApprovedBy;
+
+    public int WaiterId;
+
+    public int CategoryId;
+
+    public int AccountType;
+
+    public int SubAccountId;
+
+    public bool NeedsReview;
+
+    public int SecondAccountId;
+
+    public double InvoiceAmount;
+
+    public int CreatedBy;
+
+    public int OrderNumber;
+
+    public int DailyNumber;
+
+    public int TableId;
+
+    public int AddressId;
+
+    public bool IsPaid;
+
+    public double ChangeAmount;
+
+    public int DriverId;
 }

@@ -75,12 +75,12 @@ internal sealed class InvoiceRepository
 	}
 
 	/// <summary>
-	/// InvoiceHeader is a value type, so InsertInvoice takes it by ref. That is how hgx carries the
+	/// InvoiceHeader is a value type, so InsertInvoice takes it by ref. That is how ShiftId carries the
 	/// new id into UpdateTotals, ShowReport and the return value.
 	/// </summary>
 	public int SaveInvoice(InvoiceHeader header, InvoiceLine[] lines, string reportKey, bool[] options)
 	{
-		// An hgx of 0 marks an invoice not yet stored.
+		// A ShiftId of 0 marks an invoice not yet stored.
 		if (header.ShiftId == 0)
 		{
 			this.InsertInvoice(ref header, lines);
@@ -150,7 +150,7 @@ internal sealed class InvoiceRepository
 		this.data.mys.Value = header.Cashier;
 		this.data.myp.Parameters.Add(this.data.mys);
 		this.data.myz();
-		// Only the date part of hgy is stored, so the time of day is dropped; UpdateInvoice does
+		// Only the date part of StartTime is stored, so the time of day is dropped; UpdateInvoice does
 		// the same.
 		this.data.mys.Value = header.StartTime.Date;
 		this.data.mys.ParameterName = ResourceStrings.Lookup(507050750);
@@ -195,18 +195,18 @@ internal sealed class InvoiceRepository
 		foreach (InvoiceLine line in lines)
 		{
 			string query;
-			// With ddu set, the reference comes from PriceCalculator on ddn and ddv, with ddq
-			// choosing the method. Otherwise a positive ddw is reused, and anything else gives 0.
+			// With IsConfirmed set, the reference comes from PriceCalculator on PaymentId and Reference, with Method
+			// choosing the method. Otherwise a positive BankId is reused, and anything else gives 0.
 			if (line.IsConfirmed)
 			{
 				PriceCalculator calculator = new PriceCalculator();
 				if (line.Method == 0)
 				{
-					refId = calculator.ytz(line.PaymentId, line.Reference);
+					refId = calculator.GetLinkedKey(line.PaymentId, line.Reference);
 				}
 				else
 				{
-					refId = calculator.yuc(line.PaymentId, line.Reference);
+					refId = calculator.GetOrCreateKey(line.PaymentId, line.Reference);
 				}
 			}
 			else if (line.BankId > 0)
@@ -233,8 +233,8 @@ internal sealed class InvoiceRepository
 			this.data.myp.Parameters.Add(this.data.mys);
 			this.data.mza();
 			this.data.mys.ParameterName = ResourceStrings.Lookup(507075798);
-			// ddq picks which of the two quantity parameters receives ddr, and the other gets 0.
-			// With ddq 1 and ddr 3.5 the pair is (0, 3.5); a ddq other than 0 or 1 puts 0 in both.
+			// Method picks which of the two quantity parameters receives Amount, and the other gets 0.
+			// With Method 1 and Amount 3.5 the pair is (0, 3.5); a Method other than 0 or 1 puts 0 in both.
 			if (line.Method == 0)
 			{
 				this.data.mys.Value = line.Amount;
@@ -272,8 +272,8 @@ internal sealed class InvoiceRepository
 			this.data.mys.Value = refId;
 			this.data.myp.Parameters.Add(this.data.mys);
 			this.data.myp.CommandText = query;
-			// A ddq of -1 skips the insert. Such a line still went through the refId step above,
-			// including the PriceCalculator call when ddu is set.
+			// A Method of -1 skips the insert. Such a line still went through the refId step above,
+			// including the PriceCalculator call when IsConfirmed is set.
 			if (line.Method != -1)
 			{
 				this.data.myp.ExecuteNonQuery();
@@ -282,7 +282,7 @@ internal sealed class InvoiceRepository
 	}
 
 	/// <summary>
-	/// Unlike InsertInvoice, this does not write hhb, so that value stays as it was when the
+	/// Unlike InsertInvoice, this does not write Cashier, so that value stays as it was when the
 	/// invoice was first stored.
 	/// </summary>
 	private void UpdateInvoice(InvoiceHeader header, InvoiceLine[] lines)
@@ -459,9 +459,9 @@ internal sealed class InvoiceRepository
 			lines[index].AccountId = int.Parse(this.data.myr[ResourceStrings.Lookup(507018922)].ToString());
 			double secondQty = double.Parse(this.data.myr[ResourceStrings.Lookup(507150166)].ToString());
 			double firstQty = double.Parse(this.data.myr[ResourceStrings.Lookup(507150151)].ToString());
-			// A nonzero second quantity wins and sets ddq to 1; otherwise ddq is 0 with the first
-			// quantity. This mirrors SaveLines, except that a line saved with ddq 1 and ddr 0
-			// comes back as ddq 0, and ddq -1 never comes back.
+			// A nonzero second quantity wins and sets Method to 1; otherwise Method is 0 with the first
+			// quantity. This mirrors SaveLines, except that a line saved with Method 1 and Amount 0
+			// comes back as Method 0, and Method -1 never comes back.
 			if (secondQty != 0)
 			{
 				lines[index].Amount = secondQty;
@@ -474,8 +474,8 @@ internal sealed class InvoiceRepository
 			}
 			lines[index].Fee = double.Parse(this.data.myr[ResourceStrings.Lookup(507018656)].ToString());
 			lines[index].Change = double.Parse(this.data.myr[ResourceStrings.Lookup(507016783)].ToString());
-			// ddv is read only when ddw is nonzero and otherwise keeps its default null. Saving
-			// such a line again with ddu set calls PriceCalculator anew instead of reusing ddw.
+			// Reference is read only when BankId is nonzero and otherwise keeps its default null. Saving
+			// such a line again with IsConfirmed set calls PriceCalculator anew instead of reusing BankId.
 			if (lines[index].BankId != 0)
 			{
 				lines[index].IsConfirmed = true;
@@ -493,15 +493,15 @@ internal sealed class InvoiceRepository
 	}
 
 	/// <summary>
-	/// Reads quantity columns under different names than LoadLines, and never fills dds, ddt, ddx
-	/// or ddy, which keep their defaults.
+	/// Reads quantity columns under different names than LoadLines, and never fills Fee, Change, CheckNumber
+	/// or Holder, which keep their defaults.
 	/// </summary>
 	public InvoiceLine[] LoadLinesForReport(int invoiceId)
 	{
 		this.data.myp.Parameters.Clear();
 		string query = ResourceStrings.Lookup(507318445);
 		// The ShowEmail option changes the query text here and at the end. It also decides below whether
-		// ddo is read; with it off, ddo stays 0.
+		// InvoiceId is read; with it off, InvoiceId stays 0.
 		if (ConfigLoader.Options.ShowEmail) query += ResourceStrings.Lookup(507322203);
 		query += ResourceStrings.Lookup(507322229);
 		query += ResourceStrings.Lookup(507321887);

@@ -24,4 +24,18 @@ public struct Item
 	public int Sequence;
 
 	public bool IsActive;
+
+	public int my_license;
+
+	public int my_user;
+
+	public int my_class;
+
+	public string my_subject;
+
+	public int my_license_length;
+
+	public string my_license_name;
+
+	public int CategoryId;
 }

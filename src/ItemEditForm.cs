@@ -137,7 +137,7 @@ public sealed class ItemEditForm : Form
     private void loadFactorItemInfo(int cID)
     {
         RecordDataGateway gateway = new RecordDataGateway();
-        LineItem[] items = gateway.LoadItems(cID);
+        LineItem[] items = gateway.LoadDetails(cID);
         txtItemID.Text = items[0].ProductId.ToString();
         txtItemName.Text = items[0].Barcode.ToString();
         bnd_Barcode.Text = items[0].UnitId.ToString();

@@ -42,4 +42,50 @@ public struct ItemInfo
     /// Items is null in a default instance and is shared, not copied, when the struct is copied.
     /// </summary>
     public EntryDetail[] Items;
+
+    public int CategoryId;
+
+    public bool IsKind1;
+
+    public bool IsKind2;
+
+    public double Amount;
+
+    public int DefaultUnitId;
+
+    public bool UsesLots;
+
+    public string ItemNumber;
+
+    public bool Adult;
+
+    public int GroupId;
+
+    public string Description;
+
+    public int Status;
+
+    public bool HasOption;
+
+    public bool UsesFactor;
+
+    public double Factor;
+
+    public int CurrencyId;
+
+    public int UnitCount;
+
+    public string Note;
+
+    public bool HasTerms;
+
+    public int Terms;
+
+    public bool HasDiscount;
+
+    public double Discount;
+
+    public int UnitMode;
+
+    public int ParentId;
 }

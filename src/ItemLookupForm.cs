@@ -146,7 +146,7 @@ public sealed partial class ItemLookupForm : Form
 
             cells[this.Mat.Index].Value = item.ItemId.ToString();
             cells[this.MatNo.Index].Value = item.ItemNumber.ToString();
-            cells[this.MatName.Index].Value = item.ItemName.ToString();
+            cells[this.MatName.Index].Value = item.Name.ToString();
             cells[this.Detail.Index].Value = item.Detail.ToString();
             cells[this.SalePrice.Index].Value = item.Price.ToString();
             cells[this.Qty.Index].Value = item.Quantity.ToString();
@@ -172,10 +172,10 @@ public sealed partial class ItemLookupForm : Form
             this.dataG.Rows.Add();
             DataGridViewCellCollection cells = this.dataG.Rows[rowIndex].Cells;
 
-            cells[this.Mat.Index].Value = line.ItemId.ToString();
+            cells[this.Mat.Index].Value = line.ProductId.ToString();
             // Without a distinct sub item the cell gets a lookup text instead. If that text does
             // not parse on click, TryParse sets SelectedExtra to 0.
-            if (ConfigLoader.Options.ShowSubItems && line.SubItemId != line.ItemId)
+            if (ConfigLoader.Options.ShowSubItems && line.SubItemId != line.ProductId)
                 cells[this.SubItem.Index].Value = line.SubItemId;
             else
                 cells[this.SubItem.Index].Value = ResourceStrings.Lookup(507010920);

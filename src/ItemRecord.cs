@@ -18,4 +18,12 @@ public struct ItemRecord
 	public string Email;
 
 	public bool IsActive;
+
+	public int CategoryId;
+
+	public string Code;
+
+	public string Unit;
+
+	public string Description;
 }

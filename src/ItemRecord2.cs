@@ -12,4 +12,14 @@ public struct ItemRecord2
 	public string Code;
 
 	public bool IsActive;
+
+	public string Notes;
+
+	public bool IsInactive;
+
+	public string Description;
+
+	public string Header;
+
+	public int BranchId;
 }

@@ -136,7 +136,7 @@ internal sealed class ItemRepository
         item.Description = Objconnsql.Reader[ResourceStrings.Decode(507007886)].ToString();
         // bool.Parse takes the text form of the column, such as "True" or "False", in any letter
         // case.
-        item.Active = bool.Parse(Objconnsql.Reader[ResourceStrings.Decode(507002982)].ToString());
+        item.IsActive = bool.Parse(Objconnsql.Reader[ResourceStrings.Decode(507002982)].ToString());
 
 
         // An open reader keeps the connection busy, so it is closed before the shared command runs
@@ -178,7 +178,7 @@ internal sealed class ItemRepository
             items[count].Code = Objconnsql.Reader[ResourceStrings.Decode(507349234)].ToString();
             items[count].Unit = Objconnsql.Reader[ResourceStrings.Decode(507349221)].ToString();
             items[count].Description = Objconnsql.Reader[ResourceStrings.Decode(507007886)].ToString();
-            items[count].Active = bool.Parse(Objconnsql.Reader[ResourceStrings.Decode(507002982)].ToString());
+            items[count].IsActive = bool.Parse(Objconnsql.Reader[ResourceStrings.Decode(507002982)].ToString());
 
         }
 

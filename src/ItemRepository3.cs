@@ -17,7 +17,7 @@ sealed class ItemRepository3
     /// </summary>
     public void Save(Item pkg)
     {
-        if (pkg.my_id == 0)
+        if (pkg.Id2 == 0)
         {
             add(pkg);
         }
@@ -37,11 +37,11 @@ sealed class ItemRepository3
         string query = ResourceStrings.Lookup(507475226);
         data.myv();
         data.mys.ParameterName = ResourceStrings.Lookup(507475279);
-        data.mys.Value = pkg.my_code;
+        data.mys.Value = pkg.Code;
         data.myp.Parameters.Add(data.mys);
         data.myy();
         data.mys.ParameterName = ResourceStrings.Lookup(507475324);
-        data.mys.Value = pkg.my_id;
+        data.mys.Value = pkg.Id2;
         data.myp.Parameters.Add(data.mys);
         data.myp.CommandText = query;
         data.myr = data.myp.ExecuteReader();
@@ -138,8 +138,8 @@ sealed class ItemRepository3
         // The result of Read is not checked, so an id with no row makes the column reads below
         // fail.
         data.myr.Read();
-        pkg.my_id = int.Parse(data.myr[ResourceStrings.Lookup(507438948)].ToString());
-        pkg.my_code = data.myr[ResourceStrings.Lookup(507439026)].ToString();
+        pkg.Id2 = int.Parse(data.myr[ResourceStrings.Lookup(507438948)].ToString());
+        pkg.Code = data.myr[ResourceStrings.Lookup(507439026)].ToString();
         // int.Parse throws on an empty string, so a null in any of the numeric columns ends the
         // read.
         pkg.my_license = int.Parse(data.myr[ResourceStrings.Lookup(507475034)].ToString());
@@ -148,7 +148,7 @@ sealed class ItemRepository3
         pkg.my_subject = data.myr[ResourceStrings.Lookup(507475059)].ToString();
         // bool.Parse accepts only "True" or "False" in any case, which is what a boolean column
         // gives through ToString. A stored 0 or 1 would throw here.
-        pkg.my_active = bool.Parse(data.myr[ResourceStrings.Lookup(507002982)].ToString());
+        pkg.IsActive = bool.Parse(data.myr[ResourceStrings.Lookup(507002982)].ToString());
         data.myr.Close();
         return pkg;
     }
@@ -178,13 +178,13 @@ sealed class ItemRepository3
             // New slots are filled in place, so Item has to stay a struct. A query with no rows
             // gives an empty array, never null.
             System.Array.Resize(ref pkg, i + 1);
-            pkg[i].my_id = int.Parse(data.myr[ResourceStrings.Lookup(507438948)].ToString());
-            pkg[i].my_code = data.myr[ResourceStrings.Lookup(507439026)].ToString();
+            pkg[i].Id2 = int.Parse(data.myr[ResourceStrings.Lookup(507438948)].ToString());
+            pkg[i].Code = data.myr[ResourceStrings.Lookup(507439026)].ToString();
             pkg[i].my_license = int.Parse(data.myr[ResourceStrings.Lookup(507475034)].ToString());
             pkg[i].my_user = int.Parse(data.myr[ResourceStrings.Lookup(507360713)].ToString());
             pkg[i].my_class = int.Parse(data.myr[ResourceStrings.Lookup(507475022)].ToString());
             pkg[i].my_subject = data.myr[ResourceStrings.Lookup(507475059)].ToString();
-            pkg[i].my_active = bool.Parse(data.myr[ResourceStrings.Lookup(507002982)].ToString());
+            pkg[i].IsActive = bool.Parse(data.myr[ResourceStrings.Lookup(507002982)].ToString());
         }
         // The reader is closed before returning so the next call on the shared command does not
         // find it still open.
@@ -207,18 +207,18 @@ sealed class ItemRepository3
         {
             int i = pkg.Length;
             System.Array.Resize(ref pkg, i + 1);
-            pkg[i].my_id = int.Parse(data.myr[ResourceStrings.Lookup(507438948)].ToString());
-            pkg[i].my_code = data.myr[ResourceStrings.Lookup(507439026)].ToString();
+            pkg[i].Id2 = int.Parse(data.myr[ResourceStrings.Lookup(507438948)].ToString());
+            pkg[i].Code = data.myr[ResourceStrings.Lookup(507439026)].ToString();
             pkg[i].my_user = int.Parse(data.myr[ResourceStrings.Lookup(507360713)].ToString());
             // This list and GetAll also read the name, licence length and licence name. GetById
             // and GetUnpublishedByCategory leave those fields at their defaults.
-            pkg[i].my_name = data.myr[ResourceStrings.Lookup(507360761)].ToString();
+            pkg[i].Name = data.myr[ResourceStrings.Lookup(507360761)].ToString();
             pkg[i].my_license_length = int.Parse(data.myr[ResourceStrings.Lookup(507007774)].ToString());
             pkg[i].my_license_name = data.myr[ResourceStrings.Lookup(507010106)].ToString();
             pkg[i].my_license = int.Parse(data.myr[ResourceStrings.Lookup(507475034)].ToString());
             pkg[i].my_class = int.Parse(data.myr[ResourceStrings.Lookup(507475022)].ToString());
             pkg[i].my_subject = data.myr[ResourceStrings.Lookup(507475059)].ToString();
-            pkg[i].my_active = bool.Parse(data.myr[ResourceStrings.Lookup(507002982)].ToString());
+            pkg[i].IsActive = bool.Parse(data.myr[ResourceStrings.Lookup(507002982)].ToString());
         }
         data.myr.Close();
         return pkg;
@@ -235,16 +235,16 @@ sealed class ItemRepository3
         {
             int i = pkg.Length;
             System.Array.Resize(ref pkg, i + 1);
-            pkg[i].my_id = int.Parse(data.myr[ResourceStrings.Lookup(507438948)].ToString());
-            pkg[i].my_code = data.myr[ResourceStrings.Lookup(507439026)].ToString();
+            pkg[i].Id2 = int.Parse(data.myr[ResourceStrings.Lookup(507438948)].ToString());
+            pkg[i].Code = data.myr[ResourceStrings.Lookup(507439026)].ToString();
             pkg[i].my_license = int.Parse(data.myr[ResourceStrings.Lookup(507475034)].ToString());
-            pkg[i].my_name = data.myr[ResourceStrings.Lookup(507360761)].ToString();
+            pkg[i].Name = data.myr[ResourceStrings.Lookup(507360761)].ToString();
             pkg[i].my_user = int.Parse(data.myr[ResourceStrings.Lookup(507360713)].ToString());
             pkg[i].my_license_length = int.Parse(data.myr[ResourceStrings.Lookup(507007774)].ToString());
             pkg[i].my_license_name = data.myr[ResourceStrings.Lookup(507010106)].ToString();
             pkg[i].my_class = int.Parse(data.myr[ResourceStrings.Lookup(507475022)].ToString());
             pkg[i].my_subject = data.myr[ResourceStrings.Lookup(507475059)].ToString();
-            pkg[i].my_active = bool.Parse(data.myr[ResourceStrings.Lookup(507002982)].ToString());
+            pkg[i].IsActive = bool.Parse(data.myr[ResourceStrings.Lookup(507002982)].ToString());
         }
         data.myr.Close();
         return pkg;
@@ -256,7 +256,7 @@ sealed class ItemRepository3
         string query = ResourceStrings.Lookup(507474438);
         data.myv();
         data.mys.ParameterName = ResourceStrings.Lookup(507475279);
-        data.mys.Value = pkg.my_code;
+        data.mys.Value = pkg.Code;
         data.myp.Parameters.Add(data.mys);
         data.myy();
         data.mys.ParameterName = ResourceStrings.Lookup(507474564);
@@ -284,7 +284,7 @@ sealed class ItemRepository3
         string query = ResourceStrings.Lookup(507474646);
         data.myv();
         data.mys.ParameterName = ResourceStrings.Lookup(507475279);
-        data.mys.Value = pkg.my_code;
+        data.mys.Value = pkg.Code;
         data.myp.Parameters.Add(data.mys);
         data.myy();
         data.mys.ParameterName = ResourceStrings.Lookup(507474564);
@@ -304,7 +304,7 @@ sealed class ItemRepository3
         data.myp.Parameters.Add(data.mys);
         data.myy();
         data.mys.ParameterName = ResourceStrings.Lookup(507475324);
-        data.mys.Value = pkg.my_id;
+        data.mys.Value = pkg.Id2;
         data.myp.Parameters.Add(data.mys);
         data.myp.CommandText = query;
         data.myp.ExecuteNonQuery();

@@ -168,8 +168,8 @@ public sealed class LabelPrintForm : System.Windows.Forms.Form
         }
         else
         {
-            dataGridView.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.CellPriceHeaderText;
-            labelProductPrice.Text = RuntimeFlags.CellPriceHeaderText;
+            dataGridView.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.hit;
+            labelProductPrice.Text = RuntimeFlags.hit;
         }
         if (!RuntimeFlags.CanShowMenu())
         {
@@ -272,7 +272,7 @@ public sealed class LabelPrintForm : System.Windows.Forms.Form
             // Without POS management, a group narrows the category list. With it, products load
             // straight from the group plus any selected category, using 0 for an id that does not
             // parse.
-            if (!ConfigLoader.Options.UsePosManagement)
+            if (!ConfigLoader.Options.ShowQrCode)
             {
                 RefreshCategoriesList(int.Parse(comboBoxMainID.Text.ToString()));
             }
@@ -361,7 +361,7 @@ public sealed class LabelPrintForm : System.Windows.Forms.Form
             int.TryParse(comboBoxMainTrId.Text.ToString(), out i);
             int c = 0;
             // The group id filters products only when POS management is on. Otherwise 0 is passed.
-            if (ConfigLoader.Options.UsePosManagement) int.TryParse(comboBoxMainID.Text.ToString(), out c);
+            if (ConfigLoader.Options.ShowQrCode) int.TryParse(comboBoxMainID.Text.ToString(), out c);
             RefreshProductsList(i, c);
         }
     }
@@ -555,7 +555,7 @@ public sealed class LabelPrintForm : System.Windows.Forms.Form
         WindowState = FormWindowState.Maximized;
         CheckFontInstalled();
         FillGroups();
-        if (ConfigLoader.Options.UsePosManagement)
+        if (ConfigLoader.Options.ShowQrCode)
             RefreshCategoriesList(0);
         foreach (string printer in PrinterSettings.InstalledPrinters)
         {
@@ -648,7 +648,7 @@ public sealed class LabelPrintForm : System.Windows.Forms.Form
                 {
                     if (comboBoxShelfCode.Enabled && comboBoxShelfCode.SelectedIndex == -1)
                     {
-                        MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.CellPriceHeaderText + ResourceStrings.Lookup(506991601));
+                        MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.hit + ResourceStrings.Lookup(506991601));
                         comboBoxShelfCode.Focus();
                     }
                     else

@@ -396,7 +396,7 @@ public sealed partial class LedgerEntryForm : Form
 	}
 	bool CheckLimit()
 	{
-		if (ConfigLoader.Options.IsDemo)
+		if (ConfigLoader.Options.ShowLogo)
 		{
 			bool re = true;
 			DocumentStore showMa = new DocumentStore();

@@ -160,7 +160,7 @@ public sealed class LoanEditorForm : Form
         dtpDueDate.Value = vi.Date;
         txtInstallDesc.Text = vi.Name;
         txtUnitId.Text = vi.Count.ToString();
-        LineItem[] items = clT.GetLineItems(vi.Count);
+        LineItem[] items = clT.LoadDetails(vi.Count);
         // The transaction's unit needs at least one line item, because an empty array throws here.
         txtUnitNo.Text = items[0].Barcode.ToString();
         txtUnitPrice.Text = vi.Debit.ToString();

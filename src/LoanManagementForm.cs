@@ -200,7 +200,7 @@ public sealed class LoanManagementForm : Form
         }
         else
         {
-            DGDetails.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.ColumnCaption;
+            DGDetails.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.hit;
         }
         // The box starts unchecked, so setting false alone raises no CheckedChanged. Going to true
         // first makes the handler run, which leaves both date pickers disabled.
@@ -433,7 +433,7 @@ public sealed class LoanManagementForm : Form
             }
             txt43.Text = tt.ToString();
             txt42.Text = (q.Total + tt - q.Amount).ToString();
-            LineItem[] ofp = y.LoadLineItems(q.Count);
+            LineItem[] ofp = y.LoadDetails(q.Count);
             // Only the first line item is shown. An empty array throws here.
             txt28.Text = ofp[0].Barcode.ToString();
             panelGo.Visible = true;
@@ -582,11 +582,11 @@ public sealed class LoanManagementForm : Form
                             // exists, and only when Check2 allows it.
                             if (p == DialogResult.Yes)
                             {
-                                if (!y.HasLinkedSale(BillNumber))
+                                if (!y.HasChildRecords(BillNumber))
                                 {
                                     if (Check2())
                                     {
-                                        y.PurgeTransactionLines(y.GetLinkedNumber(BillNumber), rprinter);
+                                        y.PurgeTransactionLines(y.LoadRecord(BillNumber).Number, rprinter);
                                         y.DeleteEntry(quantity);
                                         Close();
                                     }
@@ -752,12 +752,12 @@ public sealed class LoanManagementForm : Form
             {
                 // Print mode 0 passes 1 to ShowReport. Mode 4 prints from the loaded sale. Any
                 // other mode is passed through unchanged.
-                if (AppState.Settings.PrintMode == 0)
+                if (AppState.Settings.Level2 == 0)
                 {
                     SaleRepository3 rl = new SaleRepository3();
                     rl.ShowReport(num,id,1);
                 }
-                else if (AppState.Settings.PrintMode == 4)
+                else if (AppState.Settings.Level2 == 4)
                 {
                     BookingSaver sc = new BookingSaver();
                     SaleRepository3 rl = new SaleRepository3();
@@ -768,12 +768,12 @@ public sealed class LoanManagementForm : Form
                 else
                 {
                     SaleRepository3 rl = new SaleRepository3();
-                    rl.ShowReport(num, id, AppState.Settings.PrintMode);
+                    rl.ShowReport(num, id, AppState.Settings.Level2);
                 }
             }
             else if (rprinter == 4 || rprinter == 7)
             {
-                if (AppState.Settings.PrintMode == 4)
+                if (AppState.Settings.Level2 == 4)
                 {
                     BookingSaver sc = new BookingSaver();
                     SaleStore re = new SaleStore();
@@ -790,7 +790,7 @@ public sealed class LoanManagementForm : Form
             else if (rprinter == 27 || rprinter == 29)
             {
                 RecordDataGateway ro = new RecordDataGateway();
-                ro.PrintRecord(num, new int[0]);
+                ro.ShowSummaryReport(num);
             }
             else if (rprinter == 31)
             {

@@ -8,4 +8,5 @@ public struct LogoHolder
 	/// IsCompressed only flags Data; nothing here compresses or checks it.
 	/// </summary>
 	public bool IsCompressed;
+	public bool AllowEmpty;
 }

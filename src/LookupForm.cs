@@ -115,7 +115,7 @@ public sealed class LookupForm : Form
     private void groups_fill()
     {
         GroupRepository obf = new GroupRepository();
-        GroupInfo[] obfs = obf.GetAllGroups();
+        GroupInfo[] obfs = obf.GetGroups();
         foreach (GroupInfo xx in obfs)
         {
             cb_group_code.Items.Add(xx.Name);
@@ -192,8 +192,8 @@ public sealed class LookupForm : Form
             int page_id = 0;
             int.TryParse(cb_page_id.Text.ToString(), out page_id);
             int group_id = 0;
-            // group_id stays 0 unless FilterPagesByGroup is on.
-            if (ConfigLoader.Options.FilterPagesByGroup) int.TryParse(cb_group_id.Text.ToString(), out group_id);
+            // group_id stays 0 unless ShowQrCode is on.
+            if (ConfigLoader.Options.ShowQrCode) int.TryParse(cb_group_id.Text.ToString(), out group_id);
             products_load(page_id, group_id);
         }
     }
@@ -470,7 +470,7 @@ public sealed class LookupForm : Form
                 dgv_datagrid.Text = item_name.ToString();
                 selected_item_id = item_id;
             }
-            if (AppState.Settings.AutoFillQuantity)
+            if (AppState.Settings.Option14)
             {
                 txt_quantity.Text = ResourceStrings.Lookup(507014028);
                 Summing_up_Quantities();

@@ -92,15 +92,15 @@ public sealed class MainForm11 : Form
         else
         {
             secondaryCheck.Text = ResourceStrings.Lookup(507202667);
-            secondaryCheck.Text += RuntimeFlags.SecondaryCaption;
+            secondaryCheck.Text += RuntimeFlags.hit;
             resultsGrid.Columns[ResourceStrings.Lookup(507016830)].Visible = true;
-            resultsGrid.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.SecondaryCaption;
+            resultsGrid.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.hit;
             if (RuntimeFlags.IsOnline())
                 resultsGrid.Columns[ResourceStrings.Lookup(507016830)].DefaultCellStyle.Format = ResourceStrings.Lookup(507007162);
 
         }
         datePanel.Visible = RuntimeFlags.IsOnline();
-        if(ConfigLoader.Options.BranchMode == 0)
+        if(ConfigLoader.Options.Orientation == 0)
         {
             branchLabel.Visible = false;
             branchNameCombo.Visible = false;
@@ -167,7 +167,7 @@ public sealed class MainForm11 : Form
         printModeCombo.SelectedIndex = 0;
         GroupRepository bank = new GroupRepository();
         GroupInfo[] banks;
-        banks = bank.GetAll();
+        banks = bank.GetGroups();
         groupNameCombo.Items.Clear();
         groupIdCombo.Items.Clear();
         categoryGroupNameCombo.Items.Clear();

@@ -90,7 +90,7 @@ public sealed class MainForm12 : Form
             panel1.Width -= 185;
             dataGridView2.Columns[ResourceStrings.Lookup(507016830)].Visible = false;
         }
-        else dataGridView2.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.OnlineColumnHeader;
+        else dataGridView2.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.hit;
     }
     //*******************************************
     void Form16_Load(object sender, EventArgs e)
@@ -98,7 +98,7 @@ public sealed class MainForm12 : Form
         // Categories are loaded unfiltered at startup only with the group filter on; otherwise
         // they wait for a group to be picked.
         tp_combos_loading();
-        if (ConfigLoader.Options.UseGroupFilter)
+        if (ConfigLoader.Options.ShowQrCode)
          tp_combos_loading(0);            
         PriceCalculator _clientBourse = new PriceCalculator();
         DataSet ds = _clientBourse.LoadProductDataSetByName(string.Empty, new bool[0]);
@@ -145,7 +145,7 @@ public sealed class MainForm12 : Form
             // Without the group filter, picking a group reloads the categories for that group.
             // With it, categories were loaded unfiltered at startup and the pick goes straight to
             // the client search.
-            if (!ConfigLoader.Options.UseGroupFilter)
+            if (!ConfigLoader.Options.ShowQrCode)
                 tp_combos_loading(int.Parse(comboBox3.Text.ToString()));
             else
             {
@@ -170,7 +170,7 @@ public sealed class MainForm12 : Form
             int.TryParse(comboBox4.Text.ToString(),out compId);
             int intMangCompanyId=0;
             // The group id is sent only when the group filter is on; otherwise 0 goes through.
-            if (ConfigLoader.Options.UseGroupFilter)
+            if (ConfigLoader.Options.ShowQrCode)
                    int.TryParse (comboBox3.Text.ToString(),out intMangCompanyId );
             cmb_bindLstCompany(compId,intMangCompanyId);
         }            
@@ -192,7 +192,7 @@ public sealed class MainForm12 : Form
     void tp_combos_loading()
     {
         GroupRepository _market = new GroupRepository();
-        GroupInfo[] companies = _market.ListGroups(new bool[0]);
+        GroupInfo[] companies = _market.GetGroups(new bool[0]);
         // Both lists are cleared and refilled together so their indexes stay paired.
         comboBox6.Items.Clear();
         comboBox3.Items.Clear();

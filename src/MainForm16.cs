@@ -137,7 +137,7 @@ public sealed class MainForm16 : Form
         grid1.Rows.Clear();
         ItemInfo[] cls;
         PriceCalculator ory = new PriceCalculator();
-        cls = ory.LoadProducts(Rd1.Checked, Rd2.Checked);
+        cls = ory.LoadFlaggedProducts(Rd1.Checked, Rd2.Checked);
         for (int i = 0; i < cls.Length; i++)
         {
             grid1.Rows.Add();
@@ -418,7 +418,7 @@ public sealed class MainForm16 : Form
                 PriceCalculator ori = new PriceCalculator();
                 // txt_Prod holds the product's code (colProdCode). The server check runs first,
                 // then the local duplicate check.
-                if (ori.CanAddItem(CatId, code))
+                if (ori.CanUseCode(CatId, code))
                 {
                     if (Param())
                     {
@@ -550,7 +550,7 @@ public sealed class MainForm16 : Form
         {
             int x = int.Parse(grid3.Rows[i].Cells[0].Value.ToString());
             PriceCalculator ori = new PriceCalculator();
-            if (!ori.CanAddItem(CatId, x))
+            if (!ori.CanUseCode(CatId, x))
             {
                 MessageBox.Show(ResourceStrings.Lookup(507359324) + grid3.Rows[i].Cells[2].Value.ToString() + ResourceStrings.Lookup(507359357));
                 return false;
@@ -664,7 +664,7 @@ public sealed class MainForm16 : Form
         grid1.Rows.Clear();
         ItemInfo[] cls;
         PriceCalculator ori = new PriceCalculator();
-        cls = ori.LoadProducts(Rd1.Checked, Rd2.Checked, textBox3.Text.ToString());
+        cls = ori.LoadFlaggedProductsByName(Rd1.Checked, Rd2.Checked, textBox3.Text.ToString());
         for (int i = 0; i < cls.Length; i++)
         {
             grid1.Rows.Add();
@@ -734,7 +734,7 @@ public sealed class MainForm16 : Form
             grid1.Rows.Clear();
             ItemInfo[] cls;
             PriceCalculator ori = new PriceCalculator();
-            cls = ori.LoadProducts(Rd1.Checked, Rd2.Checked, int.Parse(cmbSubGroupId.Text.ToString()));
+            cls = ori.LoadFlaggedProductsByKey(Rd1.Checked, Rd2.Checked, int.Parse(cmbSubGroupId.Text.ToString()));
             for (int i = 0; i < cls.Length; i++)
             {
                 grid1.Rows.Add();

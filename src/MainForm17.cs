@@ -112,9 +112,9 @@ public sealed class MainForm17 : System.Windows.Forms.Form {
             detailsGrid.Columns[ResourceStrings.Lookup(507016830)].Visible = false;
         }
         else {
-            detailsGrid.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.DiscountHeaderText;
+            detailsGrid.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.hit;
         }
-        if (ConfigLoader.Options.UseAlternateSizeHeader)
+        if (ConfigLoader.Options.ShowWebsite)
             sizeColumn.HeaderText = RuntimeFlags.ErrorText;
     }
     /// <summary>
@@ -436,7 +436,7 @@ public sealed class MainForm17 : System.Windows.Forms.Form {
     /// and blocks; exactly 0 passes. An empty line list passes.
     /// </summary>
     private bool HasSufficientStock() {
-        if (AppState.Settings.AllowNegativeStock) {
+        if (AppState.Settings.Option01) {
             return true;
         }
         DocumentStore documentStore = new DocumentStore();
@@ -445,7 +445,7 @@ public sealed class MainForm17 : System.Windows.Forms.Form {
         PriceCalculator priceCalculator = new PriceCalculator();
         foreach (Holding holding in holdings) {
             double available = 0;
-            if (ConfigLoader.Options.PerWarehouseRate == false)
+            if (ConfigLoader.Options.ShowEmail == false)
                 available = priceCalculator.GetWeightedRate(holding.ItemId, holding.UnitId, holding.CategoryId);
             else
                 available = priceCalculator.GetWeightedRateWithDepth(holding.ItemId, holding.UnitId, holding.CategoryId, holding.WarehouseId);

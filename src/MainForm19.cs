@@ -129,7 +129,7 @@ public sealed class MainForm19 : System.Windows.Forms.Form {
         }
         LoadPendingList();
         ItemRepository2 users = new ItemRepository2();
-        lblUserName.Text = users.GetById(EntryRepository.GetCurrentLevel()).FullName;
+        lblUserName.Text = users.GetById(EntryRepository.GetCurrentLevel()).Name;
         // Keeps the count 50 pixels left of its caption, on the same line. This is repeated on
         // Resize and after each reload.
         lblRemainingCount.Left = lblRemainingCaption.Left - 50;
@@ -333,10 +333,10 @@ public sealed class MainForm19 : System.Windows.Forms.Form {
         System.Windows.Forms.DialogResult dr = System.Windows.Forms.MessageBox.Show("سوف يتم حذف الفاتورة بالكامل هل أنت متأكد من الحذف ؟.", "تأكيد الحذف", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
         if (dr == System.Windows.Forms.DialogResult.Yes) {
             ActivationChecker objForm = new ActivationChecker();
-            objForm.InputPassword();
+            objForm.RequestPassphrase(new bool[0]);
             // An empty entry ends the delete silently, with no message.
-            if (objForm.FormPassword() == string.Empty) return;
-            if (objForm.FormPassword() != AppState.Settings.UserPassword) {
+            if (objForm.GetPassphrase() == string.Empty) return;
+            if (objForm.GetPassphrase() != AppState.Settings.UserPassword) {
                 System.Windows.Forms.MessageBox.Show("كلمة السر المدخلة غير صحيحة لذلك لا يمكن حذف الفاتورة");
                 return;
             }

@@ -21,10 +21,10 @@ public sealed class MainForm2 : Form
     {
         base.WindowState = FormWindowState.Maximized;
         ItemSearch search = new ItemSearch();
-        foreach (AmountTotals item in search.GetItems())
+        foreach (AmountTotals item in search.GetAllRecords())
         {
-            this.itemComboBox.Items.Add(item.ItemName);
-            this.itemIdComboBox.Items.Add(item.ItemId);
+            this.itemComboBox.Items.Add(item.Name);
+            this.itemIdComboBox.Items.Add(item.Id);
         }
         // Setting Checked to true and then false always raises CheckStateChanged, even when the
         // box starts unchecked, so the item controls begin disabled with no selection.
@@ -123,10 +123,10 @@ public sealed class MainForm2 : Form
             this.itemComboBox.Items.Clear();
             this.itemIdComboBox.Items.Clear();
             ItemSearch search = new ItemSearch();
-            foreach (AmountTotals item in search.GetItems(this.searchTextBox.Text.ToString(), true))
+            foreach (AmountTotals item in search.SearchRecords(this.searchTextBox.Text.ToString(), true))
             {
-                this.itemComboBox.Items.Add(item.ItemName);
-                this.itemIdComboBox.Items.Add(item.ItemId);
+                this.itemComboBox.Items.Add(item.Name);
+                this.itemIdComboBox.Items.Add(item.Id);
             }
             // This drops any text left over from the previous list.
             this.itemComboBox.ResetText();

@@ -329,7 +329,7 @@ public sealed class MainForm21 : System.Windows.Forms.Form
 			if ((currentInvoice.Month == 4) | (currentInvoice.Month == 5))
 			{
 				CredentialReader credentialReader = new CredentialReader();
-				credentialTextBox.Text = credentialReader.Read(currentInvoice.SupplierId).Name;
+				credentialTextBox.Text = credentialReader.GetById(currentInvoice.SupplierId).Name;
 			}
 			else
 			{
@@ -414,7 +414,7 @@ public sealed class MainForm21 : System.Windows.Forms.Form
 			accountCodeTextBox.Text = account.Code.ToString();
 			accountDescriptionTextBox.Text = account.Description.ToString();
 			accountUnitTextBox.Text = account.Unit.ToString();
-			accountNotesTextBox.Text = account.Notes.ToString();
+			accountNotesTextBox.Text = account.Note.ToString();
 
 		}
 	}
@@ -573,7 +573,7 @@ public sealed class MainForm21 : System.Windows.Forms.Form
 					if (mode == 4)
 						code = AppState.Settings.EditCode4;
 
-					if ((checker.Verify(code)))
+					if ((checker.CheckPassphrase(code)))
 					{
 						if ((mode == 3) | (mode == 1) | (mode == 4))
 						{
@@ -618,7 +618,7 @@ public sealed class MainForm21 : System.Windows.Forms.Form
 					{
 						// An empty entered code is treated as a cancelled prompt, so it returns
 						// without a message.
-						if ((checker.EnteredCode() == string.Empty))
+						if ((checker.GetPassphrase() == string.Empty))
 							return;
 
 						MessageBox.Show(ResourceStrings.Lookup(507462644));
@@ -706,9 +706,9 @@ public sealed class MainForm21 : System.Windows.Forms.Form
 					if (mode == 4)
 						code = AppState.Settings.PrintCode4;
 
-					if (!(checker.Verify(code)))
+					if (!(checker.CheckPassphrase(code)))
 					{
-						if ((checker.EnteredCode() == string.Empty))
+						if ((checker.GetPassphrase() == string.Empty))
 							return;
 
 						MessageBox.Show(ResourceStrings.Lookup(507462644));

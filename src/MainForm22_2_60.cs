@@ -221,9 +221,9 @@ public sealed partial class MainForm22 : Form
         ItemSearch save = new ItemSearch(); ;
 
         // A new record is refused unless LicenseChksum is 0 or the count is below CountFree. It is
-        // also refused whenever LimitedLicense is set and the count is 10 or more. For example,
+        // also refused whenever ShowLogo is set and the count is 10 or more. For example,
         // with a non-zero checksum, CountFree 50 and 50 records, the new record is refused.
-        if (!(ConfigLoader.Options.LicenseChksum == 0 || save.CountRecords() < ConfigLoader.Options.CountFree) || (ConfigLoader.Options.LimitedLicense && save.CountRecords() >= 10))
+        if (!(ConfigLoader.Options.LicenseChksum == 0 || save.CountRecords() < ConfigLoader.Options.CountFree) || (ConfigLoader.Options.ShowLogo && save.CountRecords() >= 10))
         {
             MessageBox.Show(ResourceStrings.Lookup(507297224));
             return;

@@ -198,7 +198,7 @@ public sealed class MainForm23 : Form {
 
         statusTextBox.Text = record.IsActive ? "Follow Up" : "Closed";
         detailCountTextBox.Text = record.Detail.OrderId.ToString();
-        // Items[0] is read only when cpq is not 0.
+        // Items[0] is read only when OrderId is not 0.
         if (record.Detail.OrderId!=0) {
             barcodeTextBox.Text = record.Items[0].Barcode.ToString();
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
+using Dorberel_Pro_4._7;
 
 
 public	sealed partial class MainForm7 : Form
@@ -138,7 +139,7 @@ public	sealed partial class MainForm7 : Form
 		categoryComboBox.Items.Clear();
 		categoryIdComboBox.Items.Clear();
 		CategoryRepository repository = new CategoryRepository();
-		CategoryRow[] categories = repository.GetByGroup(groupId);
+		CategoryRow[] categories = repository.GetActivePages(groupId);
 		foreach (CategoryRow category in categories) {
 			categoryComboBox.Items.Add(category.Name);
 			categoryIdComboBox.Items.Add(category.Id);
@@ -162,7 +163,7 @@ public	sealed partial class MainForm7 : Form
 		if (!(categoryIdComboBox.SelectedIndex == -1 | warehouseIdComboBox.SelectedIndex == -1)) {
 			PriceCalculator calculator = new PriceCalculator();
 			int categoryId = int.Parse(categoryIdComboBox.SelectedItem.ToString());
-			ItemInfo[] items = calculator.GetItemsByCategory(categoryId);
+			ItemInfo[] items = calculator.LoadProductsWithLines(categoryId);
 			itemIdComboBox.Items.Clear();
 			itemComboBox.Items.Clear();
 			for (int i = 0; i <= items.Length - 1; i++) {
@@ -184,7 +185,7 @@ public	sealed partial class MainForm7 : Form
 	void LoadWarehouseItems() {
 		Converter converter = new Converter();
 		int warehouseId = int.Parse(warehouseIdComboBox.SelectedItem.ToString());
-		ItemInfo[] items = converter.GetWarehouseItems(warehouseId);
+		ItemInfo[] items = converter.GetPages(warehouseId);
 		// Rows are cleared first so row i lines up with items[i]. The hidden column 0 holds the id
 		// that ItemsGrid_CellClick reads back.
 		itemsGrid.Rows.Clear();
@@ -204,7 +205,7 @@ public	sealed partial class MainForm7 : Form
 			if (e.ColumnIndex == 2) {
 				DialogResult answer = MessageBox.Show(ResourceStrings.Lookup(507161969), ResourceStrings.Lookup(507162020), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 				if (answer == DialogResult.Yes) {
-					converter.RemoveItem(itemId, warehouseId);
+					converter.UpdatePage(itemId, warehouseId);
 					LoadWarehouseItems();
 				}
 			}
@@ -215,7 +216,7 @@ public	sealed partial class MainForm7 : Form
 	}
 	void SearchItems(string text) {
 		PriceCalculator calculator = new PriceCalculator();
-		ItemInfo[] items = calculator.SearchItems(text);
+		ItemInfo[] items = calculator.FindProductsByName(text);
 		itemIdComboBox.Items.Clear();
 		itemComboBox.Items.Clear();
 		for (int i = 0; i <= items.Length - 1; i++) {
@@ -231,7 +232,7 @@ public	sealed partial class MainForm7 : Form
 	void ItemIdComboBox_SelectedIndexChanged(object sender, EventArgs e) {
 		if (!(itemIdComboBox.SelectedIndex == -1)) {
 			Converter converter = new Converter();
-			itemInfoLabel.Text = converter.GetItemInfo(int.Parse(itemIdComboBox.Text.ToString()));
+			itemInfoLabel.Text = converter.GetPageText(int.Parse(itemIdComboBox.Text.ToString()));
 		} else {
 			itemInfoLabel.ResetText();
 		}
@@ -250,12 +251,12 @@ public	sealed partial class MainForm7 : Form
 		}
 		Converter converter = new Converter();
 		int itemId = int.Parse(itemIdComboBox.Text.ToString());
-		if ((converter.ItemExists(itemId))) {
+		if ((converter.PageExists(itemId))) {
 			MessageBox.Show(ResourceStrings.Lookup(507161648));
 			return;
 		}
 		warehouseId = int.Parse(warehouseIdComboBox.Text.ToString());
-		converter.AddItems(itemId, warehouseId);
+		converter.InsertPage(itemId, warehouseId);
 		LoadWarehouseItems();
 	}
 	void CloneWarehouseButton_Click(object sender, EventArgs e) {
@@ -264,7 +265,7 @@ public	sealed partial class MainForm7 : Form
 			int warehouseId = int.Parse(warehouseIdComboBox.Text.ToString());
 			DialogResult answer = MessageBox.Show(ResourceStrings.Lookup(507161713), ResourceStrings.Lookup(507161784), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 			if (answer == DialogResult.Yes) {
-				int count = converter.AddItems(warehouseId);
+				int count = converter.DeletePage(warehouseId);
 				// The returned count is shown between two message fragments.
 				MessageBox.Show(ResourceStrings.Lookup(507161801) + count.ToString() + ResourceStrings.Lookup(507161826));
 				LoadWarehouseItems();
@@ -288,7 +289,7 @@ public	sealed partial class MainForm7 : Form
 		converter = new Converter();
 		categoryId = int.Parse(categoryIdComboBox.Text.ToString());
 		warehouseId = int.Parse(warehouseIdComboBox.Text.ToString());
-		count = converter.AddCategoryItems(categoryId,warehouseId);
+		count = converter.ModifyPage(categoryId,warehouseId);
 		MessageBox.Show(ResourceStrings.Lookup(507161355) + count.ToString() + ResourceStrings.Lookup(507161376));
 		LoadWarehouseItems();
 	}

@@ -63,7 +63,7 @@ public sealed class MainForm9 : Form
     private void MainForm9_Load(object sender, System.EventArgs e)
     {
         LoadGroups();
-        if (ConfigLoader.Options.IndependentCategories)
+        if (ConfigLoader.Options.ShowQrCode)
             LoadCategories(0);
         LoadItems(0, 0);
         // Make It FullScreen .
@@ -99,7 +99,7 @@ public sealed class MainForm9 : Form
             // When categories depend on the group, choosing a group only refills the categories,
             // and items load once a category is picked. Otherwise the group and category both
             // filter items. An empty selection parses as 0, meaning no filter.
-            if (!ConfigLoader.Options.IndependentCategories)
+            if (!ConfigLoader.Options.ShowQrCode)
                 LoadCategories(int.Parse(groupIdCombo.Text.ToString()));
             else
             {
@@ -121,7 +121,7 @@ public sealed class MainForm9 : Form
             int groupId = 0;
             // In dependent mode the group id stays 0, because the chosen category already belongs
             // to the selected group.
-            if (ConfigLoader.Options.IndependentCategories)
+            if (ConfigLoader.Options.ShowQrCode)
                 int.TryParse(groupIdCombo.Text.ToString(), out groupId);
             LoadItems(categoryId, groupId);
         }
@@ -131,13 +131,13 @@ public sealed class MainForm9 : Form
     {
         //' This Sub To Load All Classes .
         GroupRepository repository = new GroupRepository();
-        GroupInfo[] groups = repository.GetAll();
+        GroupInfo[] groups = repository.GetGroups();
         groupNameCombo.Items.Clear();
         groupIdCombo.Items.Clear();
         foreach (GroupInfo group in groups)
         {
-            groupNameCombo.Items.Add(group.GroupName);
-            groupIdCombo.Items.Add(group.GroupId);
+            groupNameCombo.Items.Add(group.Name);
+            groupIdCombo.Items.Add(group.Id);
         }
     }
 
@@ -149,13 +149,13 @@ public sealed class MainForm9 : Form
         CategoryRepository repository = new CategoryRepository();
         CategoryRow[] categories;
         if (groupId != 0)
-            categories = repository.GetByGroup(groupId);
+            categories = repository.GetActivePages(groupId);
         else
-            categories = repository.GetAll();
+            categories = repository.GetAllPages();
         foreach (CategoryRow category in categories)
         {
-            categoryNameCombo.Items.Add(category.CategoryName);
-            categoryIdCombo.Items.Add(category.CategoryId);
+            categoryNameCombo.Items.Add(category.Name);
+            categoryIdCombo.Items.Add(category.Id);
         }
     }
 
@@ -165,11 +165,11 @@ public sealed class MainForm9 : Form
         // Both ids at 0 means no filter, so every item is listed through an empty-text search.
         if (categoryId == 0 & groupId == 0)
         {
-            itemsGrid.DataSource = calculator.SearchItems(string.Empty, true).Tables[0];
+            itemsGrid.DataSource = calculator.LoadProductDataSetByName(string.Empty, new bool[] { true }).Tables[0];
         }
         else
         {
-            itemsGrid.DataSource = calculator.SearchItems(categoryId, groupId, true).Tables[0];
+            itemsGrid.DataSource = calculator.LoadProductSearchDataSet(categoryId, groupId, new bool[] { true }).Tables[0];
         }
     }
 
@@ -211,12 +211,12 @@ public sealed class MainForm9 : Form
     {
         PriceCalculator calculator = new PriceCalculator();
         int itemId = int.Parse(itemIdTextBox.Text.ToString());
-        ItemInfo item = calculator.GetItem(itemId);
+        ItemInfo item = calculator.LoadProduct(itemId);
         itemIdTextBox.Text = item.Id.ToString();
         itemNameTextBox.Text = item.Name;
         branchNameCombo.Items.Clear();
         branchIdCombo.Items.Clear();
-        foreach (EntryDetail entry in item.Entries)
+        foreach (EntryDetail entry in item.Items)
         {
             branchNameCombo.Items.Add(entry.BranchName.ToString());
             branchIdCombo.Items.Add(entry.BranchId.ToString());
@@ -232,9 +232,9 @@ public sealed class MainForm9 : Form
         {
             branchNameCombo.Enabled = true;
         }
-        ItemInfo codes = calculator.GetItemEntries(itemId);
+        ItemInfo codes = calculator.LoadProduct(itemId);
         codesGrid.Rows.Clear();
-        foreach (EntryDetail entry in codes.Entries)
+        foreach (EntryDetail entry in codes.Items)
         {
             // Rows are added one by one by column name, because this grid is not data-bound.
             int rowIndex = codesGrid.Rows.Count;
@@ -268,12 +268,12 @@ public sealed class MainForm9 : Form
         PriceCalculator calculator = new PriceCalculator();
         // The trimmed text is checked for availability, and the same trimmed value is stored and
         // shown.
-        if (calculator.IsCodeAvailable(codeTextBox.Text.Trim()))
+        if (calculator.IsNameFree(codeTextBox.Text.Trim()))
         {
             // AllowUserToAddRows is off, so the row count before Add is the index of the new row.
             int rowIndex = codesGrid.Rows.Count;
             codesGrid.Rows.Add();
-            calculator.AddCode(int.Parse(branchIdCombo.Text.ToString()), codeTextBox.Text.Trim());
+            calculator.AddLineCode(int.Parse(branchIdCombo.Text.ToString()), codeTextBox.Text.Trim());
             codesGrid.Rows[rowIndex].Cells[ResourceStrings.Lookup(506993336)].Value = branchNameCombo.Text.Trim();
             codesGrid.Rows[rowIndex].Cells[ResourceStrings.Lookup(506993320)].Value = branchIdCombo.Text.Trim();
             codesGrid.Rows[rowIndex].Cells[ResourceStrings.Lookup(506993351)].Value = codeTextBox.Text.Trim();
@@ -332,7 +332,7 @@ public sealed class MainForm9 : Form
                 PriceCalculator calculator = new PriceCalculator();
                 // The code text alone identifies what is deleted. Neither the branch nor the item
                 // is passed.
-                calculator.DeleteCode(code);
+                calculator.DeactivateCode(code);
                 codesGrid.Rows.RemoveAt(e.RowIndex);
             }
         }
@@ -415,7 +415,7 @@ public sealed class MainForm9 : Form
     private void searchTextBox_TextChanged(object sender, System.EventArgs e)
     {
         PriceCalculator calculator = new PriceCalculator();
-        this.itemsGrid.DataSource = calculator.SearchItems(this.searchTextBox.Text.ToString(), true).Tables[0];
+        this.itemsGrid.DataSource = calculator.LoadProductDataSetByName(this.searchTextBox.Text.ToString(), new bool[] { true }).Tables[0];
     }
 
     private void MainForm9_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)

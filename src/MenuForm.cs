@@ -87,9 +87,9 @@ public sealed class MenuForm : Form
         if (result == DialogResult.Yes)
         {
             ApprovalService service = new ApprovalService();
-            if (service.IsSettleable(invoiceId))
+            if (service.HasFinalRows(invoiceId))
             {
-                service.BeginSettlement(invoiceId);
+                service.ApproveRecord(invoiceId);
                 // The menu is hidden while the modal details dialog runs and closed once it
                 // returns.
                 this.Visible = false;
@@ -108,7 +108,7 @@ public sealed class MenuForm : Form
     private void btnSalary_Click(object sender, EventArgs e)
     {
         ApprovalService service = new ApprovalService();
-        service.PrepareSelection(invoiceId);
+        service.RefreshRecordCounter(invoiceId);
 
         SaleRepository2 repository = new SaleRepository2();
         Invoice invoice = repository.LoadInvoice(invoiceId);
@@ -119,11 +119,11 @@ public sealed class MenuForm : Form
 
         // The selection is read from a static member after the modal dialog closes. Zero or a
         // negative value means nothing was picked.
-        int selectedId = SelectionDialog.SelectedId;
+        int selectedId = SelectionDialog.SelectedPageId;
         if (selectedId > 0)
         {
             AccountService accountService = new AccountService();
-            AccountInfo account = accountService.GetAccount(selectedId);
+            AccountInfo account = accountService.GetItem(selectedId);
 
             RecordRepository4 recordRepository = new RecordRepository4();
             BalanceInfo balance = recordRepository.GetRecord(account.RecordId);
@@ -132,7 +132,7 @@ public sealed class MenuForm : Form
             // type.
             if (invoice.AccountType == balance.AccountType)
             {
-                service.AssignAccount(invoiceId, account.AccountId, balance.Balance);
+                service.SaveRecordAmount(invoiceId, account.AccountId, balance.Amount);
                 this.Close();
             }
             else
@@ -158,8 +158,8 @@ public sealed class MenuForm : Form
         this.Visible = false;
 
         ApprovalService service = new ApprovalService();
-        service.BeginDownPayment(invoiceId);
-        service.LockInvoice(invoiceId);
+        service.SuspendRecord(invoiceId);
+        service.CloseRecord(invoiceId);
         if (ConfigLoader.Options.UseEditor)
         {
             if (ConfigLoader.Options.UseOptionsDialog)
@@ -183,8 +183,8 @@ public sealed class MenuForm : Form
             helpDialog.ShowDialog();
         }
 
-        service.EndDownPayment(invoiceId);
-        service.UnlockInvoice(invoiceId);
+        service.ActivateRecord(invoiceId);
+        service.ReopenRecord(invoiceId);
         this.Close();
     }
 
@@ -198,12 +198,12 @@ public sealed class MenuForm : Form
         if (result == DialogResult.Yes)
         {
             ActivationChecker checker = new ActivationChecker();
-            checker.PromptPassword();
+            checker.RequestPassphrase(new bool[0]);
             // An empty entry ends the handler with no message and no service call.
-            if (checker.PromptPassword() == string.Empty)
+            if (checker.GetPassphrase() == string.Empty)
                 return;
 
-            if (checker.PromptPassword() != AppState.Settings.Password)
+            if (checker.GetPassphrase() != AppState.Settings.Password)
             {
                 System.Windows.Forms.MessageBox.Show("لا يمكن اكمال العملية كون كلمة المرور غير متطابقة");
             }
@@ -212,9 +212,9 @@ public sealed class MenuForm : Form
                 ApprovalService service = new ApprovalService();
                 // CanReturn refuses once the invoice has been fully paid, so no reversal is
                 // attempted then.
-                if (service.CanReturn(invoiceId))
+                if (service.HasClosedRows(invoiceId))
                 {
-                    service.ReturnPayment(invoiceId);
+                    service.ArchiveRecord2(invoiceId);
                     this.Close();
                 }
                 else

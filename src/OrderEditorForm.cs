@@ -28,9 +28,9 @@ public sealed class OrderEditorForm : System.Windows.Forms.Form
             this.branchNameCombo.Items.Add(branch.Name);
             this.branchIdCombo.Items.Add(branch.Id);
         }
-        // With BranchMode 0 the branch picker is hidden and the first branch is used, which needs
+        // With Orientation 0 the branch picker is hidden and the first branch is used, which needs
         // at least one branch.
-        if ((ConfigLoader.Options.BranchMode == 0))
+        if ((ConfigLoader.Options.Orientation == 0))
         {
             this.branchNameCombo.Visible = false;
             this.branchLabel.Visible = false;
@@ -55,17 +55,17 @@ public sealed class OrderEditorForm : System.Windows.Forms.Form
             itemsGrid.Columns[ResourceStrings.Lookup(507017185)].Visible = false;
         }
         // This key is the unit column's Name. When online, that column keeps its place but takes
-        // RuntimeFlags.UnitHeaderText as its header.
+        // RuntimeFlags.hit as its header.
         if ((RuntimeFlags.IsOffline()))
         {
             itemsGrid.Columns[ResourceStrings.Lookup(507016830)].Visible = false;
         }
         else
         {
-            itemsGrid.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.UnitHeaderText;
+            itemsGrid.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.hit;
         }
 
-        if (ConfigLoader.Options.AlternateDescriptionHeader)
+        if (ConfigLoader.Options.ShowWebsite)
             descriptionColumn.HeaderText = RuntimeFlags.ErrorText;
     }
 
@@ -376,7 +376,7 @@ public sealed class OrderEditorForm : System.Windows.Forms.Form
     /// </summary>
     private bool HasEnoughStock()
     {
-        if (AppState.Settings.AllowNegativeStock)
+        if (AppState.Settings.Option01)
             return true;
         ScheduleDetail[] pItems;
         pItems = this.GetGroupedItems();
@@ -389,9 +389,9 @@ public sealed class OrderEditorForm : System.Windows.Forms.Form
             Int32 store;
             Double qtyLeft;
             store = calculator.GetLinkedKey(pItem.LineId, pItem.Unit);
-            // With SeparateByItem the lookup also takes the item id, matching how GetGroupedItems
+            // With ShowEmail the lookup also takes the item id, matching how GetGroupedItems
             // kept items apart.
-            if (!ConfigLoader.Options.SeparateByItem)
+            if (!ConfigLoader.Options.ShowEmail)
                 qtyLeft = calculator.GetWeightedRate(pItem.LineId, tID, store);
             else
                 qtyLeft = calculator.GetWeightedRateWithDepth(pItem.LineId, tID, store, pItem.ItemId);
@@ -422,9 +422,9 @@ public sealed class OrderEditorForm : System.Windows.Forms.Form
             {
                 if ((returnItems[x].LineId == int.Parse(itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017098)].Value.ToString())))
                 {
-                    if (((!(ConfigLoader.Options.SeparateByItem)) || ((ConfigLoader.Options.SeparateByItem) && ((returnItems[x].ItemId.ToString() == itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017153)].Value.ToString())))))
+                    if (((!(ConfigLoader.Options.ShowEmail)) || ((ConfigLoader.Options.ShowEmail) && ((returnItems[x].ItemId.ToString() == itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507017153)].Value.ToString())))))
                     {
-                        // Rows with the same line id (and the same item id when SeparateByItem is
+                        // Rows with the same line id (and the same item id when ShowEmail is
                         // on) merge unless either side is flagged free. If either is free, they
                         // merge only when their unit text matches, because Unit is filled only for
                         // free rows.

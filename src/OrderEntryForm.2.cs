@@ -26,13 +26,13 @@ public sealed partial class OrderEntryForm : Form
                 if (Cexist)
                     if (lotCombo2.Text == itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016830)].Value.ToString())
                     {
-                        MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.LotTerm + ResourceStrings.Lookup(507049071));
+                        MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.hit + ResourceStrings.Lookup(507049071));
                         return true;
                     }
             }
             calculator = new PriceCalculator();
             // A lot count of zero returns the focus to the lot box without a message.
-            if (lotCombo2.Enabled && calculator.GetLotCount(clientId, lotCombo2.Text) == 0)
+            if (lotCombo2.Enabled && calculator.GetLinkedKey(clientId, lotCombo2.Text) == 0)
             {
                 lotCombo2.Focus();
                 return true;
@@ -42,7 +42,7 @@ public sealed partial class OrderEntryForm : Form
         {
             if (RuntimeFlags.IsValidYearMonth(lotCombo2.Text) == false)
             {
-                MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.LotTerm + ResourceStrings.Lookup(507049092));
+                MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.hit + ResourceStrings.Lookup(507049092));
                 return true;
             }
         }
@@ -61,7 +61,7 @@ public sealed partial class OrderEntryForm : Form
 
             if (AppState.Settings.RoundToBaseUnit)
             {
-                int baseUnit = calculator.GetBaseUnit(clientId);
+                int baseUnit = calculator.GetIntValueById(clientId);
                 if (baseUnit.ToString() != currencyCombo2.Text.ToString())
                 {
                     RecordRepository units = new RecordRepository();
@@ -104,17 +104,17 @@ public sealed partial class OrderEntryForm : Form
             // from the item.
             if (ConfigLoader.Options.CostByTerms && paymentTerms != 0)
             {
-                cost = calculator.GetCostForTerms(paymentTerms, accounts.ResolveCurrency(int.Parse(codeCombo.Text)));
+                cost = calculator.GetRateForLevel(paymentTerms, accounts.GetLevel(int.Parse(codeCombo.Text)));
                 // Terms cost is divided by the selected unit's amount because CheckMinimumMargin
                 // and RecalculateTotal multiply stored cost by that amount again.
                 cost /= records.GetAmount(int.Parse(currencyCombo2.Text.ToString()));
             }
             else if (ConfigLoader.Options.CostByLot)
             {
-                cost = calculator.GetLotCost(int.Parse(lotSelectCombo.Text));
+                cost = calculator.GetTotalRate(int.Parse(lotSelectCombo.Text));
             }
             else
-                cost = calculator.GetItemCost(clientId, accounts.ResolveCurrency(int.Parse(codeCombo.Text)));
+                cost = calculator.GetRateValue(clientId, accounts.GetLevel(int.Parse(codeCombo.Text)));
 
             // Net price is the unit price less the percent discount, rounded to cents. Example:
             // 250 at 10 gives 225.00.
@@ -315,7 +315,7 @@ public sealed partial class OrderEntryForm : Form
     }
     private bool CheckMinimumMargin(double cost, double price)
     {
-        if (AppState.Settings.CheckMinimumPrice == false) return true;
+        if (AppState.Settings.Option26 == false) return true;
         RecordRepository units = new RecordRepository();
 
         // The per-unit cost is scaled by the selected unit's amount before comparing. Example:
@@ -323,14 +323,14 @@ public sealed partial class OrderEntryForm : Form
         // with neither option set a price below the floor passes.
         if (price < cost * units.GetAmount(int.Parse(currencyCombo2.Text.ToString())))
         {
-            if (AppState.Settings.WarnBelowMinimum)
+            if (AppState.Settings.Option27)
             {
                 DialogResult answer = MessageBox.Show(ResourceStrings.Lookup(506991264), string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
                 if (answer == DialogResult.Yes) return true;
                 return false;
             }
             else
-                if (AppState.Settings.BlockBelowMinimum)
+                if (AppState.Settings.Option28)
             {
                 MessageBox.Show(ResourceStrings.Lookup(506990931));
                 return false;
@@ -369,7 +369,7 @@ public sealed partial class OrderEntryForm : Form
         // when wholesale below the minimum is allowed.
         if (RuntimeFlags.CanPrint() && adjustment > 0)
         {
-            if (AppState.Settings.AllowWholesaleBelowMinimum && discountMode == 2) return true;
+            if (AppState.Settings.Option39 && discountMode == 2) return true;
             double tax = 0;
             double.TryParse(discountTextBox.Text.ToString(), out tax);
             double unitPrice = 0;
@@ -439,7 +439,7 @@ public sealed partial class OrderEntryForm : Form
         // 0 product) and decides where focus returns.
         if (pendingCount == 1)
         {
-            if (AppState.Settings.ClearCodeAfterAdd) codeSearchTextBox.ResetText();
+            if (AppState.Settings.Option04) codeSearchTextBox.ResetText();
             codeSearchTextBox.Focus();
         }
         else if (pendingCount == 3)
@@ -484,7 +484,7 @@ public sealed partial class OrderEntryForm : Form
                 {
                     codeSearchTextBox.ResetText();
                     PriceCalculator calculator = new PriceCalculator();
-                    DataSet itemData = calculator.GetItemById(itemId);
+                    DataSet itemData = calculator.LoadDataSetById(itemId);
                     clientPicker.DataSource = itemData.Tables[0];
                     clientPicker.DisplayMember = ResourceStrings.Lookup(507018572);
                     clientPicker.ValueMember = ResourceStrings.Lookup(507018536);
@@ -650,7 +650,7 @@ public sealed partial class OrderEntryForm : Form
         }
         else
         {
-            if (AppState.Settings.AllowTotalEdit) discountAmountTextBox.Enabled = true;
+            if (AppState.Settings.Option19) discountAmountTextBox.Enabled = true;
         }
 
 
@@ -1048,15 +1048,15 @@ public sealed partial class OrderEntryForm : Form
             {
                 CyclePricingMode();
             }
-            else if (discountMode == 4 && (!RuntimeFlags.CanExport() || !AppState.Settings.ExtendedPriceModes))
+            else if (discountMode == 4 && (!RuntimeFlags.CanExport() || !AppState.Settings.Option16))
             {
                 CyclePricingMode();
             }
-            else if (discountMode == 5 && (!RuntimeFlags.CanImport() || !AppState.Settings.ExtendedPriceModes))
+            else if (discountMode == 5 && (!RuntimeFlags.CanImport() || !AppState.Settings.Option16))
             {
                 CyclePricingMode();
             }
-            else if (discountMode == 6 && (!RuntimeFlags.CanRefresh() || !AppState.Settings.ExtendedPriceModes))
+            else if (discountMode == 6 && (!RuntimeFlags.CanRefresh() || !AppState.Settings.Option16))
             {
                 CyclePricingMode();
             }

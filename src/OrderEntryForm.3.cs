@@ -40,7 +40,7 @@ public sealed partial class OrderEntryForm : Form
 				if (ConfigLoader.Options.ShowWebsite && this.notesTextBox.Enabled == true)
 				{
 					TotalsCalculator calculator = new TotalsCalculator();
-					if (calculator.yxg(this.headerId).tff == true)
+					if (calculator.Find(this.headerId).IsTaxable == true)
 					{
 						if (this.notesTextBox.Text == string.Empty)
 						{
@@ -66,7 +66,7 @@ public sealed partial class OrderEntryForm : Form
 				if (this.isExistingOrder == true && repository.SaleExists(this.orderId) == true && (!(this.advancedVisible == true || this.headerId == repository.GetSaleStatus(this.orderId)) || this.advancedVisible == true && ResourceStrings.Lookup(507010920) != repository.GetSaleStatus(this.orderId).ToString()))
 				{
 					TotalsCalculator statusCalculator = new TotalsCalculator();
-					MessageBox.Show(ResourceStrings.Lookup(507100305) + statusCalculator.yxh(repository.GetSaleStatus(this.orderId)));
+					MessageBox.Show(ResourceStrings.Lookup(507100305) + statusCalculator.GetName(repository.GetSaleStatus(this.orderId)));
 				}
 				else if (this.CheckDiscountLimit() == false)
 				{
@@ -101,7 +101,7 @@ public sealed partial class OrderEntryForm : Form
 							header.IsPaid = this.advancedVisible;
 							header.IsCancelled = this.taxIncludedCheck.Checked;
 							int.TryParse(this.refCombo.Text.ToString(), out header.Priority);
-							// Advanced mode always saves with cpz 0, today's date and cqb 6. cqd
+							// Advanced mode always saves with Status 0, today's date and ShippingId 6. IsPaid
 							// keeps the value of advancedVisible, which is true here.
 							if (this.advancedVisible == true)
 							{
@@ -113,8 +113,8 @@ public sealed partial class OrderEntryForm : Form
 							else
 							{
 								header.Status = this.headerId;
-								// Payment type 0 is settled now (cqd true, cqb 6, dated today).
-								// Other types stay open until the chosen due date with cqb 3.
+								// Payment type 0 is settled now (IsPaid true, ShippingId 6, dated today).
+								// Other types stay open until the chosen due date with ShippingId 3.
 								if (this.paymentTypeCombo.SelectedIndex == 0)
 								{
 									int.TryParse(this.fromCombo.Text, out header.PaymentTermId);
@@ -142,7 +142,7 @@ public sealed partial class OrderEntryForm : Form
 									lotIndex = 0;
 								int saleNumber = repository.SaveSale(header, this.ReadGridLines(), lotIndex);
 								// Payment type 2 also opens the instalment form for the partner id
-								// in cpz.
+								// in Status.
 								if (this.paymentTypeCombo.SelectedIndex == 2)
 								{
 									DetailForm2 detailForm = new DetailForm2(header.Status, true);
@@ -348,8 +348,8 @@ public sealed partial class OrderEntryForm : Form
 					{
 						int itemId = storedLines[i].ProductId;
 						if (ConfigLoader.Options.ShowCreator)
-							itemId = calculator.ysu(itemId);
-						ItemInfo item = calculator.ysi(itemId);
+							itemId = calculator.GetLinkedId(itemId);
+						ItemInfo item = calculator.LoadProduct(itemId);
 						CurrencyRate itemRate = records.GetRecord(item.Sequence);
 						MessageBox.Show(ResourceStrings.Lookup(507099962) + storedLines[i].Name + ResourceStrings.Lookup(507100047) + itemRate.Name + ResourceStrings.Lookup(507100047) + storedLines[i].Cost / itemRate.MonthlyRate + ResourceStrings.Lookup(507100047) + item.Name + ResourceStrings.Lookup(507100087));
 						return false;
@@ -358,8 +358,8 @@ public sealed partial class OrderEntryForm : Form
 					{
 						int lotItemId = storedLines[i].ProductId;
 						if (ConfigLoader.Options.ShowCreator)
-							lotItemId = calculator.ysu(lotItemId);
-						ItemInfo lotItem = calculator.ysi(lotItemId);
+							lotItemId = calculator.GetLinkedId(lotItemId);
+						ItemInfo lotItem = calculator.LoadProduct(lotItemId);
 						MessageBox.Show(ResourceStrings.Lookup(507100142) + RuntimeFlags.hit + ResourceStrings.Lookup(507099711) + lotItem.Name + ResourceStrings.Lookup(507100047) + storedLot);
 						return false;
 					}
@@ -367,8 +367,8 @@ public sealed partial class OrderEntryForm : Form
 					{
 						int quantityItemId = storedLines[i].ProductId;
 						if (ConfigLoader.Options.ShowCreator)
-							quantityItemId = calculator.ysu(quantityItemId);
-						ItemInfo quantityItem = calculator.ysi(quantityItemId);
+							quantityItemId = calculator.GetLinkedId(quantityItemId);
+						ItemInfo quantityItem = calculator.LoadProduct(quantityItemId);
 						CurrencyRate quantityRate = records.GetRecord(quantityItem.Sequence);
 						MessageBox.Show(ResourceStrings.Lookup(507099720) + quantityItem.Name + ResourceStrings.Lookup(507099809) + quantityRate.Name + ResourceStrings.Lookup(507100047) + storedLines[i].Cost / quantityRate.MonthlyRate);
 						return false;
@@ -404,21 +404,21 @@ public sealed partial class OrderEntryForm : Form
 		for (int i = 0; i < lines.Length; i++)
 		{
 			LineItem line = lines[i];
-			// With ShowAttachments on, items flagged ptw are not stock-checked.
-			if (ConfigLoader.Options.ShowAttachments && calculator.ysi(line.ProductId).ptw == true)
+			// With ShowAttachments on, items flagged IsActive are not stock-checked.
+			if (ConfigLoader.Options.ShowAttachments && calculator.LoadProduct(line.ProductId).IsActive == true)
 			{
 			}
 			else
 			{
-				int lotId = calculator.ytz(line.ProductId, line.Name);
+				int lotId = calculator.GetLinkedKey(line.ProductId, line.Name);
 				double available = 0;
 				if (ConfigLoader.Options.ShowEmail == false)
 				{
-					available = calculator.qzb(line.ProductId, line.SupplierId, lotId);
+					available = calculator.GetWeightedRate(line.ProductId, line.SupplierId, lotId);
 				}
 				else
 				{
-					available = calculator.qzb(line.ProductId, line.SupplierId, lotId, line.UnitId);
+					available = calculator.GetWeightedRateWithDepth(line.ProductId, line.SupplierId, lotId, line.UnitId);
 				}
 				if (available < line.Cost)
 				{
@@ -497,7 +497,7 @@ public sealed partial class OrderEntryForm : Form
 		for (int i = 0; i < lines.Length; i++)
 		{
 			LineItem line = lines[i];
-			if (ConfigLoader.Options.ShowAttachments && calculator.ysi(line.ProductId).ptw == true)
+			if (ConfigLoader.Options.ShowAttachments && calculator.LoadProduct(line.ProductId).IsActive == true)
 			{
 			}
 			else
@@ -505,11 +505,11 @@ public sealed partial class OrderEntryForm : Form
 				double available = 0;
 				if (ConfigLoader.Options.ShowEmail == false)
 				{
-					available = calculator.qzb(line.ProductId, line.SupplierId, line.TaxId);
+					available = calculator.GetWeightedRate(line.ProductId, line.SupplierId, line.TaxId);
 				}
 				else
 				{
-					available = calculator.qzb(line.ProductId, line.SupplierId, line.TaxId, line.UnitId);
+					available = calculator.GetWeightedRateWithDepth(line.ProductId, line.SupplierId, line.TaxId, line.UnitId);
 				}
 				int itemId = line.ProductId;
 				int storeId = line.SupplierId;
@@ -702,7 +702,7 @@ public sealed partial class OrderEntryForm : Form
 	{
 		PriceCalculator calculator;
 		calculator = new PriceCalculator();
-		System.Data.DataSet dataSet = calculator.qzb(text, new bool[0]);
+		System.Data.DataSet dataSet = calculator.LoadProductDataSetByName(text, new bool[0]);
 		if (dataSet.Tables[0].Rows.Count == 0)
 		{
 			this.clientPicker.DroppedDown = false;
@@ -722,7 +722,7 @@ public sealed partial class OrderEntryForm : Form
 		{
 			TotalsCalculator calculator;
 			calculator = new TotalsCalculator();
-			System.Data.DataSet dataSet = calculator.yxk(this.clientTextBox.Text.ToString(), true);
+			System.Data.DataSet dataSet = calculator.SearchTable(this.clientTextBox.Text.ToString(), true);
 			this.partnerCombo.DataSource = dataSet.Tables[0];
 			this.partnerCombo.DisplayMember = ResourceStrings.Lookup(507010121);
 			this.partnerCombo.ValueMember = ResourceStrings.Lookup(507002910);
@@ -847,18 +847,18 @@ public sealed partial class OrderEntryForm : Form
 		string extra;
 		extra = string.Empty;
 		int itemId = 0;
-		itemId = calculator.qzb(ref text, out lotNumber, out extra);
+		itemId = calculator.ResolveProductCode(ref text, out lotNumber, out extra);
 		if (itemId > 0)
 		{
 			string itemName;
-			itemName = calculator.ysh(itemId);
+			itemName = calculator.GetStringValueById(itemId);
 			this.clientPicker.Text = itemName;
 			// The list is reloaded only when nothing is selected or a different item came in, so a
 			// repeat keeps the current list.
 			if (this.clientPicker.SelectedIndex == -1 || !(this.clientId == itemId))
 			{
 				this.codeSearchTextBox.ResetText();
-				System.Data.DataSet dataSet = calculator.ytf(itemId);
+				System.Data.DataSet dataSet = calculator.LoadProductDataSet(itemId);
 				this.clientPicker.DataSource = dataSet.Tables[0];
 				this.clientPicker.DisplayMember = ResourceStrings.Lookup(507018572);
 				this.clientPicker.ValueMember = ResourceStrings.Lookup(507018536);
@@ -886,7 +886,7 @@ public sealed partial class OrderEntryForm : Form
 		else if (ConfigLoader.Options.ShowLogoLeft && code.Length == AppState.Settings.Count9 && code.StartsWith(AppState.Settings.Text25))
 		{
 			text = code.Substring(AppState.Settings.Count10, AppState.Settings.Count11);
-			itemId = calculator.qzb(ref text, out lotNumber, out extra);
+			itemId = calculator.ResolveProductCode(ref text, out lotNumber, out extra);
 			if (itemId == 0)
 			{
 				this.addressTextBox.ResetText();
@@ -895,12 +895,12 @@ public sealed partial class OrderEntryForm : Form
 			}
 			else
 			{
-				string itemName = calculator.ysh(itemId);
+				string itemName = calculator.GetStringValueById(itemId);
 				this.clientPicker.Text = itemName;
 				if (this.clientPicker.SelectedIndex == -1 || !(this.clientId == itemId))
 				{
 					this.codeSearchTextBox.ResetText();
-					System.Data.DataSet dataSet = calculator.ytf(itemId);
+					System.Data.DataSet dataSet = calculator.LoadProductDataSet(itemId);
 					this.clientPicker.DataSource = dataSet.Tables[0];
 					this.clientPicker.DisplayMember = ResourceStrings.Lookup(507018572);
 					this.clientPicker.ValueMember = ResourceStrings.Lookup(507018536);
@@ -1001,11 +1001,11 @@ public sealed partial class OrderEntryForm : Form
 		CategoryRow[] array;
 		if (parentId != 0)
 		{
-			array = repository.yuz(parentId);
+			array = repository.GetActivePages(parentId);
 		}
 		else
 		{
-			array = repository.soy();
+			array = repository.GetAllPages();
 		}
 		CategoryRow[] rows = array;
 		for (int i = 0; i < rows.Length; i++)
@@ -1029,7 +1029,7 @@ public sealed partial class OrderEntryForm : Form
 	{
 		PriceCalculator calculator;
 		calculator = new PriceCalculator();
-		System.Data.DataSet dataSet = calculator.qzb(categoryId, parentId, new bool[0]);
+		System.Data.DataSet dataSet = calculator.LoadProductSearchDataSet(categoryId, parentId, new bool[0]);
 		this.clientPicker.DataSource = dataSet.Tables[0];
 		this.clientPicker.DisplayMember = ResourceStrings.Lookup(507018572);
 		this.clientPicker.ValueMember = ResourceStrings.Lookup(507018536);
@@ -1108,7 +1108,7 @@ public sealed partial class OrderEntryForm : Form
 				int.TryParse(this.lotSelectCombo.Text.ToString(), out lotId);
 				PriceCalculator calculator;
 				calculator = new PriceCalculator();
-				this.lotValueLabel.Text = calculator.ysn(lotId).ToString();
+				this.lotValueLabel.Text = calculator.GetTotalRate(lotId).ToString();
 			}
 		}
 	}

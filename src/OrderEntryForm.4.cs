@@ -15,7 +15,7 @@ public sealed partial class OrderEntryForm : Form
         if (RecordEditorForm.ResultId != 0)
         {
             TotalsCalculator calculator = new TotalsCalculator();
-            DataSet partners = calculator.LoadPartners(string.Empty, true);
+            DataSet partners = calculator.SearchTable(string.Empty, true);
             partnerCombo.DataSource = partners.Tables[0];
             partnerCombo.DisplayMember = ResourceStrings.Lookup(507010121);
             partnerCombo.ValueMember = ResourceStrings.Lookup(507002910);
@@ -99,7 +99,7 @@ public sealed partial class OrderEntryForm : Form
             {
                 PriceCalculator priceCalculator = new PriceCalculator();
                 // Without a loaded header, a blank line is used, so the labels show its defaults.
-                if (headerId != 0) currentLine = priceCalculator.GetPriceLine(headerId, clientId);
+                if (headerId != 0) currentLine = priceCalculator.LoadPriceTier(headerId, clientId);
                 else currentLine = new LineItem();
 
                 extendedLabel.Text = currentLine.Quantity.ToString();
@@ -181,10 +181,10 @@ public sealed partial class OrderEntryForm : Form
             clientPicker.Focus();
         }
         ActivationChecker checker = new ActivationChecker();
-        checker.Prompt(true);
-        if (checker.Prompt() == string.Empty) return;
+        checker.RequestPassphrase(new bool[] { true });
+        if (checker.GetPassphrase() == string.Empty) return;
         int id = 0;
-        int.TryParse(checker.Prompt(), out id);
+        int.TryParse(checker.GetPassphrase(), out id);
         // A result that is not a number, or is zero, leaves id at 0 and stops here.
         if (id == 0) return;
         AddItemsById(id);
@@ -241,7 +241,7 @@ public sealed partial class OrderEntryForm : Form
             noteBox.Text = header.Note.ToString();
             refCombo.Text = header.Reference.ToString();
             TotalsCalculator calculator = new TotalsCalculator();
-            partnerCombo.Text = calculator.GetPartnerName(header.PartnerId);
+            partnerCombo.Text = calculator.GetName(header.PartnerId);
 
             #endregion
 

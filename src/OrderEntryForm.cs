@@ -327,8 +327,8 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 			if (ConfigLoader.Options.AllowLotLookup && ConfigLoader.Options.FixedLotQuantity == false)
 				this.lookupButton.Visible = true;
 
-			this.promoCodeTextBox.Visible = ConfigLoader.Options.AlternateMode;
-			this.promoCodeLabel.Visible = ConfigLoader.Options.AlternateMode;
+			this.promoCodeTextBox.Visible = ConfigLoader.Options.ShowWebsite;
+			this.promoCodeLabel.Visible = ConfigLoader.Options.ShowWebsite;
 
 			this.Text = "فاتورة مبيعات";
 			this.modeLabel.Text = "فاتورة العميل";
@@ -416,54 +416,54 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 			this.calcStatusLabel.Visible = false;
 		}
 
-		// Promo fields show in AlternateMode or in the purchase layout. ApplyEditMode sets them
+		// Promo fields show in ShowWebsite or in the purchase layout. ApplyEditMode sets them
 		// again for the chosen mode.
-		this.promoCodeTextBox.Visible = (ConfigLoader.Options.AlternateMode || this.advancedVisible) ? true : false;
-		this.promoCodeLabel.Visible = (ConfigLoader.Options.AlternateMode || this.advancedVisible) ? true : false;
-		this.notesTextBox.Visible = ConfigLoader.Options.AlternateMode;
-		this.notesLabel.Visible = ConfigLoader.Options.AlternateMode;
+		this.promoCodeTextBox.Visible = (ConfigLoader.Options.ShowWebsite || this.advancedVisible) ? true : false;
+		this.promoCodeLabel.Visible = (ConfigLoader.Options.ShowWebsite || this.advancedVisible) ? true : false;
+		this.notesTextBox.Visible = ConfigLoader.Options.ShowWebsite;
+		this.notesLabel.Visible = ConfigLoader.Options.ShowWebsite;
 
 	}
 
 	private void ApplyPermissions()
 	{
 		// عرض لوحة المراقب في حالة تفعيل اعدادات المراقب للفاتورة
-		this.taxPanel.Visible =  AppState.Settings.ShowTierPanel ;
+		this.taxPanel.Visible =  AppState.Settings.Option25 ;
 
 		// عرض لوحة الموظف و منافذ البيع في حالة الفاتورة من نوع مبيعات
 		// اظهار صندوق النقدية في حالة النقدية فقط
-		this.rebatePanel.Visible =  AppState.Settings.ShowRebatePanel ;
-		// The balance panel is only ever switched on here: ShowBalancePanel must be set and either
+		this.rebatePanel.Visible =  AppState.Settings.Option34 ;
+		// The balance panel is only ever switched on here: Option33 must be set and either
 		// mode is 1 or the register setting is on. Otherwise it keeps its designer visibility.
-		if ((AppState.Settings.ShowBalancePanel && ItemGateway.GetMode() == 1) || (AppState.Settings.ShowBalancePanel && ItemGateway.IsSettingEnabled("sales_infobox_register")))
+		if ((AppState.Settings.Option33 && ItemGateway.GetMode() == 1) || (AppState.Settings.Option33 && ItemGateway.IsSettingEnabled("sales_infobox_register")))
 		{
 			this.lotDetailPanel.Visible =  true ;
 		}
 
 		// خانة المستودع
-		this.unitPriceTextBox.Enabled = AppState.Settings.AllowPriceEdit;
+		this.unitPriceTextBox.Enabled = AppState.Settings.Option15;
 		// خانة الخصم
-		this.discountTextBox.Enabled = AppState.Settings.AllowDiscountEdit;
+		this.discountTextBox.Enabled = AppState.Settings.Option16;
 		// خانة مجموع الخصم
-		this.finalPriceTextBox.Enabled = AppState.Settings.AllowDiscountEdit;
+		this.finalPriceTextBox.Enabled = AppState.Settings.Option16;
 		// خانة الضريبة
-		this.discountAmountTextBox.Enabled = AppState.Settings.AllowDiscountAmountEdit;
+		this.discountAmountTextBox.Enabled = AppState.Settings.Option19;
 
 		// عمود التاريخ و الوقت
 		this.dateColumn.Visible = AppState.Settings.ShowDateColumn;
 
 		if (this.advancedVisible)
 		{
-			this.marginTextBox.Enabled = AppState.Settings.PurchaseMarginLimit > 0 ? true : false;
-			this.marginPercentTextBox.Enabled = AppState.Settings.PurchaseMarginLimit > 0 ? true : false;
+			this.marginTextBox.Enabled = AppState.Settings.Rate2 > 0 ? true : false;
+			this.marginPercentTextBox.Enabled = AppState.Settings.Rate2 > 0 ? true : false;
 			// Price levels count from 1 and discount modes from 0, so level 1 gives mode 0.
-			this.discountMode = AppState.Settings.PurchasePriceLevel - 1;
+			this.discountMode = AppState.Settings.Count2 - 1;
 		}
 		else
 		{
-			this.marginTextBox.Enabled = AppState.Settings.SalesMarginLimit > 0 ? true : false;
-			this.marginPercentTextBox.Enabled = AppState.Settings.SalesMarginLimit > 0 ? true : false;
-			this.discountMode = AppState.Settings.SalesPriceLevel - 1;
+			this.marginTextBox.Enabled = AppState.Settings.Rate1 > 0 ? true : false;
+			this.marginPercentTextBox.Enabled = AppState.Settings.Rate1 > 0 ? true : false;
+			this.discountMode = AppState.Settings.Count1 - 1;
 		}
 		this.CyclePricingMode();
 	}
@@ -474,7 +474,7 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 	{
 		this.WindowState = FormWindowState.Maximized;
 
-		if (ConfigLoader.Options.AlternateMode == true)
+		if (ConfigLoader.Options.ShowWebsite == true)
 		{
 			this.headerLabel.Text = RuntimeFlags.TitleText;
 			this.descriptionColumn.HeaderText = RuntimeFlags.TitleText;
@@ -491,23 +491,23 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 		if (ItemGateway.GetMode() != 1)
 			this.confirmButton.Enabled = ItemGateway.IsSettingEnabled("store_buttonAdd");
 
-		if (AppState.Settings.CompactMode == true)
+		if (AppState.Settings.Option32 == true)
 			MainForm6.SetCompactMode(true);
 
-		if (AppState.Settings.SearchMode == 0)
+		if (AppState.Settings.Level == 0)
 			this.SwitchToProductSearch();
-		else if (AppState.Settings.SearchMode == 1)
+		else if (AppState.Settings.Level == 1)
 			this.SwitchToCodeSearch();
-		else if (AppState.Settings.SearchMode == 2)
+		else if (AppState.Settings.Level == 2)
 			this.SwitchToNameSearch();
-		else if (AppState.Settings.SearchMode == 3)
+		else if (AppState.Settings.Level == 3)
 			this.SwitchToTextSearch();
 
 		try
 		{
-			// A DefaultShift outside the shift labels loaded in LoadLookups throws, and the empty
+			// A Level2 outside the shift labels loaded in LoadLookups throws, and the empty
 			// catch leaves the selection as it was.
-			this.lotCombo.SelectedIndex = AppState.Settings.DefaultShift;
+			this.lotCombo.SelectedIndex = AppState.Settings.Level2;
 		}
 		catch
 		{
@@ -519,14 +519,14 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 		PriceCalculator calculator = new PriceCalculator();
 
 		// جلب اصناف المخزون
-		DataSet itemsData = calculator.FetchItems(string.Empty, new bool[0]);
+		DataSet itemsData = calculator.LoadProductDataSetByName(string.Empty, new bool[0]);
 		this.clientPicker.DataSource = itemsData.Tables[0].DefaultView;
 		this.clientPicker.DisplayMember = "idam" ;
 		this.clientPicker.ValueMember = "ida" ;
 
 		// جلب نقاط البيع
 		TotalsCalculator totals = new TotalsCalculator();
-		DataSet partnersData = totals.GetPartners();
+		DataSet partnersData = totals.ExportAll();
 		this.partnerCombo.DataSource = partnersData.Tables[0];
 		this.partnerCombo.DisplayMember = "pprcodename" ;
 		this.partnerCombo.ValueMember = "pprid" ;
@@ -536,12 +536,12 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 		CatalogItem[] currencies = accounts.GetAll();
 		foreach (CatalogItem currency in currencies)
 		{
-			this.currencyCombo.Items.Add(currency.Name);
+			this.currencyCombo.Items.Add(currency.AccountName);
 			// Names and ids go into two combos in the same order, so an index in one is the
 			// matching entry in the other. The same pairing holds for carrierCombo/refCombo,
 			// nameSearchCombo/contactCombo and promoTypeCombo/fromCombo. Setting Text on the id
 			// combo selects the entry by id.
-			this.codeCombo.Items.Add(currency.Id);
+			this.codeCombo.Items.Add(currency.AccountId);
 		}
 		this.codeCombo.Text = EntryRepository.GetCurrentGroupId().ToString();
 
@@ -554,7 +554,7 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 		}
 
 		GroupRepository groupRepository = new GroupRepository();
-		GroupInfo[] groups = groupRepository.GetAll(new bool[0]);
+		GroupInfo[] groups = groupRepository.GetGroups(new bool[0]);
 		this.nameSearchCombo.Items.Clear();
 		this.contactCombo.Items.Clear();
 		foreach (GroupInfo group in groups)
@@ -603,11 +603,11 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 			int rowIndex = this.itemsGrid.Rows.Count;
 			this.itemsGrid.Rows.Add();
 
-			this.itemsGrid.Rows[rowIndex].Cells["ividvicarid"].Value = line.ItemId.ToString();
+			this.itemsGrid.Rows[rowIndex].Cells["ividvicarid"].Value = line.ProductId.ToString();
 			if (ConfigLoader.Options.ShowBarcode == true)
 			{
 				// A barcode equal to the item id, or barcode display turned off, shows "-".
-				if (line.Barcode == line.ItemId)
+				if (line.Barcode == line.ProductId)
 					this.itemsGrid.Rows[rowIndex].Cells["ividbarcode"].Value = "-" ;
 				else
 					this.itemsGrid.Rows[rowIndex].Cells["ividbarcode"].Value = line.Barcode;
@@ -642,7 +642,7 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 		this.RefreshTotals();
 
 		// بيانات الفاتورة
-		this.orderDatePicker.Value = header.Date;
+		this.orderDatePicker.Value = header.OrderDate;
 		// Grand total = Total + Margin - Cost - Discount, e.g. 500 + 20 - 15 - 5 = 500.
 		this.grandTotalTextBox2.Text = (header.Total + header.Margin - header.Cost - header.Discount).ToString();
 		this.marginTextBox.Text = header.Margin.ToString();
@@ -655,7 +655,7 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 		if (header.PartnerId != 0)
 		{
 			TotalsCalculator totals = new TotalsCalculator();
-			this.partnerCombo.Text = totals.GetPartnerName(header.PartnerId);
+			this.partnerCombo.Text = totals.GetName(header.PartnerId);
 			// Payment type 6 maps to the first payment option and restores the category. Any other
 			// type maps to the second option and restores the due date.
 			if (header.PaymentType == 6)
@@ -685,7 +685,7 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 
 		// حقول المراقب
 		this.promoCodeTextBox.Text = header.PromoCode;
-		this.notesTextBox.Text = header.Notes.ToString();
+		this.notesTextBox.Text = header.Note.ToString();
 
 		if (saleRepository.CanEditSale(this.orderId) == true)
 		{
@@ -722,7 +722,7 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 			this.netPriceLabel.Text = this.currentLine.Quantity.ToString();
 			this.discountLabel2.Text = this.currentLine.DiscountPercent.ToString();
 			this.basePriceLabel.Text = this.currentLine.BasePrice.ToString();
-			ItemInfo item = calculator.GetItemInfo(itemId);
+			ItemInfo item = calculator.LoadProduct(itemId);
 
 			this.noteLabel2.Text = item.Note;
 			this.paymentTerms = item.HasTerms ? item.Terms : 0;
@@ -735,10 +735,10 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 			this.finalPriceTextBox.ResetText();
 			this.lotCombo2.Enabled = item.UsesLots;
 
-			this.priceTiers = item.Units;
+			this.priceTiers = item.Items;
 			foreach (EntryDetail unit in this.priceTiers)
 			{
-				this.unitCombo.Items.Add(unit.UnitName);
+				this.unitCombo.Items.Add(unit.Unit);
 				this.currencyCombo2.Items.Add(unit.UnitId);
 			}
 			// The unit is fixed when UnitMode is 0 or there is a single unit, and the first unit
@@ -762,9 +762,9 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 				// With FilterLotsByUnit, lots come from FetchItems and RebuildLotList later
 				// filters them by unit as well as currency.
 				if (ConfigLoader.Options.FilterLotsByUnit == true)
-					this.lotLines = calculator.FetchItems(item.Id, new bool[0]);
+					this.lotLines = calculator.LoadPriceTiers(item.Id, new bool[0]);
 				else
-					this.lotLines = calculator.FetchLots(item.Id);
+					this.lotLines = calculator.LoadPositivePriceTiers(item.Id);
 				this.RebuildLotList();
 			}
 			else
@@ -783,8 +783,8 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 				this.quantityTextBox.ReadOnly = false;
 
 			// اسعار المستويات
-			if (AppState.Settings.ShowTierPanel == true)
-				this.saleLines = calculator.FetchPriceTiers(item.Id);
+			if (AppState.Settings.Option25 == true)
+				this.saleLines = calculator.LoadNonZeroPriceTiers(item.Id);
 
 			// طوابع اسعار الوحدات
 			this.UpdatePriceDisplay();
@@ -796,7 +796,7 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 			// the user chose the item rather than code setting it.
 			if (this.clientPicker.Focused)
 			{
-				if (AppState.Settings.DefaultQuantityOne)
+				if (AppState.Settings.Option14)
 				{
 					this.quantityTextBox.Text = "1";
 					this.CalculateDiscountAmount();
@@ -822,7 +822,7 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 
 	private void UpdatePriceDisplay()
 	{
-		if (AppState.Settings.ShowTierPanel == false)
+		if (AppState.Settings.Option25 == false)
 			return;
 
 		if (this.codeCombo.SelectedIndex != -1)
@@ -888,7 +888,7 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 
 	private void SelectAllAmount()
 	{
-		if (AppState.Settings.DefaultQuantityOne == true)
+		if (AppState.Settings.Option14 == true)
 		{
 			this.quantityTextBox.SelectAll();
 		}
@@ -915,7 +915,7 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 		if (this.currencyCombo2.SelectedIndex != -1)
 		{
 			// اخفاء العناصر في حالة المراقب
-			if (ConfigLoader.Options.AlternateMode == true && this.lotCombo2.Enabled == true)
+			if (ConfigLoader.Options.ShowWebsite == true && this.lotCombo2.Enabled == true)
 			{
 				this.lotValueHeaderLabel.Visible = false ;
 				this.listPriceLabel.Visible = false ;
@@ -943,7 +943,7 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 				// عرض رصيد نقطة البيع بالوحدة المختارة
 				AccountLookup accounts = new AccountLookup();
 				// Stock is scaled the same way: a Factor of 0.5 on a stock of 37 shows 18.5.
-				this.lotValueLabel.Text = Math.Round(rate.Factor * calculator.GetStock(this.clientId, accounts.GetAccountId(int.Parse(this.codeCombo.Text))), 3).ToString();
+				this.lotValueLabel.Text = Math.Round(rate.Factor * calculator.GetRoundedSum(this.clientId, accounts.GetLevel(int.Parse(this.codeCombo.Text))), 3).ToString();
 			}
 
 		}

@@ -54,13 +54,13 @@ public sealed partial class OrderEntryForm2 : Form
         }
         else
         {
-            itemsGrid.Columns["dgv24"].HeaderText = RuntimeFlags.SerialCaption; serialLabel.Text = RuntimeFlags.SerialCaption;
+            itemsGrid.Columns["dgv24"].HeaderText = RuntimeFlags.hit; serialLabel.Text = RuntimeFlags.hit;
         }
     }
 
     private void Form_Load(object sender, EventArgs e)
     {
-        if (ConfigLoader.Options.UseCustomCaptions)
+        if (ConfigLoader.Options.ShowWebsite)
         {
             productLabel.Text = RuntimeFlags.TitleText; descriptionColumn.HeaderText = RuntimeFlags.TitleText;
             groupLabel.Text = RuntimeFlags.StatusText;
@@ -86,14 +86,14 @@ public sealed partial class OrderEntryForm2 : Form
 
         productComboBox.SelectedIndex = -1;
 
-        // Any other DefaultSearchMode leaves searchMode at 0 without moving focus.
-        if (AppState.Settings.DefaultSearchMode == 0)
+        // Any other Level leaves searchMode at 0 without moving focus.
+        if (AppState.Settings.Level == 0)
             SearchByList();
-        else if (AppState.Settings.DefaultSearchMode == 1)
+        else if (AppState.Settings.Level == 1)
             SearchByKeyword();
-        else if (AppState.Settings.DefaultSearchMode == 2)
+        else if (AppState.Settings.Level == 2)
             SearchByGroup();
-        else if (AppState.Settings.DefaultSearchMode == 3)
+        else if (AppState.Settings.Level == 3)
             SearchByBarcode();
     }
 
@@ -137,7 +137,7 @@ public sealed partial class OrderEntryForm2 : Form
         }
 
         GroupRepository groupRepository = new GroupRepository();
-        GroupInfo[] groups = groupRepository.GetAllGroups(new bool[0]);
+        GroupInfo[] groups = groupRepository.GetGroups(new bool[0]);
         groupComboBox.Items.Clear();
         groupIdComboBox.Items.Clear();
         foreach (GroupInfo i in groups)
@@ -145,9 +145,9 @@ public sealed partial class OrderEntryForm2 : Form
             groupComboBox.Items.Add(i.Name);
             groupIdComboBox.Items.Add(i.Id);
         }
-        // With GroupCategories on, categories do not depend on the group, so all of them load once
+        // With ShowQrCode on, categories do not depend on the group, so all of them load once
         // here.
-        if (ConfigLoader.Options.GroupCategories) LoadCategories(0);
+        if (ConfigLoader.Options.ShowQrCode) LoadCategories(0);
 
         ReportDataAccess2 dataAccess = new ReportDataAccess2();
         // Shows the next number for a new record; LoadRecord overwrites it when editing.
@@ -488,7 +488,7 @@ public sealed partial class OrderEntryForm2 : Form
                 ch = (bool)itemsGrid.Rows[i].Cells["dgv23"].Value;
                 if (ch) if (serialTextBox.Text == itemsGrid.Rows[i].Cells["dgv24"].Value.ToString())
                     {
-                        MessageBox.Show(" " + RuntimeFlags.SerialCaption + " already added");
+                        MessageBox.Show(" " + RuntimeFlags.hit + " already added");
                         return true;
                     }
             }
@@ -497,7 +497,7 @@ public sealed partial class OrderEntryForm2 : Form
         {
             if (!RuntimeFlags.IsValidYearMonth(serialTextBox.Text))
             {
-                MessageBox.Show(" " + RuntimeFlags.SerialCaption + ". Valid from stock 1000001 onwards");
+                MessageBox.Show(" " + RuntimeFlags.hit + ". Valid from stock 1000001 onwards");
                 return true;
             }
         }
@@ -506,7 +506,7 @@ public sealed partial class OrderEntryForm2 : Form
         int u = calculator.GetLinkedKey(productId, serialTextBox.Text);
         if (u == 0)
         {
-            MessageBox.Show(" " + RuntimeFlags.SerialCaption + ". Please rescan the same no again.");
+            MessageBox.Show(" " + RuntimeFlags.hit + ". Please rescan the same no again.");
             return true;
         }
 
@@ -515,7 +515,7 @@ public sealed partial class OrderEntryForm2 : Form
     }
 
     /// <summary>
-    /// Focus returns to the control of the active search mode. With ClearKeywordAfterAdd off, the
+    /// Focus returns to the control of the active search mode. With Option04 off, the
     /// keyword stays, so the next pick uses the same results.
     /// </summary>
     private void ResetEntry()
@@ -532,7 +532,7 @@ public sealed partial class OrderEntryForm2 : Form
 
         if (searchMode == 1)
         {
-            if (AppState.Settings.ClearKeywordAfterAdd) keywordTextBox.ResetText();
+            if (AppState.Settings.Option04) keywordTextBox.ResetText();
             keywordTextBox.Focus();
         }
         else if (searchMode == 3)
@@ -862,7 +862,7 @@ public sealed partial class OrderEntryForm2 : Form
 
     private bool CheckTrialLimit()
     {
-        if (!ConfigLoader.Options.IsTrial) return true;
+        if (!ConfigLoader.Options.ShowLogo) return true;
 
         bool rt = true;
 
@@ -879,7 +879,7 @@ public sealed partial class OrderEntryForm2 : Form
 
     private bool CheckStock()
     {
-        if (AppState.Settings.SkipStockCheck) return true;
+        if (AppState.Settings.Option01) return true;
         return HasEnoughStock();
     }
 
@@ -896,7 +896,7 @@ public sealed partial class OrderEntryForm2 : Form
         {
             int y = calculator.GetLinkedKey(i.LineId, i.Unit);
             double qty = 0.0;
-            if (!ConfigLoader.Options.TrackByUnit)
+            if (!ConfigLoader.Options.ShowEmail)
                 qty = calculator.GetWeightedRate(i.LineId, destId, y);
             else
                 qty = calculator.GetWeightedRateWithDepth(i.LineId, destId, y, i.ItemId);
@@ -913,7 +913,7 @@ public sealed partial class OrderEntryForm2 : Form
 
     /// <summary>
     /// Builds the quantities for the stock check: one line per product, and per price type id when
-    /// TrackByUnit is on, with serial rows kept apart by serial.
+    /// ShowEmail is on, with serial rows kept apart by serial.
     /// </summary>
     private ScheduleDetail[] GetStockLines()
     {
@@ -930,9 +930,9 @@ public sealed partial class OrderEntryForm2 : Form
             {
                 if (lines[t].LineId == int.Parse(itemsGrid.Rows[i].Cells["dgv11"].Value.ToString()))
                 {
-                    // With TrackByUnit off, rows of one product merge across price types. With it
+                    // With ShowEmail off, rows of one product merge across price types. With it
                     // on, the price type id in dgv12 must match as well.
-                    if (!ConfigLoader.Options.TrackByUnit || (ConfigLoader.Options.TrackByUnit && lines[t].ItemId.ToString() == itemsGrid.Rows[i].Cells["dgv12"].Value.ToString()))
+                    if (!ConfigLoader.Options.ShowEmail || (ConfigLoader.Options.ShowEmail && lines[t].ItemId.ToString() == itemsGrid.Rows[i].Cells["dgv12"].Value.ToString()))
                     {
                         // Rows merge into an existing line only when both are non-serial, or when
                         // the serial text matches. The test reads as (both non-serial) or (same
@@ -1181,14 +1181,14 @@ public sealed partial class OrderEntryForm2 : Form
     }
 
     /// <summary>
-    /// Without GroupCategories, a group chooses which categories are listed. With it, group and
+    /// Without ShowQrCode, a group chooses which categories are listed. With it, group and
     /// category together filter the products.
     /// </summary>
     private void GroupIdComboBox_SelectedIndexChanged(object sender, EventArgs e)
     {
         if (groupIdComboBox.SelectedIndex != -1)
         {
-            if (!ConfigLoader.Options.GroupCategories)
+            if (!ConfigLoader.Options.ShowQrCode)
                 LoadCategories(int.Parse(groupIdComboBox.Text.ToString()));
             else
             {
@@ -1208,8 +1208,8 @@ public sealed partial class OrderEntryForm2 : Form
             int x = 0;
             int.TryParse(categoryIdComboBox.Text.ToString(), out x);
             int z = 0;
-            // The group id counts only with GroupCategories on; otherwise 0 is passed.
-            if (ConfigLoader.Options.GroupCategories) int.TryParse(groupIdComboBox.Text.ToString(), out z);
+            // The group id counts only with ShowQrCode on; otherwise 0 is passed.
+            if (ConfigLoader.Options.ShowQrCode) int.TryParse(groupIdComboBox.Text.ToString(), out z);
             LoadProductsByCategory(x, z);
         }
     }

@@ -378,7 +378,7 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
         }
 
         GroupRepository groupRepository = new GroupRepository();
-        GroupInfo[] groups = groupRepository.oqa(new bool[0]);
+        GroupInfo[] groups = groupRepository.GetGroups(new bool[0]);
         groupCombo.Items.Clear();
         groupIdCombo.Items.Clear();
         foreach (GroupInfo group in groups)

@@ -828,8 +828,8 @@ public sealed class OrderEntryForm4 : Form
         }
         else
         {
-            this.entriesGrid.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.ExpiryCaption;
-            this.expiryLabel.Text = RuntimeFlags.ExpiryCaption;
+            this.entriesGrid.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.hit;
+            this.expiryLabel.Text = RuntimeFlags.hit;
         }
 
         if (RuntimeFlags.IsNotLocked())
@@ -867,7 +867,7 @@ public sealed class OrderEntryForm4 : Form
         // disabled until a product is chosen.
         LoadGroups();
 
-        if (ConfigLoader.Options.UseCategoryFilter)
+        if (ConfigLoader.Options.ShowQrCode)
             LoadCategories(0);
         
         LoadProducts(0, 0);
@@ -895,7 +895,7 @@ public sealed class OrderEntryForm4 : Form
         {
             // With the category filter off, a group choice only narrows the category list, and
             // int.Parse requires a numeric id. With it on, products are reloaded by both ids.
-            if (!ConfigLoader.Options.UseCategoryFilter)
+            if (!ConfigLoader.Options.ShowQrCode)
                 LoadCategories(int.Parse(this.groupIdComboBox.Text));
             else
             {
@@ -921,7 +921,7 @@ public sealed class OrderEntryForm4 : Form
             int groupId = 0;
             // The group id is included only while the category filter is on. Otherwise 0 means no
             // group restriction.
-            if (ConfigLoader.Options.UseCategoryFilter)
+            if (ConfigLoader.Options.ShowQrCode)
                 int.TryParse(this.groupIdComboBox.Text, out groupId);
             LoadProducts(categoryId, groupId);
         }
@@ -1122,7 +1122,7 @@ public sealed class OrderEntryForm4 : Form
         {
             if (IsExpiryInvalid())
             {
-                System.Windows.Forms.MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.ExpiryCaption);
+                System.Windows.Forms.MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.hit);
                 this.expiryTextBox.Focus();
                 return;
             }
@@ -1509,7 +1509,7 @@ public sealed class OrderEntryForm4 : Form
     private bool HasSufficientStock()
     {
         // When negative stock is allowed, the per-holding check is skipped entirely.
-        if (AppState.Settings.AllowNegativeStock == true)
+        if (AppState.Settings.Option01 == true)
             return true;
 
         PriceCalculator calculator = new PriceCalculator();
@@ -1519,7 +1519,7 @@ public sealed class OrderEntryForm4 : Form
         foreach (Holding holding in holdings)
         {
             double available = 0;
-            if (!ConfigLoader.Options.SeparateByWarehouse)
+            if (!ConfigLoader.Options.ShowEmail)
                 available = calculator.GetWeightedRate(itemId, holding.UnitId, holding.CategoryId);
             else
                 available = calculator.GetWeightedRateWithDepth(itemId, holding.UnitId, holding.CategoryId, holding.WarehouseId);
@@ -1538,7 +1538,7 @@ public sealed class OrderEntryForm4 : Form
 
     /// <summary>
     /// Sums the pending quantity of grid rows that match a stored holding. A row's account-id cell
-    /// must equal unitId, and its unit-id cell must equal warehouseId when SeparateByWarehouse is
+    /// must equal unitId, and its unit-id cell must equal warehouseId when ShowEmail is
     /// on. It must also either have no expiry while categoryId is 0, or have an expiry equal to
     /// name. Each match adds the amount for its unit id times its quantity, so an amount of 12 with
     /// a quantity of 3 adds 36.
@@ -1552,7 +1552,7 @@ public sealed class OrderEntryForm4 : Form
         {
             if (unitId.ToString() == this.entriesGrid.Rows[index].Cells[ResourceStrings.Lookup(507016785)].Value.ToString())
             {
-                if (!ConfigLoader.Options.SeparateByWarehouse || (ConfigLoader.Options.SeparateByWarehouse && warehouseId.ToString() == this.entriesGrid.Rows[index].Cells[ResourceStrings.Lookup(507017153)].Value.ToString()))
+                if (!ConfigLoader.Options.ShowEmail || (ConfigLoader.Options.ShowEmail && warehouseId.ToString() == this.entriesGrid.Rows[index].Cells[ResourceStrings.Lookup(507017153)].Value.ToString()))
                 {
                     if ((categoryId == 0 && !(bool)this.entriesGrid.Rows[index].Cells[ResourceStrings.Lookup(507159501)].Value) || name == this.entriesGrid.Rows[index].Cells[ResourceStrings.Lookup(507016830)].Value.ToString())
                     {

@@ -184,8 +184,8 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
         }
         else
         {
-            dg_Details.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.BatchCaption;
-            lbl_Batch.Text = RuntimeFlags.BatchCaption;
+            dg_Details.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.hit;
+            lbl_Batch.Text = RuntimeFlags.hit;
             if (RuntimeFlags.IsReadOnly())
             {
                 lbl_Batch.BorderStyle = BorderStyle.Fixed3D;
@@ -198,8 +198,8 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
             lbl_PriceModeKey.Visible = false;
             lbl_PriceMode.Visible = false;
         }
-        txt_Discount.Enabled = AppState.Settings.AllowDiscount;
-        pnl_Code.Visible = AppState.Settings.ShowItemCode;
+        txt_Discount.Enabled = AppState.Settings.Option16;
+        pnl_Code.Visible = AppState.Settings.Option34;
         col_ProductId.Visible = AppState.Settings.ShowItemId;
         // Invoice-only returns and linked items allow lines only from the invoice, so manual
         // product, price and total entry are locked.
@@ -222,7 +222,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
     private void _LOAD(object sender, EventArgs e)
     {
         WindowState = FormWindowState.Maximized;
-        if (ConfigLoader.Options.AlternateMode)
+        if (ConfigLoader.Options.ShowWebsite)
         {
             lbl_Product.Text = RuntimeFlags.TitleText;
             col_ProductName.HeaderText = RuntimeFlags.TitleText;
@@ -234,13 +234,13 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
         cbo_Product.SelectedIndex = -1;
         if (AppState.Settings.InvoiceOnlyReturns)
             btn_PickFromInvoice.Focus();
-        else if (AppState.Settings.DefaultSearchMode == 0)
+        else if (AppState.Settings.Level == 0)
             FocusProductList();
-        else if (AppState.Settings.DefaultSearchMode == 1)
+        else if (AppState.Settings.Level == 1)
             ShowSearch();
-        else if (AppState.Settings.DefaultSearchMode == 2)
+        else if (AppState.Settings.Level == 2)
             ShowCategories();
-        else if (AppState.Settings.DefaultSearchMode == 3)
+        else if (AppState.Settings.Level == 3)
             ShowBarcode();
     }
 
@@ -281,7 +281,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
             cbo_Group.Items.Add(group.Name);
             cbo_GroupId.Items.Add(group.Id);
         }
-        if (ConfigLoader.Options.IndependentCategories)
+        if (ConfigLoader.Options.ShowQrCode)
             LoadCategories(0);
 
         LookupProvider lookup = new LookupProvider();
@@ -343,7 +343,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
             gridRow.Cells[ResourceStrings.Lookup(507016885)].Value = line.IsService;
         }
         UpdateCount();
-        dtp_Date.Value = header.Date;
+        dtp_Date.Value = header.OrderDate;
         // Inverse of CalculateNet (net = total - discount + additions), using the header layout
         // that SaveSale writes.
         txt_Total.Text = (header.Total + header.Subtotal - header.Discount).ToString();
@@ -568,7 +568,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
             }
             if (rejected.Length != 0)
             {
-                MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.BatchCaption + ResourceStrings.Lookup(506991601));
+                MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.hit + ResourceStrings.Lookup(506991601));
                 TransferListForm form = new TransferListForm(false, false, rejected);
                 form.ShowDialog();
                 AddTransferredBatches();
@@ -629,7 +629,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
         if (txt_Batch.Enabled && IsBatchInvalid())
         {
             txt_Batch.Focus();
-            MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.BatchCaption + ResourceStrings.Lookup(506991601));
+            MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.hit + ResourceStrings.Lookup(506991601));
         }
         else
         {
@@ -713,7 +713,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
             // the store's level.
             if (ConfigLoader.Options.LinkedItems && linkedId != 0)
                 gridRow.Cells[ResourceStrings.Lookup(507016838)].Value = calculator.GetRoundedSum(linkedId, accounts.GetLevel(int.Parse(cbo_StoreId.Text)));
-            else if (ConfigLoader.Options.AlternateMode && txt_Batch.Enabled && calculator.TryGetKey(txt_Batch.Text, out batchKey))
+            else if (ConfigLoader.Options.ShowWebsite && txt_Batch.Enabled && calculator.TryGetKey(txt_Batch.Text, out batchKey))
                 gridRow.Cells[ResourceStrings.Lookup(507016838)].Value = calculator.GetTotalRate(batchKey);
             else
                 gridRow.Cells[ResourceStrings.Lookup(507016838)].Value = calculator.GetRateValue(productId, accounts.GetLevel(int.Parse(cbo_StoreId.Text.ToString())));
@@ -841,7 +841,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
                 bool hasBatch = (bool)dg_Details.Rows[i].Cells[ResourceStrings.Lookup(507016811)].Value;
                 if (hasBatch && txt_Batch.Text == dg_Details.Rows[i].Cells[ResourceStrings.Lookup(507016830)].Value.ToString())
                 {
-                    MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.BatchCaption + ResourceStrings.Lookup(507049071));
+                    MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.hit + ResourceStrings.Lookup(507049071));
                     return true;
                 }
             }
@@ -851,7 +851,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
                 if (calculator.GetRateForLevel(productId, batchKey) == 0d) return false;
                 if (saleId > 0 && calculator.HasPriceLevel(batchKey, productId, saleId))
                     return false;
-                MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.BatchCaption + ResourceStrings.Lookup(507049071));
+                MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.hit + ResourceStrings.Lookup(507049071));
                 return true;
             }
         }
@@ -859,14 +859,14 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
         {
             if (!RuntimeFlags.IsValidYearMonth(txt_Batch.Text))
             {
-                MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.BatchCaption + ResourceStrings.Lookup(507049092));
+                MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.hit + ResourceStrings.Lookup(507049092));
                 return true;
             }
             int invoice = 0;
             int.TryParse(txt_Invoice.Text.ToString(), out invoice);
             if ((invoice != 0 || AppState.Settings.RequireInvoice) && calculator.GetLinkedKey(productId, txt_Batch.Text) == 0)
             {
-                MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.BatchCaption + ResourceStrings.Lookup(507049092));
+                MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.hit + ResourceStrings.Lookup(507049092));
                 return true;
             }
         }
@@ -901,7 +901,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
         }
         else if (searchMode == 1)
         {
-            if (AppState.Settings.ClearSearchText)
+            if (AppState.Settings.Option04)
                 txt_Search.ResetText();
             txt_Search.Focus();
         }
@@ -1510,7 +1510,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
         if (!CheckCashBalance()) return;
 
         HeaderRecord header = default(HeaderRecord);
-        header.Date = dtp_Date.Value;
+        header.OrderDate = dtp_Date.Value;
         double discount = 0d;
         double.TryParse(txt_InvoiceDiscount.Text.ToString(), out discount);
         double additions = 0d;
@@ -1541,7 +1541,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
             header.ShippingId = 7;
         else
             header.ShippingId = 4;
-        // With LimitedEdition, saving stops once the stored number reaches 50.
+        // With ShowLogo, saving stops once the stored number reaches 50.
         if (CheckRecordLimit())
         {
             int.TryParse(cbo_RepresentativeId.Text.ToString(), out header.Priority);
@@ -1604,7 +1604,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
 
     private bool CheckRecordLimit()
     {
-        if (!ConfigLoader.Options.LimitedEdition) return true;
+        if (!ConfigLoader.Options.ShowLogo) return true;
         bool allowed = true;
         SaleRepository3 sales = new SaleRepository3();
         if (sales.ReadStoredNumber() >= 50)
@@ -1622,7 +1622,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
 
     /// <summary>
     /// Checks the grid against the lines of the linked invoice. A grid line must match an invoice
-    /// line by product, and also by unit when MatchByUnit is on. It must carry the same batch when
+    /// line by product, and also by unit when ShowEmail is on. It must carry the same batch when
     /// the invoice line has one, and it may not exceed that line's remaining quantity. While
     /// editing, this return's own saved lines are excluded from the invoice lookup so they do not
     /// count against the limit.
@@ -1650,7 +1650,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
             for (int i = 0; i < invoiceLines.Length; i++)
             {
                 if (line.ProductId != invoiceLines[i].ProductId) continue;
-                if (ConfigLoader.Options.MatchByUnit && line.UnitId != invoiceLines[i].UnitId) continue;
+                if (ConfigLoader.Options.ShowEmail && line.UnitId != invoiceLines[i].UnitId) continue;
                 state = 2;
                 if (invoiceLines[i].IsActive && invoiceLines[i].Name != line.Name)
                 {
@@ -1682,7 +1682,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
             }
             if (state == 2)
             {
-                MessageBox.Show(ResourceStrings.Lookup(507327786) + RuntimeFlags.BatchCaption + ResourceStrings.Lookup(507327873) + line.Barcode + ResourceStrings.Lookup(507100047) + expectedBatch);
+                MessageBox.Show(ResourceStrings.Lookup(507327786) + RuntimeFlags.hit + ResourceStrings.Lookup(507327873) + line.Barcode + ResourceStrings.Lookup(507100047) + expectedBatch);
                 return false;
             }
         }
@@ -1695,7 +1695,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
     /// </summary>
     private bool CheckStock()
     {
-        if (AppState.Settings.AllowNegativeStock) return true;
+        if (AppState.Settings.Option01) return true;
         if (!isEditing) return true;
         SaleStore store = new SaleStore();
         LineItem[] previousLines = store.LoadReturnLines(saleId);
@@ -1705,7 +1705,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
             if (ConfigLoader.Options.SkipStockCheck)
                 continue;
             double stock = 0d;
-            if (!ConfigLoader.Options.MatchByUnit)
+            if (!ConfigLoader.Options.ShowEmail)
                 stock = calculator.GetWeightedRate(line.ProductId, line.SupplierId, line.TaxId);
             else
                 stock = calculator.GetWeightedRateWithDepth(line.ProductId, line.SupplierId, line.TaxId, line.UnitId);
@@ -1725,7 +1725,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
 
     /// <summary>
     /// Sums the grid quantity of one product and store in base amounts (unit amount * quantity),
-    /// limited to one unit when MatchByUnit is on. A row counts when its batch equals the given
+    /// limited to one unit when ShowEmail is on. A row counts when its batch equals the given
     /// one, or when taxId is 0 and the row has no batch.
     /// </summary>
     private double SumGridQuantity(int product, int storeId, int taxId, string batch, string unitId)
@@ -1738,7 +1738,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
             DataGridViewRow gridRow = dg_Details.Rows[i];
             if (product != int.Parse(gridRow.Cells[ResourceStrings.Lookup(507017098)].Value.ToString())) continue;
             if (storeId.ToString() != gridRow.Cells[ResourceStrings.Lookup(507016785)].Value.ToString()) continue;
-            if (ConfigLoader.Options.MatchByUnit && unitId != gridRow.Cells[ResourceStrings.Lookup(507017153)].Value.ToString()) continue;
+            if (ConfigLoader.Options.ShowEmail && unitId != gridRow.Cells[ResourceStrings.Lookup(507017153)].Value.ToString()) continue;
             if ((taxId == 0 && !(bool)gridRow.Cells[ResourceStrings.Lookup(507016811)].Value) || batch == gridRow.Cells[ResourceStrings.Lookup(507016830)].Value.ToString())
             {
                 sum += units.GetAmount(int.Parse(gridRow.Cells[ResourceStrings.Lookup(507017153)].Value.ToString())) * double.Parse(gridRow.Cells[ResourceStrings.Lookup(507017170)].Value.ToString());
@@ -2088,7 +2088,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
         if (cbo_GroupId.SelectedIndex == -1) return;
         // Dependent categories are reloaded for the group; with independent categories, products
         // are filtered by group and category together.
-        if (!ConfigLoader.Options.IndependentCategories)
+        if (!ConfigLoader.Options.ShowQrCode)
         {
             LoadCategories(int.Parse(cbo_GroupId.Text.ToString()));
         }
@@ -2108,7 +2108,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
         int category = 0;
         int.TryParse(cbo_CategoryId.Text.ToString(), out category);
         int group = 0;
-        if (ConfigLoader.Options.IndependentCategories)
+        if (ConfigLoader.Options.ShowQrCode)
             int.TryParse(cbo_GroupId.Text.ToString(), out group);
         LoadProductsByCategory(category, group);
     }

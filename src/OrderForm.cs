@@ -265,7 +265,7 @@ public sealed class OrderForm : Form
         }
         else
         {
-            if (AppState.Settings.PasswordRequired)
+            if (AppState.Settings.Option97)
             {
                 SessionLog l = new SessionLog();
                 if (l.HasPendingEntries())
@@ -616,7 +616,7 @@ public sealed class OrderForm : Form
         if (floatRAL == 0)
             return;
 
-        if (AppState.Settings.PasswordRequired)
+        if (AppState.Settings.Option97)
         {
             SessionLog mainLL = new SessionLog();
             if (mainLL.HasPendingEntries())

@@ -24,7 +24,7 @@ public sealed class OrdersForm : Form
             branchNameComboBox.Items.Add(item.Name);
             branchIdComboBox.Items.Add(item.Id);
         }
-        if (ConfigLoader.Options.BranchMode == 0)
+        if (ConfigLoader.Options.Orientation == 0)
         {
             branchNameComboBox.Visible = false;
             branchLabel.Visible = false;
@@ -63,10 +63,10 @@ public sealed class OrdersForm : Form
         }
         else
         {
-            itemsGrid.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.UnitText;
+            itemsGrid.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.hit;
         }
 
-        if (ConfigLoader.Options.AltHeaders) expireDateColumn.HeaderText = RuntimeFlags.ErrorText;
+        if (ConfigLoader.Options.ShowWebsite) expireDateColumn.HeaderText = RuntimeFlags.ErrorText;
 
     }
     #endregion
@@ -259,9 +259,9 @@ public sealed class OrdersForm : Form
         // sh.Count is the cashier's account id and sh.Terms the seller's. Each branch name comes
         // from that account's GroupId.
         this.cashierBranchTextBox.Text = bs.GetById(id.GetById(sh.Count).GroupId).Name.ToString();
-        this.cashierNameTextBox.Text = id.GetById(sh.Count).Name.ToString();
+        this.cashierNameTextBox.Text = id.GetById(sh.Count).AccountName.ToString();
         this.sellerBranchTextBox.Text = bs.GetById(id.GetById(sh.Terms).GroupId).Name.ToString();
-        this.sellerNameTextBox.Text = id.GetById(sh.Terms).Name.ToString();
+        this.sellerNameTextBox.Text = id.GetById(sh.Terms).AccountName.ToString();
         if (sh.IsVoided)
             this.salesTypeTextBox.Text = ResourceStrings.Lookup(507137406);
         else
@@ -317,11 +317,11 @@ public sealed class OrdersForm : Form
 
     /// <summary>
     /// Check every line of the current invoice before deleting it. The first failing line shows a
-    /// message and returns false, and nothing is deleted. SkipStockCheck bypasses the whole check.
+    /// message and returns false, and nothing is deleted. Option01 bypasses the whole check.
     /// </summary>
     private bool CheckQuantities()
     {
-        if (AppState.Settings.SkipStockCheck)
+        if (AppState.Settings.Option01)
             return true;
         ReportDataAccess2 oh = new ReportDataAccess2();
         ScheduleDetail[] ms = oh.LoadSummaryDetails(currentInvoiceNo);

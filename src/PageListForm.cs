@@ -95,12 +95,12 @@ public sealed class PageListForm : System.Windows.Forms.Form
         this.DGridView.Rows.Clear();
         PageRecord[] ObjData;
         PageRepository2 ObjClass = new PageRepository2();
-        ObjData = ObjClass.FetchUnitUOMMasterData();
+        ObjData = ObjClass.GetActive();
         for (int i = 0; i <= ObjData.Length - 1; i++)
         {
             this.DGridView.Rows.Add();
-            this.DGridView.Rows[i].Cells[0].Value = ObjData[i].IDUnitMasterDate;
-            this.DGridView.Rows[i].Cells[1].Value = ObjData[i].UnitDesc;
+            this.DGridView.Rows[i].Cells[0].Value = ObjData[i].Id;
+            this.DGridView.Rows[i].Cells[1].Value = ObjData[i].Name;
         }
     }
 
@@ -165,13 +165,13 @@ public sealed class PageListForm : System.Windows.Forms.Form
             // throws.
             if (this.TxtID.Text == ResourceStrings.Lookup(507017431))
             {
-                ObjUnits.IDUnitMasterDate = 0;
+                ObjUnits.Id = 0;
             }
             else
             {
-                ObjUnits.IDUnitMasterDate = int.Parse(this.TxtID.Text.ToString());
+                ObjUnits.Id = int.Parse(this.TxtID.Text.ToString());
             }
-            ObjUnits.UnitDesc = this.TxtUnit.Text.ToString();
+            ObjUnits.Name = this.TxtUnit.Text.ToString();
             PageRepository2 ObjClass = new PageRepository2();
             bool IsUpdated = ObjClass.InsertOrUpdateUnitUOMMasterData(ObjUnits);
             if (IsUpdated == true)

@@ -43,7 +43,7 @@ internal sealed class PageRepository
             System.Array.Resize(ref items, index + 1);
             // A null column turns into an empty string through ToString, so int.Parse and
             // bool.Parse throw FormatException on it.
-            items[index].ItemId= int.Parse(data.Reader[ResourceStrings.Lookup(507018536)].ToString());
+            items[index].Id= int.Parse(data.Reader[ResourceStrings.Lookup(507018536)].ToString());
             items[index].ItemNumber= data.Reader[ResourceStrings.Lookup(507018572)].ToString();
             items[index].Adult= bool.Parse(data.Reader[ResourceStrings.Lookup(507452664)].ToString());
         }
@@ -81,7 +81,7 @@ internal sealed class PageRepository
         {
             int index= items.Length;
             System.Array.Resize(ref items, index + 1);
-            items[index].ItemId= int.Parse(data.Reader[ResourceStrings.Lookup(507018536)].ToString());
+            items[index].Id= int.Parse(data.Reader[ResourceStrings.Lookup(507018536)].ToString());
             items[index].ItemNumber= data.Reader[ResourceStrings.Lookup(507018572)].ToString();
             items[index].Adult= bool.Parse(data.Reader[ResourceStrings.Lookup(507452664)].ToString());
         }

@@ -165,4 +165,48 @@ internal sealed class PageRepository2
         data.Command.CommandText = sql;
         data.Command.ExecuteNonQuery();
     }
+    //0008 حفظ عنصر بعد فحص وجوده
+    /// <summary>
+    /// Saves the record only when IsAvailable finds no other row with its name and id; returns
+    /// whether the save ran.
+    /// </summary>
+    public bool InsertOrUpdateUnitUOMMasterData(PageRecord record)
+    {
+        if (!IsAvailable(record))
+        {
+            return false;
+        }
+        Save(record);
+        return true;
+    }
+    //0009 تعطيل العناصر المكررة
+    /// <summary>
+    /// Deactivates every other active record that carries the same name as record.
+    /// </summary>
+    public void DeleteRepeatedUnitUOMMasterData(PageRecord record)
+    {
+        foreach (PageRecord other in GetActive())
+        {
+            if (other.Id != record.Id && other.Name == record.Name)
+            {
+                Deactivate(other.Id);
+            }
+        }
+    }
+    //0010 حذف عنصر
+    /// <summary>
+    /// Deactivates the record and returns true when it no longer appears among the active ones.
+    /// </summary>
+    public bool DeletUnitUOMMasterData(int id)
+    {
+        Deactivate(id);
+        foreach (PageRecord other in GetActive())
+        {
+            if (other.Id == id)
+            {
+                return false;
+            }
+        }
+        return true;
+    }
 }

@@ -90,8 +90,8 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
         }
         else
         {
-            itemGrid.Columns["Series"].HeaderText = RuntimeFlags.SerialCaption;
-            serialLabel.Text = RuntimeFlags.SerialCaption;
+            itemGrid.Columns["Series"].HeaderText = RuntimeFlags.hit;
+            serialLabel.Text = RuntimeFlags.hit;
             if (RuntimeFlags.IsReadOnly())
             {
                 serialLabel.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
@@ -121,7 +121,7 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
 
     void PointOfSaleForm_Load(object sender, System.EventArgs e)
     {
-        if (ConfigLoader.Options.UseCustomCaptions)
+        if (ConfigLoader.Options.ShowWebsite)
         {
             itemLabel.Text = RuntimeFlags.TitleText;
             itemNameColumn.HeaderText = RuntimeFlags.TitleText;
@@ -137,10 +137,10 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
 
         itemCombo.SelectedIndex = -1;
 
-        if (AppState.Settings.DefaultSearchMode == 0) UseComboSearch();
-        else if (AppState.Settings.DefaultSearchMode == 1) UseTextSearch();
-        else if (AppState.Settings.DefaultSearchMode == 2) UseGroupSearch();
-        else if (AppState.Settings.DefaultSearchMode == 3) UseBarcodeSearch();
+        if (AppState.Settings.Level == 0) UseComboSearch();
+        else if (AppState.Settings.Level == 1) UseTextSearch();
+        else if (AppState.Settings.Level == 2) UseGroupSearch();
+        else if (AppState.Settings.Level == 3) UseBarcodeSearch();
     }
 
     void LoadInitialData()
@@ -161,7 +161,7 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
             branchCombo.Items.Add(b.Name);
             branchIdCombo.Items.Add(b.Id);
         }
-        if (ConfigLoader.Options.BranchMode == 0)
+        if (ConfigLoader.Options.Orientation == 0)
         {
             branchCombo.Visible = false;
             branchLabel.Visible = false;
@@ -175,7 +175,7 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
         }
 
         GroupRepository w = new GroupRepository();
-        GroupInfo[] groups = w.GetAll(new bool[0]);
+        GroupInfo[] groups = w.GetGroups(new bool[0]);
 
         groupCombo.Items.Clear();
         groupIdCombo.Items.Clear();
@@ -186,7 +186,7 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
             groupIdCombo.Items.Add(p.Id);
         }
 
-        if (ConfigLoader.Options.UseCategoryFilter)
+        if (ConfigLoader.Options.ShowQrCode)
             LoadCategories(0);
 
         InvoiceRepository o = new InvoiceRepository();
@@ -585,7 +585,7 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
                 if (b)
                     if (serialText.Text == itemGrid.Rows[s].Cells["Series"].Value.ToString())
                     {
-                        MessageBox.Show("رقم " + RuntimeFlags.SerialCaption + " لهذا الصنف مدون مسبقا");
+                        MessageBox.Show("رقم " + RuntimeFlags.hit + " لهذا الصنف مدون مسبقا");
                         return true;
                     }
             }
@@ -601,13 +601,13 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
                     {
                         return false;
                     }
-                    MessageBox.Show("رقم " + RuntimeFlags.SerialCaption + " لهذا الصنف مدون مسبقا");
+                    MessageBox.Show("رقم " + RuntimeFlags.hit + " لهذا الصنف مدون مسبقا");
                     return true;
                 }
             }
             else if (lineTypeCombo.SelectedIndex == 0 && u.GetLinkedKey(itemId, serialText.Text) == 0) //عادي
             {
-                MessageBox.Show("رقم " + RuntimeFlags.SerialCaption + " غير موجود في عهدة الموظف المسجل ");
+                MessageBox.Show("رقم " + RuntimeFlags.hit + " غير موجود في عهدة الموظف المسجل ");
                 return true;
             }
         }
@@ -617,13 +617,13 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
             // from GetLinkedKey.
             if (!RuntimeFlags.IsValidYearMonth(serialText.Text))
             {
-                MessageBox.Show("رقم " + RuntimeFlags.SerialCaption + " غير موجود في عهدة الموظف المسجل ");
+                MessageBox.Show("رقم " + RuntimeFlags.hit + " غير موجود في عهدة الموظف المسجل ");
                 return true;
             }
 
             if (lineTypeCombo.SelectedIndex == 0 && u.GetLinkedKey(itemId, serialText.Text) == 0)
             {
-                MessageBox.Show("رقم " + RuntimeFlags.SerialCaption + " غير موجود في عهدة الموظف المسجل ");
+                MessageBox.Show("رقم " + RuntimeFlags.hit + " غير موجود في عهدة الموظف المسجل ");
                 return true;
             }
         }
@@ -653,7 +653,7 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
         // barcode. Focus returns to the input for the active mode.
         if (searchMode == 1)
         {
-            if (AppState.Settings.ClearSearchAfterAdd) searchText.ResetText();
+            if (AppState.Settings.Option04) searchText.ResetText();
             searchText.Focus();
         }
         else if (searchMode == 3)
@@ -1023,11 +1023,11 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
     }
 
     /// <summary>
-    /// When LimitInvoices is set, saving is refused once GetLastId reaches 50.
+    /// When ShowLogo is set, saving is refused once GetLastId reaches 50.
     /// </summary>
     bool IsWithinInvoiceLimit()
     {
-        if (!ConfigLoader.Options.LimitInvoices) return true;
+        if (!ConfigLoader.Options.ShowLogo) return true;
 
         bool allowed = true;
         InvoiceRepository invoices = new InvoiceRepository();
@@ -1061,7 +1061,7 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
             if (line.IsConfirmed) serialKey = calculator.GetLinkedKey(line.PaymentId, line.Reference);
 
             double available = 0;
-            if (!ConfigLoader.Options.PerMeasureStock)
+            if (!ConfigLoader.Options.ShowEmail)
                 available = calculator.GetWeightedRate(line.PaymentId, line.AccountId, serialKey);
             else
                 available = calculator.GetWeightedRateWithDepth(line.PaymentId, line.AccountId, serialKey, line.InvoiceId);
@@ -1077,7 +1077,7 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
 
     /// <summary>
     /// Builds one stock demand per item from type 0 grid rows only. Rows are merged when the item
-    /// matches, the measure matches under PerMeasureStock, and either neither row has a serial or
+    /// matches, the measure matches under ShowEmail, and either neither row has a serial or
     /// the serials are equal. Each row adds GetAmount of its measure times its Cost cell. Example:
     /// 12 × 3 = 36.
     /// </summary>
@@ -1098,7 +1098,7 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
                 {
                     if (lines[j].PaymentId == int.Parse(itemGrid.Rows[r].Cells["ItemId"].Value.ToString()))
                     {
-                        if (!ConfigLoader.Options.PerMeasureStock || lines[j].InvoiceId.ToString() == itemGrid.Rows[r].Cells["Measure"].Value.ToString())
+                        if (!ConfigLoader.Options.ShowEmail || lines[j].InvoiceId.ToString() == itemGrid.Rows[r].Cells["Measure"].Value.ToString())
                         {
                             if (!(lines[j].IsConfirmed || (bool)itemGrid.Rows[r].Cells["SeriesAble"].Value) || lines[j].Reference == itemGrid.Rows[r].Cells["Series"].Value.ToString())
                             {
@@ -1128,7 +1128,7 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
     /// <summary>
     /// Checks an edited invoice against stock already adjusted by its saved lines. Each saved
     /// line's stock is compared with the quantity now in the grid for the same item, serial and,
-    /// under PerMeasureStock, measure. Only grid rows are counted when the saved line's account is
+    /// under ShowEmail, measure. Only grid rows are counted when the saved line's account is
     /// the selected account; otherwise the grid quantity counts as zero.
     /// </summary>
     bool ValidateEditedInvoiceStock()
@@ -1141,7 +1141,7 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
         foreach (InvoiceLine line in savedLines)
         {
             double available = 0;
-            if (!ConfigLoader.Options.PerMeasureStock)
+            if (!ConfigLoader.Options.ShowEmail)
                 available = calculator.GetWeightedRate(line.PaymentId, line.AccountId, line.BankId);
             else
                 available = calculator.GetWeightedRateWithDepth(line.PaymentId, line.AccountId, line.BankId, line.InvoiceId);
@@ -1198,7 +1198,7 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
         {
             if (lineItemId == int.Parse(itemGrid.Rows[r].Cells["ItemId"].Value.ToString()))
             {
-                if (!ConfigLoader.Options.PerMeasureStock || measure.ToString() == itemGrid.Rows[r].Cells["Measure"].Value.ToString())
+                if (!ConfigLoader.Options.ShowEmail || measure.ToString() == itemGrid.Rows[r].Cells["Measure"].Value.ToString())
                 {
                     if (!(serialId != 0 || (bool)itemGrid.Rows[r].Cells["SeriesAble"].Value) || serial == itemGrid.Rows[r].Cells["Series"].Value.ToString())
                     {
@@ -1433,7 +1433,7 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
         {
             // Without the category filter a group selection loads its categories. With it, items
             // are filtered by category and group together.
-            if (!ConfigLoader.Options.UseCategoryFilter)
+            if (!ConfigLoader.Options.ShowQrCode)
                 LoadCategories(int.Parse(groupIdCombo.Text.ToString()));
             else
             {
@@ -1453,7 +1453,7 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
             int bal = 0, zmo = 0;
             int.TryParse(categoryIdCombo.Text.ToString(), out bal);
 
-            if (ConfigLoader.Options.UseCategoryFilter)
+            if (ConfigLoader.Options.ShowQrCode)
                 int.TryParse(groupIdCombo.Text.ToString(), out zmo);
 
             LoadItemsByCategory(bal, zmo);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
 using System.Data;
+using dorberel_express.Desktop;
 
 /// <summary>
 /// One instance shares a single ReportDataCommand and keeps newItems and existingItems between the
@@ -106,11 +107,11 @@ internal sealed class PositionManager
         // logger gets them.
         Holding[] original = new Holding[items.Length];
         Array.Copy(items, original, items.Length);
-        // A cck of 0 marks a document not stored yet. Any other value is taken as the stored
+        // A CustomerId of 0 marks a document not stored yet. Any other value is taken as the stored
         // number to update.
         if (batch.CustomerId == 0)
         {
-            // batch goes by ref so that the cck and ccj set inside reach ShowReport below.
+            // batch goes by ref so that the CustomerId and InvoiceId set inside reach ShowReport below.
             InsertSnapshot(ref batch, items);
         }
         else
@@ -122,7 +123,7 @@ internal sealed class PositionManager
         if (AppState.Settings.Option05)
         {
             AuditLogger logger = new AuditLogger();
-            logger.mzg(batch, original);
+            logger.Print(batch, original);
         }
         else
             ShowReport(batch.InvoiceId, batch.PaymentTermId);
@@ -162,9 +163,9 @@ internal sealed class PositionManager
     }
 
     /// <summary>
-    /// The order matters. cck is drawn before the header insert so the header carries it. ccj is
+    /// The order matters. CustomerId is drawn before the header insert so the header carries it. InvoiceId is
     /// read only after the insert, UpsertRecord then needs both values, and the lines go in last
-    /// under ccj.
+    /// under InvoiceId.
     /// </summary>
     private void InsertSnapshot(ref Batch batch, Holding[] items)
     {
@@ -189,7 +190,7 @@ internal sealed class PositionManager
         data.mys.Value = 2;
         data.myp.Parameters.Add(data.mys);
         data.myz();
-        // Only the date part of ccm is stored; the time of day is dropped.
+        // Only the date part of InvoiceDate is stored; the time of day is dropped.
         data.mys.Value = batch.InvoiceDate.Date;
         data.mys.ParameterName = ResourceStrings.Lookup(507050750);
         data.myp.Parameters.Add(data.mys);
@@ -220,14 +221,14 @@ internal sealed class PositionManager
         data.myp.CommandText = msg;
         data.myp.ExecuteNonQuery();
         batch.InvoiceId = CountOpenForUser();
-        // cck is replaced when UpsertRecord finds a row for the current number.
+        // CustomerId is replaced when UpsertRecord finds a row for the current number.
         batch.CustomerId = UpsertRecord(batch.InvoiceId, batch.CustomerId);
         InsertItems(batch.InvoiceId, items);
     }
 
     /// <summary>
     /// Every line in items is inserted, with no matching against stored rows. priceId stays 0 for
-    /// lines whose bps is false.
+    /// lines whose IsActive is false.
     /// </summary>
     private void InsertItems(Int32 documentId, Holding[] items)
     {
@@ -238,12 +239,12 @@ internal sealed class PositionManager
             int priceId = 0;
             if (item.IsActive)
             {
-                priceId = calculator.ytz(item.ItemId, item.Name);
+                priceId = calculator.GetLinkedKey(item.ItemId, item.Name);
             }
             else
                 priceId = 0;
             // Cost is recalculated before the line row is written, one line at a time.
-            UpdateCostOnInsert(item, accounts.yjl(item.UnitId));
+            UpdateCostOnInsert(item, accounts.GetLevel(item.UnitId));
             data.myp.Parameters.Clear();
             string msg = ResourceStrings.Lookup(507372231);
             data.myy();
@@ -288,11 +289,11 @@ internal sealed class PositionManager
     }
 
     /// <summary>
-    /// Recomputes the stored cost for bpl under accountId when a line is added. The line's unit
-    /// cost is bpr divided by the amount for bpm, rounded to 6 places. An equal cost writes
+    /// Recomputes the stored cost for ItemId under accountId when a line is added. The line's unit
+    /// cost is MaximumStock divided by the amount for WarehouseId, rounded to 6 places. An equal cost writes
     /// nothing. The line's unit cost is written outright when the stored cost is zero, when the
-    /// balance is zero or below, or when the balance is not above factor × bpo. Only a balance
-    /// above factor × bpo is blended.
+    /// balance is zero or below, or when the balance is not above factor × Cost. Only a balance
+    /// above factor × Cost is blended.
     /// </summary>
     private void UpdateCostOnInsert(Holding item, int accountId)
     {
@@ -302,7 +303,7 @@ internal sealed class PositionManager
         double newCost = 0;
         double balance = 0;
         double factor = 0;
-        currentCost = calculator.qzc(item.ItemId, accountId);
+        currentCost = calculator.GetRateValue(item.ItemId, accountId);
         factor = records.GetAmount(item.WarehouseId);
         // A factor of 0 gives an infinite or NaN double here, not an exception. That value then
         // flows into the comparisons and writes below.
@@ -312,44 +313,44 @@ internal sealed class PositionManager
         }
         else if (currentCost == 0)
         {
-            calculator.qzc(item.ItemId, newCost, accountId);
+            calculator.SaveRate(item.ItemId, newCost, accountId);
         }
         else
         {
-            balance = calculator.qzb(item.ItemId, accountId, new int[0]);
+            balance = calculator.GetSumByFilter(item.ItemId, accountId, new int[0]);
             if (balance == 0)
             {
-                calculator.qzc(item.ItemId, newCost, accountId);
+                calculator.SaveRate(item.ItemId, newCost, accountId);
             }
             else if (balance < 0)
             {
-                calculator.qzc(item.ItemId, newCost, accountId);
+                calculator.SaveRate(item.ItemId, newCost, accountId);
             }
             else
             {
                 if (balance == (factor * item.Cost))
                 {
-                    calculator.qzc(item.ItemId, newCost, accountId);
+                    calculator.SaveRate(item.ItemId, newCost, accountId);
                 }
                 else if (balance < (factor * item.Cost))
                 {
-                    calculator.qzc(item.ItemId, newCost, accountId);
+                    calculator.SaveRate(item.ItemId, newCost, accountId);
                 }
                 else
                 {
-                    // Reached only when balance > factor × bpo, so the divisor is positive for
-                    // finite values. Example: balance 10, currentCost 5, bpo 2, bpr 6, factor 1
+                    // Reached only when balance > factor × Cost, so the divisor is positive for
+                    // finite values. Example: balance 10, currentCost 5, Cost 2, MaximumStock 6, factor 1
                     // gives (50 − 12) / (10 − 2) = 4.75.
                     newCost = Math.Round(((balance * currentCost) - (item.Cost * item.MaximumStock)) / (balance - (factor * item.Cost)), 6);
 
-                    calculator.qzc(item.ItemId, newCost, accountId);
+                    calculator.SaveRate(item.ItemId, newCost, accountId);
                 }
             }
         }
     }
 
     /// <summary>
-    /// Updates the header found by cck and looks its id up again into ccj. It then runs a second
+    /// Updates the header found by CustomerId and looks its id up again into InvoiceId. It then runs a second
     /// command keyed by that id with the mode and the current user, and reconciles the lines last.
     /// </summary>
     private void UpdateSnapshot(ref Batch batch, Holding[] items)
@@ -411,17 +412,17 @@ internal sealed class PositionManager
     }
 
     /// <summary>
-    /// Reconciles the edited lines with the stored ones. Only lines with bpx set are candidates for
+    /// Reconciles the edited lines with the stored ones. Only lines with IsTaxable set are candidates for
     /// writing. Each step below removes the lines it handles by setting them to default(Holding).
     /// </summary>
     private void UpdateItems(Int32 documentId, Holding[] items)
     {
         // newItems is the caller's array itself, not a copy, so every match below overwrites
         // entries in the array SaveSnapshot received. default(Holding) is the "done" marker: its
-        // bpx is false and its bpl is 0, which takes a line out of every later step.
+        // IsTaxable is false and its ItemId is 0, which takes a line out of every later step.
         newItems = items;
         // LoadHoldings reads newItems, so newItems must be assigned first. It already drops each
-        // stored line that equals a line without bpx, and clears that new line.
+        // stored line that equals a line without IsTaxable, and clears that new line.
         existingItems = LoadHoldings(documentId);
         int count = 0;
         foreach (Holding item in newItems)
@@ -432,8 +433,8 @@ internal sealed class PositionManager
             }
         }
         // The three matching passes run only when stored lines remain and at least one line has
-        // bpx. Their order sets priority: first an exact match, then all fields but the price
-        // entry, then all fields but bpn.
+        // IsTaxable. Their order sets priority: first an exact match, then all fields but the price
+        // entry, then all fields but UnitId.
         if ((existingItems.Length != 0) && (count > 0))
         {
             MatchUnchangedItems();
@@ -441,8 +442,8 @@ internal sealed class PositionManager
             UpdateChangedAccounts(documentId);
         }
 
-        // Stored lines whose bpl is still above 0 were paired with no new line. A stored line with
-        // a bpl of 0 or below is never reversed.
+        // Stored lines whose ItemId is still above 0 were paired with no new line. A stored line with
+        // a ItemId of 0 or below is never reversed.
         count = 0;
         foreach (Holding existing in existingItems)
         {
@@ -457,7 +458,7 @@ internal sealed class PositionManager
         }
         PriceCalculator calculator = new PriceCalculator();
         AccountLookup accounts = new AccountLookup();
-        // Whatever still has bpx after the passes is inserted as a new line, with the same cost
+        // Whatever still has IsTaxable after the passes is inserted as a new line, with the same cost
         // update as in InsertItems.
         foreach (Holding item in newItems)
         {
@@ -466,11 +467,11 @@ internal sealed class PositionManager
                 int priceId = 0;
                 if (item.IsActive)
                 {
-                    priceId = calculator.ytz(item.ItemId, item.Name);
+                    priceId = calculator.GetLinkedKey(item.ItemId, item.Name);
                 }
                 else
                     priceId = 0;
-                UpdateCostOnInsert(item, accounts.yjl(item.UnitId));
+                UpdateCostOnInsert(item, accounts.GetLevel(item.UnitId));
                 data.myp.Parameters.Clear();
                 string msg = ResourceStrings.Lookup(507372231);
                 data.myy();
@@ -516,7 +517,7 @@ internal sealed class PositionManager
     }
 
     /// <summary>
-    /// Returns the stored lines of documentId that no line without bpx in newItems matches exactly.
+    /// Returns the stored lines of documentId that no line without IsTaxable in newItems matches exactly.
     /// newItems must be set before the call; with an empty newItems every stored row comes back.
     /// </summary>
     public Holding[] LoadHoldings(Int32 documentId)
@@ -542,7 +543,7 @@ internal sealed class PositionManager
             item.Price = Double.Parse(data.myr[ResourceStrings.Lookup(507018656)].ToString());
             item.MinimumStock = Double.Parse(data.myr[ResourceStrings.Lookup(507018699)].ToString());
             item.MaximumStock = Double.Parse(data.myr[ResourceStrings.Lookup(507016783)].ToString());
-            // bpt is read only when bpu is non-zero. Otherwise bpt stays null and bps is false.
+            // Name is read only when CategoryId is non-zero. Otherwise Name stays null and IsActive is false.
             if (item.CategoryId != 0)
             {
                 item.IsActive = true;
@@ -562,8 +563,8 @@ internal sealed class PositionManager
     }
 
     /// <summary>
-    /// Returns false, and clears the matching newItems entry, when a line without bpx equals stored
-    /// on bpl, bpn, bpo, bpm, bpp, bpq and the price entry. Clearing it means one new line absorbs
+    /// Returns false, and clears the matching newItems entry, when a line without IsTaxable equals stored
+    /// on ItemId, UnitId, Cost, WarehouseId, Price, MinimumStock and the price entry. Clearing it means one new line absorbs
     /// at most one stored line, so two identical stored rows are both dropped only if two identical
     /// new lines exist.
     /// </summary>
@@ -588,7 +589,7 @@ internal sealed class PositionManager
                                     if (newItems[index].MinimumStock == stored.MinimumStock)
                                     {
                                         // Two lines agree on the price entry when neither has one,
-                                        // or when their bpt strings are equal.
+                                        // or when their Name strings are equal.
                                         if (((newItems[index].CategoryId == 0) && (!stored.IsActive)) || (newItems[index].Name == stored.Name))
                                         {
                                             newItems[index] = default(Holding);
@@ -606,7 +607,7 @@ internal sealed class PositionManager
     }
 
     /// <summary>
-    /// Pairs each bpx line with the first stored line that is equal on every compared field, and
+    /// Pairs each IsTaxable line with the first stored line that is equal on every compared field, and
     /// clears both. Nothing is written, since the stored row already holds those values.
     /// </summary>
     private void MatchUnchangedItems()
@@ -648,7 +649,7 @@ internal sealed class PositionManager
 
     /// <summary>
     /// Pairs lines equal on every field but the price entry. The update sends the new line's price
-    /// id together with the stored bpu, and then both lines are cleared. The break keeps it to one
+    /// id together with the stored CategoryId, and then both lines are cleared. The break keeps it to one
     /// pairing per new line.
     /// </summary>
     private void UpdateMatchedItems(Int32 documentId)
@@ -676,7 +677,7 @@ internal sealed class PositionManager
                                             PriceCalculator calculator = new PriceCalculator();
                                             if (item.IsActive)
                                             {
-                                                priceId = calculator.ytz(item.ItemId, item.Name);
+                                                priceId = calculator.GetLinkedKey(item.ItemId, item.Name);
                                             }
                                             else
                                                 priceId = 0;
@@ -736,8 +737,8 @@ internal sealed class PositionManager
     }
 
     /// <summary>
-    /// Pairs lines equal on everything but bpn. The update sends the new bpn alongside the stored
-    /// bpn and bpu.
+    /// Pairs lines equal on everything but UnitId. The update sends the new UnitId alongside the stored
+    /// UnitId and CategoryId.
     /// </summary>
     private void UpdateChangedAccounts(Int32 documentId)
     {
@@ -814,8 +815,8 @@ internal sealed class PositionManager
     }
 
     /// <summary>
-    /// For each stored line with bpl &gt; 0, reverses its cost effect and then runs the removal
-    /// command. Cleared entries have bpl 0 and are skipped.
+    /// For each stored line with ItemId &gt; 0, reverses its cost effect and then runs the removal
+    /// command. Cleared entries have ItemId 0 and are skipped.
     /// </summary>
     private void ReverseRemovedItems(Int32 documentId)
     {
@@ -825,7 +826,7 @@ internal sealed class PositionManager
             if (existing.ItemId > 0)
             {
                 // The cost is reversed before the row command runs for that line.
-                UpdateCostOnReverse(existing, accounts.yjl(existing.UnitId));
+                UpdateCostOnReverse(existing, accounts.GetLevel(existing.UnitId));
                 data.myp.Parameters.Clear();
                 string msg = ResourceStrings.Lookup(507375294);
                 data.myy();
@@ -880,12 +881,12 @@ internal sealed class PositionManager
         double newCost = 0;
         double balance = 0;
         double factor = 0;
-        currentCost = calculator.qzc(item.ItemId, accountId);
+        currentCost = calculator.GetRateValue(item.ItemId, accountId);
         factor = records.GetAmount(item.WarehouseId);
         newCost = Math.Round(item.MaximumStock / factor, 6);
         if (currentCost == 0)
         {
-            calculator.qzc(item.ItemId, newCost, accountId);
+            calculator.SaveRate(item.ItemId, newCost, accountId);
         }
         else 
         {
@@ -893,34 +894,34 @@ internal sealed class PositionManager
             {
                 return;
             }
-            balance = calculator.qzb(item.ItemId, accountId, new int[0]);
+            balance = calculator.GetSumByFilter(item.ItemId, accountId, new int[0]);
             if (balance == 0)
             {
-                calculator.qzc(item.ItemId, newCost, accountId);
+                calculator.SaveRate(item.ItemId, newCost, accountId);
             }
             else if (balance < 0)
             {
                 balance = balance * (-1);
                 if ((balance) == (factor * item.Cost))
                 {
-                    calculator.qzc(item.ItemId, newCost, accountId);
+                    calculator.SaveRate(item.ItemId, newCost, accountId);
                 }
                 else if ((balance) > (factor * item.Cost))
                 {
-                    calculator.qzc(item.ItemId, newCost, accountId);
+                    calculator.SaveRate(item.ItemId, newCost, accountId);
                 }
                 else
                 {
-                    calculator.qzc(item.ItemId, newCost, accountId);
+                    calculator.SaveRate(item.ItemId, newCost, accountId);
                 }
             }
             else
             {
-                // Reached only for a positive balance. Example: balance 8, currentCost 4.75, bpo
-                // 2, bpr 6, factor 1 gives (38 + 12) / (8 + 2) = 5, the cost the
+                // Reached only for a positive balance. Example: balance 8, currentCost 4.75, Cost
+                // 2, MaximumStock 6, factor 1 gives (38 + 12) / (8 + 2) = 5, the cost the
                 // UpdateCostOnInsert example started from.
                 newCost = Math.Round(((balance * currentCost) + (item.Cost * item.MaximumStock)) / (balance + (factor * item.Cost)), 6);
-                calculator.qzc(item.ItemId, newCost, accountId);
+                calculator.SaveRate(item.ItemId, newCost, accountId);
             }
         }
     }
@@ -969,7 +970,7 @@ internal sealed class PositionManager
         data.myp.CommandText = sql;
         data.myp.ExecuteNonQuery();
         // An empty newItems makes LoadHoldings keep every stored row it finds as those commands
-        // left them. ReverseRemovedItems then reverses each row with bpl > 0.
+        // left them. ReverseRemovedItems then reverses each row with ItemId > 0.
         newItems = new Holding[0];
         existingItems = LoadHoldings(documentId);
         ReverseRemovedItems(documentId);
@@ -977,7 +978,7 @@ internal sealed class PositionManager
 
     /// <summary>
     /// Expects a stored header for number: the Read result is not checked before the columns are
-    /// read. The lines returned also carry bpy, bpz and bqa, which LoadHoldings never sets.
+    /// read. The lines returned also carry Barcode, Location and Supplier, which LoadHoldings never sets.
     /// </summary>
     public Holding[] LoadSnapshot(Int32 number, out Batch batch)
     {
@@ -1090,7 +1091,7 @@ internal sealed class PositionManager
 
     /// <summary>
     /// ownerId is bound to two parameters. Only filter[0] is used, and only when filter is
-    /// non-empty; further entries are ignored. With ShowEmail off, bpm stays 0.
+    /// non-empty; further entries are ignored. With ShowEmail off, WarehouseId stays 0.
     /// </summary>
     public Holding[] QueryHoldings(Int32 ownerId, Int32[] filter)
     {
@@ -1152,7 +1153,7 @@ internal sealed class PositionManager
     /// <summary>
     /// Binds parameters the same way as QueryHoldings. A row is dropped when its value, rounded to
     /// 3 places, is 0 or below. For example, 0.0004 becomes 0 and is skipped, while 0.0006 becomes
-    /// 0.001 and is kept. The rounded value is what goes into bpo.
+    /// 0.001 and is kept. The rounded value is what goes into Cost.
     /// </summary>
     public Holding[] QueryPositiveHoldings(Int32 ownerId, Int32[] filter)
     {
@@ -1408,7 +1409,7 @@ internal sealed class PositionManager
     }
 
     /// <summary>
-    /// With ShowEmail off, bpm stays 0 on every line returned.
+    /// With ShowEmail off, WarehouseId stays 0 on every line returned.
     /// </summary>
     public Holding[] QueryByOwner(Int32 number)
     {
@@ -1525,7 +1526,7 @@ internal sealed class PositionManager
         ItemSearch search = new ItemSearch();
         double first = 0;
         double second = 0;
-        search.uxb(accountId, documentId, out first, out second);
+        search.GetBalanceDifference(accountId, documentId, out first, out second);
         data.myp.Parameters.Clear();
         msg = ResourceStrings.Lookup(507350584);
         msg = msg + ResourceStrings.Lookup(507350730) + first + ResourceStrings.Lookup(507046767) + second + ResourceStrings.Lookup(507350316);

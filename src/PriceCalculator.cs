@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using CrystalDecisions.CrystalReports.Engine;
+using Dorberel_Pro_4._7.Reports.Receipts;
 
 internal sealed class PriceCalculator
 {
@@ -218,7 +219,7 @@ internal sealed class PriceCalculator
         prop.Sequence = int.Parse(cl.myReader[ResourceStrings.Lookup(507380603)].ToString());
         prop.Count = int.Parse(cl.myReader[ResourceStrings.Lookup(507141487)].ToString());
         prop.Columns = int.Parse(cl.myReader[ResourceStrings.Lookup(506988597)].ToString());
-        if (ConfigLoader.AppState.UseExtendedLayout) prop.Rows = int.Parse(cl.myReader[ResourceStrings.Lookup(507073736)].ToString());
+        if (ConfigLoader.Options.UseExtendedLayout) prop.Rows = int.Parse(cl.myReader[ResourceStrings.Lookup(507073736)].ToString());
         prop.Rate = double.Parse(cl.myReader[ResourceStrings.Lookup(507141689)].ToString());
         prop.Precision = int.Parse(cl.myReader[ResourceStrings.Lookup(507141672)].ToString());
         prop.IsDefault = bool.Parse(cl.myReader[ResourceStrings.Lookup(507380589)].ToString());
@@ -2009,7 +2010,7 @@ internal sealed class PriceCalculator
         cl.MyCommand.ExecuteNonQuery();
     }
 
-    private void AddLineCode(int lineId, string code)
+    public void AddLineCode(int lineId, string code)
     {
         string sqlCommand = ResourceStrings.Lookup(507390625);
         cl.MyCommand.Parameters.Clear();
@@ -2238,10 +2239,10 @@ internal sealed class PriceCalculator
     {
         cl.MyCommand.Parameters.Clear();
         string sqlCommand = ResourceStrings.Lookup(507433068);
-        if (ConfigLoader.AppState.TrackWarehouses) sqlCommand += ResourceStrings.Lookup(507345135);
+        if (ConfigLoader.Options.ShowEmail) sqlCommand += ResourceStrings.Lookup(507345135);
         sqlCommand += ResourceStrings.Lookup(507433195);
         sqlCommand += ResourceStrings.Lookup(507436935);
-        if (ConfigLoader.AppState.TrackWarehouses) sqlCommand += ResourceStrings.Lookup(507345135);
+        if (ConfigLoader.Options.ShowEmail) sqlCommand += ResourceStrings.Lookup(507345135);
         cl.GetIntParameter();
         cl.MyParameter.ParameterName = ResourceStrings.Lookup(507014781);
         cl.MyParameter.Value = ID;
@@ -2265,7 +2266,7 @@ internal sealed class PriceCalculator
             {
                 rows[i].IsActive = false;
             }
-            if (ConfigLoader.AppState.TrackWarehouses) rows[i].WarehouseId = int.Parse(cl.myReader[ResourceStrings.Lookup(507018587)].ToString());
+            if (ConfigLoader.Options.ShowEmail) rows[i].WarehouseId = int.Parse(cl.myReader[ResourceStrings.Lookup(507018587)].ToString());
         }
         cl.myReader.Close();
         return rows;
@@ -2683,7 +2684,7 @@ internal sealed class PriceCalculator
     public void ShowProductReport()
     {
         ReportClass report;
-        if (!ConfigLoader.AppState.UseExtendedLayout)
+        if (!ConfigLoader.Options.UseExtendedLayout)
             report = new PrimaryReportDocument();
         else
             report = new FifthReport();
@@ -3486,6 +3487,39 @@ internal sealed class PriceCalculator
         }
         cl.myReader.Close();
         return names;
+    }
+
+    /// <summary>
+    /// What is left of amount once the totals already booked against id (GetTotalRate) are taken
+    /// off. RecordEditForm2 refuses a voucher when less than 1 remains.
+    /// </summary>
+    public double GetRemainingAmount(int amount, int id)
+    {
+        return Math.Round(amount - GetTotalRate(id), 2);
+    }
+
+    static readonly string[] units = { "zero", "one", "two", "three", "four", "five", "six", "seven", "eight", "nine", "ten",
+        "eleven", "twelve", "thirteen", "fourteen", "fifteen", "sixteen", "seventeen", "eighteen", "nineteen" };
+    static readonly string[] tens = { "", "", "twenty", "thirty", "forty", "fifty", "sixty", "seventy", "eighty", "ninety" };
+
+    /// <summary>
+    /// Spells a whole amount in words, for example 1205 gives "one thousand two hundred five".
+    /// Negative amounts are spelled with a leading "minus".
+    /// </summary>
+    public string NumberToWords(int amount)
+    {
+        if (amount < 0) return "minus " + NumberToWords(-amount);
+        if (amount < 20) return units[amount];
+        if (amount < 100) return tens[amount / 10] + (amount % 10 > 0 ? " " + units[amount % 10] : string.Empty);
+        if (amount < 1000) return units[amount / 100] + " hundred" + (amount % 100 > 0 ? " " + NumberToWords(amount % 100) : string.Empty);
+        int[] scales = { 1000000000, 1000000, 1000 };
+        string[] names = { " billion", " million", " thousand" };
+        for (int i = 0; i < scales.Length; i++)
+        {
+            if (amount >= scales[i])
+                return NumberToWords(amount / scales[i]) + names[i] + (amount % scales[i] > 0 ? " " + NumberToWords(amount % scales[i]) : string.Empty);
+        }
+        return string.Empty;
     }
 
     #endregion

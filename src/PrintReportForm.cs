@@ -50,12 +50,12 @@ public PrintReportForm()
         if (!RuntimeFlags.CanOverride()) { typeTwoRadioButton.Visible = false; hiddenCount++; }
         if (!RuntimeFlags.HasItems()) { typeThreeRadioButton.Visible = false; hiddenCount++; }
         if (!RuntimeFlags.IsActive) { extraOptionCheckBox.Visible = false; }
-        if (!ConfigLoader.Options.CategoriesEnabled) { typeFourRadioButton.Visible = false; standardTypeRadioButton.Visible = false; allTypesRadioButton.Text = ResourceStrings.Lookup(507441996); allTypesRadioButton.Checked = true; hiddenCount++; }
+        if (!ConfigLoader.Options.ShowQrCode) { typeFourRadioButton.Visible = false; standardTypeRadioButton.Visible = false; allTypesRadioButton.Text = ResourceStrings.Lookup(507441996); allTypesRadioButton.Checked = true; hiddenCount++; }
         // With three or more hidden, at most one type is left. That type is selected and hidden,
         // so the report runs on it without a choice. For example, if only HasItems is true, the
         // count is 3 and type three ends up checked and invisible. If all four are hidden, none of
         // these branches runs and the "all" option stays checked, so the type is -1.
-        if (hiddenCount >= 3) { summaryOptionCheckBox.Visible = false; allTypesRadioButton.Visible = false; if (RuntimeFlags.IsLocked()) { typeOneRadioButton.Visible = false; typeOneRadioButton.Checked = true; } if (RuntimeFlags.CanOverride()) { typeTwoRadioButton.Visible = false; typeTwoRadioButton.Checked = true; } if (RuntimeFlags.HasItems()) { typeThreeRadioButton.Visible = false; typeThreeRadioButton.Checked = true; } if (ConfigLoader.Options.CategoriesEnabled) { typeFourRadioButton.Visible = false; typeFourRadioButton.Checked = true; } }
+        if (hiddenCount >= 3) { summaryOptionCheckBox.Visible = false; allTypesRadioButton.Visible = false; if (RuntimeFlags.IsLocked()) { typeOneRadioButton.Visible = false; typeOneRadioButton.Checked = true; } if (RuntimeFlags.CanOverride()) { typeTwoRadioButton.Visible = false; typeTwoRadioButton.Checked = true; } if (RuntimeFlags.HasItems()) { typeThreeRadioButton.Visible = false; typeThreeRadioButton.Checked = true; } if (ConfigLoader.Options.ShowQrCode) { typeFourRadioButton.Visible = false; typeFourRadioButton.Checked = true; } }
 } 
 /// <summary>
 /// Fills the two aligned combos and maximises the form. The name combo is locked unless

@@ -22,4 +22,14 @@ public struct ProductInfo
     public AccountInfo Parent;
 
     public AccountInfo[] Children;
+
+    public string ProductCode;
+
+    public string Code;
+
+    public double Cost;
+
+    public double Tax;
+
+    public double Price;
 }

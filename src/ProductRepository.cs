@@ -11,7 +11,7 @@ internal sealed class ProductRepository {
     }
 
     /// <summary>
-    /// An id (mnn) of zero marks a category not yet stored; any other value updates the row with
+    /// An id (Id) of zero marks a category not yet stored; any other value updates the row with
     /// that id.
     /// </summary>
     public void Save(Category category) {
@@ -23,7 +23,7 @@ internal sealed class ProductRepository {
     }
 
     /// <summary>
-    /// Binds the name (mno) and the category's own id (mnn); the result is true only when the query
+    /// Binds the name (Name) and the category's own id (Id); the result is true only when the query
     /// returns no rows.
     /// </summary>
     public bool IsUnique(Category category) {
@@ -219,7 +219,7 @@ internal sealed class ProductRepository {
     }
 
     /// <summary>
-    /// This is the only lister that reads the remarks column into mnr; the others leave mnr at its
+    /// This is the only lister that reads the remarks column into Phone; the others leave Phone at its
     /// default.
     /// </summary>
     public Category[] GetAllWithRemarks() {
@@ -246,7 +246,7 @@ internal sealed class ProductRepository {
     }
 
     /// <summary>
-    /// Binds name, mnp, mnq and mns only; neither mnn nor mnt is sent.
+    /// Binds name, Balance, Type and Email only; neither Id nor IsActive is sent.
     /// </summary>
     private void Insert(Category category) {
         string sql = ResourceStrings.Lookup(507360060);
@@ -277,7 +277,7 @@ internal sealed class ProductRepository {
     }
 
     /// <summary>
-    /// Binds the same four fields as Insert, then the id (mnn) last. The state flag mnt is not sent
+    /// Binds the same four fields as Insert, then the id (Id) last. The state flag IsActive is not sent
     /// here, because Activate and Deactivate are the methods that bind it.
     /// </summary>
     private void Update(Category category) {

@@ -160,8 +160,8 @@ public sealed class ProductSearchForm : Form
     }
     private void LoadItems()
     {
-        ItemSearcher searcher = new ItemSearcher();
-        this.itemsGrid.DataSource = searcher.Search(EntryRepository.GetCurrentLevel(), this.firstFilterCheckBox.Checked, this.secondFilterCheckBox.Checked).Tables[0];
+        Sales_Stocks.deliveryfollowup searcher = new Sales_Stocks.deliveryfollowup();
+        this.itemsGrid.DataSource = searcher.GetPreparingOrders(EntryRepository.GetCurrentLevel(), this.firstFilterCheckBox.Checked, this.secondFilterCheckBox.Checked).Tables[0];
         // AllowUserToAddRows is off, so Rows.Count is exactly the number of returned records.
         this.countLabel.Text = this.itemsGrid.Rows.Count.ToString();
         string filterText = string.Empty;
@@ -200,8 +200,8 @@ public sealed class ProductSearchForm : Form
         this.detailsGrid.DataSource = reportDataAccess.GetRecordsByKey(num).Tables[0];
         SaleRepository2 saleRepository = new SaleRepository2();
         Invoice invoice = saleRepository.LoadInvoiceFull(num);
-        this.totalTextBox.Text = invoice.TotalAmount.ToString();
-        this.paidTextBox.Text = invoice.PaidAmount.ToString();
+        this.totalTextBox.Text = invoice.Total.ToString();
+        this.paidTextBox.Text = invoice.Paid.ToString();
     }
     private void ItemsGrid_CellClick(object sender, DataGridViewCellEventArgs e)
     {

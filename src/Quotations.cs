@@ -111,7 +111,7 @@ sealed class InvoiceStore
 
     /// <summary>
     /// An actCode of 0 marks a new document. After saving, exactly one of two things happens: with
-    /// GoldRates on, an AuditLogger entry is written; otherwise the report is shown.
+    /// Option05 on, an AuditLogger entry is written; otherwise the report is shown.
     /// </summary>
     public void SaveDocument(Batch cpact)
     {
@@ -123,7 +123,7 @@ sealed class InvoiceStore
         {
             doInputUPDATEC(ref cpact);
         }
-        if (AppState.Settings.GoldRates)
+        if (AppState.Settings.Option05)
         {
             AuditLogger cic = new AuditLogger();
 
@@ -133,7 +133,7 @@ sealed class InvoiceStore
                 cpact.ActAmount = cpact.actGold;
             else cpact.ActAmount = cpact.actBaseamt;
 
-            cic.doInputGIC(cpact);
+            cic.Print(cpact);
         }
         else PrintReport(cpact);
 
@@ -187,7 +187,7 @@ sealed class InvoiceStore
         string strsql = ResourceStrings.Lookup(507333061);
         oDataConn.myParam();
         oDataConn.myPara.ParameterName = ResourceStrings.Lookup(507333909);
-        oDataConn.myPara.Value = cpact.Branchid;
+        oDataConn.myPara.Value = cpact.BranchId;
         oDataConn.myCom.Parameters.Add(oDataConn.myPara);
         oDataConn.myParam();
         oDataConn.myPara.ParameterName = ResourceStrings.Lookup(507291279);
@@ -198,7 +198,7 @@ sealed class InvoiceStore
         oDataConn.myPara.Value = cpact.Transtype;
         oDataConn.myCom.Parameters.Add(oDataConn.myPara);
         oDataConn.myParaDate();
-        oDataConn.myPara.Value = cpact.Trandate.Date;
+        oDataConn.myPara.Value = cpact.InvoiceDate.Date;
         oDataConn.myPara.ParameterName = ResourceStrings.Lookup(507050750);
         oDataConn.myCom.Parameters.Add(oDataConn.myPara);
         oDataConn.myParaDec();
@@ -247,10 +247,10 @@ sealed class InvoiceStore
         string strsql = ResourceStrings.Lookup(507332744);
         oDataConn.myParam();
         oDataConn.myPara.ParameterName = ResourceStrings.Lookup(507284195);
-        oDataConn.myPara.Value = cpact.Branchid;
+        oDataConn.myPara.Value = cpact.BranchId;
         oDataConn.myCom.Parameters.Add(oDataConn.myPara);
         oDataConn.myParaDate();
-        oDataConn.myPara.Value = cpact.Trandate.Date;
+        oDataConn.myPara.Value = cpact.InvoiceDate.Date;
         oDataConn.myPara.ParameterName = ResourceStrings.Lookup(507050750);
         oDataConn.myCom.Parameters.Add(oDataConn.myPara);
         oDataConn.myParaDec();
@@ -367,9 +367,9 @@ sealed class InvoiceStore
         oDataConn.myReader.Read();
         cpact.ActVoucherNo = int.Parse(oDataConn.myReader[ResourceStrings.Lookup(506993176)].ToString());
         // DateTime.Parse reads the text using the current culture.
-        cpact.Trandate = DateTime.Parse(oDataConn.myReader[ResourceStrings.Lookup(507007819)].ToString());
+        cpact.InvoiceDate = DateTime.Parse(oDataConn.myReader[ResourceStrings.Lookup(507007819)].ToString());
         cpact.actCode = int.Parse(oDataConn.myReader[ResourceStrings.Lookup(506987903)].ToString());
-        cpact.Branchid = int.Parse(oDataConn.myReader[ResourceStrings.Lookup(507095193)].ToString());
+        cpact.BranchId = int.Parse(oDataConn.myReader[ResourceStrings.Lookup(507095193)].ToString());
         cpact.CompanyID = int.Parse(oDataConn.myReader[ResourceStrings.Lookup(507007030)].ToString());
         cpact.Transtype = int.Parse(oDataConn.myReader[ResourceStrings.Lookup(507106680)].ToString());
         cpact.UserId = oDataConn.myReader[ResourceStrings.Lookup(507007886)].ToString();
@@ -388,7 +388,7 @@ sealed class InvoiceStore
         ItemSearch ogen = new ItemSearch();
         // Both amounts are replaced with the values from GetVoucherDate, keyed on branch and
         // voucher number. The stored amount is used only for ActAmount.
-        ogen.GetVoucherDate(cpact.Branchid, cpact.ActVoucherNo, out cpact.actBaseamt, out cpact.actGold);
+        ogen.GetBalanceDifference(cpact.BranchId, cpact.ActVoucherNo, out cpact.actBaseamt, out cpact.actGold);
         return cpact;
     }
 
@@ -410,16 +410,16 @@ sealed class InvoiceStore
         }
 
         ItemSearch ogen = new ItemSearch();
-        ogen.GetVoucherDate(cpact.Branchid, cpact.ActVoucherNo, out cpact.actBaseamt, out cpact.actGold);
+        ogen.GetBalanceDifference(cpact.BranchId, cpact.ActVoucherNo, out cpact.actBaseamt, out cpact.actGold);
         string strsql = ResourceStrings.Lookup(507045167) + cpact.actBaseamt + ResourceStrings.Lookup(507046767) + cpact.actGold + ResourceStrings.Lookup(507344828);
         strsql = strsql + ResourceStrings.Lookup(507333466) + strField + ResourceStrings.Lookup(507344436);
         strsql = strsql + ResourceStrings.Lookup(507344624) + cpact.ActVoucherNo + ResourceStrings.Lookup(507000367);
 
         CrystalDecisions.CrystalReports.Engine.ReportClass oreport;
 
-        // A selexpform of 2 chooses PrimaryReportDocument2, and any other value uses
+        // A Level2 of 2 chooses PrimaryReportDocument2, and any other value uses
         // SiteReportDocument.
-        if (AppState.Settings.selexpform == 2)
+        if (AppState.Settings.Level2 == 2)
             oreport = new PrimaryReportDocument2();
         else
             oreport = new SiteReportDocument();
@@ -502,7 +502,7 @@ sealed class ReceiptStore
         {
             doInputUPDATEC(cpact);
         }
-        if (AppState.Settings.GoldRates)
+        if (AppState.Settings.Option05)
         {
             AuditLogger cic = new AuditLogger();
 
@@ -510,7 +510,7 @@ sealed class ReceiptStore
                 cpact.ActAmount = cpact.actGold;
             else cpact.ActAmount = cpact.actBaseamt;
 
-            cic.doInputGIC(cpact);
+            cic.Print(cpact);
         }
         else PrintReport(cpact);
     }
@@ -558,14 +558,14 @@ sealed class ReceiptStore
         string strsql = ResourceStrings.Lookup(507334222);
         oDataConn.myParam();
         oDataConn.myPara.ParameterName = ResourceStrings.Lookup(507333909);
-        oDataConn.myPara.Value = cpact.Branchid;
+        oDataConn.myPara.Value = cpact.BranchId;
         oDataConn.myCom.Parameters.Add(oDataConn.myPara);
         oDataConn.myParam();
         oDataConn.myPara.ParameterName = ResourceStrings.Lookup(507076029);
         oDataConn.myPara.Value = cpact.Transtype;
         oDataConn.myCom.Parameters.Add(oDataConn.myPara);
         oDataConn.myParaDate();
-        oDataConn.myPara.Value = cpact.Trandate.Date;
+        oDataConn.myPara.Value = cpact.InvoiceDate.Date;
         oDataConn.myPara.ParameterName = ResourceStrings.Lookup(507050750);
         oDataConn.myCom.Parameters.Add(oDataConn.myPara);
         oDataConn.myParaDec();
@@ -608,10 +608,10 @@ sealed class ReceiptStore
         string strsql = ResourceStrings.Lookup(507333891);
         oDataConn.myParam();
         oDataConn.myPara.ParameterName = ResourceStrings.Lookup(507284195);
-        oDataConn.myPara.Value = cpact.Branchid;
+        oDataConn.myPara.Value = cpact.BranchId;
         oDataConn.myCom.Parameters.Add(oDataConn.myPara);
         oDataConn.myParaDate();
-        oDataConn.myPara.Value = cpact.Trandate.Date;
+        oDataConn.myPara.Value = cpact.InvoiceDate.Date;
         oDataConn.myPara.ParameterName = ResourceStrings.Lookup(507050750);
         oDataConn.myCom.Parameters.Add(oDataConn.myPara);
         oDataConn.myParaDec();
@@ -717,9 +717,9 @@ sealed class ReceiptStore
         // ActVoucherNo and actCode are read from the same column, so both hold the same value.
         // CompanyID is not read.
         cpact.ActVoucherNo = int.Parse(oDataConn.myReader[ResourceStrings.Lookup(506993176)].ToString());
-        cpact.Trandate = DateTime.Parse(oDataConn.myReader[ResourceStrings.Lookup(507007819)].ToString());
+        cpact.InvoiceDate = DateTime.Parse(oDataConn.myReader[ResourceStrings.Lookup(507007819)].ToString());
         cpact.actCode = int.Parse(oDataConn.myReader[ResourceStrings.Lookup(506993176)].ToString());
-        cpact.Branchid = int.Parse(oDataConn.myReader[ResourceStrings.Lookup(507095193)].ToString());
+        cpact.BranchId = int.Parse(oDataConn.myReader[ResourceStrings.Lookup(507095193)].ToString());
         cpact.Transtype = int.Parse(oDataConn.myReader[ResourceStrings.Lookup(507106680)].ToString());
         cpact.UserId = oDataConn.myReader[ResourceStrings.Lookup(507007886)].ToString();
         if (cpact.Transtype == 16)
@@ -737,7 +737,7 @@ sealed class ReceiptStore
         ItemSearch ogen = new ItemSearch();
         // The amounts are overwritten from GetVoucherDate using ActVoucherNo, which equals actCode
         // here.
-        ogen.GetVoucherDate(cpact.Branchid, cpact.ActVoucherNo, out cpact.actBaseamt, out cpact.actGold);
+        ogen.GetBalanceDifference(cpact.BranchId, cpact.ActVoucherNo, out cpact.actBaseamt, out cpact.actGold);
         return cpact;
     }
 
@@ -755,7 +755,7 @@ sealed class ReceiptStore
 
         ItemSearch ogen = new ItemSearch();
         // Keyed on actCode, where the invoice version uses ActVoucherNo.
-        ogen.GetVoucherDate(cpact.Branchid, cpact.actCode, out cpact.actBaseamt, out cpact.actGold);
+        ogen.GetBalanceDifference(cpact.BranchId, cpact.actCode, out cpact.actBaseamt, out cpact.actGold);
         string strsql = ResourceStrings.Lookup(507045167) + cpact.actBaseamt + ResourceStrings.Lookup(507046767) + cpact.actGold + ResourceStrings.Lookup(507333826);
         strsql = strsql + ResourceStrings.Lookup(507333466) + strField + ResourceStrings.Lookup(507333488);
         strsql = strsql + ResourceStrings.Lookup(507333134) + cpact.actCode + ResourceStrings.Lookup(507000367);
@@ -763,7 +763,7 @@ sealed class ReceiptStore
 
         CrystalDecisions.CrystalReports.Engine.ReportClass oreport;
 
-        if (AppState.Settings.selexpform == 2)
+        if (AppState.Settings.Level2 == 2)
             oreport = new PrimaryReportDocument2();
         else
             oreport = new SiteReportDocument();

@@ -27,7 +27,7 @@ public sealed partial class ReceiptPrintForm : Form
         {
             title = ResourceStrings.Lookup(507061481);
             // When custom labels are enabled, they override the lookup only for kind 1.
-            if (ConfigLoader.Options.UseCustomLabels)
+            if (ConfigLoader.Options.ShowWebsite)
             {
                 title = SaleRepository2.Labels[1];
             }
@@ -139,7 +139,7 @@ public sealed partial class ReceiptPrintForm : Form
         {
             y += 22;
             CredentialReader reader = new CredentialReader();
-            string unitUser = reader.GetUser(this.sale.UnitId).Name;
+            string unitUser = reader.GetById(this.sale.UnitId).Name;
             e.Graphics.DrawString(ResourceStrings.Lookup(507032313), regular4, Brushes.Black, 280F, y, rightToLeft);
             e.Graphics.DrawString(ResourceStrings.Lookup(507061177), bold4, Brushes.Black, 200F, y, rightToLeft);
             e.Graphics.DrawString(unitUser, bold4, Brushes.Black, 190F, y, rightToLeft);
@@ -257,7 +257,7 @@ public sealed partial class ReceiptPrintForm : Form
         Font regular5 = new Font(ResourceStrings.Lookup(507007745), 5F, FontStyle.Regular, GraphicsUnit.Millimeter);
         Font bold5 = new Font(ResourceStrings.Lookup(507007745), 5F, FontStyle.Bold, GraphicsUnit.Millimeter);
         int y = 3;
-        ProductInfo info = null;
+        ProductInfo info = default(ProductInfo);
         AccountService service = new AccountService();
         info = service.GetVisit(this.sale.BranchId);
         int customerId = this.sale.CustomerId;
@@ -426,7 +426,7 @@ public sealed partial class ReceiptPrintForm : Form
         string cashier = string.Empty;
         CredentialReader reader = new CredentialReader();
         // The cashier name comes from the user looked up by SupplierId.
-        cashier = reader.GetUser(this.sale.SupplierId).Name;
+        cashier = reader.GetById(this.sale.SupplierId).Name;
         e.Graphics.DrawString(ResourceStrings.Lookup(507064073), regular4, Brushes.Black, 280F, y, rightToLeft);
         e.Graphics.DrawString(ResourceStrings.Lookup(507061177), bold4, Brushes.Black, 200F, y, rightToLeft);
         e.Graphics.DrawString(cashier, bold4, Brushes.Black, 190F, y, rightToLeft);

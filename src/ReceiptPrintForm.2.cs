@@ -54,13 +54,13 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form
         if (documentKind == 1)
         {
             title = ResourceStrings.Lookup(507061481);
-            if (ConfigLoader.Options.UseAlternateTitles)
+            if (ConfigLoader.Options.ShowWebsite)
                 title = SaleRepository2.Labels[1];
         }
         else if (documentKind == 2 || documentKind == 7)
         {
             title = ResourceStrings.Lookup(507061046);
-            if (ConfigLoader.Options.UseAlternateTitles)
+            if (ConfigLoader.Options.ShowWebsite)
                 title = ResourceStrings.Lookup(507061033);
         }
         else if (documentKind == 6 || documentKind == 3 || documentKind == 4)
@@ -505,7 +505,7 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form
                     // forward before they draw.
                     y += (int)lines - 16;
                 }
-                if (info.Parent.Notes.ToString() != string.Empty)
+                if (info.Parent.Note.ToString() != string.Empty)
                 {
                     y += 16;
                     e.Graphics.DrawString(ResourceStrings.Lookup(507060860),
@@ -520,12 +520,12 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form
                         200,
                         y,
                         FormatRight);
-                    double lines = Math.Round(info.Parent.Notes.Length / 20d, 0);
-                    lines += info.Parent.Notes.Split('\n').Length;
+                    double lines = Math.Round(info.Parent.Note.Length / 20d, 0);
+                    lines += info.Parent.Note.Split('\n').Length;
                     if (lines < 1) lines = 1;
                     lines *= 20;
                     RectangleF rect = new RectangleF(0, y, 190, (int)lines);
-                    e.Graphics.DrawString(info.Parent.Notes.ToString(),
+                    e.Graphics.DrawString(info.Parent.Note.ToString(),
                         Fsb,
                         Brushes.Black,
                         rect,
@@ -685,7 +685,7 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form
         // The placement test is negated there, so it prints at most once. Both places compare the
         // amount's text, formatted with the current culture, against a resource string instead of
         // testing the number.
-        if (ConfigLoader.Options.DebitPlacement == ResourceStrings.Lookup(507060503) &&
+        if (ConfigLoader.Options.Logo == ResourceStrings.Lookup(507060503) &&
             sale.Debit.ToString() != ResourceStrings.Lookup(507010920))
         {
             e.Graphics.DrawString(ResourceStrings.Lookup(507060485),
@@ -770,7 +770,7 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form
                     y,
                     FormatRight);
             }
-            if (ConfigLoader.Options.DebitPlacement != ResourceStrings.Lookup(507060503) &&
+            if (ConfigLoader.Options.Logo != ResourceStrings.Lookup(507060503) &&
                 sale.Debit.ToString() != ResourceStrings.Lookup(507010920))
             {
                 y += 20;
@@ -905,7 +905,7 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form
                 y += 20;
                 // The same amount is printed here and reused in the last instalment row. Example:
                 // amount 500, Paid 200, Total 100 prints 500 - 200 + 100 = 400 there.
-                double amount = BalanceCalculator.ComputeAmount(sale.BranchId, sale.Number);
+                double amount = BalanceCalculator.CalculateTotal(sale.BranchId, sale.Number);
                 e.Graphics.DrawString(ResourceStrings.Lookup(507060685),
                     Fsmall,
                     Brushes.Black,
@@ -1198,7 +1198,7 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form
         if (documentKind == 7)
         {
             CredentialReader credentialReader = new CredentialReader();
-            userName = credentialReader.GetUser(sale.SupplierId).UserName;
+            userName = credentialReader.GetById(sale.SupplierId).Name;
             e.Graphics.DrawString(ResourceStrings.Lookup(507064073),
                 Fsmall,
                 Brushes.Black,
@@ -1224,7 +1224,7 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form
         if (sale.UnitId != 0)
         {
             CredentialReader credentialReader = new CredentialReader();
-            userName = credentialReader.GetUser(sale.UnitId).UserName;
+            userName = credentialReader.GetById(sale.UnitId).Name;
             e.Graphics.DrawString(ResourceStrings.Lookup(507032313),
                 Fsmall,
                 Brushes.Black,

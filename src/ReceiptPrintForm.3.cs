@@ -46,13 +46,13 @@ public sealed partial class ReceiptPrintForm : Form
             title = ResourceStrings.Lookup(507063985);
             title += SaleRepository2.Labels[1];
             // With short titles on, the label alone replaces the composed title.
-            if (ConfigLoader.Options.UseShortTitles)
+            if (ConfigLoader.Options.ShowWebsite)
                 title = SaleRepository2.Labels[1];
         }
         else if (documentKind == 2 || documentKind == 7)
         {
             title = ResourceStrings.Lookup(507061046);
-            if (ConfigLoader.Options.UseShortTitles)
+            if (ConfigLoader.Options.ShowWebsite)
                 title = ResourceStrings.Lookup(507061033);
         }
         else if (documentKind == 6 || documentKind == 3 || documentKind == 4)
@@ -118,7 +118,7 @@ public sealed partial class ReceiptPrintForm : Form
         e.Graphics.DrawString(ResourceStrings.Lookup(507010986), fontSmall, Brushes.Black, 270f, Convert.ToSingle(y), rtlFormat);
 
         y += 17;
-        e.Graphics.DrawString(sale.SequenceNumber.ToString(), fontSmallBold, Brushes.Black, 210f, Convert.ToSingle(y), rtlFormat);
+        e.Graphics.DrawString(sale.Sequence.ToString(), fontSmallBold, Brushes.Black, 210f, Convert.ToSingle(y), rtlFormat);
         e.Graphics.DrawString(ResourceStrings.Lookup(507061177), fontSmall, Brushes.Black, 215f, Convert.ToSingle(y), rtlFormat);
         e.Graphics.DrawString(ResourceStrings.Lookup(507061191), fontSmall, Brushes.Black, 270f, Convert.ToSingle(y), rtlFormat);
 
@@ -157,7 +157,7 @@ public sealed partial class ReceiptPrintForm : Form
 
 
         string tripDescription = string.Empty;
-        ProductInfo account = null;
+        ProductInfo account = default(ProductInfo);
         // The customer and trip section appears only for a positive AccountId, and every row in it
         // dereferences the account returned here.
         if (sale.AccountId > 0)
@@ -351,7 +351,7 @@ public sealed partial class ReceiptPrintForm : Form
             }
             // The travel date is shown only when it differs from CreatedAt. The comparison
             // includes the time of day.
-            if (sale.CreatedAt != sale.TravelDate)
+            if (sale.Date != sale.TravelDate)
             {
                 e.Graphics.DrawString(ResourceStrings.Lookup(507060881), fontSmall, Brushes.Black, 280f, Convert.ToSingle(y), rtlFormat);
                 e.Graphics.DrawString(ResourceStrings.Lookup(507061177), fontSmallBold, Brushes.Black, 200f, Convert.ToSingle(y), rtlFormat);
@@ -412,7 +412,7 @@ public sealed partial class ReceiptPrintForm : Form
         }
 
         // أجرة الرجوع
-        if (ConfigLoader.Options.FareMode == ResourceStrings.Lookup(507060503))
+        if (ConfigLoader.Options.Logo == ResourceStrings.Lookup(507060503))
         {
             if (sale.Fare.ToString() != ResourceStrings.Lookup(507010920))
             {
@@ -441,7 +441,7 @@ public sealed partial class ReceiptPrintForm : Form
                 // This prints the amount still open, as Total - Payment - Fare - Deposit + Margin.
                 // For example, 100 - 30 - 10 - 5 + 8 = 63. y is not advanced here, so the payment
                 // row at 407 shares this row on the left side.
-                e.Graphics.DrawString((sale.Total - sale.Payment - sale.Fare - sale.Deposit + sale.Margin).ToString(), fontSmallBold, Brushes.Black, 180f, Convert.ToSingle(y), rtlFormat);
+                e.Graphics.DrawString((sale.Total - sale.Paid - sale.Fare - sale.Deposit + sale.Margin).ToString(), fontSmallBold, Brushes.Black, 180f, Convert.ToSingle(y), rtlFormat);
 
             }
             // دفعة
@@ -449,11 +449,11 @@ public sealed partial class ReceiptPrintForm : Form
             {
                 e.Graphics.DrawString(ResourceStrings.Lookup(507064008), fontSmall, Brushes.Black, 60f, Convert.ToSingle(y), ltrFormat);
                 e.Graphics.DrawString(ResourceStrings.Lookup(507061177), fontSmallBold, Brushes.Black, 55f, Convert.ToSingle(y), ltrFormat);
-                e.Graphics.DrawString(sale.Payment.ToString(ResourceStrings.Lookup(507006910)), fontSmallBold, Brushes.Black, 5f, Convert.ToSingle(y), ltrFormat);
+                e.Graphics.DrawString(sale.Paid.ToString(ResourceStrings.Lookup(507006910)), fontSmallBold, Brushes.Black, 5f, Convert.ToSingle(y), ltrFormat);
                 y += 20;
             }
             // أجرة الدهاب
-            if (ConfigLoader.Options.FareMode != ResourceStrings.Lookup(507060503))
+            if (ConfigLoader.Options.Logo != ResourceStrings.Lookup(507060503))
             {
                 if (sale.Fare.ToString() != ResourceStrings.Lookup(507010920))
                 {
@@ -483,7 +483,7 @@ public sealed partial class ReceiptPrintForm : Form
 
             // This rule is drawn under the amount rows whenever any of margin, fare, payment or
             // deposit is non-zero.
-            if (!(sale.Margin == 0 && sale.Fare == 0 && sale.Payment == 0) || sale.Deposit != 0)
+            if (!(sale.Margin == 0 && sale.Fare == 0 && sale.Paid == 0) || sale.Deposit != 0)
             {
                 y += 2;
                 e.Graphics.DrawLine(pen, 1, y, 100, y);
@@ -613,7 +613,7 @@ public sealed partial class ReceiptPrintForm : Form
 
         // Notes are not printed for kind 7. A null Notes passes the first test but fails the
         // second, so Split is never reached with null.
-        if (sale.Notes != string.Empty && sale.Notes != null && documentKind != 7)
+        if (sale.Note != string.Empty && sale.Note != null && documentKind != 7)
         {
             y += 2;
             e.Graphics.DrawLine(pen, 1, y, 285, y);
@@ -629,15 +629,15 @@ public sealed partial class ReceiptPrintForm : Form
 
             // Notes wrap at 40 characters per line and 17 units per line. A 100-character note on
             // 2 lines gives round(2.5) = 2 (halves round to even) + 2 = 4, so 68.
-            double notesHeight = System.Math.Round(sale.Notes.Length / 40d, 0);
-            notesHeight += sale.Notes.Split('\n').Length;
+            double notesHeight = System.Math.Round(sale.Note.Length / 40d, 0);
+            notesHeight += sale.Note.Split('\n').Length;
             if (notesHeight < 1)
                 notesHeight = 1;
 
             notesHeight *= 17;
 
             System.Drawing.RectangleF notesRect = new RectangleF(0, y, 285, Convert.ToInt32(notesHeight));
-            e.Graphics.DrawString(sale.Notes, fontSmallBold, Brushes.Black, notesRect, rtlFormat);
+            e.Graphics.DrawString(sale.Note, fontSmallBold, Brushes.Black, notesRect, rtlFormat);
 
             y += (int)notesHeight;
 
@@ -655,7 +655,7 @@ public sealed partial class ReceiptPrintForm : Form
         if (documentKind == 7)
         {
             CredentialReader credentialReader = new CredentialReader();
-            userName = credentialReader.GetUser(sale.CreatedBy).FullName;
+            userName = credentialReader.GetById(sale.CreatedBy).Name;
             e.Graphics.DrawString(ResourceStrings.Lookup(507064073), fontSmall, Brushes.Black, 280f, Convert.ToSingle(y), rtlFormat);
             e.Graphics.DrawString(ResourceStrings.Lookup(507061177), fontSmallBold, Brushes.Black, 200f, Convert.ToSingle(y), rtlFormat);
             e.Graphics.DrawString(userName, fontSmallBold, Brushes.Black, 190f, Convert.ToSingle(y), rtlFormat);
@@ -666,7 +666,7 @@ public sealed partial class ReceiptPrintForm : Form
             if (sale.ApprovedBy != 0)
             {
                 CredentialReader approverReader = new CredentialReader();
-                userName = approverReader.GetUser(sale.ApprovedBy).FullName;
+                userName = approverReader.GetById(sale.ApprovedBy).Name;
                 e.Graphics.DrawString(ResourceStrings.Lookup(507032313), fontSmall, Brushes.Black, 280f, Convert.ToSingle(y), rtlFormat);
                 e.Graphics.DrawString(ResourceStrings.Lookup(507061177), fontSmallBold, Brushes.Black, 200f, Convert.ToSingle(y), rtlFormat);
                 e.Graphics.DrawString(userName, fontSmallBold, Brushes.Black, 190f, Convert.ToSingle(y), rtlFormat);

@@ -106,7 +106,7 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form
 		ItemGateway vu = new ItemGateway();
 		// The cursor has not moved since the tax-id row, so the operator name shares that row on
 		// the left.
-		ev.Graphics.DrawString(ResourceStrings.Decode(507064019) + vu.GetItem(ItemGateway.GetMode()).UserName.ToString(), font_N, Brushes.Black, 115, yaxis, rg);
+		ev.Graphics.DrawString(ResourceStrings.Decode(507064019) + vu.GetItem(ItemGateway.GetMode()).Name.ToString(), font_N, Brushes.Black, 115, yaxis, rg);
 
 
 		yaxis = yaxis + 17;
@@ -379,7 +379,7 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form
 		if (documentKind == 7)
 		{
 			CredentialReader mvs = new CredentialReader();
-			shpNmee = mvs.SelectShopName(sale.SupplierId).ShopName;
+			shpNmee = mvs.GetById(sale.SupplierId).Name;
 
 			ev.Graphics.DrawString(ResourceStrings.Decode(507064073), font_N, Brushes.Black, 280, yaxis, rg);
 			ev.Graphics.DrawString(ResourceStrings.Decode(507061177), fnB_N, Brushes.Black, 200, yaxis, rg);

@@ -41,12 +41,12 @@ public sealed partial class ReceiptPrintForm : Form
         if (documentKind == 1)
         {
             title = ResourceStrings.Lookup(507061481);
-            if (ConfigLoader.Options.UseAlternateLabels) title = SaleRepository2.Labels[1];
+            if (ConfigLoader.Options.ShowWebsite) title = SaleRepository2.Labels[1];
         }
         else if (documentKind == 2 || documentKind == 7)
         {
             title = ResourceStrings.Lookup(507061046);
-            if (ConfigLoader.Options.UseAlternateLabels) title = ResourceStrings.Lookup(507061033);
+            if (ConfigLoader.Options.ShowWebsite) title = ResourceStrings.Lookup(507061033);
         }
         else if (documentKind == 6 || documentKind == 3 || documentKind == 4)
         {
@@ -81,7 +81,7 @@ public sealed partial class ReceiptPrintForm : Form
         g.DrawString(separator, normal, Brushes.Black, 230f, y, rightToLeft);
         g.DrawString(ResourceStrings.Lookup(507061191), normal, Brushes.Black, 270f, y, rightToLeft);
         ItemGateway gateway = new ItemGateway();
-        g.DrawString(ResourceStrings.Lookup(507064019) + gateway.GetItem(ItemGateway.GetMode()).Number.ToString(), normal, Brushes.Black, 115f, y, rightToLeft);
+        g.DrawString(ResourceStrings.Lookup(507064019) + gateway.GetItem(ItemGateway.GetMode()).Code.ToString(), normal, Brushes.Black, 115f, y, rightToLeft);
         y += 17;
 
         if (documentKind == 3 || documentKind == 6 || documentKind == 4)
@@ -217,15 +217,15 @@ public sealed partial class ReceiptPrintForm : Form
                 y += 16;
             }
 
-            if (info.Parent.Notes.ToString() != string.Empty)
+            if (info.Parent.Note.ToString() != string.Empty)
             {
                 g.DrawString(ResourceStrings.Lookup(507060860), normal, Brushes.Black, 280f, y, rightToLeft);
                 g.DrawString(separator, bold, Brushes.Black, 225f, y, rightToLeft);
-                double height = Math.Round(info.Parent.Notes.Length / 30d, 0);
+                double height = Math.Round(info.Parent.Note.Length / 30d, 0);
                 if (height < 1d) height = 1d;
                 height *= 17d;
                 RectangleF area = new RectangleF(0f, y, 215f, (int)height);
-                g.DrawString(info.Parent.Notes.ToString(), bold, Brushes.Black, area, rightToLeft);
+                g.DrawString(info.Parent.Note.ToString(), bold, Brushes.Black, area, rightToLeft);
                 y += (int)height - 16;
                 y += 16;
             }
@@ -311,7 +311,7 @@ public sealed partial class ReceiptPrintForm : Form
         if (documentKind == 4 && sale.UnitId != 0)
         {
             CredentialReader reader = new CredentialReader();
-            string unitName = reader.Read(sale.UnitId).Name;
+            string unitName = reader.GetById(sale.UnitId).Name;
             g.DrawString(ResourceStrings.Lookup(507032313), normal, Brushes.Black, 280f, y, rightToLeft);
             g.DrawString(separator, bold, Brushes.Black, 200f, y, rightToLeft);
             g.DrawString(unitName, bold, Brushes.Black, 190f, y, rightToLeft);

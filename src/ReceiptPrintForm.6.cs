@@ -53,13 +53,13 @@ public sealed partial class ReceiptPrintForm : Form
         if (documentKind == 1)
         {
             title = ResourceStrings.Lookup(507063651);
-            if (ConfigLoader.Options.UseCustomTitles)
+            if (ConfigLoader.Options.ShowWebsite)
                 title = SaleRepository2.Labels[1];
         }
         else if (documentKind == 2 || documentKind == 7)
         {
             title = ResourceStrings.Lookup(507063694);
-            if (ConfigLoader.Options.UseCustomTitles)
+            if (ConfigLoader.Options.ShowWebsite)
                 title = ResourceStrings.Lookup(507063723);
         }
         else if (documentKind == 3 || documentKind == 6 || documentKind == 4)
@@ -337,7 +337,7 @@ public sealed partial class ReceiptPrintForm : Form
 
             // An exact DateTime comparison, so any difference at all, even in seconds, prints the
             // delivery row.
-            if (sale.CreatedAt != sale.DeliveryTime)
+            if (sale.Date != sale.DeliveryTime)
             {
                 y += 22;
                 e.Graphics.DrawString(ResourceStrings.Lookup(507060881), smallFont, Brushes.Black, 280f, y, rightFormat);
@@ -395,10 +395,10 @@ public sealed partial class ReceiptPrintForm : Form
         }
 
         // The service charge prints either here, among the items, or in the totals block below,
-        // depending on DiscountPlacement. The two conditions are exact opposites, so it never
+        // depending on Logo. The two conditions are exact opposites, so it never
         // prints twice. The zero test compares ToString() output with a resource string, so its
         // result depends on the current culture's number format.
-        if (ConfigLoader.Options.DiscountPlacement == ResourceStrings.Lookup(507060503))
+        if (ConfigLoader.Options.Logo == ResourceStrings.Lookup(507060503))
             if (sale.ServiceCharge.ToString() != ResourceStrings.Lookup(507010920))
             {
                 e.Graphics.DrawString(ResourceStrings.Lookup(507060485), smallFont, Brushes.Black, 280f, y, rightFormat);
@@ -436,7 +436,7 @@ public sealed partial class ReceiptPrintForm : Form
                 y += 20;
             }
 
-            if (ConfigLoader.Options.DiscountPlacement != ResourceStrings.Lookup(507060503))
+            if (ConfigLoader.Options.Logo != ResourceStrings.Lookup(507060503))
                 if (sale.ServiceCharge.ToString() != ResourceStrings.Lookup(507010920))
                 {
                     e.Graphics.DrawString(ResourceStrings.Lookup(507060513), smallFont, Brushes.Black, 160f, y, leftFormat);
@@ -490,12 +490,12 @@ public sealed partial class ReceiptPrintForm : Form
 
             // Paid and change rows appear only for kinds 1 and 6, and only when PaidAmount is not
             // null.
-            if (sale.PaidAmount != null)
+            if (sale.Paid != null)
             if (documentKind == 1 || documentKind == 6)
             {
                 e.Graphics.DrawString(ResourceStrings.Lookup(507060414), smallFont, Brushes.Black, 160f, y, leftFormat);
                 e.Graphics.DrawString(ResourceStrings.Lookup(507061177), smallFont, Brushes.Black, 155f, y, leftFormat);
-                e.Graphics.DrawString(sale.PaidAmount.ToString(), smallFont, Brushes.Black, 65f, y, leftFormat);
+                e.Graphics.DrawString(sale.Paid.ToString(), smallFont, Brushes.Black, 65f, y, leftFormat);
                 e.Graphics.DrawString(ResourceStrings.Lookup(507063089), smallFont, Brushes.Black, 5f, y, leftFormat);
                 e.Graphics.DrawString(ResourceStrings.Lookup(507061177), smallBoldFont, Brushes.Black, 60f, y, leftFormat);
                 y += 20;
@@ -512,7 +512,7 @@ public sealed partial class ReceiptPrintForm : Form
 
         // Notes are skipped when empty, null, or on kind 7. They wrap at about 40 characters per
         // line, plus one line per newline-separated piece, at 17 units per line.
-        if (sale.Notes != string.Empty && sale.Notes != null && !(documentKind == 7))
+        if (sale.Note != string.Empty && sale.Note != null && !(documentKind == 7))
         {
             y += 2;
             e.Graphics.DrawLine(pen, 1, y, 285, y);
@@ -522,13 +522,13 @@ public sealed partial class ReceiptPrintForm : Form
             y += 2;
             e.Graphics.DrawLine(pen, 120, y, 180, y);
             y += 2;
-            double notesHeight = Math.Round(sale.Notes.Length / 40d, 0);
-            notesHeight += sale.Notes.Split(new char[] { '\n' }).Length;
+            double notesHeight = Math.Round(sale.Note.Length / 40d, 0);
+            notesHeight += sale.Note.Split(new char[] { '\n' }).Length;
             if (notesHeight < 1d)
                 notesHeight = 1d;
             notesHeight *= 17d;
             RectangleF notesRect = new RectangleF(0f, y, 285f, (int)notesHeight);
-            e.Graphics.DrawString(sale.Notes, smallBoldFont, Brushes.Black, notesRect, rightFormat);
+            e.Graphics.DrawString(sale.Note, smallBoldFont, Brushes.Black, notesRect, rightFormat);
             y += (int)notesHeight;
             y += 2;
             e.Graphics.DrawLine(pen, 1, y, 2853, y);
@@ -541,7 +541,7 @@ public sealed partial class ReceiptPrintForm : Form
         if (documentKind == 7)
         {
             CredentialReader credentialReader = new CredentialReader();
-            userName = credentialReader.ReadUser(sale.DriverId).UserName;
+            userName = credentialReader.GetById(sale.DriverId).Name;
             e.Graphics.DrawString(ResourceStrings.Lookup(507064073), smallFont, Brushes.Black, 280f, y, rightFormat);
             e.Graphics.DrawString(ResourceStrings.Lookup(507061177), smallBoldFont, Brushes.Black, 200f, y, rightFormat);
             e.Graphics.DrawString(userName, smallBoldFont, Brushes.Black, 190f, y, rightFormat);
@@ -551,7 +551,7 @@ public sealed partial class ReceiptPrintForm : Form
         if (documentKind == 4 && sale.WaiterId != 0)
         {
             CredentialReader credentialReader = new CredentialReader();
-            userName = credentialReader.ReadUser(sale.WaiterId).UserName;
+            userName = credentialReader.GetById(sale.WaiterId).Name;
             e.Graphics.DrawString(ResourceStrings.Lookup(507032313), smallFont, Brushes.Black, 280f, y, rightFormat);
             e.Graphics.DrawString(ResourceStrings.Lookup(507061177), smallBoldFont, Brushes.Black, 200f, y, rightFormat);
             e.Graphics.DrawString(userName, smallBoldFont, Brushes.Black, 190f, y, rightFormat);

@@ -28,10 +28,10 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form {
         string kindTitle = string.Empty;
         if (documentKind == 1) {
             kindTitle = ResourceStrings.Lookup(507063651);
-            if (ConfigLoader.AppState.UseCustomLabels) kindTitle = SaleRepository2.Labels[1];
+            if (ConfigLoader.Options.ShowWebsite) kindTitle = SaleRepository2.Labels[1];
         } else if (documentKind == 2) {
             kindTitle = ResourceStrings.Lookup(507063694);
-            if (ConfigLoader.AppState.UseCustomLabels) kindTitle = ResourceStrings.Lookup(507063723);
+            if (ConfigLoader.Options.ShowWebsite) kindTitle = ResourceStrings.Lookup(507063723);
         } else if (documentKind == 3 || documentKind == 6) {
             kindTitle = ResourceStrings.Lookup(507063790);
         } else if (documentKind == 4) {
@@ -66,7 +66,7 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form {
         y += 24;
 
         ItemGateway gateway = new ItemGateway();
-        graphics.DrawString(gateway.GetItem(ItemGateway.GetMode()).Title.ToString(), boldFont, brush, 200f, y, format);
+        graphics.DrawString(gateway.GetItem(ItemGateway.GetMode()).Name.ToString(), boldFont, brush, 200f, y, format);
         graphics.DrawString(ResourceStrings.Lookup(507061177), regularFont, brush, 230f, y, format);
         graphics.DrawString(ResourceStrings.Lookup(507032264), regularFont, brush, 270f, y, format);
         graphics.DrawString(ResourceStrings.Lookup(507063485), regularFont, brush, 65f, y, format);
@@ -153,7 +153,7 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form {
         if (documentKind == 4 && sale.UnitId != 0) {
             y += 22;
             CredentialReader reader = new CredentialReader();
-            string staffName = reader.ReadById(sale.UnitId).FullName;
+            string staffName = reader.GetById(sale.UnitId).Name;
             graphics.DrawString(ResourceStrings.Lookup(507032313), regularFont, brush, 280f, y, format);
             graphics.DrawString(ResourceStrings.Lookup(507061177), boldFont, brush, 200f, y, format);
             graphics.DrawString(staffName, boldFont, brush, 190f, y, format);

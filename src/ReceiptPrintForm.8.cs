@@ -37,11 +37,11 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form {
             title = ResourceStrings.Lookup(507063280);
             title += SaleRepository2.Labels[1];
             // The short-title option replaces the whole composed title, not just its prefix.
-            if (ConfigLoader.Options.UseShortTitles) title = SaleRepository2.Labels[1];
+            if (ConfigLoader.Options.ShowWebsite) title = SaleRepository2.Labels[1];
         }
         else if (documentKind == 2 || documentKind == 7) {
             title = ResourceStrings.Lookup(507063267);
-            if (ConfigLoader.Options.UseShortTitles) title = ResourceStrings.Lookup(507061033);
+            if (ConfigLoader.Options.ShowWebsite) title = ResourceStrings.Lookup(507061033);
         }
         else if (documentKind == 3 || documentKind == 6 || documentKind == 4) {
             title = ResourceStrings.Lookup(507063280);
@@ -248,19 +248,19 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form {
                     y += 21;
                 }
 
-                if (customer.Parent.Notes.ToString() != string.Empty) {
+                if (customer.Parent.Note.ToString() != string.Empty) {
                     e.Graphics.DrawString(ResourceStrings.Lookup(507060860), smallFont, System.Drawing.Brushes.Black, 280, y, rightToLeft);
                     e.Graphics.DrawString(ResourceStrings.Lookup(507061177), boldFont, System.Drawing.Brushes.Black, 225, y, rightToLeft);
 
                     // Unlike the fields above, line breaks are not added here, so a multi-line
                     // note gets no extra height. For 40 characters: round(2.22) = 2 and 2 × 17 =
                     // 34.
-                    double notesHeight = System.Math.Round(customer.Parent.Notes.Length / 18.0d, 0);
+                    double notesHeight = System.Math.Round(customer.Parent.Note.Length / 18.0d, 0);
                     if (notesHeight < 1) notesHeight = 1;
                     notesHeight *= 17;
                     e.Graphics.DrawRectangle(pen, 1, y, 282, (int)notesHeight);
                     System.Drawing.RectangleF notesArea = new System.Drawing.RectangleF(0, y, 215, (int)notesHeight);
-                    e.Graphics.DrawString(customer.Parent.Notes.ToString(), boldFont, System.Drawing.Brushes.Black, notesArea, rightToLeft);
+                    e.Graphics.DrawString(customer.Parent.Note.ToString(), boldFont, System.Drawing.Brushes.Black, notesArea, rightToLeft);
 
                     y += (int)notesHeight - 16;
                     y += 21;
@@ -327,7 +327,7 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form {
             }
         }
 
-        if (ConfigLoader.Options.TaxMode == ResourceStrings.Lookup(507060503)) {
+        if (ConfigLoader.Options.Logo == ResourceStrings.Lookup(507060503)) {
             // Debit is compared as formatted text, so the outcome depends on how the current
             // culture formats the number.
             if (sale.Debit.ToString() != ResourceStrings.Lookup(507010920)) {
@@ -361,9 +361,9 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form {
                 e.Graphics.DrawString(sale.Opening.ToString(ResourceStrings.Lookup(507006910)), boldFont, System.Drawing.Brushes.Black, 5, y, leftToRight);
                 y += 20;
             }
-            // This is the exact opposite of the TaxMode test above, so Debit is printed in at most
+            // This is the exact opposite of the Logo test above, so Debit is printed in at most
             // one of the two places.
-            if (ConfigLoader.Options.TaxMode != ResourceStrings.Lookup(507060503)) {
+            if (ConfigLoader.Options.Logo != ResourceStrings.Lookup(507060503)) {
                 if (sale.Debit.ToString() != ResourceStrings.Lookup(507010920)) {
                     e.Graphics.DrawString(ResourceStrings.Lookup(507060513), smallFont, System.Drawing.Brushes.Black, 60, y, leftToRight);
                     e.Graphics.DrawString(ResourceStrings.Lookup(507061177), boldFont, System.Drawing.Brushes.Black, 55, y, leftToRight);

@@ -19,7 +19,7 @@ public sealed partial class ReceiptPrintForm : Form
         if (documentKind == 1)
         {
             title = ResourceStrings.Lookup(507061481);
-            if (ConfigLoader.Options.UseCustomLabels)
+            if (ConfigLoader.Options.ShowWebsite)
             {
                 title = SaleRepository2.Labels[1];
             }
@@ -28,7 +28,7 @@ public sealed partial class ReceiptPrintForm : Form
         else if ((documentKind == 2) || (documentKind == 7))
         {
             title = ResourceStrings.Lookup(507061046);
-            if (ConfigLoader.Options.UseCustomLabels)
+            if (ConfigLoader.Options.ShowWebsite)
             {
                 title = ResourceStrings.Lookup(507061033);
             }
@@ -81,7 +81,7 @@ public sealed partial class ReceiptPrintForm : Form
         }
 
         string recordText = string.Empty;
-        ProductInfo info = null;
+        ProductInfo info = default(ProductInfo);
         if ((documentKind == 7) || (documentKind == 2))
         {
             y += 16;
@@ -294,7 +294,7 @@ public sealed partial class ReceiptPrintForm : Form
         if ((documentKind == 4) && sale.UnitId != 0L)
         {
             CredentialReader credentialReader = new CredentialReader();
-            unitName = credentialReader.FindById(sale.UnitId).Name;
+            unitName = credentialReader.GetById(sale.UnitId).Name;
             e.Graphics.DrawString(ResourceStrings.Lookup(507032313), regularFont, Brushes.Black, 280f, y, rightToLeftFormat);
             e.Graphics.DrawString(ResourceStrings.Lookup(507061177), boldFont, Brushes.Black, 200f, y, rightToLeftFormat);
             e.Graphics.DrawString(unitName, boldFont, Brushes.Black, 190f, y, rightToLeftFormat);

@@ -2,6 +2,7 @@ using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
+using Dorberel_Pro_4._7;
 
 public sealed partial class ReceiptPrintForm : Form {
     private int documentKind;
@@ -105,7 +106,7 @@ public sealed partial class ReceiptPrintForm : Form {
                     PrintDocumentOne.PrinterSettings.PrinterName = pageStore.GetPrinterNameOrDefault( I, EntryRepository.GetCurrentLevel() );
                     PrintDocumentTen.PrinterSettings.PrinterName = PrintDocumentOne.PrinterSettings.PrinterName;
                     if( I != 0 ) {
-                        recordTitle = records.GetById( I ).tjm;
+                        recordTitle = records.GetById( I ).Name;
                         if( AppState.Settings.Count7 == 2 ) { PrintDocumentTen.Print(); } else { PrintDocumentOne.Print(); }
                     }
                     else {
@@ -143,7 +144,7 @@ public sealed partial class ReceiptPrintForm : Form {
                     PrintDocumentOne.PrinterSettings.PrinterName = pageStore.GetPrinterNameOrDefault( I, EntryRepository.GetCurrentLevel() );
                     PrintDocumentTen.PrinterSettings.PrinterName = PrintDocumentOne.PrinterSettings.PrinterName;
                     if( I != 0 ) {
-                        recordTitle = records.GetById( I ).tjm;
+                        recordTitle = records.GetById( I ).Name;
                         if( AppState.Settings.Count7 == 2 ) { PrintDocumentTen.Print(); } else { PrintDocumentOne.Print(); }
                     }
                     else {

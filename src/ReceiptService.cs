@@ -49,7 +49,7 @@ sealed class ReceiptService
     public void Save(HeaderRecord record)
     {
 
-        // A cpr of 0 means the record is not stored yet. Insert writes the new id back into cpr
+        // A CustomerId of 0 means the record is not stored yet. Insert writes the new id back into CustomerId
         // through the ref, so booking and ShowReport below both see the stored id.
         if (record.CustomerId == 0)
         {
@@ -65,14 +65,14 @@ sealed class ReceiptService
         {
             BookingSaver saver = new BookingSaver();
 
-            // cpy must be set before blp. When cqb is 17 it takes cqg, and for any other value it
-            // takes cqf.
+            // Total must be set before blp. When ShippingId is 17 it takes Balance, and for any other value it
+            // takes Paid.
             if (record.ShippingId == 17)
                 record.Total = record.Balance;
             else
                 record.Total = record.Paid;
 
-            saver.blp(record);
+            saver.PrintSlip(record);
         }
         else
         {
@@ -123,7 +123,7 @@ sealed class ReceiptService
 
         db.myy();
         db.mys.ParameterName = ResourceStrings.Decode(507038675);
-        // cpr is still 0 here. The real id is read back after the insert runs.
+        // CustomerId is still 0 here. The real id is read back after the insert runs.
         db.mys.Value = record.CustomerId;
         db.myp.Parameters.Add(db.mys);
 
@@ -312,7 +312,7 @@ sealed class ReceiptService
     public int FetchWithRetry(int id)
     {
         db.myp.Parameters.Clear();
-        // 18 and 17 are the same cqb values tested in Save, Load and ShowReport.
+        // 18 and 17 are the same ShippingId values tested in Save, Load and ShowReport.
         db.myp.CommandText = ResourceStrings.Decode(507274576) + 18 + ResourceStrings.Decode(506989385) + 17 + ResourceStrings.Decode(507070927);
 
         db.myy();
@@ -369,7 +369,7 @@ sealed class ReceiptService
 
         record.OrderId = int.Parse(db.myr[ResourceStrings.Decode(506993176)].ToString());
         record.OrderDate = DateTime.Parse(db.myr[ResourceStrings.Decode(507007819)].ToString());
-        // cpr is read from the same column as cpq. That is why tfh can take either one.
+        // CustomerId is read from the same column as OrderId. That is why tfh can take either one.
         record.CustomerId = int.Parse(db.myr[ResourceStrings.Decode(506993176)].ToString());
         record.Status = int.Parse(db.myr[ResourceStrings.Decode(507038224)].ToString());
         record.Priority = int.Parse(db.myr[ResourceStrings.Decode(507038209)].ToString());
@@ -377,7 +377,7 @@ sealed class ReceiptService
 
         record.Note = db.myr[ResourceStrings.Decode(507007886)].ToString();
 
-        // A cqb of 18 reads cpy from one column, and every other value reads it from the other.
+        // A ShippingId of 18 reads Total from one column, and every other value reads it from the other.
         // ShowReport picks the column the same way.
         if (record.ShippingId == 18)
         {
@@ -390,7 +390,7 @@ sealed class ReceiptService
         db.myr.Close();
 
         TotalsCalculator calculator = new TotalsCalculator();
-        calculator.tfh(record.Status, record.OrderId, out record.Paid, out record.Balance);
+        calculator.CalculateBalance(record.Status, record.OrderId, out record.Paid, out record.Balance);
 
         return record;
     }
@@ -413,9 +413,9 @@ sealed class ReceiptService
 
         //----
         TotalsCalculator calculator = new TotalsCalculator();
-        // This overwrites cqf and cqg. It must run before the query below is built, because both
+        // This overwrites Paid and Balance. It must run before the query below is built, because both
         // values go into its text.
-        calculator.tfh(record.Status, record.CustomerId, out record.Paid, out record.Balance);
+        calculator.CalculateBalance(record.Status, record.CustomerId, out record.Paid, out record.Balance);
 
         //----
 

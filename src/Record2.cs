@@ -10,4 +10,6 @@ public struct Record2
     public string Name;
 
     public bool IsActive;
+
+    public bool MakeDefault;
 }

@@ -20,4 +20,14 @@ public struct Record3
     public int Sequence;
 
     public bool IsClosed;
+
+    public int CategoryId;
+
+    public bool IsInactive;
+
+    public int ParentId;
+
+    public int AccountId;
+
+    public int UserId;
 }

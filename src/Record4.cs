@@ -14,4 +14,16 @@ public struct Record4
     public string Name;
 
     public DateTime Date;
+
+    public int UserId;
+
+    public string Login;
+
+    public int WorkId;
+
+    public DateTime WorkTime;
+
+    public int Description;
+
+    public string CreateTime;
 }

@@ -47,8 +47,8 @@ public sealed class RecordBrowserForm : Form
         // identifies both. Every *_SelectedIndexChanged pair below relies on this.
         foreach (ItemRecord2 Row in items.GetAllItems())
         {
-            itemComboBox.Items.Add(Row.ItemName);
-            itemIdComboBox.Items.Add(Row.ItemId);
+            itemComboBox.Items.Add(Row.Name);
+            itemIdComboBox.Items.Add(Row.Id);
         }
         // Selecting an item fires itemIdComboBox_SelectedIndexChanged and loads pages before the
         // form's Load has filled the groups. With no category selected yet, this goes through the
@@ -96,11 +96,11 @@ public sealed class RecordBrowserForm : Form
     private void LoadGroups()
     {
         GroupRepository groups = new GroupRepository();
-        GroupInfo[] Data = groups.GetAllGroups();
+        GroupInfo[] Data = groups.GetGroups();
         foreach (GroupInfo Row in Data)
         {
-            groupComboBox.Items.Add(Row.GroupName);
-            groupIdComboBox.Items.Add(Row.GroupId);
+            groupComboBox.Items.Add(Row.Name);
+            groupIdComboBox.Items.Add(Row.Id);
         }
     }
 
@@ -140,12 +140,12 @@ public sealed class RecordBrowserForm : Form
         categoryIdComboBox.Items.Clear();
 
         CategoryRepository Curreng = new CategoryRepository();
-        CategoryRow[] Data = Curreng.GetByGroup(strng);
+        CategoryRow[] Data = Curreng.GetActivePages(strng);
 
         foreach (CategoryRow Row in Data)
         {
-            categoryComboBox.Items.Add(Row.CategoryName);
-            categoryIdComboBox.Items.Add(Row.CategoryId);
+            categoryComboBox.Items.Add(Row.Name);
+            categoryIdComboBox.Items.Add(Row.Id);
         }
 
         // A group with exactly one category selects it and locks the box. With zero or several,

@@ -94,7 +94,7 @@ public sealed class RecordBrowserForm3 : Form
             comboBranch.Items.Add(item.Name);
             comboBranchId.Items.Add(item.Id);
         }
-        if (ConfigLoader.Options.BranchMode == 0)
+        if (ConfigLoader.Options.Orientation == 0)
         {
             comboBranch.Visible = false;
             labelBranch.Visible = false;
@@ -105,7 +105,7 @@ public sealed class RecordBrowserForm3 : Form
         // Setting Text on the id combo selects the item that matches the current level, if there
         // is one. OnBranchIdChanged then selects the branch name at the same index.
         comboBranchId.Text = EntryRepository.GetCurrentLevel().ToString();
-        GroupItemInfo[] groups = new GroupCatalog().GetAllGroups();
+        GroupItemInfo[] groups = new GroupCatalog().GetGroups();
         foreach (GroupItemInfo group in groups)
         {
             comboGroup.Items.Add(group.Code);
@@ -325,7 +325,7 @@ public sealed class RecordBrowserForm3 : Form
             // record.
             textStatus.Text = new RecordRepository5().GetRecordById(record.Status).Name;
             gridDetails.DataSource = service.LoadDataSet(m).Tables[0];
-            textCustomer.Text = new GroupCatalog().GetGroupById(record.CustomerId).Name.ToString();
+            textCustomer.Text = new GroupCatalog().GetGroupItem(record.CustomerId).Name.ToString();
         }
         else
         {
@@ -510,7 +510,7 @@ public sealed class RecordBrowserForm3 : Form
             // int.Parse expects the id combo's text to be numeric whenever an item is selected.
             int groupId = int.Parse(comboGroupId.Text.ToString());
             GroupCatalog catalog = new GroupCatalog();
-            GroupItemInfo[] subGroups = catalog.GetSubGroups(groupId);
+            GroupItemInfo[] subGroups = catalog.GetGroupItems(groupId);
             // Both subgroup lists are cleared before refilling so that their indexes stay paired.
             comboSubGroup.Items.Clear();
             comboSubGroupId.Items.Clear();

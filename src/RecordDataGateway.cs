@@ -30,23 +30,23 @@ internal sealed class RecordDataGateway : SaleRepository3
         {
             if (recordVar.IsDeferred == true)
             {
-                intRet = SaveSale(recordVar.Header, recordVar.Lines, 0);
+                intRet = SaveSale(recordVar.Detail, recordVar.Items, 0);
 
                 // For deferred records the SaveSale result is used directly as the header Id. It
                 // must be set before InsertRecord, which stores Header.Id with the record.
-                recordVar.Header.Id = intRet;
+                recordVar.Detail.OrderId = intRet;
                 ShowSaleReport(intRet, new int[0]);
             }
             else
             {
-                intRet = SaveSale(recordVar.Header, recordVar.Lines,
+                intRet = SaveSale(recordVar.Detail, recordVar.Items,
                     AppState.Settings.SaleMode);
 
-                recordVar.Header.Id = GetNumberWithRetry(intRet);
+                recordVar.Detail.OrderId = GetNumberWithRetry(intRet);
                 // Keep intRet equal to the header Id. UpdateRecordOwner below links the record to
                 // intRet, so in this branch it must be the value from GetNumberWithRetry, not the
                 // raw SaveSale result.
-                intRet = recordVar.Header.Id;
+                intRet = recordVar.Detail.OrderId;
             }
 
             // This runs after the sale is saved because it stores Header.Id. It runs before
@@ -64,38 +64,38 @@ internal sealed class RecordDataGateway : SaleRepository3
             {
                 // An existing deferred sale is always saved with Number 1 and sale mode 0,
                 // whatever number it held before.
-                recordVar.Header.Number = 1;
+                recordVar.Detail.Number = 1;
 
-                SaveSale(recordVar.Header, recordVar.Lines, 0);
+                SaveSale(recordVar.Detail, recordVar.Items, 0);
 
-                ShowSaleReport(recordVar.Header.Id, new int[0]);
+                ShowSaleReport(recordVar.Detail.OrderId, new int[0]);
             }
             else
             {
                 // An existing non-deferred sale without a number gets one here. The number is
                 // written against Header.Id and may be replaced by EnsureCounter before SaveSale
                 // stores the header.
-                if (recordVar.Header.Number == 0)
+                if (recordVar.Detail.Number == 0)
                 {
                     db.Command.Parameters.Clear();
                     db.Command.CommandText = ResourceStrings.Lookup(507104269);
-                    recordVar.Header.Number = NextNumber();
+                    recordVar.Detail.Number = NextNumber();
 
                     db.NewIntParameter();
                     db.Parameter.ParameterName = ResourceStrings.Lookup(507104335);
-                    db.Parameter.Value = recordVar.Header.Number;
+                    db.Parameter.Value = recordVar.Detail.Number;
                     db.Command.Parameters.Add(db.Parameter);
 
                     db.NewIntParameter();
                     db.Parameter.ParameterName = ResourceStrings.Lookup(507038675);
-                    db.Parameter.Value = recordVar.Header.Id;
+                    db.Parameter.Value = recordVar.Detail.OrderId;
                     db.Command.Parameters.Add(db.Parameter);
 
                     db.Command.ExecuteNonQuery();
-                    recordVar.Header.Number = EnsureCounter(recordVar.Header.Id, recordVar.Header.Number);
+                    recordVar.Detail.Number = EnsureCounter(recordVar.Detail.OrderId, recordVar.Detail.Number);
                 }
 
-                SaveSale(recordVar.Header, recordVar.Lines,
+                SaveSale(recordVar.Detail, recordVar.Items,
                     AppState.Settings.SaleMode);
             }
 
@@ -110,7 +110,7 @@ internal sealed class RecordDataGateway : SaleRepository3
             db.Command.Parameters.Clear();
             db.Command.CommandText = string.Concat(new object[] {
                 ResourceStrings.Lookup(507104369), recordVar.Status,
-                ResourceStrings.Lookup(507080401), recordVar.Header.Id });
+                ResourceStrings.Lookup(507080401), recordVar.Detail.OrderId });
 
             db.NewDateParameter();
             db.Parameter.Value = recordVar.SignDate.Date;
@@ -253,7 +253,7 @@ internal sealed class RecordDataGateway : SaleRepository3
 
             db.NewIntParameter();
             db.Parameter.ParameterName = ResourceStrings.Lookup(507103553);
-            db.Parameter.Value = recordVar.Term;
+            db.Parameter.Value = recordVar.TermId;
             db.Command.Parameters.Add(db.Parameter);
 
             db.NewFloatParameter();
@@ -294,7 +294,7 @@ internal sealed class RecordDataGateway : SaleRepository3
 
         db.NewIntParameter();
         db.Parameter.ParameterName = ResourceStrings.Lookup(507103689);
-        db.Parameter.Value = recordVar.Header.Id;
+        db.Parameter.Value = recordVar.Detail.OrderId;
         db.Command.Parameters.Add(db.Parameter);
 
         db.Command.CommandText = strSql;
@@ -371,7 +371,7 @@ internal sealed class RecordDataGateway : SaleRepository3
 
             db.NewIntParameter();
             db.Parameter.ParameterName = ResourceStrings.Lookup(507103553);
-            db.Parameter.Value = recordVar.Term;
+            db.Parameter.Value = recordVar.TermId;
             db.Command.Parameters.Add(db.Parameter);
 
             db.NewFloatParameter();
@@ -412,7 +412,7 @@ internal sealed class RecordDataGateway : SaleRepository3
 
         db.NewIntParameter();
         db.Parameter.ParameterName = ResourceStrings.Lookup(507103689);
-        db.Parameter.Value = recordVar.Header.Id;
+        db.Parameter.Value = recordVar.Detail.OrderId;
         db.Command.Parameters.Add(db.Parameter);
 
         db.Command.CommandText = strSql;
@@ -479,7 +479,7 @@ internal sealed class RecordDataGateway : SaleRepository3
 
             db.NewIntParameter();
             db.Parameter.ParameterName = ResourceStrings.Lookup(507103553);
-            db.Parameter.Value = recordVar.Term;
+            db.Parameter.Value = recordVar.TermId;
             db.Command.Parameters.Add(db.Parameter);
 
             db.NewFloatParameter();
@@ -546,7 +546,7 @@ internal sealed class RecordDataGateway : SaleRepository3
         if (recordRet.IsDeferred == true)
         {
             recordRet.StartDate = System.DateTime.Parse(db.Reader[ResourceStrings.Lookup(507114955)].ToString());
-            recordRet.Term = int.Parse(db.Reader[ResourceStrings.Lookup(507115003)].ToString());
+            recordRet.TermId = int.Parse(db.Reader[ResourceStrings.Lookup(507115003)].ToString());
             recordRet.Amount = double.Parse(db.Reader[ResourceStrings.Lookup(506986765)].ToString());
             recordRet.IsSigned = bool.Parse(db.Reader[ResourceStrings.Lookup(507114988)].ToString());
             recordRet.SignDate = System.DateTime.Parse(db.Reader[ResourceStrings.Lookup(507114520)].ToString());
@@ -560,7 +560,7 @@ internal sealed class RecordDataGateway : SaleRepository3
             // SaleId 0 means there is no linked sale, and Lines and Header are left at their
             // defaults.
             if (recordRet.SaleId != 0)
-                recordRet.Lines = LoadHeaderAndDetails(recordRet.SaleId, out recordRet.Header);
+                recordRet.Items = LoadHeaderAndDetails(recordRet.SaleId, out recordRet.Detail);
         }
         else
         {
@@ -570,8 +570,8 @@ internal sealed class RecordDataGateway : SaleRepository3
                 // Non-deferred records go through GetNumberById first, and SaleDate is copied from
                 // the loaded header. The deferred branch uses SaleId directly and leaves SaleDate
                 // unset.
-                recordRet.Lines = LoadSale(GetNumberById(recordRet.SaleId), out recordRet.Header);
-                recordRet.SaleDate = recordRet.Header.Date;
+                recordRet.Items = LoadSale(GetNumberById(recordRet.SaleId), out recordRet.Detail);
+                recordRet.Date = recordRet.Detail.OrderDate;
             }
         }
 
@@ -600,15 +600,15 @@ internal sealed class RecordDataGateway : SaleRepository3
         header = new HeaderRecord();
 
         db.Reader.Read();
-        header.Id = int.Parse(db.Reader[ResourceStrings.Lookup(506993176)].ToString());
-        header.Date = System.DateTime.Parse(db.Reader[ResourceStrings.Lookup(507007819)].ToString());
+        header.OrderId = int.Parse(db.Reader[ResourceStrings.Lookup(506993176)].ToString());
+        header.OrderDate = System.DateTime.Parse(db.Reader[ResourceStrings.Lookup(507007819)].ToString());
         header.DueDate = System.DateTime.Parse(db.Reader[ResourceStrings.Lookup(507114565)].ToString());
         header.Number = int.Parse(db.Reader[ResourceStrings.Lookup(507114613)].ToString());
         header.Type = int.Parse(db.Reader[ResourceStrings.Lookup(507106680)].ToString());
         header.StoreId = int.Parse(db.Reader[ResourceStrings.Lookup(507038224)].ToString());
         header.UserId = int.Parse(db.Reader[ResourceStrings.Lookup(507007030)].ToString());
         header.Status = int.Parse(db.Reader[ResourceStrings.Lookup(507038209)].ToString());
-        header.Notes = db.Reader[ResourceStrings.Lookup(507007886)].ToString();
+        header.Note = db.Reader[ResourceStrings.Lookup(507007886)].ToString();
         header.Total = double.Parse(db.Reader[ResourceStrings.Lookup(507038243)].ToString());
         header.Paid = double.Parse(db.Reader[ResourceStrings.Lookup(507038289)].ToString());
         header.Balance = double.Parse(db.Reader[ResourceStrings.Lookup(507012012)].ToString());
@@ -616,7 +616,7 @@ internal sealed class RecordDataGateway : SaleRepository3
 
         headerRet = header;
 
-        return LoadSaleLines(header.Id);
+        return LoadSaleLines(header.OrderId);
     }
 
     public LineItem[] LoadDetails(int intOrder)
@@ -1180,7 +1180,7 @@ internal sealed class RecordDataGateway : SaleRepository3
 
         double dblInterim = 0;
         double dblNetTotal = 0;
-        string refNo = calculator.Calculate(intAccount, out dblInterim, out dblNetTotal, new int[] { intID }).ToString();
+        string refNo = calculator.CalculateBalanceRange(intAccount, out dblInterim, out dblNetTotal, new int[] { intID }).ToString();
         db.Command.Parameters.Clear();
 
         string strSql = ResourceStrings.Lookup(507116865);
@@ -1430,11 +1430,11 @@ internal sealed class RecordDataGateway : SaleRepository3
     {
         int intRet = 0;
 
-        if (recordVar.Header.Id == 0)
+        if (recordVar.Detail.OrderId == 0)
         {
-            intRet = SaveSale(recordVar.Header, recordVar.Lines, 0);
+            intRet = SaveSale(recordVar.Detail, recordVar.Items, 0);
 
-            recordVar.Header.Id = intRet;
+            recordVar.Detail.OrderId = intRet;
             ShowSaleReport(intRet, new int[0]);
 
             UpdateRecordLink(recordVar.Id, intRet);
@@ -1456,17 +1456,17 @@ internal sealed class RecordDataGateway : SaleRepository3
         }
         else
         {
-            recordVar.Header.Number = 1;
+            recordVar.Detail.Number = 1;
 
-            SaveSale(recordVar.Header, recordVar.Lines, 0);
+            SaveSale(recordVar.Detail, recordVar.Items, 0);
 
-            ShowSaleReport(recordVar.Header.Id, new int[0]);
+            ShowSaleReport(recordVar.Detail.OrderId, new int[0]);
 
             db.Command.Parameters.Clear();
 
             db.Command.CommandText = string.Concat(new object[] {
                 ResourceStrings.Lookup(507104369), recordVar.Status,
-                ResourceStrings.Lookup(507080401), recordVar.Header.Id });
+                ResourceStrings.Lookup(507080401), recordVar.Detail.OrderId });
 
             db.NewDateParameter();
             db.Parameter.Value = recordVar.SignDate.Date;
@@ -1513,11 +1513,11 @@ internal sealed class RecordDataGateway : SaleRepository3
         SaleStore store = new SaleStore();
         int intRet = 0;
 
-        if (recordVar.Header.Id == 0)
+        if (recordVar.Detail.OrderId == 0)
         {
-            intRet = store.SaveSale(recordVar.Header, recordVar.Lines, 0);
+            intRet = store.SaveSale(recordVar.Detail, recordVar.Items, 0);
 
-            recordVar.Header.Id = intRet;
+            recordVar.Detail.OrderId = intRet;
             ShowSaleReport(intRet, new int[0]);
 
             UpdateRecordOwner(recordVar.Id, intRet);
@@ -1527,11 +1527,11 @@ internal sealed class RecordDataGateway : SaleRepository3
         else
         {
             // As in SaveRecord, a resaved sale is forced to Number 1.
-            recordVar.Header.Number = 1;
+            recordVar.Detail.Number = 1;
 
-            store.SaveSale(recordVar.Header, recordVar.Lines, 0);
+            store.SaveSale(recordVar.Detail, recordVar.Items, 0);
 
-            ShowSaleReport(recordVar.Header.Id, new int[0]);
+            ShowSaleReport(recordVar.Detail.OrderId, new int[0]);
         }
 
         return recordVar.Id;

@@ -79,7 +79,7 @@ public sealed class RecordEditForm : Form
             LoadGroups();
             // With independent categories, the full list is loaded once here (group 0 means all).
             // Otherwise categories load when a group is chosen.
-            if (ConfigLoader.Options.IndependentCategories)
+            if (ConfigLoader.Options.ShowQrCode)
             {
                 LoadCategories(0);
             }
@@ -212,8 +212,8 @@ public sealed class RecordEditForm : Form
         private void LoadData()
         {
             PriceCalculator calculator = new PriceCalculator();
-            ItemInfo item = calculator.GetItem(_recordId);
-            if (ConfigLoader.Options.IndependentCategories)
+            ItemInfo item = calculator.LoadProduct(_recordId);
+            if (ConfigLoader.Options.ShowQrCode)
             {
                 cmb_group_id.Text = item.GroupId.ToString();
                 cmb_category_id.Text = item.CategoryId.ToString();
@@ -223,7 +223,7 @@ public sealed class RecordEditForm : Form
                 // With dependent categories, the group is taken from the category's row rather
                 // than from the item.
                 CategoryRepository categories = new CategoryRepository();
-                CategoryRow category = categories.GetCategory(item.CategoryId);
+                CategoryRow category = categories.GetPage(item.CategoryId);
                 cmb_group_id.Text = category.GroupId.ToString();
                 cmb_category_id.Text = item.CategoryId.ToString();
             }
@@ -233,7 +233,7 @@ public sealed class RecordEditForm : Form
             // Setting the status reloads the currency lists, so it must come before
             // cmb_currency_id.Text is set in the loop below.
             cmb_status.SelectedIndex = item.Status;
-            cmb_status.Enabled = calculator.CanChangeStatus(_recordId);
+            cmb_status.Enabled = calculator.HasNoReferences(_recordId);
             rdb_kind1.Checked = item.IsKind1;
             rdb_kind2.Checked = item.IsKind2;
             rdb_kind_normal.Checked = !item.IsKind1 && !item.IsKind2;
@@ -243,18 +243,18 @@ public sealed class RecordEditForm : Form
             txt_factor.Text = item.Factor.ToString();
             // Only the line whose currency equals _currencyId is shown. If none matches, the price
             // fields keep their current contents.
-            for (int i = 0; i < item.Details.Length; i++)
+            for (int i = 0; i < item.Items.Length; i++)
             {
-                if (item.Details[i].CurrencyId == _currencyId)
+                if (item.Items[i].CurrencyId == _currencyId)
                 {
-                    txt_detail_id.Text = item.Details[i].DetailId.ToString();
-                    cmb_currency_id.Text = item.Details[i].CurrencyId.ToString();
-                    txt_price.Text = item.Details[i].Price.ToString();
-                    txt_price_a.Text = item.Details[i].PriceA.ToString();
-                    txt_price_b.Text = item.Details[i].PriceB.ToString();
-                    txt_price_c.Text = item.Details[i].PriceC.ToString();
-                    txt_price_d.Text = item.Details[i].PriceD.ToString();
-                    txt_code.Text = item.Details[i].Code;
+                    txt_detail_id.Text = item.Items[i].Id.ToString();
+                    cmb_currency_id.Text = item.Items[i].CurrencyId.ToString();
+                    txt_price.Text = item.Items[i].Price.ToString();
+                    txt_price_a.Text = item.Items[i].PriceA.ToString();
+                    txt_price_b.Text = item.Items[i].PriceB.ToString();
+                    txt_price_c.Text = item.Items[i].PriceC.ToString();
+                    txt_price_d.Text = item.Items[i].PriceD.ToString();
+                    txt_code.Text = item.Items[i].Code;
                 }
             }
             // The currency of an existing line is fixed while editing.
@@ -283,9 +283,9 @@ public sealed class RecordEditForm : Form
             CategoryRepository repository = new CategoryRepository();
             CategoryRow[] categories;
             if (groupId != 0)
-                categories = repository.GetCategoriesByGroup(groupId);
+                categories = repository.GetActivePages(groupId);
             else
-                categories = repository.GetAllCategories();
+                categories = repository.GetAllPages();
             foreach (CategoryRow category in categories)
             {
                 cmb_category.Items.Add(category.Name);
@@ -312,7 +312,7 @@ public sealed class RecordEditForm : Form
             cmb_category.SelectedIndex = -1;
             // Dependent categories are refilled when a group is chosen, so they are emptied here.
             // An independent list stays.
-            if (!ConfigLoader.Options.IndependentCategories)
+            if (!ConfigLoader.Options.ShowQrCode)
             {
                 cmb_category.Items.Clear();
                 cmb_category_id.Items.Clear();
@@ -438,27 +438,27 @@ public sealed class RecordEditForm : Form
             item.HasOption = chk_option.Checked;
             item.UsesFactor = chk_use_factor.Checked;
             item.Factor = factor;
-            item.Details = new EntryDetail[1];
+            item.Items = new EntryDetail[1];
             // TryParse leaves 0 for empty or hidden boxes, so hidden prices are saved as 0. Price
             // alone uses Parse. The check above rejects empty text or a lone separator.
-            int.TryParse(txt_detail_id.Text, out item.Details[0].DetailId);
-            int.TryParse(cmb_currency_id.Text, out item.Details[0].CurrencyId);
-            item.Details[0].Price = double.Parse(txt_price.Text);
-            double.TryParse(txt_price_b.Text, out item.Details[0].PriceB);
-            double.TryParse(txt_price_a.Text, out item.Details[0].PriceA);
-            double.TryParse(txt_price_c.Text, out item.Details[0].PriceC);
-            double.TryParse(txt_price_d.Text, out item.Details[0].PriceD);
-            item.Details[0].Code = txt_code.Text;
+            int.TryParse(txt_detail_id.Text, out item.Items[0].Id);
+            int.TryParse(cmb_currency_id.Text, out item.Items[0].CurrencyId);
+            item.Items[0].Price = double.Parse(txt_price.Text);
+            double.TryParse(txt_price_b.Text, out item.Items[0].PriceB);
+            double.TryParse(txt_price_a.Text, out item.Items[0].PriceA);
+            double.TryParse(txt_price_c.Text, out item.Items[0].PriceC);
+            double.TryParse(txt_price_d.Text, out item.Items[0].PriceD);
+            item.Items[0].Code = txt_code.Text;
             int.TryParse(cmb_currency2_id.Text, out item.CurrencyId);
             double.TryParse(txt_amount2.Text, out item.Amount);
 
             PriceCalculator calculator = new PriceCalculator();
-            if (!calculator.ValidateItem(item))
+            if (!calculator.IsProductUnique(item))
             {
                 MessageBox.Show(ResourceStrings.Lookup(507142087));
                 return;
             }
-            if (!calculator.IsDetailValid(item.Details[0]))
+            if (!calculator.IsLineCodeFree(item.Items[0]))
             {
                 MessageBox.Show(ResourceStrings.Lookup(507142032));
                 txt_code.Focus();
@@ -466,20 +466,20 @@ public sealed class RecordEditForm : Form
             }
             // When an existing record's status changes, its status, amount and price lines are
             // reset before saving.
-            if (item.Id != 0 && cmb_status.SelectedIndex != calculator.GetItem(item.Id).Status)
+            if (item.Id != 0 && cmb_status.SelectedIndex != calculator.LoadProduct(item.Id).Status)
             {
-                calculator.ResetStatus(item.Id, 0);
-                calculator.UpdateAmount(item.Id, item.Amount, 0);
-                calculator.ClearDetails(item.Id);
+                calculator.UpdateLineGroup(item.Id, 0);
+                calculator.SaveRate(item.Id, item.Amount, 0);
+                calculator.DeleteProductLines(item.Id);
             }
             int savedId = item.Id;
             // When pn_info is disabled, the record keeps its id and only the price line is
             // written.
-            if (pn_info.Enabled) savedId = calculator.Save(item);
+            if (pn_info.Enabled) savedId = calculator.SaveProduct(item);
             // With status index 0 and an editable header, no price line is saved.
             if (cmb_status.SelectedIndex != 0 || !pn_info.Enabled)
             {
-                calculator.SaveDetail(savedId, item.Details[0]);
+                calculator.SaveProductLine(savedId, item.Items[0]);
             }
             ResultId = savedId;
             Close();
@@ -502,7 +502,7 @@ public sealed class RecordEditForm : Form
             cmb_group.SelectedIndex = cmb_group_id.SelectedIndex;
             if (cmb_group_id.SelectedIndex != -1)
             {
-                if (!ConfigLoader.Options.IndependentCategories)
+                if (!ConfigLoader.Options.ShowQrCode)
                     LoadCategories(Int32.Parse(cmb_group_id.Text));
                 cmb_group.SelectedIndex = cmb_group_id.SelectedIndex;
             }
@@ -519,9 +519,9 @@ public sealed class RecordEditForm : Form
             foreach (CurrencyRate rate in rates)
             {
                 cmb_currency.Items.Add(rate.Name);
-                cmb_currency_id.Items.Add(rate.Id);
+                cmb_currency_id.Items.Add(rate.RentId);
                 cmb_currency2.Items.Add(rate.Name);
-                cmb_currency2_id.Items.Add(rate.Id);
+                cmb_currency2_id.Items.Add(rate.RentId);
             }
             if (cmb_currency.Items.Count == 1)
             {

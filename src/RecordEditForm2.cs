@@ -88,8 +88,8 @@ public sealed class RecordEditForm2 : Form
         // to select.
         cbxCurrency_E.Text = category.Parent_ID.ToString();
         cbxCategory_ID.Text = er.Category_ID.ToString();
-        txtPayment.Text = er.Value.ToString();
-        txtNotes.Text = er.Notes;
+        txtPayment.Text = er.Amount.ToString();
+        txtNotes.Text = er.Note;
         txtDetails.Text = er.Details;
         GroupCatalog catalog = new GroupCatalog();
         GroupItemInfo group = catalog.GetGroupItem(er.SubGroup_ID);
@@ -104,10 +104,10 @@ public sealed class RecordEditForm2 : Form
             {
                 txtReceiptNo.Text = er.Voucher_ID.ToString();
                 PriceCalculator vouchers = new PriceCalculator();
-                lblVoucherDescription.Text = vouchers.GetVoucherDescription(er.Voucher_ID);
+                lblVoucherDescription.Text = vouchers.GetStringValueById(er.Voucher_ID);
 
 
-                int VouchertPayID = vouchers.GetVoucherAmount(er.Voucher_ID);
+                int VouchertPayID = vouchers.GetIntValueById(er.Voucher_ID);
                 lblAmountofVoucher.Text = VouchertPayID.ToString();
                 lblAmountofVoucherWords.Text = vouchers.NumberToWords(VouchertPayID);
 
@@ -156,7 +156,7 @@ public sealed class RecordEditForm2 : Form
         foreach (ItemRecord2 cy in cys)
         {
             cbxCurrency.Items.Add(cy.Name);
-            cbxCurrency_E.Items.Add(cy.ID);
+            cbxCurrency_E.Items.Add(cy.Id);
         }
 
         if (ConfigLoader.Options.ItemsMode == 0)
@@ -227,14 +227,14 @@ public sealed class RecordEditForm2 : Form
             {
                 BudgetRecord pn = default(BudgetRecord);
                 pn.Document_Date = dtpDocument_Date.Value;
-                pn.Notes = txtNotes.Text.ToString();
+                pn.Note = txtNotes.Text.ToString();
                 pn.Category_ID = int.Parse(cbxCategory_ID.Text.ToString());
                 pn.SubGroup_ID = int.Parse(cbxSubGroup_ID.Text.ToString());
                 // Document_Number carries ID, which is 0 for a new record and the edited record's
                 // ID otherwise.
                 pn.Document_Number = ID;
                 pn.Details = txtDetails.Text.ToString();
-                pn.Value = ST;
+                pn.Amount = ST;
                 // An empty or non-numeric receipt number parses to 0, which means no voucher is
                 // linked.
                 int.TryParse(txtReceiptNo.Text, out pn.Voucher_ID);
@@ -297,7 +297,7 @@ public sealed class RecordEditForm2 : Form
             // When the category is unchanged, the record's old value counts as available again.
             // With a total of 500, an old value of 200 and a new amount of 650, 500 + 200 - 650 =
             // 50, so the amount passes. An amount of 750 gives -50 and is refused.
-            if (total + old.Value - amount < 0)
+            if (total + old.Amount - amount < 0)
             {
                 MessageBox.Show(ResourceStrings.Lookup(507008532));
                 txtPayment.Focus();
@@ -314,7 +314,7 @@ public sealed class RecordEditForm2 : Form
     }
     private bool check_ExchangeEn()
     {
-        if (!ConfigLoader.Options.IsTrial) return true;
+        if (!ConfigLoader.Options.ShowLogo) return true;
         bool result = true;
 
         ReportDataService2 bu = new ReportDataService2();
@@ -424,8 +424,8 @@ public sealed class RecordEditForm2 : Form
             cbxSubGroup_ID.Items.Clear();
             for (int i = 0; i < items.Length; i++)
             {
-                cbxSubGroup.Items.Add(items[i].Item_Name);
-                cbxSubGroup_ID.Items.Add(items[i].Item_ID);
+                cbxSubGroup.Items.Add(items[i].Name);
+                cbxSubGroup_ID.Items.Add(items[i].Id);
             }
         }
         else
@@ -454,7 +454,7 @@ public sealed class RecordEditForm2 : Form
             foreach (CategoryInfo category in repository.GetRecordsByParent(parentId))
             {
                 cbxCategory.Items.Add(category.Name);
-                cbxCategory_ID.Items.Add(category.ID);
+                cbxCategory_ID.Items.Add(category.Id);
             }
             // The current category is preselected only when the chosen parent is the current
             // level.
@@ -479,20 +479,20 @@ public sealed class RecordEditForm2 : Form
 
         // The dialog reports its result through static members. An amount of 0 means nothing was
         // chosen.
-        if (DetailDialog.SelectedAmount != 0)
+        if (DetailDialog.ResultCustomerId != 0)
         {
-            if (DetailDialog.SelectedNumber == ResourceStrings.Lookup(507010920))
+            if (DetailDialog.ResultSize == ResourceStrings.Lookup(507010920))
             {
                 MessageBox.Show(ResourceStrings.Lookup(507229177));
             }
             else
             {
                 PriceCalculator ob = new PriceCalculator();
-                lblAmountofVoucher.Text = DetailDialog.SelectedAmount.ToString();
-                lblAmountofVoucherWords.Text = ob.NumberToWords(DetailDialog.SelectedAmount);
-                txtVoucherCode.Text = DetailDialog.SelectedCode.ToString();
-                lblVoucherDescription.Text = DetailDialog.SelectedDescription;
-                txtReceiptNo.Text = DetailDialog.SelectedNumber.ToString();
+                lblAmountofVoucher.Text = DetailDialog.ResultCustomerId.ToString();
+                lblAmountofVoucherWords.Text = ob.NumberToWords(DetailDialog.ResultCustomerId);
+                txtVoucherCode.Text = DetailDialog.ResultPackSize.ToString();
+                lblVoucherDescription.Text = DetailDialog.ResultMeasure;
+                txtReceiptNo.Text = DetailDialog.ResultSize.ToString();
             }
         }
     }

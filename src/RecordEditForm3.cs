@@ -163,7 +163,7 @@ public sealed class RecordEditForm3 : Form
             this.fromBranchComboBox.Items.Add(item.Name);
             this.fromBranchIdComboBox.Items.Add(item.Id);
         }
-        if (ConfigLoader.Options.BranchMode == 0)
+        if (ConfigLoader.Options.Orientation == 0)
         {
             this.fromBranchComboBox.Visible = false;
             this.toBranchComboBox.Visible = false;
@@ -260,7 +260,7 @@ public sealed class RecordEditForm3 : Form
                 record.Amount = right;
                 string str = string.Empty;
                 // The branch parts go into the description only when the branch combos are shown,
-                // that is when BranchMode is not 0.
+                // that is when Orientation is not 0.
                 if (this.fromBranchComboBox.Visible)
                 {
                     str = str + this.fromBranchLabel.Text + ResourceStrings.Lookup(507008502) + this.fromBranchComboBox.Text;
@@ -326,7 +326,7 @@ public sealed class RecordEditForm3 : Form
 
     private bool CheckEntryLimit()
     {
-        if (!ConfigLoader.Options.IsTrialVersion)
+        if (!ConfigLoader.Options.ShowLogo)
             return true;
         bool result = true;
         RecordRepository2 repository = new RecordRepository2();

@@ -74,7 +74,7 @@ public sealed partial class RecordEditForm5 : Form
         radioButtonReservationWithKey.Checked = record.IsActive;
         radioButtonReservationWithoutKey.Checked = !record.IsActive;
         textBoxReservationDetails.Text = record.Reference;
-        dateTimePickerReservationDate.Value = record.Detail.Date.Date;
+        dateTimePickerReservationDate.Value = record.Detail.OrderDate.Date;
 
         // Key-only fields are loaded only for key reservations; otherwise those controls keep
         // their designer defaults.
@@ -92,7 +92,7 @@ public sealed partial class RecordEditForm5 : Form
 
         textBoxSellerCode.Text = record.Detail.SellerCode.ToString();
         textBoxCurrencyCode.Text = record.Detail.CurrencyCode.ToString();
-        textBoxNotes.Text = record.Detail.Notes;
+        textBoxNotes.Text = record.Detail.Note;
 
         LineItem[] items = record.Items;
 
@@ -111,7 +111,7 @@ public sealed partial class RecordEditForm5 : Form
         textBoxCompanyCode.Text = items[0].SupplierId.ToString();
 
         AccountLookup accounts = new AccountLookup();
-        textBoxCompanyName.Text = accounts.GetById(items[0].SupplierId).Name;
+        textBoxCompanyName.Text = accounts.GetById(items[0].SupplierId).AccountName;
 
         textBoxDepositCode.Text = items[0].TaxId.ToString();
 
@@ -240,8 +240,8 @@ public sealed partial class RecordEditForm5 : Form
             int.TryParse(textBoxCurrencyCode.Text, out record.Detail.CurrencyCode);
             record.Detail.IsClosed = false;
             record.Detail.CustomerId = customerID;
-            record.Detail.Notes = textBoxNotes.Text;
-            record.Detail.Date = dateTimePickerReservationDate.Value.Date;
+            record.Detail.Note = textBoxNotes.Text;
+            record.Detail.OrderDate = dateTimePickerReservationDate.Value.Date;
             record.Detail.ExecutionDate = dateTimePickerReservationDate.Value.Date;
         }
         else
@@ -252,12 +252,12 @@ public sealed partial class RecordEditForm5 : Form
             int.TryParse(textBoxCurrencyCode.Text, out record.Detail.CurrencyCode);
             record.Detail.IsClosed = false;
             record.Detail.CustomerId = customerID;
-            record.Detail.Notes = textBoxNotes.Text;
+            record.Detail.Note = textBoxNotes.Text;
             // Detail.Amount is written only when the credit box is checked. Otherwise it is left
             // unset.
             if (checkBoxCredit.Checked)
                 double.TryParse(textBoxItemUnitPrice.Text, out record.Detail.Amount);
-            record.Detail.Date = dateTimePickerReservationDate.Value.Date;
+            record.Detail.OrderDate = dateTimePickerReservationDate.Value.Date;
             record.Detail.ExecutionDate = dateTimePickerReservationDate.Value.Date;
         }
         
@@ -538,7 +538,7 @@ public sealed partial class RecordEditForm5 : Form
 
             textBoxCompanyCode.Text = DetailDialog.ResultGroupId.ToString();
             AccountLookup accounts = new AccountLookup();
-            textBoxCompanyName.Text = accounts.GetById(DetailDialog.ResultGroupId).Name;
+            textBoxCompanyName.Text = accounts.GetById(DetailDialog.ResultGroupId).AccountName;
         }
     }
 

@@ -127,7 +127,7 @@ public sealed class RecordEditForm6 : System.Windows.Forms.Form
 		// EndDate wins over the record's Timestamp.
 		endDatePicker.Value = transaction.EndDate.Date;
 
-        LineItem[] items = gateway.LoadLineItems(id);
+        LineItem[] items = gateway.LoadDetails(id);
 
         // Only the first line item is shown, and at least one is required. SaveRecord always
         // writes back exactly one item.
@@ -147,7 +147,7 @@ public sealed class RecordEditForm6 : System.Windows.Forms.Form
         supplierIdTextBox.Text = items[0].SupplierId.ToString();
 
         AccountLookup accounts = new AccountLookup();
-        accountTextBox.Text = accounts.GetById(items[0].SupplierId).Name;
+        accountTextBox.Text = accounts.GetById(items[0].SupplierId).AccountName;
         taxIdTextBox.Text = items[0].TaxId.ToString();
 
         // The item name is shown only for a positive TaxId. On save it is kept only when the tax
@@ -219,7 +219,7 @@ public sealed class RecordEditForm6 : System.Windows.Forms.Form
 		int.TryParse(transactionIdTextBox.Text, out entry.Detail.TransactionId);
 		entry.Detail.IsChecked = false;
 		entry.Detail.CustomerId = customerId;
-		entry.Detail.Notes = notesTextBox.Text;
+		entry.Detail.Note = notesTextBox.Text;
 		entry.Detail.StartDate = transactionDatePicker.Value.Date;
 		// Start and end both take the transaction date; the end date picker goes only to
 		// Timestamp.
@@ -423,7 +423,7 @@ public sealed class RecordEditForm6 : System.Windows.Forms.Form
 			supplierIdTextBox.Text = DetailDialog.ResultGroupId.ToString();
 
 			AccountLookup getter = new AccountLookup();
-			accountTextBox.Text = getter.GetById(DetailDialog.ResultGroupId).Name;
+			accountTextBox.Text = getter.GetById(DetailDialog.ResultGroupId).AccountName;
 		}
 	}
 

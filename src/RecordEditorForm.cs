@@ -89,13 +89,13 @@ public sealed partial class RecordEditorForm : Form
     private void LoadSupplier()
     {
         ItemSearch ac = new ItemSearch();
-        AmountTotals ab = ac.Load(come_from);
+        AmountTotals ab = ac.LoadRecordWithTotals(come_from);
 
         text_no.Text = ab.Number.ToString();
 
         text_name.Text = ab.Name.ToString();
 
-        text_hp.Text = ab.Mobile.ToString();
+        text_hp.Text = ab.Phone.ToString();
 
         text_office.Text = ab.Office.ToString();
 
@@ -103,7 +103,7 @@ public sealed partial class RecordEditorForm : Form
 
         text_address2.Text = ab.Address2.ToString();
 
-        text_address1.Text = ab.Address1.ToString();
+        text_address1.Text = ab.Address.ToString();
 
         text_email.Text = ab.Email;
     }
@@ -112,13 +112,13 @@ public sealed partial class RecordEditorForm : Form
     {
         TotalsCalculator ab = new TotalsCalculator();
 
-        BalanceResult cm = ab.Load(come_from);
+        BalanceResult cm = ab.LoadWithTotals(come_from);
 
         text_no.Text = cm.Number.ToString();
 
         text_name.Text = cm.Name.ToString();
 
-        text_hp.Text = cm.Mobile.ToString();
+        text_hp.Text = cm.Phone.ToString();
 
         text_office.Text = cm.Office.ToString();
 
@@ -126,7 +126,7 @@ public sealed partial class RecordEditorForm : Form
 
         text_address2.Text = cm.Address2.ToString();
 
-        text_address1.Text = cm.Address1.ToString();
+        text_address1.Text = cm.Address.ToString();
 
         text_email.Text = cm.Email;
 
@@ -235,11 +235,11 @@ public sealed partial class RecordEditorForm : Form
                     else
                         lp_j1a.Number = Int32.Parse(text_no.Text.ToString());
                     lp_j1a.Name = text_name.Text.Trim();
-                    lp_j1a.Mobile = text_hp.Text.ToString();
+                    lp_j1a.Phone = text_hp.Text.ToString();
                     lp_j1a.Office = text_office.Text.ToString();
                     lp_j1a.Fax = text_fax.Text.ToString();
                     lp_j1a.Address2 = text_address2.Text.ToString();
-                    lp_j1a.Address1 = text_address1.Text.ToString();
+                    lp_j1a.Address = text_address1.Text.ToString();
                     lp_j1a.Email = text_email.Text.ToString();
 
                     lp_j1a.TaxExempt = tar_no.Checked;
@@ -291,19 +291,19 @@ public sealed partial class RecordEditorForm : Form
                 else
                     lp_sj1a.Number = Int32.Parse(text_no.Text.ToString());
                 lp_sj1a.Name = text_name.Text.Trim();
-                lp_sj1a.Mobile = text_hp.Text.ToString();
+                lp_sj1a.Phone = text_hp.Text.ToString();
                 lp_sj1a.Office = text_office.Text.ToString();
                 lp_sj1a.Fax = text_fax.Text.ToString();
                 lp_sj1a.Address2 = text_address2.Text.ToString();
-                lp_sj1a.Address1 = text_address1.Text.ToString();
+                lp_sj1a.Address = text_address1.Text.ToString();
                 lp_sj1a.Email = text_email.Text.ToString();
 
                 ItemSearch clssj1a = new ItemSearch();
 
-                if (clssj1a.IsUnique(lp_sj1a) == true)
+                if (clssj1a.IsCodeAvailable(lp_sj1a) == true)
                 {
                     this.Cursor = Cursors.WaitCursor;
-                    ResultId = clssj1a.Save(lp_sj1a);
+                    ResultId = clssj1a.SaveRecord(lp_sj1a);
                     ResultName = text_name.Text.Trim();
                     this.Cursor = Cursors.Default;
                     Close();

@@ -124,9 +124,9 @@ public sealed partial class RecordEditorForm2 : Form
             linesCaptionLabel.Text = ResourceStrings.Lookup(507438575);
         }
         // Groups must be loaded before any record can select one. Categories are loaded once here
-        // only in ShowAllCategories mode; otherwise they load on each group choice.
+        // only in ShowQrCode mode; otherwise they load on each group choice.
         LoadGroups();
-        if (ConfigLoader.Options.ShowAllCategories) { LoadFilterCategories(0); LoadCategories(0); }
+        if (ConfigLoader.Options.ShowQrCode) { LoadFilterCategories(0); LoadCategories(0); }
         LoadProducts(0, 0);
         WindowState = FormWindowState.Maximized;
         idColumn.Visible = AppState.Settings.ShowIdColumn;
@@ -288,9 +288,9 @@ public sealed partial class RecordEditorForm2 : Form
             rateIdComboBox.Text = product.Precision.ToString();
         }
 
-        if (ConfigLoader.Options.ShowAllCategories)
+        if (ConfigLoader.Options.ShowQrCode)
         {
-            // In ShowAllCategories mode the group id is stored in Rows and the category id in
+            // In ShowQrCode mode the group id is stored in Rows and the category id in
             // Columns. Both lists were loaded at form load.
             groupIdComboBox.Text = product.Rows.ToString();
             categoryIdComboBox.Text = product.Columns.ToString();
@@ -310,11 +310,11 @@ public sealed partial class RecordEditorForm2 : Form
     private void LoadGroups()
     {
         GroupRepository groups = new GroupRepository();
-        GroupInfo[] groupList = groups.LoadGroups(true);
+        GroupInfo[] groupList = groups.GetGroups(true);
         filterGroupComboBox.Items.Clear(); filterGroupIdComboBox.Items.Clear();
-        if (ConfigLoader.Options.ShowAllCategories)
+        if (ConfigLoader.Options.ShowQrCode)
         {
-            // In ShowAllCategories mode the filter lists get one extra first entry that the editor
+            // In ShowQrCode mode the filter lists get one extra first entry that the editor
             // lists do not. A filter index is then one higher than the editor index for the same
             // group.
             filterGroupComboBox.Items.Add(ResourceStrings.Lookup(507356119));
@@ -453,7 +453,7 @@ public sealed partial class RecordEditorForm2 : Form
 
         groupComboBox.SelectedIndex = -1;
         categoryComboBox.SelectedIndex = -1;
-        if (!ConfigLoader.Options.ShowAllCategories) { categoryComboBox.Items.Clear(); categoryIdComboBox.Items.Clear(); }
+        if (!ConfigLoader.Options.ShowQrCode) { categoryComboBox.Items.Clear(); categoryIdComboBox.Items.Clear(); }
         typeComboBox.SelectedIndex = -1;
         if (RuntimeFlags.IsNotLocked())
         {
@@ -657,7 +657,7 @@ public sealed partial class RecordEditorForm2 : Form
                         int categoryId = 0;
                         int.TryParse(filterCategoryIdComboBox.Text.ToString(), out categoryId);
                         int groupId = 0;
-                        if (ConfigLoader.Options.ShowAllCategories) int.TryParse(filterGroupIdComboBox.Text.ToString(), out groupId);
+                        if (ConfigLoader.Options.ShowQrCode) int.TryParse(filterGroupIdComboBox.Text.ToString(), out groupId);
                         LoadProducts(categoryId, groupId);
                     }
                     else if (searchTextBox.Text.Trim().Length != 0) FilterProductsByName();
@@ -721,8 +721,8 @@ public sealed partial class RecordEditorForm2 : Form
     {
         if (groupIdComboBox.SelectedIndex != -1)
         {
-            // Categories depend on the group only when ShowAllCategories is off.
-            if (!ConfigLoader.Options.ShowAllCategories) LoadCategories(int.Parse(groupIdComboBox.Text.ToString()));
+            // Categories depend on the group only when ShowQrCode is off.
+            if (!ConfigLoader.Options.ShowQrCode) LoadCategories(int.Parse(groupIdComboBox.Text.ToString()));
             groupComboBox.SelectedIndex = groupIdComboBox.SelectedIndex;
         }
     }
@@ -731,10 +731,10 @@ public sealed partial class RecordEditorForm2 : Form
     {
         if (filterGroupIdComboBox.SelectedIndex != -1)
         {
-            // Outside ShowAllCategories mode, a group choice only reloads filter categories, and
+            // Outside ShowQrCode mode, a group choice only reloads filter categories, and
             // the list changes once a category is picked. In that mode both filters apply
             // together, and an entry that does not parse counts as 0.
-            if (!ConfigLoader.Options.ShowAllCategories) LoadFilterCategories(int.Parse(filterGroupIdComboBox.Text.ToString()));
+            if (!ConfigLoader.Options.ShowQrCode) LoadFilterCategories(int.Parse(filterGroupIdComboBox.Text.ToString()));
             else
             {
                 int categoryId = 0;
@@ -755,7 +755,7 @@ public sealed partial class RecordEditorForm2 : Form
             searchTextBox.ResetText();
             int categoryId = 0, groupId = 0;
             int.TryParse(filterCategoryIdComboBox.Text.ToString(), out categoryId);
-            if (ConfigLoader.Options.ShowAllCategories) int.TryParse(filterGroupIdComboBox.Text.ToString(), out groupId);
+            if (ConfigLoader.Options.ShowQrCode) int.TryParse(filterGroupIdComboBox.Text.ToString(), out groupId);
             LoadProducts(categoryId, groupId);
         }
     }
@@ -785,8 +785,8 @@ public sealed partial class RecordEditorForm2 : Form
             lineRateComboBox.Items.Clear(); lineRateIdComboBox.Items.Clear(); rateNameComboBox.Items.Clear(); rateIdComboBox.Items.Clear();
             foreach (CurrencyRate rate in rates)
             {
-                lineRateComboBox.Items.Add(rate.RentName); lineRateIdComboBox.Items.Add(rate.RentId);
-                rateNameComboBox.Items.Add(rate.RentName); rateIdComboBox.Items.Add(rate.RentId);
+                lineRateComboBox.Items.Add(rate.Name); lineRateIdComboBox.Items.Add(rate.RentId);
+                rateNameComboBox.Items.Add(rate.Name); rateIdComboBox.Items.Add(rate.RentId);
             }
         }
     }
@@ -817,7 +817,7 @@ public sealed partial class RecordEditorForm2 : Form
 
         // A MaxRecords of 0 means no configured cap. With MaxRecords 100, a count of 100 blocks
         // new records. In trial mode a count of 50 or more also blocks them.
-        if ((ConfigLoader.Options.MaxRecords != 0 && calculator.ReadFirstInt() >= ConfigLoader.Options.MaxRecords) || (ConfigLoader.Options.IsTrial && calculator.ReadFirstInt() >= 50))
+        if ((ConfigLoader.Options.MaxRecords != 0 && calculator.ReadFirstInt() >= ConfigLoader.Options.MaxRecords) || (ConfigLoader.Options.ShowLogo && calculator.ReadFirstInt() >= 50))
         {
             MessageBox.Show(ResourceStrings.Lookup(507438322)); return;
         }
@@ -832,7 +832,7 @@ public sealed partial class RecordEditorForm2 : Form
         headerPanel.Enabled = true;
         linesPanel.Visible = false;
         groupComboBox.SelectedIndex = -1;
-        if (!ConfigLoader.Options.ShowAllCategories) { categoryComboBox.Items.Clear(); categoryIdComboBox.Items.Clear(); }
+        if (!ConfigLoader.Options.ShowQrCode) { categoryComboBox.Items.Clear(); categoryIdComboBox.Items.Clear(); }
         idTextBox.Text = ResourceStrings.Lookup(507017431);
         nameTextBox.ResetText(); codeTextBox.ResetText();
         singleLineIdTextBox.ResetText(); priceTextBox.ResetText(); costTextBox.ResetText();

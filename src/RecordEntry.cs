@@ -51,4 +51,28 @@ public struct RecordEntry
     public LineItem[] Items;
 
     public HeaderRecord Detail;
+
+    public bool IsDeferred;
+
+    public DateTime SignDate;
+
+    public int UserId;
+
+    public string Notes;
+
+    public int SaleId;
+
+    public DateTime StartDate;
+
+    public double Amount;
+
+    public bool IsSigned;
+
+    public int Period;
+
+    public double Rate;
+
+    public bool IsClosed;
+
+    public bool IsLocked;
 }

@@ -34,7 +34,7 @@ internal sealed class RecordRepository
 		this.oSqlConn.sqlCmd.Parameters.Add(this.oSqlConn.sqlPara);
 		this.oSqlConn.NewIntParameter();
 		this.oSqlConn.sqlPara.ParameterName = ResourceStrings.Lookup(507434355);
-		this.oSqlConn.sqlPara.Value = rate.ID;
+		this.oSqlConn.sqlPara.Value = rate.RentId;
 		this.oSqlConn.sqlCmd.Parameters.Add(this.oSqlConn.sqlPara);
 		this.oSqlConn.sqlCmd.CommandText = text;
 		this.oSqlConn.sqlReader = this.oSqlConn.sqlCmd.ExecuteReader();
@@ -243,7 +243,7 @@ internal sealed class RecordRepository
 			num = array.Length + 1;
 			Array.Resize<CurrencyRate>(ref array, num);
 			num = array.Length - 1;
-			array[num].ID = int.Parse(this.oSqlConn.sqlReader[ResourceStrings.Lookup(507018587)].ToString());
+			array[num].RentId = int.Parse(this.oSqlConn.sqlReader[ResourceStrings.Lookup(507018587)].ToString());
 			array[num].Name = this.oSqlConn.sqlReader[ResourceStrings.Lookup(507018638)].ToString();
 			array[num].Kind = int.Parse(this.oSqlConn.sqlReader[ResourceStrings.Lookup(507469971)].ToString());
 			array[num].Amount = double.Parse(this.oSqlConn.sqlReader[ResourceStrings.Lookup(507018604)].ToString());
@@ -273,7 +273,7 @@ internal sealed class RecordRepository
 			num = array.Length + 1;
 			Array.Resize<CurrencyRate>(ref array, num);
 			num = array.Length - 1;
-			array[num].ID = int.Parse(this.oSqlConn.sqlReader[ResourceStrings.Lookup(507018587)].ToString());
+			array[num].RentId = int.Parse(this.oSqlConn.sqlReader[ResourceStrings.Lookup(507018587)].ToString());
 			array[num].Name = this.oSqlConn.sqlReader[ResourceStrings.Lookup(507018638)].ToString();
 			array[num].Kind = int.Parse(this.oSqlConn.sqlReader[ResourceStrings.Lookup(507469971)].ToString());
 			array[num].Amount = double.Parse(this.oSqlConn.sqlReader[ResourceStrings.Lookup(507018604)].ToString());
@@ -298,7 +298,7 @@ internal sealed class RecordRepository
 		this.oSqlConn.sqlCmd.CommandText = text;
 		this.oSqlConn.sqlReader = this.oSqlConn.sqlCmd.ExecuteReader();
 		this.oSqlConn.sqlReader.Read();
-		result.ID = int.Parse(this.oSqlConn.sqlReader[ResourceStrings.Lookup(507018587)].ToString());
+		result.RentId = int.Parse(this.oSqlConn.sqlReader[ResourceStrings.Lookup(507018587)].ToString());
 		result.Name = this.oSqlConn.sqlReader[ResourceStrings.Lookup(507018638)].ToString();
 		result.Kind = int.Parse(this.oSqlConn.sqlReader[ResourceStrings.Lookup(507469971)].ToString());
 		result.Amount = double.Parse(this.oSqlConn.sqlReader[ResourceStrings.Lookup(507018604)].ToString());
@@ -331,7 +331,7 @@ internal sealed class RecordRepository
 	/// </summary>
 	public void Save(CurrencyRate rate)
 	{
-		if (rate.ID == 0)
+		if (rate.RentId == 0)
 		{
 			this.InsertRecord(rate);
 		}
@@ -391,7 +391,7 @@ internal sealed class RecordRepository
 		this.oSqlConn.sqlCmd.Parameters.Add(this.oSqlConn.sqlPara);
 		this.oSqlConn.NewIntParameter();
 		this.oSqlConn.sqlPara.ParameterName = ResourceStrings.Lookup(507050102);
-		this.oSqlConn.sqlPara.Value = rate.ID;
+		this.oSqlConn.sqlPara.Value = rate.RentId;
 		this.oSqlConn.sqlCmd.Parameters.Add(this.oSqlConn.sqlPara);
 		this.oSqlConn.sqlCmd.CommandText = text;
 		this.oSqlConn.sqlCmd.ExecuteNonQuery();

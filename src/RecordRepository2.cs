@@ -68,7 +68,7 @@ internal sealed class RecordRepository2
     }
 
     /// <summary>
-    /// A noi of 0 marks a new voucher. The insert must run before printing, because it replaces noi
+    /// A Number of 0 marks a new voucher. The insert must run before printing, because it replaces Number
     /// with the stored number that the report is filtered on.
     /// </summary>
     public void SaveRecord(Record record, string reportGroup)//تسجيل اضافة فاتورة صرف جديدة  
@@ -129,7 +129,7 @@ internal sealed class RecordRepository2
         record.Number = GetLastStationCounter();
     }
     /// <summary>
-    /// The first statement rewrites the voucher fields by noi. The second is the same log statement
+    /// The first statement rewrites the voucher fields by Number. The second is the same log statement
     /// DeleteRecord uses, but here it passes the voucher number and an empty text.
     /// </summary>
     private void UpdateRecord(Record record)//تعديل بيانات فاتورة الصرف في جدول الاربونينج  

@@ -22,7 +22,7 @@ internal sealed class RecordRepository4
 
 	/// <summary>
 	/// Reads the reader's current row, so the caller must already have advanced it. A value that
-	/// does not parse as int, double or bool throws. ppe stays at its default unless withNote is
+	/// does not parse as int, double or bool throws. Note stays at its default unless withNote is
 	/// true.
 	/// </summary>
 	private BalanceInfo ReadRecord(bool withNote)
@@ -63,7 +63,7 @@ internal sealed class RecordRepository4
 
 	public void SaveRecord(BalanceInfo record)
 	{
-		// A poz of 0, as in a default BalanceInfo, means a new record to insert. Any other value
+		// An Id of 0, as in a default BalanceInfo, means a new record to insert. Any other value
 		// updates that record.
 		if (record.Id == 0)
 		{
@@ -138,7 +138,7 @@ internal sealed class RecordRepository4
 	public BalanceInfo[] FindByName(string name)
 	{
 		// No matching rows returns an empty array, never null. The array grows by one per row, and
-		// only poz and ppa are filled.
+		// only Id and Name are filled.
 		BalanceInfo[] records = new BalanceInfo[0];
 		this.data.myp.Parameters.Clear();
 		string query = ResourceStrings.Decode(507170940);
@@ -282,7 +282,7 @@ internal sealed class RecordRepository4
 		this.data.myy();
 		this.AddParameter(507078055, record.BranchId);
 		this.data.myy();
-		// poz is added last, after the four fields shared with InsertRecord. The insert has no poz
+		// Id is added last, after the four fields shared with InsertRecord. The insert has no Id
 		// parameter.
 		this.AddParameter(507028296, record.Id);
 		this.data.myp.CommandText = query;

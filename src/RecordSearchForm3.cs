@@ -16,7 +16,7 @@ public sealed partial class RecordSearchForm3 : System.Windows.Forms.Form {
 				// follows through BranchIdComboBoxSelectedIndexChanged.
 				branchIdComboBox.Text=EntryRepository.GetCurrentLevel().ToString();
 				if(ItemGateway.GetMode()!=1) branchComboBox.Enabled=false;
-				if(ConfigLoader.Options.BranchCount<2){
+				if(ConfigLoader.Options.Orientation<2){
 				   branchComboBox.Visible=false;
 				   branchLabel.Visible=false;
 				   // Selects the leading entry added above, not a real branch.
@@ -38,7 +38,7 @@ public sealed partial class RecordSearchForm3 : System.Windows.Forms.Form {
 
     private void FormLoad(object sender,System.EventArgs e){
 	     LoadGroups();
-				if(ConfigLoader.Options.CategoriesEnabled) LoadCategories(0);
+				if(ConfigLoader.Options.ShowQrCode) LoadCategories(0);
 			  LoadStudents(0,0);
 			  // Checked is already true from the designer, and setting the same value raises no
 			  // event. Toggling it forces CheckedChanged, which sets the pickers' Enabled state.
@@ -60,7 +60,7 @@ public sealed partial class RecordSearchForm3 : System.Windows.Forms.Form {
 	     if(groupIdComboBox.SelectedIndex!=-1){
 				// When categories are off, picking a group only narrows the category list. The id
 				// text must parse as an integer here.
-				if(!ConfigLoader.Options.CategoriesEnabled) LoadCategories(int.Parse(groupIdComboBox.Text.ToString()));
+				if(!ConfigLoader.Options.ShowQrCode) LoadCategories(int.Parse(groupIdComboBox.Text.ToString()));
 				else {
 				int categoryId = 0;
 				// A failed parse leaves 0, and 0 means "no filter" in LoadStudents.
@@ -79,7 +79,7 @@ public sealed partial class RecordSearchForm3 : System.Windows.Forms.Form {
 		    int groupId = 0;
 				// Group id is only combined with the category when categories are enabled;
 				// otherwise it stays 0.
-				if(ConfigLoader.Options.CategoriesEnabled)
+				if(ConfigLoader.Options.ShowQrCode)
 		    int.TryParse(groupIdComboBox.Text.ToString(),out groupId);
 	      LoadStudents(categoryId,groupId);
 		   }

@@ -95,7 +95,7 @@ public sealed class RecordsForm : Form
 		foreach (CurrencyRate record in records)
 		{
 			cmbBaseName.Items.Add(record.Name);
-			cmbBaseId.Items.Add(record.Id);
+			cmbBaseId.Items.Add(record.RentId);
 		}
 	}
 
@@ -142,11 +142,11 @@ public sealed class RecordsForm : Form
 	{
 		RecordRepository repository = new RecordRepository();
 		CurrencyRate record = repository.GetRecord(id);
-		txtId.Text = record.Id.ToString();
+		txtId.Text = record.RentId.ToString();
 		txtName.Text = record.Name;
 		// Stored rates share one scale, so the rate is shown relative to its base. For example,
 		// stored 4.0 with a base stored at 2.0 shows 2.
-		txtRate.Text = (record.Rate / repository.GetRecord(record.BaseId).Rate).ToString();
+		txtRate.Text = (record.MonthlyRate / repository.GetRecord(record.BaseId).MonthlyRate).ToString();
 		// Selecting the id in the hidden list also selects the matching base name through the
 		// index-sync handlers.
 		cmbBaseId.Text = record.BaseId.ToString();
@@ -253,9 +253,9 @@ public sealed class RecordsForm : Form
 					CurrencyRate record;
 					record = default(CurrencyRate);
 					// When the id text does not parse, Id stays 0 from the default value.
-					int.TryParse(txtId.Text.ToString(), out record.Id);
+					int.TryParse(txtId.Text.ToString(), out record.RentId);
 					record.Name = txtName.Text.ToString();
-					record.Rate = double.Parse(txtRate.Text.ToString());
+					record.MonthlyRate = double.Parse(txtRate.Text.ToString());
 					record.BaseId = int.Parse(cmbBaseId.Text.ToString());
 					record.CategoryId = categoryId;
 					RecordRepository repository = new RecordRepository();
@@ -263,7 +263,7 @@ public sealed class RecordsForm : Form
 					{
 						// This converts back to the shared scale. For example, an entered 2 with a
 						// base stored at 2.0 is saved as 4.0.
-						record.Rate = record.Rate * repository.GetRecord(record.BaseId).Rate;
+						record.MonthlyRate = record.MonthlyRate * repository.GetRecord(record.BaseId).MonthlyRate;
 						repository.Save(record);
 						ResetEditor();
 						LoadRecords();

@@ -63,7 +63,7 @@ using System.Windows.Forms;
                     ItemRepository repository = new ItemRepository();
                     int id = int.Parse(itemsGrid.Rows[e.RowIndex].Cells[0].Value.ToString());
                     // The flag is read from the repository rather than from the grid row. Rows
-                    // with itb set are shown greyed by LoadItems and cannot be loaded into the
+                    // with IsActive set are shown greyed by LoadItems and cannot be loaded into the
                     // editor.
                     if (repository.Find(id).IsActive == true)
                     {
@@ -88,7 +88,7 @@ using System.Windows.Forms;
                     int id = int.Parse(itemsGrid.Rows[e.RowIndex].Cells[0].Value.ToString());
                     ItemRepository repository = new ItemRepository();
 
-                    // The stored itb value decides which prompt appears and whether Enable or
+                    // The stored IsActive value decides which prompt appears and whether Enable or
                     // Disable is called. The grid is then reloaded so the row colour and tooltip
                     // follow the new state.
                     if (repository.Find(id).IsActive == false)

@@ -69,7 +69,7 @@ public sealed class RecordsForm4 : Form
         CategoryRow2[] users = userRepository.GetAll();
         for (int i = 0; i < users.Length; i++)
         {
-            userIdComboBox.Items.Add(users[i].Id);
+            userIdComboBox.Items.Add(users[i].Id2);
             userComboBox.Items.Add(users[i].Name);
         }
         // When a flag is 0 the field is hidden, and BeginEdit selects its first entry so
@@ -441,8 +441,8 @@ public sealed class RecordsForm4 : Form
         AccountLookup accountLookup = new AccountLookup();
         foreach (CatalogItem account in accountLookup.GetByParent(parentId))
         {
-            accountComboBox.Items.Add(account.Name);
-            accountIdComboBox.Items.Add(account.Id);
+            accountComboBox.Items.Add(account.AccountName);
+            accountIdComboBox.Items.Add(account.AccountId);
         }
         RecordRepository5 categoryRepository = new RecordRepository5();
         foreach (CategoryInfo category in categoryRepository.GetRecordsByParent(parentId))

@@ -86,7 +86,7 @@ public sealed class RecordsForm5 : Form
         }
         else
         {
-            RecordsGrid.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.AltPriceHeader;
+            RecordsGrid.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.hit;
         }
         if (RuntimeFlags.IsNotLocked())
         {
@@ -98,7 +98,7 @@ public sealed class RecordsForm5 : Form
     private void RecordsForm5_Load(object sender, EventArgs e)
     {
         LoadGroups();
-        if (ConfigLoader.Options.FilterProductsByGroupAndCategory)
+        if (ConfigLoader.Options.ShowQrCode)
             LoadCategories(0);
         LoadProducts(0, 0);
         // Dropping Checked to false and back raises CheckedChanged twice. The designer already
@@ -127,7 +127,7 @@ public sealed class RecordsForm5 : Form
             return;
         // Without the combined filter, a group only narrows the category list. With it, group and
         // current category together pick the products.
-        if (!ConfigLoader.Options.FilterProductsByGroupAndCategory)
+        if (!ConfigLoader.Options.ShowQrCode)
         {
             LoadCategories(int.Parse(GroupIdCombo.Text));
         }
@@ -150,7 +150,7 @@ public sealed class RecordsForm5 : Form
         int groupId = 0;
         // The group id is sent only when the combined filter is on. Otherwise it stays 0 and the
         // category alone filters.
-        if (ConfigLoader.Options.FilterProductsByGroupAndCategory)
+        if (ConfigLoader.Options.ShowQrCode)
             int.TryParse(GroupIdCombo.Text, out groupId);
         LoadProducts(categoryId, groupId);
     }

@@ -160,8 +160,8 @@ public sealed partial class RecordsForm7 : System.Windows.Forms.Form
         int category = 0;
         int.TryParse(cmbCategoryNumber.Text, out category);
 
-        ReportLoader loader = new ReportLoader();
-        dgvServicesReport.DataSource = loader.LoadData(dtFrom.Value.Date, dtto.Value, chkCreationDate.Checked, category,
+        Sales_Stocks.mndobinsRpts loader = new Sales_Stocks.mndobinsRpts();
+        dgvServicesReport.DataSource = loader.GetMndobinlogs(dtFrom.Value.Date, dtto.Value, chkCreationDate.Checked, category,
             cat_id, chktype.Checked, subgroup_id, chkSubGroup.Checked).Tables[0];
     }
 
@@ -202,13 +202,13 @@ public sealed partial class RecordsForm7 : System.Windows.Forms.Form
 
         int subgroup_id = 0;
         int.TryParse(cmbSubGroupNumber.Text, out subgroup_id);
-        ReportLoader loader = new ReportLoader();
+        Sales_Stocks.mndobinsRpts loader = new Sales_Stocks.mndobinsRpts();
         int category = 0;
         int.TryParse(cmbCategoryNumber.Text, out category);
 
         // Printing repeats the search checks and also passes the selected display texts for the
         // report.
-        loader.PrintReport(checkBox2.Checked, dtFrom.Value.Date, dtto.Value, chkCreationDate.Checked, category,
+        loader.Printmndobinlogs(checkBox2.Checked, dtFrom.Value.Date, dtto.Value, chkCreationDate.Checked, category,
             cmbCategoryStringName.Text, cat_id, cmbInsuranceName.Text, chktype.Checked, subgroup_id,
             cmbSubGroup.Text, chkSubGroup.Checked);
     }

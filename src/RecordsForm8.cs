@@ -265,7 +265,7 @@ public sealed partial class RecordsForm8 : Form
 		TotalsCalculator Klas = new TotalsCalculator();
 		// A RecordLimit of 0 means no cap. Trial mode caps at 10 records whatever the limit. The
 		// && pairs bind before ||.
-		if ((ConfigLoader.Options.RecordLimit != 0 && Klas.CountRecords() >= ConfigLoader.Options.RecordLimit) || ConfigLoader.Options.IsTrial && Klas.CountRecords() >= 10)
+		if ((ConfigLoader.Options.RecordLimit != 0 && Klas.CountRecords() >= ConfigLoader.Options.RecordLimit) || ConfigLoader.Options.ShowLogo && Klas.CountRecords() >= 10)
 		{
 			MessageBox.Show(ResourceStrings.Lookup(507293887));
 		}

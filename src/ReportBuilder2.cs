@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using CrystalDecisions.CrystalReports.Engine;
+using dorberel_express.Desktop;
 
 internal sealed class ReportBuilder2
 {

@@ -88,12 +88,12 @@ internal sealed class ReportDataAccess
         HeaderRecord bb = new HeaderRecord();
 
         m.read.Read();
-        bb.ClientId =  int.Parse(m.read[ResourceStrings.Lookup(506993176)].ToString());
+        bb.CustomerId =  int.Parse(m.read[ResourceStrings.Lookup(506993176)].ToString());
         bb.PaymentMethod = int.Parse(m.read[ResourceStrings.Lookup(507038224)].ToString());
         bb.DiscountValue = int.Parse( m.read[ResourceStrings.Lookup(507038209)].ToString());
         // The value is turned into text and parsed back, so it goes through the current culture's
         // date format.
-        bb.InvoiceDate = DateTime.Parse(m.read[ResourceStrings.Lookup(507007819)].ToString());
+        bb.OrderDate = DateTime.Parse(m.read[ResourceStrings.Lookup(507007819)].ToString());
         bb.Comment =  m.read[ResourceStrings.Lookup(506987806)].ToString();
         // PaymentStatus is true only when the stored value is 0, e.g. 0 gives true and 1 gives
         // false.

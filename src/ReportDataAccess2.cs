@@ -119,39 +119,39 @@ sealed class ReportDataAccess2 {
 		PriceCalculator priceCalculator = new PriceCalculator();
 		RecordRepository recordRepository = new RecordRepository();
 		AccountLookup accountLookup = new AccountLookup();
-		int periodId = accountLookup.yjl(lookupKey);
+		int periodId = accountLookup.GetLevel(lookupKey);
 
 		foreach (ScheduleDetail detail in details) {
 			double oldDoublevalue = 0;
 			double itemPrice = 0;
 			double itemQty = 0;
 			double unitFactor = 0;
-			oldDoublevalue = priceCalculator.qzc(detail.LineId, periodId);
+			oldDoublevalue = priceCalculator.GetRateValue(detail.LineId, periodId);
 			unitFactor = recordRepository.GetAmount(detail.ItemId);
 			itemPrice = Math.Round(detail.UnitPrice / unitFactor, 6);
 
 			if (oldDoublevalue == 0) {
-				priceCalculator.qzc(detail.LineId, itemPrice, periodId);
+				priceCalculator.SaveRate(detail.LineId, itemPrice, periodId);
 			} else {
 				if (itemPrice == oldDoublevalue) {
 					continue;
 				}
-				itemQty = priceCalculator.qzb(detail.LineId, periodId, new int[0]);
+				itemQty = priceCalculator.GetSumByFilter(detail.LineId, periodId, new int[0]);
 				if (itemQty == 0) {
-					priceCalculator.qzc(detail.LineId, itemPrice, periodId);
+					priceCalculator.SaveRate(detail.LineId, itemPrice, periodId);
 				} else if (itemQty < 0) {
 					itemQty *= -1;
 					if (itemQty == unitFactor * detail.Quantity) {
-						priceCalculator.qzc(detail.LineId, itemPrice, periodId);
+						priceCalculator.SaveRate(detail.LineId, itemPrice, periodId);
 					} else if (itemQty > unitFactor * detail.Quantity) {
-						priceCalculator.qzc(detail.LineId, itemPrice, periodId);
+						priceCalculator.SaveRate(detail.LineId, itemPrice, periodId);
 					} else {
-						priceCalculator.qzc(detail.LineId, itemPrice, periodId);
+						priceCalculator.SaveRate(detail.LineId, itemPrice, periodId);
 					}
 				} else {
 					// Redefine AvarageCost
 					itemPrice = Math.Round((itemQty * oldDoublevalue + detail.Quantity * detail.UnitPrice) / (itemQty + unitFactor * detail.Quantity), 6);
-					priceCalculator.qzc(detail.LineId, itemPrice, periodId);
+					priceCalculator.SaveRate(detail.LineId, itemPrice, periodId);
 				}
 			}
 		}
@@ -207,7 +207,7 @@ sealed class ReportDataAccess2 {
 			string mySqlString;
 			if (detail.IsFree) {
 				PriceCalculator priceCalculator = new PriceCalculator();
-				itemPUnitId = priceCalculator.ytz(detail.LineId, detail.Unit);
+				itemPUnitId = priceCalculator.GetLinkedKey(detail.LineId, detail.Unit);
 			} else itemPUnitId = 0;
 
 			dataCommand.myp.Parameters.Clear();

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using Dorberel_Pro_4._7.Reports.Receipts;
 
 /// <summary>
 /// Builds report data sets on one ReportDataCommand per instance. A group id of 0 means no group

@@ -195,7 +195,7 @@ sealed class ReportDataService
 
 
         AccountLookup lookup = new AccountLookup();
-        bool singleEntry = lookup.yjm(priceGroupId).Length == 1;
+        bool singleEntry = lookup.GetByParent(priceGroupId).Length == 1;
 
         PriceCalculator calculator = new PriceCalculator();
         RecordRepository records = new RecordRepository();
@@ -270,19 +270,19 @@ sealed class ReportDataService
                 double price = Math.Round(invoiceLines[index].Fee / unitAmount, 6);
 
                 if (singleEntry)
-                    calculator.qzc(invoiceLines[index].PaymentId, price, priceGroupId);
+                    calculator.SaveRate(invoiceLines[index].PaymentId, price, priceGroupId);
                 else
                 {
-                    double currentPrice = calculator.qzc(invoiceLines[index].PaymentId, priceGroupId);
+                    double currentPrice = calculator.GetRateValue(invoiceLines[index].PaymentId, priceGroupId);
 
                     if (price != currentPrice)
                     {
-                        LineItem[] items = calculator.qzb(invoiceLines[index].PaymentId, priceGroupId);
+                        LineItem[] items = calculator.LoadPriceTiersByLevel(invoiceLines[index].PaymentId, priceGroupId);
 
                         if (items.Length < 2)
-                            calculator.qzc(invoiceLines[index].PaymentId, price, priceGroupId);
+                            calculator.SaveRate(invoiceLines[index].PaymentId, price, priceGroupId);
                         else
-                            calculator.qzc(invoiceLines[index].PaymentId, price, priceGroupId);
+                            calculator.SaveRate(invoiceLines[index].PaymentId, price, priceGroupId);
                     }
                 }
             }
@@ -329,19 +329,19 @@ sealed class ReportDataService
                 double price = Math.Round(invoiceLines[index].Fee / unitAmount, 6);
 
                 if (singleEntry)
-                    calculator.qzc(invoiceLines[index].PaymentId, price, priceGroupId);
+                    calculator.SaveRate(invoiceLines[index].PaymentId, price, priceGroupId);
                 else
                 {
-                    double currentPrice = calculator.qzc(invoiceLines[index].PaymentId, priceGroupId);
+                    double currentPrice = calculator.GetRateValue(invoiceLines[index].PaymentId, priceGroupId);
 
                     if (price != currentPrice)
                     {
-                        LineItem[] items = calculator.qzb(invoiceLines[index].PaymentId, priceGroupId);
+                        LineItem[] items = calculator.LoadPriceTiersByLevel(invoiceLines[index].PaymentId, priceGroupId);
 
                         if (items.Length < 2)
-                            calculator.qzc(invoiceLines[index].PaymentId, price, priceGroupId);
+                            calculator.SaveRate(invoiceLines[index].PaymentId, price, priceGroupId);
                         else
-                            calculator.qzc(invoiceLines[index].PaymentId, price, priceGroupId);
+                            calculator.SaveRate(invoiceLines[index].PaymentId, price, priceGroupId);
                     }
                 }
             }
@@ -375,40 +375,40 @@ sealed class ReportDataService
         double balance = 0d;
         double unitAmount = 0d;
 
-        currentPrice = calculator.qzc(holding.ItemId, priceGroupId);
+        currentPrice = calculator.GetRateValue(holding.ItemId, priceGroupId);
         unitAmount = records.GetAmount(holding.WarehouseId);
         price = Math.Round(holding.MaximumStock / unitAmount, 6);
 
         if (currentPrice == 0d)
         {
-            calculator.qzc(holding.ItemId, price, priceGroupId);
+            calculator.SaveRate(holding.ItemId, price, priceGroupId);
         }
         else
         {
             if (price == currentPrice)
                 return;
 
-            balance = calculator.qzb(holding.ItemId, priceGroupId, new int[0]);
+            balance = calculator.GetSumByFilter(holding.ItemId, priceGroupId, new int[0]);
 
             if (balance == 0d)
             {
-                calculator.qzc(holding.ItemId, price, priceGroupId);
+                calculator.SaveRate(holding.ItemId, price, priceGroupId);
             }
             else if (balance < 0d)
             {
                 balance *= -1d;
 
                 if (balance == unitAmount * holding.Cost)
-                    calculator.qzc(holding.ItemId, price, priceGroupId);
+                    calculator.SaveRate(holding.ItemId, price, priceGroupId);
                 else if (balance > unitAmount * holding.Cost)
-                    calculator.qzc(holding.ItemId, price, priceGroupId);
+                    calculator.SaveRate(holding.ItemId, price, priceGroupId);
                 else
-                    calculator.qzc(holding.ItemId, price, priceGroupId);
+                    calculator.SaveRate(holding.ItemId, price, priceGroupId);
             }
             else
             {
                 price = Math.Round((balance * currentPrice + holding.Cost * holding.MaximumStock) / (balance + unitAmount * holding.Cost), 6);
-                calculator.qzc(holding.ItemId, price, priceGroupId);
+                calculator.SaveRate(holding.ItemId, price, priceGroupId);
             }
         }
     }
@@ -425,7 +425,7 @@ sealed class ReportDataService
             if (line.IsPosted)
             {
                 PriceCalculator calculator = new PriceCalculator();
-                count = calculator.yuc(line.Id, line.Reference);
+                count = calculator.GetOrCreateKey(line.Id, line.Reference);
             }
             else
                 count = 0;

@@ -49,11 +49,11 @@ sealed class ReportDataService2
 	}
 	public void SaveRecord(BudgetRecord iTrnArray, string iAction)
 	{
-		if (iTrnArray.TRN_Id == 0)
+		if (iTrnArray.Id == 0)
 			InsertRecord(ref iTrnArray);
 		else
 			UpdateRecord(iTrnArray);
-		ShowReport(iTrnArray.TRN_Id, iAction);
+		ShowReport(iTrnArray.Id, iAction);
 	}
 
 	void InsertRecord(ref BudgetRecord iTrnArray)
@@ -69,7 +69,7 @@ sealed class ReportDataService2
 		ac.Parameter.Value = iTrnArray.VoucherNo;
 		ac.Command.Parameters.Add(ac.Parameter);
 		ac.NewDateParameter();
-		ac.Parameter.Value = iTrnArray.TRN_Date.Date;
+		ac.Parameter.Value = iTrnArray.Date.Date;
 		ac.Parameter.ParameterName = ResourceStrings.Lookup(507050750);
 		ac.Command.Parameters.Add(ac.Parameter);
 		ac.NewDoubleParameter();
@@ -94,7 +94,7 @@ sealed class ReportDataService2
 		ac.Command.Parameters.Add(ac.Parameter);
 		ac.Command.CommandText = tStr;
 		ac.Command.ExecuteNonQuery();
-		iTrnArray.TRN_Id = GetLastId();
+		iTrnArray.Id = GetLastId();
 	}
 
 	void UpdateRecord(BudgetRecord iTrnArray)
@@ -106,7 +106,7 @@ sealed class ReportDataService2
 		ac.Parameter.Value = iTrnArray.AccountId;
 		ac.Command.Parameters.Add(ac.Parameter);
 		ac.NewDateParameter();
-		ac.Parameter.Value = iTrnArray.TRN_Date.Date;
+		ac.Parameter.Value = iTrnArray.Date.Date;
 		ac.Parameter.ParameterName = ResourceStrings.Lookup(507050750);
 		ac.Command.Parameters.Add(ac.Parameter);
 		ac.NewDoubleParameter();
@@ -127,7 +127,7 @@ sealed class ReportDataService2
 		ac.Command.Parameters.Add(ac.Parameter);
 		ac.NewIntParameter();
 		ac.Parameter.ParameterName = ResourceStrings.Lookup(507232071);
-		ac.Parameter.Value = iTrnArray.TRN_Id;
+		ac.Parameter.Value = iTrnArray.Id;
 		ac.Command.Parameters.Add(ac.Parameter);
 
 		ac.Command.CommandText = tStr;
@@ -137,7 +137,7 @@ sealed class ReportDataService2
 		tStr = ResourceStrings.Lookup(507252368);
 		ac.NewIntParameter();
 		ac.Parameter.ParameterName = ResourceStrings.Lookup(507232071);
-		ac.Parameter.Value = iTrnArray.TRN_Id;
+		ac.Parameter.Value = iTrnArray.Id;
 		ac.Command.Parameters.Add(ac.Parameter);
 		ac.NewIntParameter();
 		ac.Parameter.ParameterName = ResourceStrings.Lookup(507050309);
@@ -206,8 +206,8 @@ sealed class ReportDataService2
 		ac.Reader = ac.Command.ExecuteReader();
 		BudgetRecord rTrn = new BudgetRecord();
 		ac.Reader.Read();
-		rTrn.TRN_Date = DateTime.Parse(ac.Reader[ResourceStrings.Lookup(507007819)].ToString());
-		rTrn.TRN_Id = int.Parse(ac.Reader[ResourceStrings.Lookup(507008801)].ToString());
+		rTrn.Date = DateTime.Parse(ac.Reader[ResourceStrings.Lookup(507007819)].ToString());
+		rTrn.Id = int.Parse(ac.Reader[ResourceStrings.Lookup(507008801)].ToString());
 		rTrn.VoucherNo = int.Parse(ac.Reader[ResourceStrings.Lookup(507007030)].ToString());
 		rTrn.AccountId = int.Parse(ac.Reader[ResourceStrings.Lookup(507212809)].ToString());
 		rTrn.EnteredBy = ac.Reader[ResourceStrings.Lookup(507066482)].ToString();
@@ -218,11 +218,11 @@ sealed class ReportDataService2
 		if (rTrn.LinkedId != 0)
 		{
 			PriceCalculator NameSpling = new PriceCalculator();
-			int NmSpLn = NameSpling.GetIndex(rTrn.LinkedId);
+			int NmSpLn = NameSpling.GetIntValueById(rTrn.LinkedId);
 			rTrn.Narration += ResourceStrings.Lookup(507251771);
-			rTrn.Narration = rTrn.Narration + ResourceStrings.Lookup(507251745) + NameSpling.GetText(rTrn.LinkedId);
+			rTrn.Narration = rTrn.Narration + ResourceStrings.Lookup(507251745) + NameSpling.GetStringValueById(rTrn.LinkedId);
 			rTrn.Narration += ResourceStrings.Lookup(507251771);
-			rTrn.Narration += NameSpling.GetSuffix(NmSpLn);
+			rTrn.Narration += NameSpling.GetCodeForId(NmSpLn);
 		}
 		return rTrn;
 	}

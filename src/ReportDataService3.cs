@@ -138,7 +138,7 @@ sealed class ReportDataService3
         }
 
 
-        if (AppState.Settings.BusinessType == 4)
+        if (AppState.Settings.Level2 == 4)
         {
             BookingSaver saver = new BookingSaver();
 
@@ -147,7 +147,7 @@ sealed class ReportDataService3
             if (entry.PaymentMode == 13) entry.Amount = entry.CreditAmount;
             else entry.Amount = entry.CashAmount;
 
-            saver.Save(entry);
+            saver.PrintSlip(entry);
         }
         else
         {
@@ -197,9 +197,9 @@ sealed class ReportDataService3
 
     public string[] ListDistinctValues(int clientId)
     {
-        // UsePaidAmount switches which column the query groups on and reads back.
+        // ShowWebsite switches which column the query groups on and reads back.
         var column = ResourceStrings.Lookup(507011992);
-        if (ConfigLoader.Options.UsePaidAmount) column = ResourceStrings.Lookup(506987825);
+        if (ConfigLoader.Options.ShowWebsite) column = ResourceStrings.Lookup(506987825);
 
         data.Command.Parameters.Clear();
 
@@ -245,7 +245,7 @@ sealed class ReportDataService3
     public double CalculateBalance(int id, int referenceId, int[] others)
     {
         var column = ResourceStrings.Lookup(507011992);
-        if (ConfigLoader.Options.UsePaidAmount) column = ResourceStrings.Lookup(506987825);
+        if (ConfigLoader.Options.ShowWebsite) column = ResourceStrings.Lookup(506987825);
 
         data.Command.Parameters.Clear();
 
@@ -274,7 +274,7 @@ sealed class ReportDataService3
             double.TryParse(query, out balance);
 
             TotalsCalculator calculator = new TotalsCalculator();
-            double total = calculator.Calculate(id, new int[0]) * -1;
+            double total = calculator.GetNetBalance(id, new int[0]) * -1;
             balance = total - balance;
 
             if (balance > 0) return Math.Round(balance, 2);
@@ -340,7 +340,7 @@ sealed class ReportDataService3
 
         data.CreateIntParameter();
         data.Parameter.ParameterName = ResourceStrings.Lookup(507039058);
-        data.Parameter.Value = entry.ClientId;
+        data.Parameter.Value = entry.CustomerId;
         data.Command.Parameters.Add(data.Parameter);
 
         data.CreateIntParameter();
@@ -355,7 +355,7 @@ sealed class ReportDataService3
 
         data.CreateDateParameter();
         // .Date drops the time part, so only the calendar day is stored.
-        data.Parameter.Value = entry.Date.Date;  // format date no time
+        data.Parameter.Value = entry.OrderDate.Date;  // format date no time
         data.Parameter.ParameterName = ResourceStrings.Lookup(507050750);
         data.Command.Parameters.Add(data.Parameter);
 
@@ -404,9 +404,9 @@ sealed class ReportDataService3
         data.Command.ExecuteNonQuery();
 
         // A parse failure in GetLastId leaves Id at 0, and RegisterNumber is still called with it.
-        entry.Id = GetLastId();
+        entry.OrderId = GetLastId();
 
-        entry.Number = RegisterNumber(entry.Id, entry.Number);
+        entry.Number = RegisterNumber(entry.OrderId, entry.Number);
     }
 
     void UpdateEntry(ref HeaderRecord entry)
@@ -417,11 +417,11 @@ sealed class ReportDataService3
 
         data.CreateIntParameter();
         data.Parameter.ParameterName = ResourceStrings.Lookup(507039058);
-        data.Parameter.Value = entry.ClientId;
+        data.Parameter.Value = entry.CustomerId;
         data.Command.Parameters.Add(data.Parameter);
 
         data.CreateDateParameter();
-        data.Parameter.Value = entry.Date.Date;
+        data.Parameter.Value = entry.OrderDate.Date;
         data.Parameter.ParameterName = ResourceStrings.Lookup(507050750);
         data.Command.Parameters.Add(data.Parameter);
 
@@ -466,7 +466,7 @@ sealed class ReportDataService3
 
         // The update matches on Number, so the Id is found afterwards by number, with retries,
         // before the follow-up statement that needs it.
-        entry.Id = LookupWithRetry(entry.Number);
+        entry.OrderId = LookupWithRetry(entry.Number);
 
         data.Command.Parameters.Clear();
 
@@ -474,7 +474,7 @@ sealed class ReportDataService3
 
         data.CreateIntParameter();
         data.Parameter.ParameterName = ResourceStrings.Lookup(507038675);
-        data.Parameter.Value = entry.Id;
+        data.Parameter.Value = entry.OrderId;
         data.Command.Parameters.Add(data.Parameter);
 
         data.CreateIntParameter();
@@ -575,14 +575,14 @@ sealed class ReportDataService3
         // below throw.
         data.Reader.Read();
 
-        entry.Id = int.Parse(data.Reader[ResourceStrings.Lookup(506993176)].ToString());
+        entry.OrderId = int.Parse(data.Reader[ResourceStrings.Lookup(506993176)].ToString());
         // DateTime.Parse and double.Parse use the current culture, so stored text must match the
         // user's locale format.
-        entry.Date = System.DateTime.Parse(data.Reader[ResourceStrings.Lookup(507007819)].ToString());
+        entry.OrderDate = System.DateTime.Parse(data.Reader[ResourceStrings.Lookup(507007819)].ToString());
 
         entry.Number = int.Parse(data.Reader[ResourceStrings.Lookup(506987903)].ToString());
         entry.ReferenceId = int.Parse(data.Reader[ResourceStrings.Lookup(507290061)].ToString());
-        entry.ClientId = int.Parse(data.Reader[ResourceStrings.Lookup(507038224)].ToString());
+        entry.CustomerId = int.Parse(data.Reader[ResourceStrings.Lookup(507038224)].ToString());
         entry.CustomerId = int.Parse(data.Reader[ResourceStrings.Lookup(507038209)].ToString());
         entry.CurrencyId = int.Parse(data.Reader[ResourceStrings.Lookup(507007030)].ToString());
 
@@ -605,7 +605,7 @@ sealed class ReportDataService3
         // Credit and cash amounts are recomputed after the reader is closed, not read from the
         // row.
         TotalsCalculator calculator = new TotalsCalculator();
-        calculator.Calculate(entry.ClientId, entry.Id, out entry.CreditAmount, out entry.CashAmount);
+        calculator.CalculateBalance(entry.CustomerId, entry.OrderId, out entry.CreditAmount, out entry.CashAmount);
 
         return entry;
     }
@@ -628,13 +628,13 @@ sealed class ReportDataService3
         if (entry.ReferenceId > 0)
         {
             entry.CreditAmount = 0;
-            entry.CashAmount = CalculateBalance(entry.ClientId, entry.ReferenceId, new int[] { entry.Id });
+            entry.CashAmount = CalculateBalance(entry.CustomerId, entry.ReferenceId, new int[] { entry.OrderId });
             reference = entry.ReferenceId.ToString();
         }
         else
         {
             TotalsCalculator calculator = new TotalsCalculator();
-            calculator.Calculate(entry.ClientId, entry.Id, out entry.CreditAmount, out entry.CashAmount);
+            calculator.CalculateBalance(entry.CustomerId, entry.OrderId, out entry.CreditAmount, out entry.CashAmount);
             reference = ResourceStrings.Lookup(507047423);
         }
 
@@ -648,16 +648,16 @@ sealed class ReportDataService3
             + entry.CashAmount.ToString(CultureInfo.InvariantCulture)
             + ResourceStrings.Lookup(507290107);
 
-        if (ConfigLoader.Options.UsePaidAmount && entry.ReferenceId > 0)
+        if (ConfigLoader.Options.ShowWebsite && entry.ReferenceId > 0)
             query = query + ResourceStrings.Lookup(507289605) + entry.ReferenceId + ResourceStrings.Lookup(507000367);
 
         query += ResourceStrings.Lookup(507289667);
         query = query + ResourceStrings.Lookup(507289754) + column + ResourceStrings.Lookup(507289767);
         query = query + ResourceStrings.Lookup(507293499) + reference + ResourceStrings.Lookup(507293590);
-        query = query + ResourceStrings.Lookup(507068805) + entry.Id + ResourceStrings.Lookup(507000367);
+        query = query + ResourceStrings.Lookup(507068805) + entry.OrderId + ResourceStrings.Lookup(507000367);
 
         ReportClass report;
-        if (AppState.Settings.BusinessType == 2)
+        if (AppState.Settings.Level2 == 2)
         {
             report = new PrimaryReportDocument2();
         }

@@ -205,10 +205,10 @@ internal sealed class ReportDataService4
 		// the first column access throws.
 		HeaderRecord record = default(HeaderRecord);
 		this.data.Reader.Read();
-		record.Id = int.Parse(this.data.Reader[ResourceStrings.Lookup(506993176)].ToString());
+		record.OrderId = int.Parse(this.data.Reader[ResourceStrings.Lookup(506993176)].ToString());
 		record.AccountId = int.Parse(this.data.Reader[ResourceStrings.Lookup(507038224)].ToString());
 		record.SecondAccountId = int.Parse(this.data.Reader[ResourceStrings.Lookup(507038209)].ToString());
-		record.Date = DateTime.Parse(this.data.Reader[ResourceStrings.Lookup(507007819)].ToString());
+		record.OrderDate = DateTime.Parse(this.data.Reader[ResourceStrings.Lookup(507007819)].ToString());
 		record.Kind = int.Parse(this.data.Reader[ResourceStrings.Lookup(507106680)].ToString());
 		// SourceId comes from a different column depending on Kind: one for 3 and 6, one for 4 and
 		// 7, one for 13 and 14. Any other kind uses the entry's own Id. int.Parse throws if the
@@ -231,11 +231,11 @@ internal sealed class ReportDataService4
 				}
 				else
 				{
-					record.SourceId = record.Id;
+					record.SourceId = record.OrderId;
 				}
 			}
 		}
-		record.Notes = this.data.Reader[ResourceStrings.Lookup(507007886)].ToString();
+		record.Note = this.data.Reader[ResourceStrings.Lookup(507007886)].ToString();
 		record.Reference = this.data.Reader[ResourceStrings.Lookup(506987806)].ToString();
 		record.CurrencyId = int.Parse(this.data.Reader[ResourceStrings.Lookup(506987825)].ToString());
 		record.UserId = int.Parse(this.data.Reader[ResourceStrings.Lookup(507336620)].ToString());
@@ -371,7 +371,7 @@ internal sealed class ReportDataService4
 			BalanceResult balanceResult = default(BalanceResult);
 			balanceResult.AccountId = id;
 			TotalsCalculator calculator = new TotalsCalculator();
-			calculator.Calculate(ref balanceResult);
+			calculator.ApplyTotals(ref balanceResult);
 			debit = balanceResult.Debit;
 			credit = balanceResult.Credit;
 		}
@@ -408,7 +408,7 @@ internal sealed class ReportDataService4
 		text = ResourceStrings.Lookup(507036917);
 		text += ResourceStrings.Lookup(507335377);
         // The settings flag picks which of two fragments goes into the third query.
-        if (AppState.Settings.UseAlternateColumn) text += ResourceStrings.Lookup(507036193); else text += ResourceStrings.Lookup(507036231);
+        if (AppState.Settings.Option31) text += ResourceStrings.Lookup(507036193); else text += ResourceStrings.Lookup(507036231);
         text += ResourceStrings.Lookup(507335033);
         text += ResourceStrings.Lookup(507334657);
         text += ResourceStrings.Lookup(507112748);

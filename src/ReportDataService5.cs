@@ -227,8 +227,8 @@ internal sealed class ReportDataService5
         result.PaymentTermId = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507095193)].ToString());
         result.InvoiceDate = DateTime.Parse(dataCommand.myr[ResourceStrings.Lookup(507007819)].ToString());
         result.Sequence = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507106680)].ToString());
-        // cck comes from a column chosen by cct: 1 reads one column, 2 another, and 11 or 12 a
-        // third. Any other value copies ccj.
+        // CustomerId comes from a column chosen by Sequence: 1 reads one column, 2 another, and 11 or 12 a
+        // third. Any other value copies InvoiceId.
         if (result.Sequence == 1)
         {
             result.CustomerId = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507114613)].ToString());
@@ -372,12 +372,12 @@ internal sealed class ReportDataService5
         // All Time Access
         else
         {
-            // Without a range, both balances come from ult and uls after uxb has run on totals for
+            // Without a range, both balances come from Height and Width after ComputeTotals has run on totals for
             // this account.
             AmountTotals totals = new AmountTotals();
             totals.Id = accountId;
             ItemSearch search = new ItemSearch();
-            search.uxb(ref totals);
+            search.ComputeTotals(ref totals);
             positiveBalance = totals.Height;
             negativeBalance = totals.Width;
         }

@@ -41,7 +41,7 @@ public sealed class ReportForm : System.Windows.Forms.Form
         InitializeComponent();
         #endregion  InitializeComponent
         LookupItem[] items;
-        LookupProvider provider = new LookupProvider(); items = provider.GetItems();
+        LookupProvider provider = new LookupProvider(); items = provider.GetPages();
         foreach (LookupItem item in items)
         {
             // Names and ids must be added in the same order to keep the two lists aligned by
@@ -51,7 +51,7 @@ public sealed class ReportForm : System.Windows.Forms.Form
         }
         // With fewer than two branches the picker is hidden, but index 0 stays selected and its id
         // is still sent with the filter.
-        if (ConfigLoader.Options.BranchCount < 2)
+        if (ConfigLoader.Options.Orientation < 2)
         {
             cmbBranch.Visible = false;
             lblBranch.Visible = false;
@@ -142,11 +142,11 @@ public sealed class ReportForm : System.Windows.Forms.Form
             // When the party box is unchecked no id is selected, TryParse fails and 0 is passed.
             int partyId = 0; int.TryParse(cmbPartyId.Text, out partyId);//الجهة
             int branchId = 0; int.TryParse(cmbBranchId.Text, out branchId);//الفرع
-            ReportLoader loader = new ReportLoader();
+            Sales_Stocks.mndobinsRpts loader = new Sales_Stocks.mndobinsRpts();
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
             // Only the first table of the result is bound, and it replaces whatever the grid
             // showed before.
-            dgvLog.DataSource = loader.LoadJournal(dtpFrom.Value.Date, dtpTo.Value, partyId, branchId).Tables[0];
+            dgvLog.DataSource = loader.GetCashierMndobinMoves(dtpFrom.Value.Date, dtpTo.Value, partyId, branchId).Tables[0];
             this.Cursor = System.Windows.Forms.Cursors.Default;
             return;
         }
@@ -175,8 +175,8 @@ public sealed class ReportForm : System.Windows.Forms.Form
             // otherwise.
             if (chkParty.Checked == true) partyName += cmbParty.Text;
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-            ReportLoader loader = new ReportLoader();
-            loader.LoadJournal(dtpFrom.Value.Date, dtpTo.Value, partyId, branchId, partyName);
+            Sales_Stocks.mndobinsRpts loader = new Sales_Stocks.mndobinsRpts();
+            loader.PrintCashiermndobinMoves(dtpFrom.Value.Date, dtpTo.Value, partyId, branchId, partyName);
             this.Cursor = System.Windows.Forms.Cursors.Default;
         }
     }

@@ -200,7 +200,7 @@ public sealed class ReportForm11 : Form
         if (ConfigLoader.Options.ShowQrCode) LoadDistributors(0);
 
         PriceCalculator lpItemInfos = new PriceCalculator();
-        DataSet lpDS = lpItemInfos.LoadProductDataSetByName(string.Empty);
+        DataSet lpDS = lpItemInfos.LoadProductDataSetByName(string.Empty, new bool[0]);
         itemComboBox.DataSource = lpDS.Tables[0];
         itemComboBox.DisplayMember = ResourceStrings.Lookup(507018572);
         itemComboBox.ValueMember = ResourceStrings.Lookup(507018536);
@@ -268,7 +268,7 @@ public sealed class ReportForm11 : Form
     void LoadItems(int rsupID, int rcusID)
     {
         PriceCalculator lpItemInfos = new PriceCalculator();
-        DataSet lpDS = lpItemInfos.LoadProductSearchDataSet(rsupID, rcusID);
+        DataSet lpDS = lpItemInfos.LoadProductSearchDataSet(rsupID, rcusID, new bool[0]);
         itemComboBox.DataSource = lpDS.Tables[0];
         itemComboBox.DisplayMember = ResourceStrings.Lookup(507018572);
         itemComboBox.ValueMember = ResourceStrings.Lookup(507018536);
@@ -279,7 +279,7 @@ public sealed class ReportForm11 : Form
     void LoadGroups()
     {
         GroupRepository lpUsers = new GroupRepository();
-        GroupInfo[] lpAllUsers = lpUsers.oqb();
+        GroupInfo[] lpAllUsers = lpUsers.GetGroups();
 
         groupComboBox.Items.Clear();
         groupIdComboBox.Items.Clear();
@@ -555,7 +555,7 @@ public sealed class ReportForm11 : Form
         if (searchTextBox.Focused)
         {
             PriceCalculator lpItemInfo = new PriceCalculator();
-            DataSet lpds = lpItemInfo.LoadProductDataSetByName(searchTextBox.Text.ToString());
+            DataSet lpds = lpItemInfo.LoadProductDataSetByName(searchTextBox.Text.ToString(), new bool[0]);
 
             // An empty result closes the list so it does not open blank.
             if (lpds.Tables[0].Rows.Count == 0)
@@ -641,7 +641,7 @@ public sealed class ReportForm11 : Form
                 if (itemComboBox.SelectedIndex == -1)
                 {
                     searchTextBox.ResetText();
-                    DataSet lpDS = lpitemCheckBarCode.LoadProductDataSetByName(string.Empty);
+                    DataSet lpDS = lpitemCheckBarCode.LoadProductDataSetByName(string.Empty, new bool[0]);
                     itemComboBox.DataSource = lpDS.Tables[0];
                     itemComboBox.DisplayMember = ResourceStrings.Lookup(507018572);
                     itemComboBox.ValueMember = ResourceStrings.Lookup(507018536);

@@ -27,17 +27,17 @@ public sealed class ReportForm12 : Form
         }
         else
         {
-            this.dgProfit.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.CostHeaderText;
+            this.dgProfit.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.hit;
         }
 
-        if (ConfigLoader.Options.LockCompanyFilter) colValue.HeaderText = RuntimeFlags.ErrorText;
+        if (ConfigLoader.Options.ShowWebsite) colValue.HeaderText = RuntimeFlags.ErrorText;
         if (RuntimeFlags.IsNotLocked())
         {
             this.dgProfit.Columns[ResourceStrings.Lookup(507017185)].Visible = false;
         }
         if (!ConfigLoader.Options.InsuranceMode) rdIns.Visible = false;
 
-        if (ConfigLoader.Options.BranchCount < 2)
+        if (ConfigLoader.Options.Orientation < 2)
         {
             cmbBranch.Visible = false;
             lblinstall.Visible = false;
@@ -66,7 +66,7 @@ public sealed class ReportForm12 : Form
 
         TotalsCalculator totals = new TotalsCalculator();
         GroupRepository groupRepository = new GroupRepository();
-        GroupInfo[] groups = groupRepository.GetAllGroups(new bool[0]);
+        GroupInfo[] groups = groupRepository.GetGroups(new bool[0]);
         this.cmbIC.Items.Clear();
         this.cmbICId.Items.Clear();
         foreach (GroupInfo group in groups)
@@ -97,7 +97,7 @@ public sealed class ReportForm12 : Form
 
         // When the company filter is locked, the filter is forced on and its box is hidden, so the
         // user cannot clear it.
-        if (ConfigLoader.Options.LockCompanyFilter)
+        if (ConfigLoader.Options.ShowWebsite)
         {
             chkInsCompFilter.Checked = true;
             chkInsCompFilter.Visible = false;

@@ -76,10 +76,10 @@ public sealed class ReportForm14 : Form
         }
         else
         {
-            dataGridView1.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.HeaderCaption;
+            dataGridView1.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.hit;
         }
 
-        if(ConfigLoader.Options.AlternateMode) contractnumbercolumn.HeaderText = RuntimeFlags.ErrorText;
+        if(ConfigLoader.Options.ShowWebsite) contractnumbercolumn.HeaderText = RuntimeFlags.ErrorText;
 
         if (RuntimeFlags.IsNotLocked())
         {
@@ -93,7 +93,7 @@ public sealed class ReportForm14 : Form
         }
 
         // With fewer than two branches the picker is hidden and its index stays 0.
-        if (ConfigLoader.Options.BranchCount < 2)
+        if (ConfigLoader.Options.Orientation < 2)
         {
             CB_branch.Visible = false;
             label16.Visible = false;
@@ -124,7 +124,7 @@ public sealed class ReportForm14 : Form
         TotalsCalculator systems = new TotalsCalculator();
         GroupRepository salesmans = new GroupRepository();
         GroupInfo[] ss;
-        ss = salesmans.GetAll();
+        ss = salesmans.GetGroups();
         CB_salesman.Items.Clear();
         CB_salesMan2.Items.Clear();
         foreach (GroupInfo item in ss)
@@ -154,9 +154,9 @@ public sealed class ReportForm14 : Form
         checkBox1.Checked = true;
         checkBox1.Checked = false;
 
-        if(ConfigLoader.Options.AlternateMode)
+        if(ConfigLoader.Options.ShowWebsite)
         {
-            // AlternateMode forces the details option on and hides it, overriding the choice made
+            // ShowWebsite forces the details option on and hides it, overriding the choice made
             // in the constructor.
             checkBox3.Checked = true;
             checkBox3.Visible = false;

@@ -112,7 +112,7 @@ public sealed class ReportForm15 : Form
         itemNameComboBox.SelectedIndex = 0;
         TotalsCalculator totalsCalculator = new TotalsCalculator();
         GroupRepository groupRepository = new GroupRepository();
-        GroupInfo[] groups = groupRepository.oqb();
+        GroupInfo[] groups = groupRepository.GetGroups();
         groupNameComboBox.Items.Clear();
         groupIdComboBox.Items.Clear();
         foreach (GroupInfo group in groups)
@@ -523,7 +523,7 @@ public sealed class ReportForm15 : Form
         customerNameComboBox.Items.Clear();
         CredentialReader credentialReader = new CredentialReader();
         Customer[] customers = new Customer[30];
-        customers =credentialReader.onr(sd,searchMode);
+        customers =credentialReader.GetCustomers(sd,searchMode);
         foreach (Customer customer in customers)
         {
             customerNameComboBox.Items.Add(customer.Name);

@@ -767,7 +767,7 @@ public sealed class ReportForm16 : Form
 
         }
 
-        if (ConfigLoader.Options.VatIncluded)
+        if (ConfigLoader.Options.ShowWebsite)
             grdMevcut.HeaderText = RuntimeFlags.ErrorText;
 
         if (RuntimeFlags.IsNotLocked())
@@ -816,7 +816,7 @@ public sealed class ReportForm16 : Form
             
                 TotalsCalculator c = new TotalsCalculator();
                 GroupRepository s = new GroupRepository();
-                GroupInfo[] array = s.ReadAllSupplier();
+                GroupInfo[] array = s.GetGroups();
 
                 cmbSupplier.Items.Clear();
                 cmbSupplierNo.Items.Clear();
@@ -840,7 +840,7 @@ public sealed class ReportForm16 : Form
             chbCustom.Checked = true;
             chbCustom.Checked = false;
 
-        if (ConfigLoader.Options.VatIncluded)
+        if (ConfigLoader.Options.ShowWebsite)
         {
             // With VAT-included prices the supplier option is forced on and hidden, so the user
             // cannot turn it off.

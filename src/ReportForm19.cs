@@ -125,7 +125,7 @@ public sealed class ReportForm19 : Form
         txtComponent.Items.Clear();
 
         CredentialReader cCux = new CredentialReader();
-        Customer[] cCuxInfo = cCux.onr(levelId, 1);
+        Customer[] cCuxInfo = cCux.GetCustomers(levelId, 1);
 
         foreach (Customer cCuxInfor in cCuxInfo)
         {

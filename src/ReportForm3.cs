@@ -48,7 +48,7 @@ public sealed class ReportForm3 : System.Windows.Forms.Form
         }
         else
         {
-            dataGridView.Columns[ResourceStrings.Lookup(506990129)].HeaderText = RuntimeFlags.AlternateColumnHeader;
+            dataGridView.Columns[ResourceStrings.Lookup(506990129)].HeaderText = RuntimeFlags.hit;
         }
         if (RuntimeFlags.IsNotLocked())
         {

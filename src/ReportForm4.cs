@@ -58,7 +58,7 @@ public sealed class ReportForm4 : Form
 
         foreach (var i in there)
         {
-            itemComboBox.Items.Add(i.DisplayName);
+            itemComboBox.Items.Add(i.Name);
             codeComboBox.Items.Add(i.Code);
         }
 
@@ -248,7 +248,7 @@ public sealed class ReportForm4 : Form
         // aa is the vertical position on the page. Each drawn line moves it down by 15 to 25
         // units.
         int aa = 10;
-        e.Graphics.DrawString(qwhc.GetCompanyInfo().CompanyName, font_1b, System.Drawing.Brushes.Black, (float)220, aa, drawFormatLeft);
+        e.Graphics.DrawString(qwhc.LoadRecord().Name, font_1b, System.Drawing.Brushes.Black, (float)220, aa, drawFormatLeft);
         aa += 20;
 
         e.Graphics.DrawString(itemComboBox.Text.ToString(), font_1b, System.Drawing.Brushes.Black, (float)200, aa, drawFormatLeft);

@@ -34,7 +34,7 @@ public sealed class ReportForm5 : System.Windows.Forms.Form {
 			// Columns are found by Name, which here is column2.
 			this.recordsGrid.Columns[ResourceStrings.Lookup(506990129)].Visible = false;
 		} else {
-			this.recordsGrid.Columns[ResourceStrings.Lookup(506990129)].HeaderText = RuntimeFlags.AltColumnHeader;
+			this.recordsGrid.Columns[ResourceStrings.Lookup(506990129)].HeaderText = RuntimeFlags.hit;
 		}
 		
 		if (RuntimeFlags.IsNotLocked()) {
@@ -54,7 +54,7 @@ public sealed class ReportForm5 : System.Windows.Forms.Form {
 		// If the text matches a listed id, that entry is selected and the name combo follows it
 		// through OnItemIdChanged.
 		this.itemIdComboBox.Text = EntryRepository.GetCurrentLevel().ToString();
-			if (ConfigLoader.Options.ItemCount < 2) {
+			if (ConfigLoader.Options.Orientation < 2) {
 			itemNameComboBox.Visible = false;
 			itemLabel.Visible = false;
 			// This overrides the selection made from the current level with the first entry.

@@ -242,7 +242,7 @@ public sealed partial class ReportForm7 : Form
             if (pt == 4 || pt == 5)
             {
                 CredentialReader bc = new CredentialReader();
-                paymentAccountTextBox.Text = bc.ypx(ptm).omh;
+                paymentAccountTextBox.Text = bc.GetById(ptm).Name;
             }
             else
             {

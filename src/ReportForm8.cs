@@ -228,7 +228,7 @@ public sealed class ReportForm8 : Form
             // This throws if the id text is not an integer.
             int groupId = int.Parse(groupIdComboBox.Text.ToString());
             GroupCatalog catalog = new GroupCatalog();
-            GroupItemInfo[] subGroups = catalog.GetSubGroups(groupId);
+            GroupItemInfo[] subGroups = catalog.GetGroupItems(groupId);
             // Clear both subgroup lists before refilling them so no subgroups from the previous
             // group remain.
             subGroupNameComboBox.Items.Clear();

@@ -111,19 +111,19 @@ internal sealed class ReportLauncher2
 
         System.Data.DataSet ds = new System.Data.DataSet();
         CrystalDecisions.CrystalReports.Engine.ReportClass o;
-        // sales takes precedence over detailed. UseAlternateReports swaps only the detailed and
+        // sales takes precedence over detailed. ShowQrCode swaps only the detailed and
         // standard layouts, never the sales one.
         if (sales)             o = new SalesReport();
             else if (detailed)
             {
                         o = new DetailReport();
-                        if (ConfigLoader.Options.UseAlternateReports)
+                        if (ConfigLoader.Options.ShowQrCode)
                             o = new AlternateDetailReport();
             }
             else 
             {
                         o = new ReportDocumentEcho();
-                        if (ConfigLoader.Options.UseAlternateReports)
+                        if (ConfigLoader.Options.ShowQrCode)
                             o = new AlternateStandardReport();
             }
 
@@ -283,13 +283,13 @@ internal sealed class ReportLauncher2
      else if (detailed)
         {
                         o = new DetailReport();
-                        if (ConfigLoader.Options.UseAlternateReports)
+                        if (ConfigLoader.Options.ShowQrCode)
                             o = new AlternateDetailReport();
         }
         else
         {
                         o = new ReportDocumentEcho();
-                        if (ConfigLoader.Options.UseAlternateReports)
+                        if (ConfigLoader.Options.ShowQrCode)
                             o = new AlternateStandardReport();
         }
 
@@ -463,13 +463,13 @@ internal sealed class ReportLauncher2
             else if (detailed)
                 {
                     o = new DetailReport();
-                    if (ConfigLoader.Options.UseAlternateReports)
+                    if (ConfigLoader.Options.ShowQrCode)
                         o = new AlternateDetailReport();
                 }
                 else
                 {
                     o = new ReportDocumentEcho();
-                    if (ConfigLoader.Options.UseAlternateReports)
+                    if (ConfigLoader.Options.ShowQrCode)
                         o = new AlternateStandardReport();
                 }
 
@@ -619,13 +619,13 @@ internal sealed class ReportLauncher2
     else if (detailed)
     {
                     o = new DetailReport();
-                    if (ConfigLoader.Options.UseAlternateReports)
+                    if (ConfigLoader.Options.ShowQrCode)
                         o = new AlternateDetailReport();
         }
         else
         {
                     o = new ReportDocumentEcho();
-                    if (ConfigLoader.Options.UseAlternateReports)
+                    if (ConfigLoader.Options.ShowQrCode)
                         o = new AlternateStandardReport();
         }
 

@@ -340,10 +340,10 @@ internal sealed class ReportLauncher3
         QueryStr = string.Empty;
 
         // The branch name starts the title only when the options report more than zero branches.
-        if (ConfigLoader.Options.BranchCount > 0)
+        if (ConfigLoader.Options.Orientation > 0)
         {
             ItemRepository2 CL = new ItemRepository2();
-            QueryStr = CL.GetById(BranchID).DisplayName;
+            QueryStr = CL.GetById(BranchID).Name;
             QueryStr += ResourceStrings.Lookup(507008510);
         }
 
@@ -352,8 +352,8 @@ internal sealed class ReportLauncher3
             // This looks up the chosen type's title for the report heading. A TransactionType of 0
             // uses a fixed text instead.
             AccountLookup lookup = new AccountLookup();
-            CatalogItem item = lookup.FindById(TransactionType);
-            QueryStr += item.Title;
+            CatalogItem item = lookup.GetById(TransactionType);
+            QueryStr += item.AccountName;
         }
         else
             QueryStr += ResourceStrings.Lookup(507203048);

@@ -1,5 +1,6 @@
 using System.Data;
 using CrystalDecisions.CrystalReports.Engine;
+using dorberel_express.Desktop;
 
 sealed class ReportPrinter {
 	private ReportDataCommand dataCommand = new ReportDataCommand();

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using CrystalDecisions.CrystalReports.Engine;
+using Dorberel_Pro_4._7.Reports.Receipts;
+using Dorberel_Pro_47_;
 
 /// <summary>
 /// Report queries built from stored fragments and run on one shared command. Dates always go in as
@@ -569,7 +571,7 @@ internal sealed class ReportQueries
         {
             // itemCode is resolved once, and that id goes into all three item conditions.
             PriceCalculator calculator = new PriceCalculator();
-            int itemId = calculator.GetItemId(companyId, itemCode);
+            int itemId = calculator.GetLinkedKey(companyId, itemCode);
             text6 = $"{ResourceStrings.Lookup(507189586)}{itemId}{ResourceStrings.Lookup(507009537)}";
             text7 = $"{ResourceStrings.Lookup(507189623)}{itemId}{ResourceStrings.Lookup(507009537)}";
             text8 = $"{ResourceStrings.Lookup(507189654)}{itemId}{ResourceStrings.Lookup(507009537)}";
@@ -2130,7 +2132,7 @@ internal sealed class ReportQueries
         if (itemCode != string.Empty)
         {
             PriceCalculator calculator = new PriceCalculator();
-            string text = ResourceStrings.Lookup(507240016) + calculator.GetItemId(companyId, itemCode);
+            string text = ResourceStrings.Lookup(507240016) + calculator.GetLinkedKey(companyId, itemCode);
             db.Command.Parameters.Clear();
             db.Command.CommandText = text;
             // If the call throws, text is left unchanged. TryParse then gives 0 unless that text
@@ -2226,7 +2228,7 @@ internal sealed class ReportQueries
         if (itemCode != string.Empty)
         {
             PriceCalculator calculator = new PriceCalculator();
-            string text = ResourceStrings.Lookup(507240016) + calculator.GetItemId(companyId, itemCode);
+            string text = ResourceStrings.Lookup(507240016) + calculator.GetLinkedKey(companyId, itemCode);
             db.Command.Parameters.Clear();
             db.Command.CommandText = text;
             try
@@ -2331,7 +2333,7 @@ internal sealed class ReportQueries
         text5 += ResourceStrings.Lookup(507036579);
         // The price level setting picks one fragment. The rest of this query is the same either
         // way.
-        if (AppState.Settings.UseAlternatePriceLevel)
+        if (AppState.Settings.Option31)
         {
             text5 += ResourceStrings.Lookup(507036193);
         }

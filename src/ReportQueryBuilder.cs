@@ -1,3 +1,4 @@
+using Dorberel_Pro_4._7.Reports.Receipts;
 /// <summary>
 /// Builds one report's SQL from ResourceStrings fragments and runs it through a single
 /// ReportDataCommand. Every method reuses that command, its parameters and its reader, so calls on
@@ -41,9 +42,9 @@ internal sealed class ReportQueryBuilder {
             condition = string.Concat((object)condition, (object)ResourceStrings.Lookup(507000784), (object)branchId);
         }
         if (storeId > 0) {
-            // The store clause has two forms chosen by UseBravoReport; only the non-Bravo form
+            // The store clause has two forms chosen by ShowQrCode; only the non-Bravo form
             // closes with the 507000367 fragment.
-            if (ConfigLoader.Options.UseBravoReport) condition = string.Concat((object)condition, (object)ResourceStrings.Lookup(507000779), (object)storeId); else condition = string.Concat(new object[]{condition, ResourceStrings.Lookup(507000804), storeId, ResourceStrings.Lookup(507000367)});
+            if (ConfigLoader.Options.ShowQrCode) condition = string.Concat((object)condition, (object)ResourceStrings.Lookup(507000779), (object)storeId); else condition = string.Concat(new object[]{condition, ResourceStrings.Lookup(507000804), storeId, ResourceStrings.Lookup(507000367)});
         }
         // A null code also passes the empty check and is then treated as empty text, so a code
         // filter with an empty value is still added. Single quotes are doubled before code is
@@ -122,7 +123,7 @@ internal sealed class ReportQueryBuilder {
             condition = string.Concat((object)condition, (object)ResourceStrings.Lookup(507000784), (object)branchId);
         }
         if (storeId > 0) {
-            if (ConfigLoader.Options.UseBravoReport) condition = string.Concat((object)condition, (object)ResourceStrings.Lookup(507000779), (object)storeId); else condition = string.Concat(new object[]{condition, ResourceStrings.Lookup(507000804), storeId, ResourceStrings.Lookup(507000367)});
+            if (ConfigLoader.Options.ShowQrCode) condition = string.Concat((object)condition, (object)ResourceStrings.Lookup(507000779), (object)storeId); else condition = string.Concat(new object[]{condition, ResourceStrings.Lookup(507000804), storeId, ResourceStrings.Lookup(507000367)});
         }
         if (code != string.Empty) condition = condition + ResourceStrings.Lookup(507025403) + (code ?? string.Empty).Replace("'", "''") + ResourceStrings.Lookup(507000367);
         string sql = string.Empty;
@@ -171,9 +172,9 @@ internal sealed class ReportQueryBuilder {
         this.data.Command.CommandText = sql;
         this.data.Adapter.SelectCommand = this.data.Command;
         CrystalDecisions.CrystalReports.Engine.ReportClass report;
-        // The class is picked by UseBravoReport, and each table name filled below must exist in
+        // The class is picked by ShowQrCode, and each table name filled below must exist in
         // whichever class is used.
-        if (ConfigLoader.Options.UseBravoReport) report = new ReportDocumentBravo(); else report = new AlternateReport2();
+        if (ConfigLoader.Options.ShowQrCode) report = new ReportDocumentBravo(); else report = new AlternateReport2();
         System.Data.DataSet dataSet = new System.Data.DataSet();
         // The main rows must be filled before GetReportTotals runs, because that call replaces the
         // command text and parameters.
@@ -203,11 +204,11 @@ internal sealed class ReportQueryBuilder {
         this.data.Command.Parameters.Clear();
         sql = ResourceStrings.Lookup(507000885);
         // This lookup filters by store under both report classes but by branch only without
-        // UseBravoReport. The next lookup reverses that.
+        // ShowQrCode. The next lookup reverses that.
         if (storeId > 0) {
             sql = string.Concat((object)sql, (object)ResourceStrings.Lookup(507000873), (object)storeId);
         }
-        if (branchId > 0 && !ConfigLoader.Options.UseBravoReport) {
+        if (branchId > 0 && !ConfigLoader.Options.ShowQrCode) {
             sql = string.Concat(new object[]{sql, ResourceStrings.Lookup(507000897), branchId, ResourceStrings.Lookup(507000367)});
         }
         this.data.Command.CommandText = sql;
@@ -215,7 +216,7 @@ internal sealed class ReportQueryBuilder {
         this.data.Adapter.Fill(dataSet, ResourceStrings.Lookup(507000968));
         ((CrystalDecisions.CrystalReports.Engine.ReportDocument)report).Database.Tables[ResourceStrings.Lookup(507000968)].SetDataSource(dataSet.Tables[ResourceStrings.Lookup(507000968)]);
         sql = ResourceStrings.Lookup(507001018);
-        if (storeId > 0 && !ConfigLoader.Options.UseBravoReport) {
+        if (storeId > 0 && !ConfigLoader.Options.ShowQrCode) {
             sql = string.Concat((object)sql, (object)ResourceStrings.Lookup(507000873), (object)storeId);
         }
         if (branchId > 0) {
@@ -256,7 +257,7 @@ internal sealed class ReportQueryBuilder {
             extraCondition = string.Concat((object)extraCondition, (object)ResourceStrings.Lookup(507000784), (object)branchId);
         }
         if (storeId > 0) {
-            if (ConfigLoader.Options.UseBravoReport) extraCondition = string.Concat((object)extraCondition, (object)ResourceStrings.Lookup(507000779), (object)storeId); else extraCondition = string.Concat(new object[]{extraCondition, ResourceStrings.Lookup(507000804), storeId, ResourceStrings.Lookup(507000367)});
+            if (ConfigLoader.Options.ShowQrCode) extraCondition = string.Concat((object)extraCondition, (object)ResourceStrings.Lookup(507000779), (object)storeId); else extraCondition = string.Concat(new object[]{extraCondition, ResourceStrings.Lookup(507000804), storeId, ResourceStrings.Lookup(507000367)});
         }
         if (code != string.Empty) extraCondition = extraCondition + ResourceStrings.Lookup(507025403) + (code ?? string.Empty).Replace("'", "''") + ResourceStrings.Lookup(507000367);
         string sql = ResourceStrings.Lookup(507026616);

@@ -4,6 +4,7 @@ using CrystalDecisions.CrystalReports.Engine;
 using System.Windows.Forms;
 using CrystalDecisions.Shared;
 using System.Data.SqlClient;
+using Dorberel_Pro_4._7.Reports.Receipts;
 
 internal sealed class ReportQueryBuilder2
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using Dorberel_Pro_4._7.Reports.Receipts;
 
 internal sealed class ReportQueryBuilder4
 {
@@ -703,7 +704,7 @@ internal sealed class ReportQueryBuilder4
 		}
 		if (groupId > 0)
 		{
-			if (ConfigLoader.Options.UseSimpleFilter)
+			if (ConfigLoader.Options.ShowQrCode)
 			{
 				text = text + ResourceStrings.Lookup(507000779) + groupId;
 			}
@@ -826,7 +827,7 @@ internal sealed class ReportQueryBuilder4
 		}
 		if (groupId > 0)
 		{
-			if (ConfigLoader.Options.UseSimpleFilter)
+			if (ConfigLoader.Options.ShowQrCode)
 			{
 				text = text + ResourceStrings.Lookup(507000779) + groupId;
 			}
@@ -922,7 +923,7 @@ internal sealed class ReportQueryBuilder4
 		this.dataCommand.Command.CommandText = text2;
 		this.dataCommand.Adapter.SelectCommand = this.dataCommand.Command;
 		CrystalDecisions.CrystalReports.Engine.ReportClass reportClass;
-		if (ConfigLoader.Options.UseSimpleFilter)
+		if (ConfigLoader.Options.ShowQrCode)
 		{
 			reportClass = new ReportDocumentBravo();
 		}
@@ -958,7 +959,7 @@ internal sealed class ReportQueryBuilder4
 		{
 			text2 += ResourceStrings.Lookup(507000873) + groupId;
 		}
-		if (kind > 0 && !ConfigLoader.Options.UseSimpleFilter)
+		if (kind > 0 && !ConfigLoader.Options.ShowQrCode)
 		{
 			text2 = text2 + ResourceStrings.Lookup(507000897) + kind + ResourceStrings.Lookup(507000367);
 		}
@@ -967,7 +968,7 @@ internal sealed class ReportQueryBuilder4
 		this.dataCommand.Adapter.Fill(dataSet, ResourceStrings.Lookup(507000968));
 		reportClass.Database.Tables[ResourceStrings.Lookup(507000968)].SetDataSource(dataSet.Tables[ResourceStrings.Lookup(507000968)]);
 		text2 = ResourceStrings.Lookup(507001018);
-		if (groupId > 0 && !ConfigLoader.Options.UseSimpleFilter)
+		if (groupId > 0 && !ConfigLoader.Options.ShowQrCode)
 		{
 			text2 += ResourceStrings.Lookup(507000873) + groupId;
 		}
@@ -1014,7 +1015,7 @@ internal sealed class ReportQueryBuilder4
 		}
 		if (groupId > 0)
 		{
-			if (ConfigLoader.Options.UseSimpleFilter)
+			if (ConfigLoader.Options.ShowQrCode)
 			{
 				text3 = text3 + ResourceStrings.Lookup(507000779) + groupId;
 			}

@@ -83,7 +83,7 @@ internal sealed class ReportRepository
     /// </summary>
     public void SaveEntry(BillingEntry obj, String nama)
     {
-        if (obj.EntryId == 0)
+        if (obj.Id == 0)
         {
             if (obj.EntryType == 34)
                 InsertPaymentEntry(ref obj);
@@ -97,7 +97,7 @@ internal sealed class ReportRepository
 
         // Inserts write the new id back into obj through ref, so the receipt is built for the
         // stored row rather than for id 0. nama reaches ShowReport as rptFl.
-        ShowReport(obj.EntryId, obj.EntryType, nama);
+        ShowReport(obj.Id, obj.EntryType, nama);
     }
 
     //Rekod 
@@ -141,7 +141,7 @@ internal sealed class ReportRepository
         db.Parameter.Value = pdn.CustomerId;
         db.Command.Parameters.Add(db.Parameter);
         db.NewDateParameter();
-        db.Parameter.Value = pdn.EntryDate.Date;
+        db.Parameter.Value = pdn.Date.Date;
         db.Parameter.ParameterName = ResourceStrings.Lookup(507050750);
         db.Command.Parameters.Add(db.Parameter);
         db.NewDoubleParameter();
@@ -209,7 +209,7 @@ internal sealed class ReportRepository
 
         // This must run after ExecuteNonQuery, because GetLastEntryId clears the parameters and
         // replaces the command text.
-        pdn.EntryId = GetLastEntryId();
+        pdn.Id = GetLastEntryId();
     }
 
     /// <summary>
@@ -233,7 +233,7 @@ internal sealed class ReportRepository
         db.Parameter.Value = pdn.CustomerId;
         db.Command.Parameters.Add(db.Parameter);
         db.NewDateParameter();
-        db.Parameter.Value = pdn.EntryDate.Date;
+        db.Parameter.Value = pdn.Date.Date;
         db.Parameter.ParameterName = ResourceStrings.Lookup(507050750);
         db.Command.Parameters.Add(db.Parameter);
         db.NewDoubleParameter();
@@ -276,7 +276,7 @@ internal sealed class ReportRepository
         db.Command.CommandText = str;
         db.Command.ExecuteNonQuery();
 
-        pdn.EntryId = GetLastEntryId();
+        pdn.Id = GetLastEntryId();
     }
 
     /// <summary>
@@ -293,7 +293,7 @@ internal sealed class ReportRepository
         db.Parameter.Value = pdn.EntryType;
         db.Command.Parameters.Add(db.Parameter);
         db.NewDateParameter();
-        db.Parameter.Value = pdn.EntryDate.Date;
+        db.Parameter.Value = pdn.Date.Date;
         db.Parameter.ParameterName = ResourceStrings.Lookup(507050750);
         db.Command.Parameters.Add(db.Parameter);
         db.NewDoubleParameter();
@@ -329,7 +329,7 @@ internal sealed class ReportRepository
         db.NewIntParameter();
         // EntryId selects the row to update; the customer id is rewritten from pdn as well.
         db.Parameter.ParameterName = ResourceStrings.Lookup(507232071);
-        db.Parameter.Value = pdn.EntryId;
+        db.Parameter.Value = pdn.Id;
         db.Command.Parameters.Add(db.Parameter);
 
         db.Command.CommandText = str;
@@ -342,7 +342,7 @@ internal sealed class ReportRepository
         str = ResourceStrings.Lookup(507227954);
         db.NewIntParameter();
         db.Parameter.ParameterName = ResourceStrings.Lookup(507232071);
-        db.Parameter.Value = pdn.EntryId;
+        db.Parameter.Value = pdn.Id;
         db.Command.Parameters.Add(db.Parameter);
         db.NewIntParameter();
         db.Parameter.ParameterName = ResourceStrings.Lookup(507050309);
@@ -432,8 +432,8 @@ internal sealed class ReportRepository
 
         BillingEntry pdn = new BillingEntry();
         db.Reader.Read();
-        pdn.EntryDate = DateTime.Parse(db.Reader[ResourceStrings.Lookup(507007819)].ToString());
-        pdn.EntryId = Int32.Parse(db.Reader[ResourceStrings.Lookup(507008801)].ToString());
+        pdn.Date = DateTime.Parse(db.Reader[ResourceStrings.Lookup(507007819)].ToString());
+        pdn.Id = Int32.Parse(db.Reader[ResourceStrings.Lookup(507008801)].ToString());
         pdn.CustomerId = Int32.Parse(db.Reader[ResourceStrings.Lookup(507007030)].ToString());
         pdn.EntryType = Int32.Parse(db.Reader[ResourceStrings.Lookup(507106680)].ToString());
         pdn.PaidAmount = Double.Parse(db.Reader[ResourceStrings.Lookup(507111925)].ToString());

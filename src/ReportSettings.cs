@@ -247,4 +247,136 @@ internal struct ReportSettings
     public int Count11;
 
     public int Count12;
+
+    /// <summary>
+    /// The settings below are read by the screens under these names. AppState.LoadSettings does
+    /// not fill them, so each keeps its default (false, 0 or null).
+    /// </summary>
+    public string FooterText;
+
+    public string ReceiptFooter;
+
+    public bool PrintNumberAsText;
+
+    public bool InvoiceOnlyReturns;
+
+    public bool UseDetailedPrint;
+
+    public bool PickFromInvoiceOnly;
+
+    public bool HidePrices;
+
+    public bool ShowItemId;
+
+    public bool DisableOnlineReport;
+
+    public bool UseCompactReport;
+
+    public bool RequireInvoice;
+
+    public bool AutoProcessEnabled;
+
+    public bool ShowNumberAsText;
+
+    public bool PrintInvoiceNumberText;
+
+    public bool PrintNumberOnly;
+
+    public int SaleMode;
+
+    public bool ShowIds;
+
+    public bool UseCustomerDetails;
+
+    public bool AskPayment;
+
+    public bool ShowPrices;
+
+    public bool UseAlternateCompactLayout;
+
+    public bool PrintSecondCopy;
+
+    public bool ShowFirstColumn;
+
+    public bool PrintInvoice;
+
+    public bool PrintReceipt;
+
+    public int MaxSaveMinutes;
+
+    public string UserPassword;
+
+    public string EditCode2;
+
+    public string EditCode3;
+
+    public string EditCode1;
+
+    public string EditCode4;
+
+    public string PrintCode2;
+
+    public string PrintCode3;
+
+    public string PrintCode1;
+
+    public string PrintCode4;
+
+    public string Password;
+
+    public bool RoundToBaseUnit;
+
+    public bool ShowDateColumn;
+
+    public bool ShowProductId;
+
+    public int WarehouseId;
+
+    public bool RoundToUnit;
+
+    public bool HideProfit;
+
+    public int PrinterMode;
+
+    public bool HideItemWidth;
+
+    public bool HideDiscounts;
+
+    public bool PrintBarcodeAsText;
+
+    public bool HideLineDiscounts;
+
+    public bool HideItemDiscount;
+
+    public bool UseDetailedQuery;
+
+    public bool ShowIdColumn;
+
+    public bool PrintSaleReport;
+
+    public int SaleReportLayout;
+
+    public bool UseShortHeader;
+
+    public bool UseAlternateReport;
+
+    public bool ShowBalance;
+
+    public bool CompactReceiptOnline;
+
+    public bool CapacityByName;
+
+    public bool RequireSourceInvoice;
+
+    public bool ShowItemIdColumn;
+
+    public bool FocusInvoicePickerOnLoad;
+
+    public bool AskForTableNumberInSales;
+
+    public bool AllowMandoubModifyCurrency;
+
+    public bool Unified;
+
+    public bool UseMandoubAreaNumber;
 }

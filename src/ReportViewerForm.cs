@@ -32,7 +32,7 @@ public class ReportViewerForm : Form
         reportViewer.Dock = DockStyle.Fill;
         reportViewer.ReportSource = report;
         Controls.Add(reportViewer);
-        Text = titleParts != null && titleParts.Length > 0 ? string.Join(" ", titleParts) : report.GetType().Name;
+        Text = titleParts.Length > 0 ? string.Join(" ", titleParts) : report.GetType().Name;
         WindowState = FormWindowState.Maximized;
         if (printDirect)
             Load += delegate { report.PrintToPrinter(1, false, 0, 0); };

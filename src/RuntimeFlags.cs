@@ -99,22 +99,22 @@ public static string[] Labels;
 		
     private static string[] keyPaths = new [] { ResourceStrings.Lookup(507373113), ResourceStrings.Lookup(507018376) };
 		/// <summary>
-		/// Online takes precedence over AlternateTexts. When online the result is keyPaths[1],
+		/// Online takes precedence over ShowWebsite. When online the result is keyPaths[1],
 		/// otherwise the alternate text, otherwise keyPaths[0].
 		/// </summary>
-		public static string KeyPath = ConfigLoader.Options.Online ? keyPaths[1] : ConfigLoader.Options.AlternateTexts ? ResourceStrings.Lookup(507373150) : keyPaths[0];
+		public static string KeyPath = ConfigLoader.Options.Online ? keyPaths[1] : ConfigLoader.Options.ShowWebsite ? ResourceStrings.Lookup(507373150) : keyPaths[0];
 		
-		public static string TitleText = ConfigLoader.Options.AlternateTexts ? ResourceStrings.Lookup(507373176) : ResourceStrings.Lookup(507373175);
-		public static string StatusText = ConfigLoader.Options.AlternateTexts ? ResourceStrings.Lookup(507373210) : ResourceStrings.Lookup(507373161);
-		public static string HintText = ConfigLoader.Options.AlternateTexts ? ResourceStrings.Lookup(507373222) : ResourceStrings.Lookup(507373195);
-		public static string ErrorText = ConfigLoader.Options.AlternateTexts ? ResourceStrings.Lookup(507138191) : ResourceStrings.Lookup(507018673);
+		public static string TitleText = ConfigLoader.Options.ShowWebsite ? ResourceStrings.Lookup(507373176) : ResourceStrings.Lookup(507373175);
+		public static string StatusText = ConfigLoader.Options.ShowWebsite ? ResourceStrings.Lookup(507373210) : ResourceStrings.Lookup(507373161);
+		public static string HintText = ConfigLoader.Options.ShowWebsite ? ResourceStrings.Lookup(507373222) : ResourceStrings.Lookup(507373195);
+		public static string ErrorText = ConfigLoader.Options.ShowWebsite ? ResourceStrings.Lookup(507138191) : ResourceStrings.Lookup(507018673);
 
 
 		private static bool canRetry = ConfigLoader.Options.AllowRetry;
 		private static bool canSkip = ConfigLoader.Options.AllowSkip;
 		private static bool canCancel = ConfigLoader.Options.AllowCancel;
 		private static bool canOverride = ConfigLoader.Options.AllowOverride;
-		private static bool hasItems = ConfigLoader.Options.ItemCount > 0;
+		private static bool hasItems = ConfigLoader.Options.Orientation > 0;
 		public static bool IsActive = ConfigLoader.Options.Active;
 		private static bool isLocked = ConfigLoader.Options.Locked;
 		public static string Message = string.Empty;
@@ -131,6 +131,21 @@ public static string[] Labels;
 		private static bool canExport = ConfigLoader.Options.AllowExport;
 		private static bool canImport = ConfigLoader.Options.AllowImport;
 		private static bool canRefresh = ConfigLoader.Options.AllowRefresh;
+
+		/// <summary>
+		/// Captions the screens put on their columns and labels. Nothing assigns them here, so they
+		/// stay null until set.
+		/// </summary>
+		public static string hit;
+		public static string PhoneLabel;
+		public static string LotCaption;
+		public static string PlaceHeaderText;
+		public static string NoteCaption;
+		public static string OptionText;
+		public static string DescriptionText;
+		public static string PrintedText;
+		public static string lblHUps;
+		public static string NetAmountTitle;
 
 		public static string[] ColumnNames = new [] { ResourceStrings.Lookup(507238727), ResourceStrings.Lookup(507238772), ResourceStrings.Lookup(507238767), ResourceStrings.Lookup(507238814), ResourceStrings.Lookup(507238799), ResourceStrings.Lookup(507238816), ResourceStrings.Lookup(507238863) };
 		/// <summary>
@@ -273,6 +288,15 @@ public static string[] Labels;
 		public static bool IsOnline()
 		{
 			return ConfigLoader.Options.Online;
+		}
+
+		/// <summary>
+		/// True when names are listed by their local (Arabic) form rather than the English one.
+		/// Read live from Options.
+		/// </summary>
+		public static bool hkd()
+		{
+			return ConfigLoader.Options.IsArabic;
 		}
 
 		public static bool IsReadOnly()

@@ -119,7 +119,7 @@ public sealed partial class SaleEntryForm : Form
     private void LoadGroups()
     {
         GroupRepository groups = new GroupRepository();
-        GroupInfo[] all = groups.GetAll();
+        GroupInfo[] all = groups.GetGroups();
         foreach (GroupInfo group in all)
         {
             cbGroup.Items.Add(group.Name);

@@ -34,4 +34,12 @@ public struct SaleRecord
     public double Total;
 
     public string Note;
+
+    public int CreditItemId;
+
+    public int CreditAccountId;
+
+    public int DebitAccountId;
+
+    public int DebitItemId;
 }

@@ -96,14 +96,14 @@ internal sealed class SaleRepository
 	}
 
 	/// <summary>
-	/// A qvt of 0 marks a new voucher, which is inserted. Any other value updates that voucher in
+	/// An Id of 0 marks a new voucher, which is inserted. Any other value updates that voucher in
 	/// place. In both cases the receipt is printed afterwards, and the stored id is returned.
 	/// </summary>
 	public int SaveSale(SaleHeader sale, LineItem[] items, int option)
 	{
 		if (sale.Id == 0)
 		{
-			// InsertSale takes the header by ref so that qvt carries the new id. UpdateRecordOwner
+			// InsertSale takes the header by ref so that Id carries the new id. UpdateRecordOwner
 			// below must see that id, not 0.
 			InsertSale(ref sale, items);
 			RecordDataGateway ownerGateway = new RecordDataGateway();
@@ -212,12 +212,12 @@ internal sealed class SaleRepository
 		{
 			string query;
 
-			// Only items with bxi set get a unit id from PriceCalculator; all others store unit_ID
-			// 0. LoadItems reverses this by treating a non-zero unit_ID as bxi = true.
+			// Only items with IsActive set get a unit id from PriceCalculator; all others store unit_ID
+			// 0. LoadItems reverses this by treating a non-zero unit_ID as IsActive = true.
 			if (item.IsActive)
 			{
 				PriceCalculator calculator = new PriceCalculator();
-				unitId = calculator.ytz(item.ProductId, item.Name);
+				unitId = calculator.GetLinkedKey(item.ProductId, item.Name);
 			}
 			else
 			{
@@ -532,7 +532,7 @@ internal sealed class SaleRepository
 			items[index].RetailPrice = double.Parse(db.myr["item_total"].ToString());
 			items[index].Weight = double.Parse(db.myr[ResourceStrings.Lookup(507016838)].ToString());
 
-			// A unit_ID of 0 means no unit. notes is read into bxj only when a unit is present.
+			// A unit_ID of 0 means no unit. notes is read into Name only when a unit is present.
 			if (items[index].TaxId != 0)
 			{
 				items[index].IsActive = true;

@@ -1071,7 +1071,7 @@ class SaleRepository2  //sales invoice module
         string[,] j = new string[i.Length, 4];
         Converter k = new Converter();
         int l = 0;
-        while (l < i.Length) { j[l, 0] = k.wbv(i[l].ProductId).ToString(); j[l, 1] = i[l].Barcode; j[l, 2] = i[l].Cost.ToString(); j[l, 3] = i[l].Sku.ToString(); l++; }
+        while (l < i.Length) { j[l, 0] = k.GetPageText(i[l].ProductId).ToString(); j[l, 1] = i[l].Barcode; j[l, 2] = i[l].Cost.ToString(); j[l, 3] = i[l].Sku.ToString(); l++; }
         return j;
     }
     #endregion

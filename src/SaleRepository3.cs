@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Threading;
+using dorberel_express.Desktop;
 
 class SaleRepository3
 {
@@ -150,7 +151,7 @@ class SaleRepository3
         // A SaleNumber of 0 marks a sale that has not been stored yet. Any other value is treated
         // as an update. fInfo is passed by ref so the SaleId and SaleNumber set there are the ones
         // used below.
-        if (fInfo.SaleNumber==0)
+        if (fInfo.Number==0)
         {
             InsertSale(ref fInfo, items);
             retype = true;
@@ -162,15 +163,15 @@ class SaleRepository3
         // Mode 4 hands the sale to BookingSaver instead of showing a report. Its first argument is
         // true only for a newly inserted sale with CustomerCode 0.
         if(sm!=4)
-        ShowReport (fInfo.SaleId ,fInfo.CustomerCode ,sm);
+        ShowReport (fInfo.OrderId ,fInfo.CustomerCode ,sm);
         else
         {
             BookingSaver saver = new BookingSaver();
-            saver.Save(fInfo.CustomerCode == 0 && retype, fInfo, items);
+            saver.PrintInvoice(fInfo.CustomerCode == 0 && retype, fInfo, items);
         }
         // After an insert this may differ from the number taken at first, because EnsureCounter
         // can move it. For sale type 27 it equals the SaleId.
-        return fInfo.SaleNumber;
+        return fInfo.Number;
     }
     public int GetNumberById(int seliD)
     {
@@ -225,11 +226,11 @@ class SaleRepository3
         // SaleId.
         if (fInfo.SaleType != 27)
         {
-            fInfo.SaleNumber = NextNumber();
+            fInfo.Number = NextNumber();
         }
         else
         {
-            fInfo.SaleNumber = 0;
+            fInfo.Number = 0;
         }
         dbcon.cmd.Parameters.Clear();
         string cmd_text = ResourceStrings.Lookup(507364024);
@@ -240,7 +241,7 @@ class SaleRepository3
         dbcon.cmd.Parameters.Add(dbcon.para);
         dbcon.CreateParameter();
         dbcon.para.ParameterName = ResourceStrings.Lookup(507104335);
-        dbcon.para.Value = fInfo.SaleNumber;
+        dbcon.para.Value = fInfo.Number;
         dbcon.cmd.Parameters.Add(dbcon.para);
         dbcon.CreateParameter();
         dbcon.para.ParameterName = ResourceStrings.Lookup(507076029);
@@ -248,7 +249,7 @@ class SaleRepository3
         dbcon.cmd.Parameters.Add(dbcon.para);
         dbcon.CreateDateParameter();
         // .Date drops the time of day before storing.
-        dbcon.para.Value = fInfo.SaleDate.Date;
+        dbcon.para.Value = fInfo.OrderDate.Date;
         dbcon.para.ParameterName = ResourceStrings.Lookup(507050750);
         dbcon.cmd.Parameters.Add(dbcon.para);
         dbcon.CreateDoubleParameter();
@@ -309,9 +310,9 @@ class SaleRepository3
         dbcon.cmd.Parameters.Add(dbcon.para);
         dbcon.CreateTextParameter();
         // A null note is replaced with an empty string so the text parameter never receives null.
-        if (string.IsNullOrEmpty(fInfo.Notes))
-            fInfo.Notes = string.Empty;
-        dbcon.para.Value = fInfo.Notes;
+        if (string.IsNullOrEmpty(fInfo.Note))
+            fInfo.Note = string.Empty;
+        dbcon.para.Value = fInfo.Note;
         dbcon.para.ParameterName = ResourceStrings.Lookup(507050279);
         dbcon.cmd.Parameters.Add(dbcon.para);
         dbcon.CreateParameter();
@@ -330,19 +331,19 @@ class SaleRepository3
         dbcon.cmd.ExecuteNonQuery();
         // Must run after the insert executes: the new SaleId is read back by the current entry id,
         // not returned by the insert itself.
-        fInfo.SaleId = ReadSequenceForUser();
+        fInfo.OrderId = ReadSequenceForUser();
         // Sale type 27 takes no counter number. Its SaleNumber becomes its SaleId. Every other
         // type gets NextNumber first and then EnsureCounter, which moves it past any number
         // already in use.
         if (fInfo.SaleType != 27)
         {
-            fInfo.SaleNumber = EnsureCounter(fInfo.SaleId, fInfo.SaleNumber);
+            fInfo.Number = EnsureCounter(fInfo.OrderId, fInfo.Number);
         }
         else
         {
-            fInfo.SaleNumber = fInfo.SaleId;
+            fInfo.Number = fInfo.OrderId;
         }
-        InsertSaleLines(fInfo.SaleId, items);
+        InsertSaleLines(fInfo.OrderId, items);
     }
     public void InsertSaleLines(int miID, LineItem[] items)
     {
@@ -359,7 +360,7 @@ class SaleRepository3
             if (Item.HasOtherRevenue)
             {
                 PriceCalculator Cost = new PriceCalculator();
-                OtherCost = Cost.SaveOtherRevenue(Item.ItemId, Item.OtherRevenueNote);
+                OtherCost = Cost.GetOrCreateKey(Item.ProductId, Item.OtherRevenueNote);
             }
             else
                 OtherCost = 0;
@@ -372,7 +373,7 @@ class SaleRepository3
             dbcon.cmd.Parameters.Add(dbcon.para);
             dbcon.CreateParameter();
             dbcon.para.ParameterName = ResourceStrings.Lookup(507050024);
-            dbcon.para.Value = Item.ItemId;
+            dbcon.para.Value = Item.ProductId;
             dbcon.cmd.Parameters.Add(dbcon.para);
             dbcon.CreateParameter();
             dbcon.para.ParameterName = ResourceStrings.Lookup(507075751);
@@ -441,9 +442,9 @@ class SaleRepository3
         // For sale type 27 the number is cleared to 0. For other types SaleId is looked up from
         // SaleNumber with retries, and that lookup yields 0 if nothing is found after them.
         if (fInfo.SaleType == 27)
-            fInfo.SaleNumber = 0;
+            fInfo.Number = 0;
         else
-            fInfo.SaleId = GetNumberWithRetry(fInfo.SaleNumber);
+            fInfo.OrderId = GetNumberWithRetry(fInfo.Number);
         dbcon.cmd.Parameters.Clear();
         string cmd_text = ResourceStrings.Lookup(507367142);
         cmd_text += ResourceStrings.Lookup(507366779);
@@ -454,14 +455,14 @@ class SaleRepository3
         dbcon.cmd.Parameters.Add(dbcon.para);
         dbcon.CreateParameter();
         dbcon.para.ParameterName = ResourceStrings.Lookup(507104335);
-        dbcon.para.Value = fInfo.SaleNumber;
+        dbcon.para.Value = fInfo.Number;
         dbcon.cmd.Parameters.Add(dbcon.para);
         dbcon.CreateParameter();
         dbcon.para.ParameterName = ResourceStrings.Lookup(507076029);
         dbcon.para.Value = fInfo.SaleType;
         dbcon.cmd.Parameters.Add(dbcon.para);
         dbcon.CreateDateParameter();
-        dbcon.para.Value = fInfo.SaleDate.Date;
+        dbcon.para.Value = fInfo.OrderDate.Date;
         dbcon.para.ParameterName = ResourceStrings.Lookup(507050750);
         dbcon.cmd.Parameters.Add(dbcon.para);
         dbcon.CreateDoubleParameter();
@@ -511,9 +512,9 @@ class SaleRepository3
         dbcon.para.ParameterName = ResourceStrings.Lookup(507077651);
         dbcon.cmd.Parameters.Add(dbcon.para);
         dbcon.CreateTextParameter();
-        if (string.IsNullOrEmpty(fInfo.Notes))
-            fInfo.Notes = string.Empty;
-        dbcon.para.Value = fInfo.Notes;
+        if (string.IsNullOrEmpty(fInfo.Note))
+            fInfo.Note = string.Empty;
+        dbcon.para.Value = fInfo.Note;
         dbcon.para.ParameterName = ResourceStrings.Lookup(507050279);
         dbcon.cmd.Parameters.Add(dbcon.para);
         dbcon.CreateParameter();
@@ -530,7 +531,7 @@ class SaleRepository3
         dbcon.cmd.Parameters.Add(dbcon.para);
         dbcon.CreateParameter();
         dbcon.para.ParameterName = ResourceStrings.Lookup(507038675);
-        dbcon.para.Value = fInfo.SaleId;
+        dbcon.para.Value = fInfo.OrderId;
         dbcon.cmd.Parameters.Add(dbcon.para);
         dbcon.cmd.CommandText = cmd_text;
         // The header is updated first. Then a second command stamps the sale with the current mode
@@ -540,7 +541,7 @@ class SaleRepository3
         cmd_text = ResourceStrings.Lookup(507075429);
         dbcon.CreateParameter();
         dbcon.para.ParameterName = ResourceStrings.Lookup(507038675);
-        dbcon.para.Value = fInfo.SaleId;
+        dbcon.para.Value = fInfo.OrderId;
         dbcon.cmd.Parameters.Add(dbcon.para);
         dbcon.CreateParameter();
         dbcon.para.ParameterName = ResourceStrings.Lookup(507050309);
@@ -552,7 +553,7 @@ class SaleRepository3
         dbcon.cmd.Parameters.Add(dbcon.para);
         dbcon.cmd.CommandText = cmd_text;
         dbcon.cmd.ExecuteNonQuery();
-        ReplaceSaleLines(fInfo.SaleId, items);
+        ReplaceSaleLines(fInfo.OrderId, items);
     }
     /// <summary>
     /// Delete comes first so that only the new lines remain afterwards. CancelSale calls the same
@@ -636,16 +637,16 @@ class SaleRepository3
         // DBNull column becomes an empty string and makes Parse throw FormatException. DateTime
         // and double parsing use the current culture.
         dbcon.reader.Read();
-        Fac.SaleId = int.Parse(dbcon.reader[ResourceStrings.Lookup(506993176)].ToString());
-        Fac.SaleDate = DateTime.Parse(dbcon.reader[ResourceStrings.Lookup(507007819)].ToString());
+        Fac.OrderId = int.Parse(dbcon.reader[ResourceStrings.Lookup(506993176)].ToString());
+        Fac.OrderDate = DateTime.Parse(dbcon.reader[ResourceStrings.Lookup(507007819)].ToString());
         Fac.CreatedAt = DateTime.Parse(dbcon.reader[ResourceStrings.Lookup(507114565)].ToString());
-        Fac.SaleNumber = int.Parse(dbcon.reader[ResourceStrings.Lookup(507114613)].ToString());
+        Fac.Number = int.Parse(dbcon.reader[ResourceStrings.Lookup(507114613)].ToString());
         Fac.SaleType = int.Parse(dbcon.reader[ResourceStrings.Lookup(507106680)].ToString());
         Fac.CustomerCode = int.Parse(dbcon.reader[ResourceStrings.Lookup(507038224)].ToString());
         Fac.ContractNumber = int.Parse(dbcon.reader[ResourceStrings.Lookup(507007030)].ToString());
         Fac.BranchId = int.Parse(dbcon.reader[ResourceStrings.Lookup(507038209)].ToString());
         Fac.PaymentType = dbcon.reader[ResourceStrings.Lookup(507007886)].ToString();
-        Fac.Notes = dbcon.reader[ResourceStrings.Lookup(506987806)].ToString();
+        Fac.Note = dbcon.reader[ResourceStrings.Lookup(506987806)].ToString();
         Fac.ChequeNumber = int.Parse(dbcon.reader[ResourceStrings.Lookup(506987825)].ToString());
         Fac.NetPaid = double.Parse(dbcon.reader[ResourceStrings.Lookup(507038243)].ToString());
         Fac.Discount = double.Parse(dbcon.reader[ResourceStrings.Lookup(507038289)].ToString());
@@ -658,7 +659,7 @@ class SaleRepository3
         // The out value is only assigned once every column has parsed. Any parse failure
         // propagates before this line.
         fInfo = Fac;
-        return LoadSaleLines(Fac.SaleId);
+        return LoadSaleLines(Fac.OrderId);
     }
     public LineItem[] LoadSaleLines(int id)
     {
@@ -686,7 +687,7 @@ class SaleRepository3
             // be null and the first assignment would throw.
             Array.Resize(ref items, items.Length + 1);
             int sel = items.Length - 1;
-            items[sel].ItemId = int.Parse(dbcon.reader[ResourceStrings.Lookup(506987535)].ToString());
+            items[sel].ProductId = int.Parse(dbcon.reader[ResourceStrings.Lookup(506987535)].ToString());
             // This flag must match the branch on line 589. Reading a column the query did not
             // select throws IndexOutOfRangeException.
             if (ConfigLoader.Options.ShowArticleId)
@@ -807,7 +808,7 @@ class SaleRepository3
         {
             Array.Resize(ref items, items.Length + 1);
             int sel = items.Length - 1;
-            items[sel].ItemId = int.Parse(dbcon.reader[ResourceStrings.Lookup(506987535)].ToString());
+            items[sel].ProductId = int.Parse(dbcon.reader[ResourceStrings.Lookup(506987535)].ToString());
             items[sel].OtherRevenueId = int.Parse(dbcon.reader[ResourceStrings.Lookup(506987598)].ToString());
             if (items[sel].OtherRevenueId != 0)
             {
@@ -855,7 +856,7 @@ class SaleRepository3
         {
             Array.Resize(ref items, items.Length + 1);
             int sel = items.Length - 1;
-            items[sel].ItemId = int.Parse(dbcon.reader[ResourceStrings.Lookup(506987535)].ToString());
+            items[sel].ProductId = int.Parse(dbcon.reader[ResourceStrings.Lookup(506987535)].ToString());
             items[sel].OtherRevenueId = int.Parse(dbcon.reader[ResourceStrings.Lookup(506987598)].ToString());
             if (items[sel].OtherRevenueId != 0)
             {
@@ -885,7 +886,7 @@ class SaleRepository3
         else
         {
             string cmd_text = ResourceStrings.Lookup(507044374);
-            if (AppState.Settings.ShowSubject)
+            if (AppState.Settings.Option09)
                 cmd_text += ResourceStrings.Lookup(507044360);
             cmd_text += ResourceStrings.Lookup(507069527);
             cmd_text += ResourceStrings.Lookup(507376475);
@@ -904,7 +905,7 @@ class SaleRepository3
                 // The detailed layout replaces the header query built above. It also fills an
                 // extra items table before the shared header fill.
                 cmd_text = ResourceStrings.Lookup(507369507);
-                if (AppState.Settings.ShowSubject)
+                if (AppState.Settings.Option09)
                     cmd_text += ResourceStrings.Lookup(507044360);
                 cmd_text += ResourceStrings.Lookup(507069527);
                 cmd_text += ResourceStrings.Lookup(507376243);
@@ -945,9 +946,9 @@ class SaleRepository3
                 }
                 else if ((RuntimeFlags.IsOnline() && !AppState.Settings.UseCustomerDetails) || !RuntimeFlags.IsOffline())
                 {
-                    if (AppState.Settings.ShowSubject)
+                    if (AppState.Settings.Option09)
                         ri = new ReportDocumentFour2();
-                    else if (ConfigLoader.Options.UseSlipReport)
+                    else if (ConfigLoader.Options.ShowSignature)
                         ri = new ReportDocumentSeven();
                     else
                     {
@@ -958,7 +959,7 @@ class SaleRepository3
                         {
                             ri = new CompactReport2();
                             cmd_text = ResourceStrings.Lookup(507044374);
-                            if (AppState.Settings.ShowSubject)
+                            if (AppState.Settings.Option09)
                                 cmd_text += ResourceStrings.Lookup(507044360);
                             cmd_text += ResourceStrings.Lookup(507375906);
                             cmd_text += ResourceStrings.Lookup(507376114);
@@ -972,11 +973,11 @@ class SaleRepository3
                         }
                     }
                 }
-                else if (!AppState.Settings.UseAlternateReport && !AppState.Settings.ShowSubject)
+                else if (!AppState.Settings.UseAlternateReport && !AppState.Settings.Option09)
                     ri = new ReportDocumentOne2();
                 else
                 {
-                    if (AppState.Settings.ShowSubject)
+                    if (AppState.Settings.Option09)
                         ri = new ReportDocumentFour();
                     else
                         ri = new ReportDocumentTwo2();
@@ -997,7 +998,7 @@ class SaleRepository3
             if (bal != 0 && AppState.Settings.ShowBalance)
             {
                 TotalsCalculator y2 = new TotalsCalculator();
-                y2.Calculate(bal, v, out tas, out beda);
+                y2.CalculateBalance(bal, v, out tas, out beda);
                 v1 = tas.ToString();
                 v2 = beda.ToString();
             }
@@ -1063,7 +1064,7 @@ class SaleRepository3
             ri = new ReportDocumentThree6();
         DataSet ds = new DataSet();
         string cmd_text = ResourceStrings.Lookup(507044374);
-        if (AppState.Settings.ShowSubject)
+        if (AppState.Settings.Option09)
             cmd_text += ResourceStrings.Lookup(507044360);
         cmd_text += ResourceStrings.Lookup(507069527);
         cmd_text += ResourceStrings.Lookup(507069681);
@@ -1074,7 +1075,7 @@ class SaleRepository3
         if (AppState.Settings.UseShortHeader)
         {
             cmd_text = ResourceStrings.Lookup(507044374);
-            if (AppState.Settings.ShowSubject)
+            if (AppState.Settings.Option09)
                 cmd_text += ResourceStrings.Lookup(507044360);
             cmd_text += ResourceStrings.Lookup(507379118);
             cmd_text += ResourceStrings.Lookup(507069681);
@@ -1088,7 +1089,7 @@ class SaleRepository3
         {
             ri = new NineteenSectionReport();
             cmd_text = ResourceStrings.Lookup(507369507);
-            if (AppState.Settings.ShowSubject)
+            if (AppState.Settings.Option09)
                 cmd_text += ResourceStrings.Lookup(507044360);
             cmd_text += ResourceStrings.Lookup(507069527);
             cmd_text += ResourceStrings.Lookup(507376243);

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using CrystalDecisions.CrystalReports.Engine;
+using dorberel_express.Desktop;
 
 /// <summary>
 /// Saves, voids and loads sales invoices and their lines, and previews receipts. All work runs
@@ -108,7 +109,7 @@ internal sealed class SaleStore
     /// </summary>
     public int SaveSale(HeaderRecord invoice, LineItem[] items, int action)
     {
-        if (invoice.invoiceNo == 0)
+        if (invoice.Number == 0)
         {
             // The header is passed by ref so the ID and number assigned during the save reach the
             // return value and the print step.
@@ -123,11 +124,11 @@ internal sealed class SaleStore
         if (ConfigLoader.Options.isPrintAfterSave || action == 4)
         {
             BookingSaver frmPrint = new BookingSaver();
-            frmPrint.printInvoice(false, invoice, items);
+            frmPrint.PrintInvoice(false, invoice, items);
         }
         else
-            if (action != 0) PrintReceipt(invoice.invoiceID, invoice.customerID);
-        return invoice.invoiceNo;
+            if (action != 0) PrintReceipt(invoice.OrderId, invoice.CustomerId);
+        return invoice.Number;
     }
 
     /// <summary>
@@ -167,10 +168,10 @@ internal sealed class SaleStore
     {
         // Status 29 inserts with number 0. Every other status draws the next sequence value, which
         // is checked for collisions after the insert.
-        if (invoice.invoiceStatus != 29)
-            invoice.invoiceNo = NextSequence();
+        if (invoice.Status != 29)
+            invoice.Number = NextSequence();
         else
-            invoice.invoiceNo = 0;
+            invoice.Number = 0;
         dbe.cmd.Parameters.Clear();
         string sqlQuery = ResourceStrings.Lookup(507326826);
         // The current level and session ID are placed into the statement text, not bound as
@@ -179,11 +180,11 @@ internal sealed class SaleStore
                   + ResourceStrings.Lookup(506989385) + SessionLog.GetCurrentId() + ResourceStrings.Lookup(507000367);
         dbe.ParamInit();
         dbe.param.ParameterName = ResourceStrings.Lookup(507039058);
-        dbe.param.Value = invoice.customerID;
+        dbe.param.Value = invoice.CustomerId;
         dbe.cmd.Parameters.Add(dbe.param);
         dbe.ParamInit();
         dbe.param.ParameterName = ResourceStrings.Lookup(507327229);
-        dbe.param.Value = invoice.invoiceNo;
+        dbe.param.Value = invoice.Number;
         dbe.cmd.Parameters.Add(dbe.param);
         dbe.ParamInit();
         dbe.param.ParameterName = ResourceStrings.Lookup(507340437);
@@ -191,24 +192,24 @@ internal sealed class SaleStore
         dbe.cmd.Parameters.Add(dbe.param);
         dbe.ParamInit();
         dbe.param.ParameterName = ResourceStrings.Lookup(507076029);
-        dbe.param.Value = invoice.invoiceStatus;
+        dbe.param.Value = invoice.Status;
         dbe.cmd.Parameters.Add(dbe.param);
         dbe.ParamInitDate();
         dbe.param.ParameterName = ResourceStrings.Lookup(507050750);
         // Only the date part is stored. The time of day is dropped here and in saveOldInvoice.
-        dbe.param.Value = invoice.invoiceDate.Date;
+        dbe.param.Value = invoice.OrderDate.Date;
         dbe.cmd.Parameters.Add(dbe.param);
         dbe.ParamInitDouble();
         dbe.param.ParameterName = ResourceStrings.Lookup(507050723);
-        dbe.param.Value = invoice.invoiceDiscount;
+        dbe.param.Value = invoice.Discount;
         dbe.cmd.Parameters.Add(dbe.param);
         dbe.ParamInitDouble();
         dbe.param.ParameterName = ResourceStrings.Lookup(507050270);
-        dbe.param.Value = invoice.netTotal;
+        dbe.param.Value = invoice.NetTotal;
         dbe.cmd.Parameters.Add(dbe.param);
         dbe.ParamInitDouble();
         dbe.param.ParameterName = ResourceStrings.Lookup(507076000);
-        dbe.param.Value = invoice.paidAmount;
+        dbe.param.Value = invoice.Paid;
         dbe.cmd.Parameters.Add(dbe.param);
         dbe.ParamInitDouble();
         dbe.param.ParameterName = ResourceStrings.Lookup(507050243);
@@ -216,7 +217,7 @@ internal sealed class SaleStore
         // both are written as 0.
         if (invoice.isLogIn)
         {
-            dbe.param.Value = invoice.paidAmount;
+            dbe.param.Value = invoice.Paid;
         }
         else
         {
@@ -225,7 +226,7 @@ internal sealed class SaleStore
         dbe.cmd.Parameters.Add(dbe.param);
         dbe.ParamInit();
         dbe.param.ParameterName = ResourceStrings.Lookup(507050292);
-        dbe.param.Value = invoice.branchID;
+        dbe.param.Value = invoice.BranchId;
         dbe.cmd.Parameters.Add(dbe.param);
         dbe.ParamInitString();
         dbe.param.ParameterName = ResourceStrings.Lookup(506998615);
@@ -239,7 +240,7 @@ internal sealed class SaleStore
         dbe.param.ParameterName = ResourceStrings.Lookup(507114337);
         if (invoice.isLogIn)
         {
-            dbe.param.Value = invoice.referenceId;
+            dbe.param.Value = invoice.ReferenceId;
         }
         else
         {
@@ -254,14 +255,14 @@ internal sealed class SaleStore
         dbe.cmd.ExecuteNonQuery();
         // The new ID is read back only after the insert has run, so this call must stay after
         // ExecuteNonQuery. It returns 0 if the scalar text does not parse.
-        invoice.invoiceID = calculateUserInvoicesNums();
+        invoice.OrderId = calculateUserInvoicesNums();
         // Status 29 never takes a sequence number. Its invoice number becomes its own ID, so later
         // lookups by number still find it.
-        if (invoice.invoiceStatus != 29)
-            invoice.invoiceNo = calculateCheckedOrderNum(invoice.invoiceID, invoice.invoiceNo);
+        if (invoice.Status != 29)
+            invoice.Number = calculateCheckedOrderNum(invoice.OrderId, invoice.Number);
         else
-            invoice.invoiceNo = invoice.invoiceID;
-        saveItems(invoice.invoiceID, items, invoice.invoiceMode);
+            invoice.Number = invoice.OrderId;
+        saveItems(invoice.OrderId, items, invoice.invoiceMode);
     }
 
     /// <summary>
@@ -281,9 +282,9 @@ internal sealed class SaleStore
             {
                 PriceCalculator clsI = new PriceCalculator();
                 if (invoiceMode == 0 && !AppState.Settings.CapacityByName)
-                    itemUnitCapV = clsI.getItemUnitCapacity(item.itemID, item.itemUnitName);
+                    itemUnitCapV = clsI.GetLinkedKey(item.ProductId, item.UnitName);
                 else
-                    itemUnitCapV = clsI.getItemUnitCapacityByName(item.itemID, item.itemUnitName);
+                    itemUnitCapV = clsI.GetOrCreateKey(item.ProductId, item.UnitName);
             }
             else
                 itemUnitCapV = 0;
@@ -295,7 +296,7 @@ internal sealed class SaleStore
             dbe.cmd.Parameters.Add(dbe.param);
             dbe.ParamInit();
             dbe.param.ParameterName = ResourceStrings.Lookup(507050024);
-            dbe.param.Value = item.itemID;
+            dbe.param.Value = item.ProductId;
             dbe.cmd.Parameters.Add(dbe.param);
             dbe.ParamInit();
             dbe.param.ParameterName = ResourceStrings.Lookup(507075751);
@@ -303,19 +304,19 @@ internal sealed class SaleStore
             dbe.cmd.Parameters.Add(dbe.param);
             dbe.ParamInitDouble();
             dbe.param.ParameterName = ResourceStrings.Lookup(507346803);
-            dbe.param.Value = item.itemQty;
+            dbe.param.Value = item.Quantity;
             dbe.cmd.Parameters.Add(dbe.param);
             dbe.ParamInit();
             dbe.param.ParameterName = ResourceStrings.Lookup(507050102);
-            dbe.param.Value = item.storeID;
+            dbe.param.Value = item.StoreId;
             dbe.cmd.Parameters.Add(dbe.param);
             dbe.ParamInitDouble();
             dbe.param.ParameterName = ResourceStrings.Lookup(507050104);
-            dbe.param.Value = item.itemPrice;
+            dbe.param.Value = item.Price;
             dbe.cmd.Parameters.Add(dbe.param);
             dbe.ParamInitDouble();
             dbe.param.ParameterName = ResourceStrings.Lookup(507050093);
-            dbe.param.Value = item.itemDiscount;
+            dbe.param.Value = item.Discount;
             dbe.cmd.Parameters.Add(dbe.param);
             dbe.ParamInitDouble();
             dbe.param.ParameterName = ResourceStrings.Lookup(507050141);
@@ -338,19 +339,19 @@ internal sealed class SaleStore
     {
         // For status 29 the number equals the ID, so the caller's invoiceID is kept. Other
         // statuses resolve the ID from the number, with retries.
-        if (invoice.invoiceStatus != 29)
-            invoice.invoiceID = ReadCountWithRetry(invoice.invoiceNo);
+        if (invoice.Status != 29)
+            invoice.OrderId = ReadCountWithRetry(invoice.Number);
         dbe.cmd.Parameters.Clear();
         string sqlQuery = ResourceStrings.Lookup(507330447);
         sqlQuery += ResourceStrings.Lookup(507330048);
 
         dbe.ParamInit();
         dbe.param.ParameterName = ResourceStrings.Lookup(507045789);
-        dbe.param.Value = invoice.customerID;
+        dbe.param.Value = invoice.CustomerId;
         dbe.cmd.Parameters.Add(dbe.param);
         dbe.ParamInitDate();
         dbe.param.ParameterName = ResourceStrings.Lookup(507050750);
-        dbe.param.Value = invoice.invoiceDate.Date;
+        dbe.param.Value = invoice.OrderDate.Date;
         dbe.cmd.Parameters.Add(dbe.param);
         dbe.ParamInit();
         dbe.param.ParameterName = ResourceStrings.Lookup(507340437);
@@ -358,21 +359,21 @@ internal sealed class SaleStore
         dbe.cmd.Parameters.Add(dbe.param);
         dbe.ParamInitDouble();
         dbe.param.ParameterName = ResourceStrings.Lookup(507050723);
-        dbe.param.Value = invoice.invoiceDiscount;
+        dbe.param.Value = invoice.Discount;
         dbe.cmd.Parameters.Add(dbe.param);
         dbe.ParamInitDouble();
         dbe.param.ParameterName = ResourceStrings.Lookup(507050270);
-        dbe.param.Value = invoice.netTotal;
+        dbe.param.Value = invoice.NetTotal;
         dbe.cmd.Parameters.Add(dbe.param);
         dbe.ParamInitDouble();
         dbe.param.ParameterName = ResourceStrings.Lookup(507076000);
-        dbe.param.Value = invoice.paidAmount;
+        dbe.param.Value = invoice.Paid;
         dbe.cmd.Parameters.Add(dbe.param);
         dbe.ParamInitDouble();
         dbe.param.ParameterName = ResourceStrings.Lookup(507050243);
         if (invoice.isLogIn)
         {
-            dbe.param.Value = invoice.paidAmount;
+            dbe.param.Value = invoice.Paid;
         }
         else
         {
@@ -381,7 +382,7 @@ internal sealed class SaleStore
         dbe.cmd.Parameters.Add(dbe.param);
         dbe.ParamInit();
         dbe.param.ParameterName = ResourceStrings.Lookup(507050292);
-        dbe.param.Value = invoice.branchID;
+        dbe.param.Value = invoice.BranchId;
         dbe.cmd.Parameters.Add(dbe.param);
         dbe.ParamInitString();
         dbe.param.ParameterName = ResourceStrings.Lookup(506998615);
@@ -391,7 +392,7 @@ internal sealed class SaleStore
         dbe.param.ParameterName = ResourceStrings.Lookup(507114337);
         if (invoice.isLogIn)
         {
-            dbe.param.Value = invoice.referenceId;
+            dbe.param.Value = invoice.ReferenceId;
         }
         else
         {
@@ -400,7 +401,7 @@ internal sealed class SaleStore
         dbe.cmd.Parameters.Add(dbe.param);
         dbe.ParamInit();
         dbe.param.ParameterName = ResourceStrings.Lookup(507038675);
-        dbe.param.Value = invoice.invoiceID;
+        dbe.param.Value = invoice.OrderId;
         dbe.cmd.Parameters.Add(dbe.param);
         dbe.cmd.CommandText = sqlQuery;
         dbe.cmd.ExecuteNonQuery();
@@ -409,7 +410,7 @@ internal sealed class SaleStore
         sqlQuery = ResourceStrings.Lookup(507075429);
         dbe.ParamInit();
         dbe.param.ParameterName = ResourceStrings.Lookup(507038675);
-        dbe.param.Value = invoice.invoiceID;
+        dbe.param.Value = invoice.OrderId;
         dbe.cmd.Parameters.Add(dbe.param);
         dbe.ParamInit();
         dbe.param.ParameterName = ResourceStrings.Lookup(507050309);
@@ -423,7 +424,7 @@ internal sealed class SaleStore
         dbe.cmd.ExecuteNonQuery();
         // The lines are not merged. All stored lines for the ID are deleted and the given array is
         // written again, so an empty array leaves the invoice with no lines.
-        replaceItems(invoice.invoiceID, items, invoice.invoiceMode);
+        replaceItems(invoice.OrderId, items, invoice.invoiceMode);
     }
 
     /// <summary>
@@ -520,25 +521,25 @@ internal sealed class SaleStore
         dbe.dr.Read();
         // Each field is parsed from its text. A DBNull column gives an empty string, which
         // int.Parse, double.Parse and bool.Parse reject with a FormatException.
-        tempInvoice.invoiceID = int.Parse(dbe.dr[ResourceStrings.Lookup(506993176)].ToString());
-        tempInvoice.invoiceDate = DateTime.Parse(dbe.dr[ResourceStrings.Lookup(507007819)].ToString());
-        tempInvoice.invoiceStatus = int.Parse(dbe.dr[ResourceStrings.Lookup(507106680)].ToString());
-        tempInvoice.invoiceNo = int.Parse(dbe.dr[ResourceStrings.Lookup(507208758)].ToString());
+        tempInvoice.OrderId = int.Parse(dbe.dr[ResourceStrings.Lookup(506993176)].ToString());
+        tempInvoice.OrderDate = DateTime.Parse(dbe.dr[ResourceStrings.Lookup(507007819)].ToString());
+        tempInvoice.Status = int.Parse(dbe.dr[ResourceStrings.Lookup(507106680)].ToString());
+        tempInvoice.Number = int.Parse(dbe.dr[ResourceStrings.Lookup(507208758)].ToString());
         tempInvoice.invoiceMode = int.Parse(dbe.dr[ResourceStrings.Lookup(507336620)].ToString());
-        tempInvoice.customerID = int.Parse(dbe.dr[ResourceStrings.Lookup(507038224)].ToString());
-        tempInvoice.branchID = int.Parse(dbe.dr[ResourceStrings.Lookup(507038209)].ToString());
-        tempInvoice.referenceId = int.Parse(dbe.dr[ResourceStrings.Lookup(507007030)].ToString());
+        tempInvoice.CustomerId = int.Parse(dbe.dr[ResourceStrings.Lookup(507038224)].ToString());
+        tempInvoice.BranchId = int.Parse(dbe.dr[ResourceStrings.Lookup(507038209)].ToString());
+        tempInvoice.ReferenceId = int.Parse(dbe.dr[ResourceStrings.Lookup(507007030)].ToString());
         tempInvoice.paymentNote = dbe.dr[ResourceStrings.Lookup(507007886)].ToString();
-        tempInvoice.invoiceDiscount = double.Parse(dbe.dr[ResourceStrings.Lookup(507038243)].ToString());
-        tempInvoice.netTotal = double.Parse(dbe.dr[ResourceStrings.Lookup(507038289)].ToString());
-        tempInvoice.paidAmount = double.Parse(dbe.dr[ResourceStrings.Lookup(506987910)].ToString());
+        tempInvoice.Discount = double.Parse(dbe.dr[ResourceStrings.Lookup(507038243)].ToString());
+        tempInvoice.NetTotal = double.Parse(dbe.dr[ResourceStrings.Lookup(507038289)].ToString());
+        tempInvoice.Paid = double.Parse(dbe.dr[ResourceStrings.Lookup(506987910)].ToString());
         tempInvoice.isLogIn = bool.Parse(dbe.dr[ResourceStrings.Lookup(507329972)].ToString());
         tempInvoice.posId = int.Parse(dbe.dr[ResourceStrings.Lookup(507007774)].ToString());
-        tempInvoice.userId = int.Parse(dbe.dr[ResourceStrings.Lookup(507329979)].ToString());
+        tempInvoice.UserId = int.Parse(dbe.dr[ResourceStrings.Lookup(507329979)].ToString());
         dbe.dr.Close();
         invoice = tempInvoice;
         // The lines are loaded by the ID read from the header, not by the number passed in.
-        return LoadSaleLines(tempInvoice.invoiceID);
+        return LoadSaleLines(tempInvoice.OrderId);
     }
 
     public LineItem[] LoadSaleLines(int invoiceID)
@@ -570,15 +571,15 @@ internal sealed class SaleStore
         {
             System.Array.Resize(ref tempItems, tempItems.Length + 1);
             int temp = tempItems.Length - 1;
-            tempItems[temp].itemID = int.Parse(dbe.dr[ResourceStrings.Lookup(506987535)].ToString());
+            tempItems[temp].ProductId = int.Parse(dbe.dr[ResourceStrings.Lookup(506987535)].ToString());
             if (ConfigLoader.Options.TracItemsInInvoice)
                 tempItems[temp].itemRecordID = int.Parse(dbe.dr[ResourceStrings.Lookup(507044861)].ToString());
             tempItems[temp].unitState = int.Parse(dbe.dr[ResourceStrings.Lookup(506987598)].ToString());
-            tempItems[temp].storeID = int.Parse(dbe.dr[ResourceStrings.Lookup(507018587)].ToString());
+            tempItems[temp].StoreId = int.Parse(dbe.dr[ResourceStrings.Lookup(507018587)].ToString());
             tempItems[temp].itemUnit = int.Parse(dbe.dr[ResourceStrings.Lookup(507018922)].ToString());
-            tempItems[temp].itemQty = double.Parse(dbe.dr[ResourceStrings.Lookup(507018604)].ToString());
-            tempItems[temp].itemPrice = double.Parse(dbe.dr[ResourceStrings.Lookup(507018656)].ToString());
-            tempItems[temp].itemDiscount = double.Parse(dbe.dr[ResourceStrings.Lookup(507018699)].ToString());
+            tempItems[temp].Quantity = double.Parse(dbe.dr[ResourceStrings.Lookup(507018604)].ToString());
+            tempItems[temp].Price = double.Parse(dbe.dr[ResourceStrings.Lookup(507018656)].ToString());
+            tempItems[temp].Discount = double.Parse(dbe.dr[ResourceStrings.Lookup(507018699)].ToString());
             tempItems[temp].itemBP = double.Parse(dbe.dr[ResourceStrings.Lookup(507016783)].ToString());
             tempItems[temp].itemSP = double.Parse(dbe.dr[ResourceStrings.Lookup(507016838)].ToString());
             // The unit name is read only for rows whose unitState is nonzero. Other rows keep the
@@ -586,15 +587,15 @@ internal sealed class SaleStore
             if (tempItems[temp].unitState != 0)
             {
                 tempItems[temp].itemHaveUnits = true;
-                tempItems[temp].itemUnitName = dbe.dr[ResourceStrings.Lookup(507015075)].ToString();
+                tempItems[temp].UnitName = dbe.dr[ResourceStrings.Lookup(507015075)].ToString();
             }
             else
             {
                 tempItems[temp].itemHaveUnits = false;
             }
-            tempItems[temp].itemName = dbe.dr[ResourceStrings.Lookup(507018572)].ToString();
+            tempItems[temp].ItemName = dbe.dr[ResourceStrings.Lookup(507018572)].ToString();
             tempItems[temp].itemCode = dbe.dr[ResourceStrings.Lookup(507018638)].ToString();
-            tempItems[temp].itemNote = dbe.dr[ResourceStrings.Lookup(507018306)].ToString();
+            tempItems[temp].Note = dbe.dr[ResourceStrings.Lookup(507018306)].ToString();
         }
         dbe.dr.Close();
         return tempItems;
@@ -709,23 +710,23 @@ internal sealed class SaleStore
         {
             System.Array.Resize(ref tempItems, tempItems.Length + 1);
             int temp = tempItems.Length - 1;
-            tempItems[temp].itemID = int.Parse(dbe.dr[ResourceStrings.Lookup(506987535)].ToString());
+            tempItems[temp].ProductId = int.Parse(dbe.dr[ResourceStrings.Lookup(506987535)].ToString());
             tempItems[temp].unitState = int.Parse(dbe.dr[ResourceStrings.Lookup(506987598)].ToString());
             if (tempItems[temp].unitState != 0)
             {
                 tempItems[temp].itemHaveUnits = true;
-                tempItems[temp].itemUnitName = dbe.dr[ResourceStrings.Lookup(507015075)].ToString();
+                tempItems[temp].UnitName = dbe.dr[ResourceStrings.Lookup(507015075)].ToString();
             }
             else
             {
                 tempItems[temp].itemHaveUnits = false;
             }
-            tempItems[temp].itemQty = double.Parse(dbe.dr[ResourceStrings.Lookup(507010856)].ToString());
-            tempItems[temp].itemName = dbe.dr[ResourceStrings.Lookup(507018572)].ToString();
+            tempItems[temp].Quantity = double.Parse(dbe.dr[ResourceStrings.Lookup(507010856)].ToString());
+            tempItems[temp].ItemName = dbe.dr[ResourceStrings.Lookup(507018572)].ToString();
             // storeID is read only when store tracking is on, because that column is selected only
             // then.
             if (ConfigLoader.Options.TrackStores)
-                tempItems[temp].storeID = int.Parse(dbe.dr[ResourceStrings.Lookup(507018587)].ToString());
+                tempItems[temp].StoreId = int.Parse(dbe.dr[ResourceStrings.Lookup(507018587)].ToString());
         }
         dbe.dr.Close();
         return tempItems;
@@ -784,19 +785,19 @@ internal sealed class SaleStore
             {
                 System.Array.Resize(ref tempItems, tempItems.Length + 1);
                 int temp = tempItems.Length - 1;
-                tempItems[temp].itemID = int.Parse(dbe.dr[ResourceStrings.Lookup(506987535)].ToString());
+                tempItems[temp].ProductId = int.Parse(dbe.dr[ResourceStrings.Lookup(506987535)].ToString());
                 tempItems[temp].unitState = int.Parse(dbe.dr[ResourceStrings.Lookup(506987598)].ToString());
                 if (tempItems[temp].unitState != 0)
                 {
                     tempItems[temp].itemHaveUnits = true;
-                    tempItems[temp].itemUnitName = dbe.dr[ResourceStrings.Lookup(507015075)].ToString();
+                    tempItems[temp].UnitName = dbe.dr[ResourceStrings.Lookup(507015075)].ToString();
                 }
                 else
                 {
                     tempItems[temp].itemHaveUnits = false;
                 }
-                tempItems[temp].itemQty = remainQty;
-                tempItems[temp].itemName = dbe.dr[ResourceStrings.Lookup(507018572)].ToString();
+                tempItems[temp].Quantity = remainQty;
+                tempItems[temp].ItemName = dbe.dr[ResourceStrings.Lookup(507018572)].ToString();
                 tempItems[temp].itemCode = dbe.dr[ResourceStrings.Lookup(507018638)].ToString();
             }
         }
@@ -998,7 +999,7 @@ internal sealed class SaleStore
             {
                 System.Array.Resize(ref tempItems, tempItems.Length + 1);
                 int temp = tempItems.Length - 1;
-                tempItems[temp].itemID = int.Parse(dbe.dr[ResourceStrings.Lookup(506987535)].ToString());
+                tempItems[temp].ProductId = int.Parse(dbe.dr[ResourceStrings.Lookup(506987535)].ToString());
                 if (ConfigLoader.Options.TracItemsInInvoice)
                 {
                     if (!isGrouped)
@@ -1008,23 +1009,23 @@ internal sealed class SaleStore
                     else
                     {
                         tempItems[temp].itemRecordID = int.Parse(dbe.dr[ResourceStrings.Lookup(506987535)].ToString());
-                        tempItems[temp].itemID = int.Parse(dbe.dr[ResourceStrings.Lookup(507044861)].ToString());
+                        tempItems[temp].ProductId = int.Parse(dbe.dr[ResourceStrings.Lookup(507044861)].ToString());
                     }
                 }
                 tempItems[temp].unitState = int.Parse(dbe.dr[ResourceStrings.Lookup(506987598)].ToString());
                 if (tempItems[temp].unitState != 0)
                 {
                     tempItems[temp].itemHaveUnits = true;
-                    tempItems[temp].itemUnitName = dbe.dr[ResourceStrings.Lookup(507015075)].ToString();
+                    tempItems[temp].UnitName = dbe.dr[ResourceStrings.Lookup(507015075)].ToString();
                 }
                 else
                 {
                     tempItems[temp].itemHaveUnits = false;
                 }
-                tempItems[temp].itemQty = remainQty;
+                tempItems[temp].Quantity = remainQty;
                 tempItems[temp].itemBP = double.Parse(dbe.dr[ResourceStrings.Lookup(507018656)].ToString());
-                tempItems[temp].itemName = dbe.dr[ResourceStrings.Lookup(507018572)].ToString();
-                tempItems[temp].storeID = int.Parse(dbe.dr[ResourceStrings.Lookup(507018587)].ToString());
+                tempItems[temp].ItemName = dbe.dr[ResourceStrings.Lookup(507018572)].ToString();
+                tempItems[temp].StoreId = int.Parse(dbe.dr[ResourceStrings.Lookup(507018587)].ToString());
                 tempItems[temp].itemCode = dbe.dr[ResourceStrings.Lookup(507018638)].ToString();
             }
         }
@@ -1059,22 +1060,22 @@ internal sealed class SaleStore
         {
             System.Array.Resize(ref tempItems, tempItems.Length + 1);
             int temp = tempItems.Length - 1;
-            tempItems[temp].itemID = int.Parse(dbe.dr[ResourceStrings.Lookup(506987535)].ToString());
+            tempItems[temp].ProductId = int.Parse(dbe.dr[ResourceStrings.Lookup(506987535)].ToString());
             tempItems[temp].unitState = int.Parse(dbe.dr[ResourceStrings.Lookup(506987598)].ToString());
             if (tempItems[temp].unitState != 0)
             {
                 tempItems[temp].itemHaveUnits = true;
-                tempItems[temp].itemUnitName = dbe.dr[ResourceStrings.Lookup(507015075)].ToString();
+                tempItems[temp].UnitName = dbe.dr[ResourceStrings.Lookup(507015075)].ToString();
             }
             else
             {
                 tempItems[temp].itemHaveUnits = false;
             }
             tempItems[temp].itemUnit = int.Parse(dbe.dr[ResourceStrings.Lookup(507018922)].ToString());
-            tempItems[temp].itemQty = double.Parse(dbe.dr[ResourceStrings.Lookup(507010856)].ToString());
+            tempItems[temp].Quantity = double.Parse(dbe.dr[ResourceStrings.Lookup(507010856)].ToString());
             if (ConfigLoader.Options.TrackStores)
-                tempItems[temp].storeID = int.Parse(dbe.dr[ResourceStrings.Lookup(507018587)].ToString());
-            tempItems[temp].itemName = dbe.dr[ResourceStrings.Lookup(507018572)].ToString();
+                tempItems[temp].StoreId = int.Parse(dbe.dr[ResourceStrings.Lookup(507018587)].ToString());
+            tempItems[temp].ItemName = dbe.dr[ResourceStrings.Lookup(507018572)].ToString();
         }
         dbe.dr.Close();
         return tempItems;
@@ -1090,7 +1091,7 @@ internal sealed class SaleStore
         string sqlQuery = ResourceStrings.Lookup(507339907);
         // This default query applies only to the non-itemized layouts. With an itemized receipt it
         // is replaced entirely below.
-        if (AppState.Settings.ExtendedReceipt)
+        if (AppState.Settings.Option09)
             sqlQuery += ResourceStrings.Lookup(507044360);
         sqlQuery += ResourceStrings.Lookup(507369881);
         sqlQuery += ResourceStrings.Lookup(507069681);
@@ -1104,7 +1105,7 @@ internal sealed class SaleStore
         {
             reportDoc = new ItemReport();
             sqlQuery = ResourceStrings.Lookup(507369507);
-            if (AppState.Settings.ExtendedReceipt)
+            if (AppState.Settings.Option09)
                 sqlQuery += ResourceStrings.Lookup(507044360);
             sqlQuery += ResourceStrings.Lookup(507369597);
             sqlQuery += ResourceStrings.Lookup(507365145);
@@ -1121,17 +1122,17 @@ internal sealed class SaleStore
         }
         else
         {
-            if (ConfigLoader.Options.UseSimpleReceipt)
+            if (ConfigLoader.Options.ShowWebsite)
             {
                 reportDoc = new SimpleReport();
             }
             else if ((RuntimeFlags.IsOnline() && !AppState.Settings.CompactReceiptOnline) || !RuntimeFlags.IsOffline())
             {
-                if (AppState.Settings.ExtendedReceipt)
+                if (AppState.Settings.Option09)
                     reportDoc = new ReportDocumentFour2();
                 else
                 {
-                    if (ConfigLoader.Options.UseAlternateReceipt)
+                    if (ConfigLoader.Options.ShowSignature)
                         reportDoc = new ReportDocumentSeven();
                     else
                         reportDoc = new CompactReport2();
@@ -1139,7 +1140,7 @@ internal sealed class SaleStore
             }
             else
             {
-                if (AppState.Settings.ExtendedReceipt)
+                if (AppState.Settings.Option09)
                     reportDoc = new ReportDocumentFour();
                 else
                     reportDoc = new ReportDocumentTwo2();
@@ -1157,7 +1158,7 @@ internal sealed class SaleStore
         double secondTotal = 0;
         // Both totals are computed before the query text is built, because their values are
         // written into that text as numbers.
-        totals.Calculate(customerId, invoiceId, out firstTotal, out secondTotal);
+        totals.CalculateBalance(customerId, invoiceId, out firstTotal, out secondTotal);
         dbe.cmd.Parameters.Clear();
         sqlQuery = ResourceStrings.Lookup(507364798);
         sqlQuery += ResourceStrings.Lookup(507364387) + firstTotal + ResourceStrings.Lookup(507046767)

@@ -92,8 +92,8 @@ public sealed partial class SalesEntryForm : Form
 		}
 		else
 		{
-			linesGrid.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.BatchCaption;
-			batchLabel.Text = RuntimeFlags.BatchCaption;
+			linesGrid.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.hit;
+			batchLabel.Text = RuntimeFlags.hit;
 			if (RuntimeFlags.IsOnline())
 			{
 				batchTextBox.MaxLength = 7;
@@ -104,7 +104,7 @@ public sealed partial class SalesEntryForm : Form
 				batchLabel.Click += BatchLabel_Click;
 			}
 		}
-		itemCodePanel.Visible = AppState.Settings.ShowItemCode;
+		itemCodePanel.Visible = AppState.Settings.Option34;
 		idColumn.Visible = AppState.Settings.ShowItemIdColumn;
 		if (AppState.Settings.PickFromInvoiceOnly)
 		{
@@ -121,7 +121,7 @@ public sealed partial class SalesEntryForm : Form
 	void SalesEntryForm_Load(object sender, EventArgs e)
 	{
 		WindowState = FormWindowState.Maximized;
-		if (ConfigLoader.Options.UseCustomCaptions)
+		if (ConfigLoader.Options.ShowWebsite)
 		{
 			itemLabel.Text = RuntimeFlags.TitleText;
 			itemColumn.HeaderText = RuntimeFlags.TitleText;
@@ -135,13 +135,13 @@ public sealed partial class SalesEntryForm : Form
 			pickFromInvoiceButton.Focus();
 		else
 		{
-			if (AppState.Settings.DefaultSearchMode == 0)
+			if (AppState.Settings.Level == 0)
 				ShowListSearch();
-			else if (AppState.Settings.DefaultSearchMode == 1)
+			else if (AppState.Settings.Level == 1)
 				ShowNameSearch();
-			else if (AppState.Settings.DefaultSearchMode == 2)
+			else if (AppState.Settings.Level == 2)
 				ShowGroupSearch();
-			else if (AppState.Settings.DefaultSearchMode == 3)
+			else if (AppState.Settings.Level == 3)
 				ShowCodeSearch();
 		}
 	}
@@ -175,7 +175,7 @@ public sealed partial class SalesEntryForm : Form
 			groupComboBox.Items.Add(group.Name);
 			groupIdComboBox.Items.Add(group.Id);
 		}
-		if (ConfigLoader.Options.CategoriesIndependentOfGroups)
+		if (ConfigLoader.Options.ShowQrCode)
 			LoadCategories(0);
 		PositionManager positions = new PositionManager();
 		numberTextBox.Text = positions.NextSequenceValue().ToString();
@@ -312,7 +312,7 @@ public sealed partial class SalesEntryForm : Form
 			}
 			if (rejected.Length != 0)
 			{
-				MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.BatchCaption + ResourceStrings.Lookup(506991601));
+				MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.hit + ResourceStrings.Lookup(506991601));
 				TransferListForm list = new TransferListForm(false, false, rejected);
 				list.ShowDialog();
 				AddBatchesFromList();
@@ -370,7 +370,7 @@ public sealed partial class SalesEntryForm : Form
 		if (batchTextBox.Enabled == true && IsBatchInvalid())
 		{
 			batchTextBox.Focus();
-			MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.BatchCaption + ResourceStrings.Lookup(506991601));
+			MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.hit + ResourceStrings.Lookup(506991601));
 		}
 		else
 		{
@@ -533,7 +533,7 @@ public sealed partial class SalesEntryForm : Form
 				if (hasBatch)
 					if (batchTextBox.Text == linesGrid.Rows[i].Cells[ResourceStrings.Lookup(507016830)].Value.ToString())
 					{
-						MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.BatchCaption + ResourceStrings.Lookup(507049071));
+						MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.hit + ResourceStrings.Lookup(507049071));
 						return true;
 					}
 			}
@@ -542,14 +542,14 @@ public sealed partial class SalesEntryForm : Form
 		{
 			if (!RuntimeFlags.IsValidYearMonth(batchTextBox.Text))
 			{
-				MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.BatchCaption + ResourceStrings.Lookup(507320897));
+				MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.hit + ResourceStrings.Lookup(507320897));
 				return true;
 			}
 		}
 		calculator = new PriceCalculator();
 		if (calculator.GetLinkedKey(selectedItemId, batchTextBox.Text) == 0)
 		{
-			MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.BatchCaption + ResourceStrings.Lookup(507320940));
+			MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.hit + ResourceStrings.Lookup(507320940));
 			return true;
 		}
 		return false;
@@ -580,7 +580,7 @@ public sealed partial class SalesEntryForm : Form
 		{
 			if (searchMode == 1)
 			{
-				if (AppState.Settings.ClearSearchAfterAdd)
+				if (AppState.Settings.Option04)
 					nameSearchTextBox.ResetText();
 				nameSearchTextBox.Focus();
 			}
@@ -1101,7 +1101,7 @@ public sealed partial class SalesEntryForm : Form
 
 	bool IsWithinDocumentLimit()
 	{
-		if (!ConfigLoader.Options.IsEvaluation)
+		if (!ConfigLoader.Options.ShowLogo)
 			return true;
 		bool allowed = true;
 		DocumentStore store = new DocumentStore();
@@ -1165,7 +1165,7 @@ public sealed partial class SalesEntryForm : Form
 					match = 1;
 					if (line.UnitId == invoiceLines[i].UnitId)
 					{
-						if (!ConfigLoader.Options.TrackStockPerWarehouse || (ConfigLoader.Options.TrackStockPerWarehouse && line.WarehouseId == invoiceLines[i].WarehouseId))
+						if (!ConfigLoader.Options.ShowEmail || (ConfigLoader.Options.ShowEmail && line.WarehouseId == invoiceLines[i].WarehouseId))
 						{
 							match = 2;
 							if (invoiceLines[i].IsActive && invoiceLines[i].Name != line.Name)
@@ -1200,7 +1200,7 @@ public sealed partial class SalesEntryForm : Form
 			}
 			if (match == 2)
 			{
-				MessageBox.Show(ResourceStrings.Lookup(507327786) + RuntimeFlags.BatchCaption + ResourceStrings.Lookup(507349279) + line.Barcode + ResourceStrings.Lookup(507100047) + invoiceBatch);
+				MessageBox.Show(ResourceStrings.Lookup(507327786) + RuntimeFlags.hit + ResourceStrings.Lookup(507349279) + line.Barcode + ResourceStrings.Lookup(507100047) + invoiceBatch);
 				return false;
 			}
 		}
@@ -1209,7 +1209,7 @@ public sealed partial class SalesEntryForm : Form
 
 	bool HasEnoughStock()
 	{
-		if (AppState.Settings.AllowNegativeStock)
+		if (AppState.Settings.Option01)
 			return true;
 		if (isEditMode)
 		{
@@ -1226,7 +1226,7 @@ public sealed partial class SalesEntryForm : Form
 		{
 			int batchKey = calculator.GetLinkedKey(line.ItemId, line.Name);
 			double available = 0;
-			if (!ConfigLoader.Options.TrackStockPerWarehouse) available = calculator.GetWeightedRate(line.ItemId, line.UnitId, batchKey);
+			if (!ConfigLoader.Options.ShowEmail) available = calculator.GetWeightedRate(line.ItemId, line.UnitId, batchKey);
 			else available = calculator.GetWeightedRateWithDepth(line.ItemId, line.UnitId, batchKey, line.WarehouseId);
 			if (available < line.Cost)
 			{
@@ -1252,7 +1252,7 @@ public sealed partial class SalesEntryForm : Form
 				{
 					if (totals[i].UnitId.ToString() == linesGrid.Rows[row].Cells[ResourceStrings.Lookup(507016785)].Value.ToString())
 					{
-						if (!ConfigLoader.Options.TrackStockPerWarehouse || (ConfigLoader.Options.TrackStockPerWarehouse && totals[i].WarehouseId.ToString() == linesGrid.Rows[row].Cells[ResourceStrings.Lookup(507017153)].Value.ToString()))
+						if (!ConfigLoader.Options.ShowEmail || (ConfigLoader.Options.ShowEmail && totals[i].WarehouseId.ToString() == linesGrid.Rows[row].Cells[ResourceStrings.Lookup(507017153)].Value.ToString()))
 						{
 							if (!(totals[i].IsActive || ((bool)linesGrid.Rows[row].Cells[ResourceStrings.Lookup(507016811)].Value)) || totals[i].Name == linesGrid.Rows[row].Cells[ResourceStrings.Lookup(507016830)].Value.ToString())
 							{
@@ -1289,7 +1289,7 @@ public sealed partial class SalesEntryForm : Form
 		foreach (Holding line in savedLines)
 		{
 			double available = 0;
-			if (!ConfigLoader.Options.TrackStockPerWarehouse) available = calculator.GetWeightedRate(line.ItemId, line.UnitId, line.CategoryId);
+			if (!ConfigLoader.Options.ShowEmail) available = calculator.GetWeightedRate(line.ItemId, line.UnitId, line.CategoryId);
 			else available = calculator.GetWeightedRateWithDepth(line.ItemId, line.UnitId, line.CategoryId, line.WarehouseId);
 			double entered = GetGridQuantity(line.ItemId, line.UnitId, line.CategoryId, line.Name, line.WarehouseId);
 			double remaining = available + line.Cost - entered;
@@ -1313,7 +1313,7 @@ public sealed partial class SalesEntryForm : Form
 			{
 				if (unitId.ToString() == linesGrid.Rows[row].Cells[ResourceStrings.Lookup(507016785)].Value.ToString())
 				{
-					if (!ConfigLoader.Options.TrackStockPerWarehouse || (ConfigLoader.Options.TrackStockPerWarehouse && warehouseId.ToString() == linesGrid.Rows[row].Cells[ResourceStrings.Lookup(507017153)].Value.ToString()))
+					if (!ConfigLoader.Options.ShowEmail || (ConfigLoader.Options.ShowEmail && warehouseId.ToString() == linesGrid.Rows[row].Cells[ResourceStrings.Lookup(507017153)].Value.ToString()))
 					{
 						if (!((batchKey != 0 || ((bool)linesGrid.Rows[row].Cells[ResourceStrings.Lookup(507016811)].Value)) && batch != linesGrid.Rows[row].Cells[ResourceStrings.Lookup(507016830)].Value.ToString()))
 						{
@@ -1620,7 +1620,7 @@ public sealed partial class SalesEntryForm : Form
 	{
 		if (groupIdComboBox.SelectedIndex != -1)
 		{
-			if (!ConfigLoader.Options.CategoriesIndependentOfGroups)
+			if (!ConfigLoader.Options.ShowQrCode)
 				LoadCategories(int.Parse(groupIdComboBox.Text.ToString()));
 			else
 			{
@@ -1640,7 +1640,7 @@ public sealed partial class SalesEntryForm : Form
 			int categoryId = 0;
 			int.TryParse(categoryIdComboBox.Text.ToString(), out categoryId);
 			int groupId = 0;
-			if (ConfigLoader.Options.CategoriesIndependentOfGroups)
+			if (ConfigLoader.Options.ShowQrCode)
 				int.TryParse(groupIdComboBox.Text.ToString(), out groupId);
 			LoadItemsByCategory(categoryId, groupId);
 		}

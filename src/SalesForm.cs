@@ -168,8 +168,8 @@ public sealed class SalesForm : Form {
             pnlEntryFields.Width += 155;
             colTracking.Visible = false;
         } else {
-            colTracking.HeaderText = RuntimeFlags.TrackingCaption;
-            lblTracking.Text = RuntimeFlags.TrackingCaption;
+            colTracking.HeaderText = RuntimeFlags.hit;
+            lblTracking.Text = RuntimeFlags.hit;
             if (RuntimeFlags.IsReadOnly()) {
                 lblTracking.BorderStyle = BorderStyle.Fixed3D;
                 lblTracking.Click += new EventHandler(lblTracking_Click);
@@ -178,7 +178,7 @@ public sealed class SalesForm : Form {
     }
 
     private void SalesForm_Load(object sender, EventArgs e) {
-        if (ConfigLoader.Options.UseCustomLabels) {
+        if (ConfigLoader.Options.ShowWebsite) {
             lblProduct.Text = RuntimeFlags.TitleText;
             colName.HeaderText = RuntimeFlags.TitleText;
             lblGroup.Text = RuntimeFlags.StatusText;
@@ -189,10 +189,10 @@ public sealed class SalesForm : Form {
         WindowState = FormWindowState.Maximized;
         cmbProduct.SelectedIndex = -1;
         // Values outside 0 to 3 leave no search mode focused.
-        if (AppState.Settings.DefaultSearchMode == 0) FocusProductList();
-        else if (AppState.Settings.DefaultSearchMode == 1) ShowNameSearch();
-        else if (AppState.Settings.DefaultSearchMode == 2) ShowGroupSearch();
-        else if (AppState.Settings.DefaultSearchMode == 3) ShowBarcodeSearch();
+        if (AppState.Settings.Level == 0) FocusProductList();
+        else if (AppState.Settings.Level == 1) ShowNameSearch();
+        else if (AppState.Settings.Level == 2) ShowGroupSearch();
+        else if (AppState.Settings.Level == 3) ShowBarcodeSearch();
         colId.Visible = AppState.Settings.ShowItemId;
     }
 
@@ -227,7 +227,7 @@ public sealed class SalesForm : Form {
         }
         // With independent pages, all pages load once. Otherwise pages load per group as it is
         // chosen.
-        if (ConfigLoader.Options.IndependentPages) LoadPages(0);
+        if (ConfigLoader.Options.ShowQrCode) LoadPages(0);
         ReportDataService service = new ReportDataService();
         txtNumber.Text = service.GetCountPlusOne().ToString();
     }
@@ -502,12 +502,12 @@ public sealed class SalesForm : Form {
             int count = dgvLines.Rows.Count;
             for (int i = 0; i < count; i++) {
                 if (txtTracking.Text == dgvLines.Rows[i].Cells[colTracking.Name].Value.ToString()) {
-                    MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.TrackingCaption + ResourceStrings.Lookup(507089861));
+                    MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.hit + ResourceStrings.Lookup(507089861));
                     return true;
                 }
             }
         } else if (!RuntimeFlags.IsValidYearMonth(txtTracking.Text)) {
-            MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.TrackingCaption + ResourceStrings.Lookup(506991601));
+            MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.hit + ResourceStrings.Lookup(506991601));
             return true;
         }
         return false;
@@ -524,7 +524,7 @@ public sealed class SalesForm : Form {
         cmbProduct.SelectedIndex = -1;
         cmbProduct.ResetText();
         if (searchMode == 1) {
-            if (AppState.Settings.ClearSearchOnAdd) txtSearch.ResetText();
+            if (AppState.Settings.Option04) txtSearch.ResetText();
             txtSearch.Focus();
         } else if (searchMode == 3) {
             txtBarcode.ResetText();
@@ -796,7 +796,7 @@ public sealed class SalesForm : Form {
     /// Demo builds save only while ReadFirstInt is below 50: 49 allows a save, 50 blocks it.
     /// </summary>
     private bool CheckDocumentLimit() {
-        if (!ConfigLoader.Options.IsDemo) return true;
+        if (!ConfigLoader.Options.ShowLogo) return true;
         bool allowed = true;
         ReportDataService service = new ReportDataService();
         if (!(service.ReadFirstInt() < 50)) {
@@ -1000,7 +1000,7 @@ public sealed class SalesForm : Form {
     /// </summary>
     private void cmbGroupId_SelectedIndexChanged(object sender, EventArgs e) {
         if (cmbGroupId.SelectedIndex != -1) {
-            if (!ConfigLoader.Options.IndependentPages) {
+            if (!ConfigLoader.Options.ShowQrCode) {
                 LoadPages(int.Parse(cmbGroupId.Text.ToString()));
             } else {
                 int pageId = 0;
@@ -1018,7 +1018,7 @@ public sealed class SalesForm : Form {
             int.TryParse(cmbPageId.Text.ToString(), out pageId);
             int groupId = 0;
             // The group filter is sent only with independent pages. Otherwise 0 is sent.
-            if (ConfigLoader.Options.IndependentPages) int.TryParse(cmbGroupId.Text.ToString(), out groupId);
+            if (ConfigLoader.Options.ShowQrCode) int.TryParse(cmbGroupId.Text.ToString(), out groupId);
             LoadProductsByPage(pageId, groupId);
         }
     }

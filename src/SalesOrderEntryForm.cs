@@ -1835,7 +1835,7 @@ public sealed class SalesOrderEntryForm : Form
     {
         this.WindowState = FormWindowState.Maximized;
 
-        if (ConfigLoader.Options.UseCustomTerms)
+        if (ConfigLoader.Options.ShowWebsite)
         {
             this.itemCaptionLabel.Text = RuntimeFlags.TitleText;
             this.itemNameColumn.HeaderText = RuntimeFlags.TitleText;
@@ -1851,12 +1851,12 @@ public sealed class SalesOrderEntryForm : Form
 
         this.balancePanel.Visible = AppState.Settings.AllowMandoubModifyCurrency;
 
-        // DefaultSalesCurrency picks the starting search mode, 0 to 3. Any other value keeps mode
+        // Level picks the starting search mode, 0 to 3. Any other value keeps mode
         // 0 without moving focus.
-        if (AppState.Settings.DefaultSalesCurrency == 0) this.FocusItemList();
-        else if (AppState.Settings.DefaultSalesCurrency == 1) this.ShowNameSearch();
-        else if (AppState.Settings.DefaultSalesCurrency == 2) this.ShowGroupSearch();
-        else if (AppState.Settings.DefaultSalesCurrency == 3) this.ShowCodeSearch();
+        if (AppState.Settings.Level == 0) this.FocusItemList();
+        else if (AppState.Settings.Level == 1) this.ShowNameSearch();
+        else if (AppState.Settings.Level == 2) this.ShowGroupSearch();
+        else if (AppState.Settings.Level == 3) this.ShowCodeSearch();
 
         // In mode 1 the permission checks are skipped and the buttons keep their designer state.
         if (!(ItemGateway.GetMode() == 1))
@@ -1896,7 +1896,7 @@ public sealed class SalesOrderEntryForm : Form
 
         GroupRepository groupRepository = new GroupRepository();
 
-        GroupInfo[] groups = groupRepository.LoadGroups(new bool[0]);
+        GroupInfo[] groups = groupRepository.GetGroups(new bool[0]);
 
         this.firstGroupComboBox.Items.Clear();
         this.firstGroupNumberComboBox.Items.Clear();
@@ -3374,7 +3374,7 @@ public sealed class SalesOrderEntryForm : Form
 
                     if (line.UnitId == preExistentItems[i].UnitId)
                     {
-                        if (!ConfigLoader.Options.UseDepartments || (ConfigLoader.Options.UseDepartments && line.WarehouseId == preExistentItems[i].WarehouseId))
+                        if (!ConfigLoader.Options.ShowEmail || (ConfigLoader.Options.ShowEmail && line.WarehouseId == preExistentItems[i].WarehouseId))
                         {
                             itemFoundCode = 2;
 
@@ -3453,7 +3453,7 @@ public sealed class SalesOrderEntryForm : Form
     }
 
     /// <summary>
-    /// Applies only when editing with TrackInventory off. For each settled line where the grid now
+    /// Applies only when editing with Option01 off. For each settled line where the grid now
     /// holds fewer pieces than were settled, stock + grid pieces − settled quantity must stay at or
     /// above 0. Example: settled 10, grid 4, stock 3 gives −3, and the save is refused.
     /// </summary>
@@ -3461,7 +3461,7 @@ public sealed class SalesOrderEntryForm : Form
     {
         if (!isEditing) return true;
 
-        if (AppState.Settings.TrackInventory) return true;
+        if (AppState.Settings.Option01) return true;
 
         DocumentStore store = new DocumentStore();
 
@@ -3472,7 +3472,7 @@ public sealed class SalesOrderEntryForm : Form
         foreach (Holding item in settledItems)
         {
             double unitPiecesInInventory = 0.00;
-            if (!ConfigLoader.Options.UseDepartments) unitPiecesInInventory = calculator.GetWeightedRate(item.ItemId, item.UnitId, item.CategoryId);
+            if (!ConfigLoader.Options.ShowEmail) unitPiecesInInventory = calculator.GetWeightedRate(item.ItemId, item.UnitId, item.CategoryId);
             else unitPiecesInInventory = calculator.GetWeightedRateWithDepth(item.ItemId, item.UnitId, item.CategoryId, item.WarehouseId);
 
             double invoicePieces = GetInvoiceItemUnits(item.ItemId, item.UnitId, item.CategoryId, item.Name, item.WarehouseId);
@@ -3510,7 +3510,7 @@ public sealed class SalesOrderEntryForm : Form
             {
                 if (currencyNumber.ToString() == this.itemsGridView.Rows[row].Cells[this.currencyNumberColumn.Name].Value.ToString())
                 {
-                    if (!ConfigLoader.Options.UseDepartments || (ConfigLoader.Options.UseDepartments && schemeNumber.ToString() == this.itemsGridView.Rows[row].Cells[this.schemeNumberColumn.Name].Value.ToString()))
+                    if (!ConfigLoader.Options.ShowEmail || (ConfigLoader.Options.ShowEmail && schemeNumber.ToString() == this.itemsGridView.Rows[row].Cells[this.schemeNumberColumn.Name].Value.ToString()))
                     {
                         // A row counts when categoryNumber is 0 and the row carries no phone, or
                         // when its phone equals the given one.

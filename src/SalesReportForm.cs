@@ -54,8 +54,8 @@ public sealed class SalesReportForm : System.Windows.Forms.Form
 		}
 		else
 		{
-            dgvServee.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.CurrencyLabel;
-			dgvServeSummary.Columns[ResourceStrings.Lookup(506990129)].HeaderText = RuntimeFlags.CurrencyLabel;
+            dgvServee.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.hit;
+			dgvServeSummary.Columns[ResourceStrings.Lookup(506990129)].HeaderText = RuntimeFlags.hit;
 		}
 
         if (RuntimeFlags.IsNotLocked())
@@ -69,7 +69,7 @@ public sealed class SalesReportForm : System.Windows.Forms.Form
 	{
 		FillGroupCombo();
 
-        if (ConfigLoader.Options.HasFullAccess)
+        if (ConfigLoader.Options.ShowQrCode)
         {
 		    FillReportTypeCombo(0);
         }
@@ -102,7 +102,7 @@ public sealed class SalesReportForm : System.Windows.Forms.Form
 		{
 
             //checking the access level
-            if (!ConfigLoader.Options.HasFullAccess)
+            if (!ConfigLoader.Options.ShowQrCode)
             {
 			    // Populate Report types combobox
 			    FillReportTypeCombo(int.Parse(cbo_reportGroup_AR.Text.ToString()));
@@ -132,7 +132,7 @@ public sealed class SalesReportForm : System.Windows.Forms.Form
             // Without full access the group stays 0, so only the type filters the grid.
             int intGroupID = 0;
 			//checking the access level
-            if (ConfigLoader.Options.HasFullAccess) int.TryParse(cbo_reportGroup_AR.Text.ToString(), out intGroupID);
+            if (ConfigLoader.Options.ShowQrCode) int.TryParse(cbo_reportGroup_AR.Text.ToString(), out intGroupID);
 
             FillGrid_ReceiveRequest(intReportID, intGroupID);
 		}
@@ -169,11 +169,11 @@ public sealed class SalesReportForm : System.Windows.Forms.Form
 		// Group 0 loads every type; this is how full-access users get all types at load.
 		if (ReportGroupID == 0)
 		{
-            objReportInfo = ReportObj.GetAll();
+            objReportInfo = ReportObj.GetAllPages();
 		}
 		else
 		{
-            objReportInfo = ReportObj.GetByGroup(ReportGroupID);
+            objReportInfo = ReportObj.GetActivePages(ReportGroupID);
 		}
 
 
@@ -192,11 +192,11 @@ public sealed class SalesReportForm : System.Windows.Forms.Form
         // With both ids 0 the list is searched with empty text, giving the unfiltered list.
         if (ReportID == 0 && ReportGroupID == 0)
 		{
-			dgv_ReceiveRequest.DataSource = objclassReceive.Search(string.Empty, true).Tables[0];
+			dgv_ReceiveRequest.DataSource = objclassReceive.LoadProductDataSetByName(string.Empty, new bool[] { true }).Tables[0];
 		}
 		else
 		{
-			dgv_ReceiveRequest.DataSource = objclassReceive.Search(ReportID, ReportGroupID, true).Tables[0];
+			dgv_ReceiveRequest.DataSource = objclassReceive.LoadProductSearchDataSet(ReportID, ReportGroupID, new bool[] { true }).Tables[0];
 		}
 	}
 
@@ -262,25 +262,25 @@ public sealed class SalesReportForm : System.Windows.Forms.Form
             dt_date_to.Value = dt_date_to.Value.AddSeconds(-1);
 
             // The rate comes from the record linked to the selected item, not from the site.
-            int intRecordID = objclassReceive.GetRecordId(intReceiveID);
+            int intRecordID = objclassReceive.GetIdByKey(intReceiveID);
             RecordRepository objRecordRepository = new RecordRepository();
             CurrencyRate objCurrencyRate = objRecordRepository.GetRecord(intRecordID);
             dgvServee.DataSource = objReportQueries.FetchDailyRecords(intEstablishementID, intReceiveID, dt_date_from.Value.Date, dt_date_to.Value, chk_date_in_head_file.Checked).Tables[0];
 
             double dblTotal = objReportQueries.ScalarDailyTotal(intEstablishementID, intReceiveID, dt_date_from.Value.Date, dt_date_to.Value, chk_date_in_head_file.Checked);
             // The total is divided by the rate, for example 10 / 3 shows 3.333.
-            txt_mater.Text = Math.Round(dblTotal / objCurrencyRate.Rate, 3).ToString();
+            txt_mater.Text = Math.Round(dblTotal / objCurrencyRate.MonthlyRate, 3).ToString();
             txt_Cost.Text = objCurrencyRate.CurrencyName;
 
             dgvServeSummary.DataSource = objReportQueries.FetchWeeklyRecords(intEstablishementID, intReceiveID, dt_date_from.Value.Date, dt_date_to.Value, chk_date_in_head_file.Checked).Tables[0];
             dblTotal = objReportQueries.ScalarWeeklyTotal(intEstablishementID, intReceiveID, dt_date_from.Value.Date, dt_date_to.Value, chk_date_in_head_file.Checked);
-            txt_Un_Mater.Text = Math.Round(dblTotal / objCurrencyRate.Rate, 3).ToString();
+            txt_Un_Mater.Text = Math.Round(dblTotal / objCurrencyRate.MonthlyRate, 3).ToString();
             txt_meters.Text = objCurrencyRate.CurrencyName;
 
             // Unit costs are multiplied by the rate rather than divided, for example a ratio of 2
             // at rate 1.5 shows 3.
-            txt_Un_Cost.Text = Math.Round(objCurrencyRate.Rate * objReportQueries.CalculateCostRatio(intReceiveID), 3).ToString();
-            txt_servicesname.Text = Math.Round(objCurrencyRate.Rate * objclassReceive.GetItemPrice(intReceiveID,Convert.ToInt32(cbo_SearchEstablishmentType_C.Text)), 3).ToString();
+            txt_Un_Cost.Text = Math.Round(objCurrencyRate.MonthlyRate * objReportQueries.CalculateCostRatio(intReceiveID), 3).ToString();
+            txt_servicesname.Text = Math.Round(objCurrencyRate.MonthlyRate * objclassReceive.GetRoundedRate(intReceiveID,Convert.ToInt32(cbo_SearchEstablishmentType_C.Text)), 3).ToString();
             txt_NO_P.Text = objCurrencyRate.CurrencyName;
             txt_EST_NO.Text = objCurrencyRate.CurrencyName;
 		}
@@ -367,7 +367,7 @@ public sealed class SalesReportForm : System.Windows.Forms.Form
 		PriceCalculator objclassReceive = new PriceCalculator();
 
 		// Every keystroke runs a new search.
-		dgv_ReceiveRequest.DataSource = objclassReceive.Search(txt_Number.Text.ToString(), true).Tables[0];
+		dgv_ReceiveRequest.DataSource = objclassReceive.LoadProductDataSetByName(txt_Number.Text.ToString(), new bool[] { true }).Tables[0];
 
 	}
 

@@ -95,9 +95,9 @@ public sealed class SalesReportForm2 : Form
         }
         else
         {
-            this.reportGrid.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.OnlineColumnHeader;
+            this.reportGrid.Columns[ResourceStrings.Lookup(507016830)].HeaderText = RuntimeFlags.hit;
         }
-        if (ConfigLoader.Options.SimplifiedMode)
+        if (ConfigLoader.Options.ShowWebsite)
         {
             this.reportColumn5.HeaderText = RuntimeFlags.ErrorText;
         }
@@ -113,7 +113,7 @@ public sealed class SalesReportForm2 : Form
             // controls and cuts off everything to their right.
             this.filterPanel.Width = this.filterPanel.Width - 485;
         }
-        if (!ConfigLoader.Options.IndependentCategories)
+        if (!ConfigLoader.Options.ShowQrCode)
         {
             this.groupCategoryRadioButton.Visible = false;
         }
@@ -122,7 +122,7 @@ public sealed class SalesReportForm2 : Form
             this.extraTotalTextBox.Visible = false;
             this.extraTotalLabel.Visible = false;
         }
-        if (ConfigLoader.Options.BranchCount < 2)
+        if (ConfigLoader.Options.Orientation < 2)
         {
             this.branchComboBox.Visible = false;
             this.branchLabel.Visible = false;
@@ -152,7 +152,7 @@ public sealed class SalesReportForm2 : Form
         }
         this.branchComboBox.SelectedIndex = 0;
         TotalsCalculator totalsCalculator = new TotalsCalculator();
-        GroupInfo[] array2 = new GroupRepository().GetAll(new bool[0]);
+        GroupInfo[] array2 = new GroupRepository().GetGroups(new bool[0]);
         this.groupComboBox.Items.Clear();
         this.groupIdComboBox.Items.Clear();
         GroupInfo[] array3 = array2;
@@ -161,7 +161,7 @@ public sealed class SalesReportForm2 : Form
             this.groupComboBox.Items.Add(group.Name);
             this.groupIdComboBox.Items.Add(group.Id);
         }
-        if (ConfigLoader.Options.IndependentCategories)
+        if (ConfigLoader.Options.ShowQrCode)
         {
             // Categories that don't depend on a group are loaded once here, with 0 in place of a
             // group id.
@@ -182,7 +182,7 @@ public sealed class SalesReportForm2 : Form
         // controls.
         this.clientCheckBox.Checked = true;
         this.clientCheckBox.Checked = false;
-        if (ConfigLoader.Options.SimplifiedMode)
+        if (ConfigLoader.Options.ShowWebsite)
         {
             // In simplified mode the alternate option is always on and cannot be changed.
             this.alternateCheckBox.Checked = true;
@@ -547,7 +547,7 @@ public sealed class SalesReportForm2 : Form
         {
             // Categories that depend on a group are loaded from the chosen group, so the group
             // combo must be visible to pick one.
-            if (!ConfigLoader.Options.IndependentCategories)
+            if (!ConfigLoader.Options.ShowQrCode)
             {
                 this.groupComboBox.Visible = true;
             }
@@ -573,7 +573,7 @@ public sealed class SalesReportForm2 : Form
             // The items are the group ids added in Load, so the text parses. Ids that don't parse
             // would make int.Parse throw.
             int groupId = int.Parse(this.groupIdComboBox.Text.ToString());
-            if (!ConfigLoader.Options.IndependentCategories)
+            if (!ConfigLoader.Options.ShowQrCode)
             {
                 // Categories depend on the group, so they are reloaded for it. With independent
                 // categories, the group drives the item list directly.
@@ -621,7 +621,7 @@ public sealed class SalesReportForm2 : Form
             int.TryParse(this.categoryIdComboBox.Text.ToString(), out categoryId);
         }
         int groupId = 0;
-        if (ConfigLoader.Options.IndependentCategories)
+        if (ConfigLoader.Options.ShowQrCode)
         {
             int.TryParse(this.groupIdComboBox.Text.ToString(), out groupId);
         }

@@ -254,7 +254,7 @@ public sealed class SalesReportForm6 : Form
                     int recordId = 0;
                     int.TryParse(resultsGrid.Rows[e.RowIndex].Cells[ResourceStrings.Lookup(507012485)].Value.ToString(), out recordId);
                     SaleRepository3 repository = new SaleRepository3();
-                    repository.ShowReport(repository.GetNumberWithRetry(employeeId), recordId, AppState.Settings.CurrentUserId);
+                    repository.ShowReport(repository.GetNumberWithRetry(employeeId), recordId, AppState.Settings.Level2);
                 }
             }
             else if (resultsGrid.Columns[e.ColumnIndex].Name.ToString() == ResourceStrings.Lookup(507012530))

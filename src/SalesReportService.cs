@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using Dorberel_Pro_4._7.Reports.Receipts;
 
 /// <summary>
 /// Every method reuses the one command held in reportCommand and changes its text and parameters,

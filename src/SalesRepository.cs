@@ -26,7 +26,7 @@ internal sealed class SalesRepository
         db.Reader.Read();
         if (db.Reader.HasRows)
         {
-            rate.Factor = double.Parse(db.Reader[ResourceStrings.Lookup(507148102)].ToString());
+            rate.Rate = double.Parse(db.Reader[ResourceStrings.Lookup(507148102)].ToString());
             rate.UnitId = int.Parse(db.Reader[ResourceStrings.Lookup(507148111)].ToString());
         }
         db.Reader.Close();
@@ -35,11 +35,11 @@ internal sealed class SalesRepository
         double converted = 0;
         // نحولها الى وحدة واحدة
         if (rate.UnitId == unitId)
-            converted = quantity / rate.Factor;
+            converted = quantity / rate.Rate;
         else
         {
             RecordRepository records = new RecordRepository();
-            converted = (quantity * records.GetAmount(unitId)) / (rate.Factor * records.GetAmount(rate.UnitId));
+            converted = (quantity * records.GetAmount(unitId)) / (rate.Rate * records.GetAmount(rate.UnitId));
         }
 
         db.Command.Parameters.Clear();
@@ -54,7 +54,7 @@ internal sealed class SalesRepository
             #region اجراء العملية
 
             int i = items.Length; System.Array.Resize(ref items, i + 1);
-            items[i].LineId = int.Parse(db.Reader[ResourceStrings.Lookup(507044861)].ToString());
+            items[i].Id = int.Parse(db.Reader[ResourceStrings.Lookup(507044861)].ToString());
             items[i].ItemId = int.Parse(db.Reader[ResourceStrings.Lookup(507018536)].ToString());
             items[i].ItemName = db.Reader[ResourceStrings.Lookup(507018572)].ToString();
             items[i].ItemCode = db.Reader[ResourceStrings.Lookup(507018638)].ToString();
@@ -102,7 +102,7 @@ internal sealed class SalesRepository
         db.Reader.Read();
         if (db.Reader.HasRows)
         {
-            rate.Factor = double.Parse(db.Reader[ResourceStrings.Lookup(507148102)].ToString());
+            rate.Rate = double.Parse(db.Reader[ResourceStrings.Lookup(507148102)].ToString());
             rate.UnitId = int.Parse(db.Reader[ResourceStrings.Lookup(507148111)].ToString());
         }
         db.Reader.Close();
@@ -110,11 +110,11 @@ internal sealed class SalesRepository
         double converted = 0; DataSet result;
         // نحولها الى وحدة واحدة
         if (rate.UnitId == unitId)
-            converted = quantity / rate.Factor;
+            converted = quantity / rate.Rate;
         else
         {
             RecordRepository records = new RecordRepository();
-            converted = (quantity * records.GetAmount(unitId)) / (rate.Factor * records.GetAmount(rate.UnitId));
+            converted = (quantity * records.GetAmount(unitId)) / (rate.Rate * records.GetAmount(rate.UnitId));
         }
 
 
@@ -166,7 +166,7 @@ internal sealed class SalesRepository
         holding.ItemId = itemId;
         holding.Quantity = quantity;
         holding.UnitId = unitId;
-        holding.UnitPrice = amount;
+        holding.Price = amount;
         PriceCalculator calculator = new PriceCalculator();
 
         #region حركات الرصيد المؤقت
@@ -184,7 +184,7 @@ internal sealed class SalesRepository
             db.Command.CommandText = sql;
             db.Command.ExecuteNonQuery();
             AccountLookup accounts = new AccountLookup();
-            calculator.ApplyHolding(holding, accounts.Resolve(accountId));
+            calculator.ApplyPriceEntry(holding, accounts.GetLevel(accountId));
         }
         else
         #endregion
@@ -372,7 +372,7 @@ internal sealed class SalesRepository
         db.Reader.Read();
         if (db.Reader.HasRows)
         {
-            rate.Factor = double.Parse(db.Reader[ResourceStrings.Lookup(507148102)].ToString());
+            rate.Rate = double.Parse(db.Reader[ResourceStrings.Lookup(507148102)].ToString());
             rate.UnitId = int.Parse(db.Reader[ResourceStrings.Lookup(507148111)].ToString());
         }
         db.Reader.Close();
@@ -380,9 +380,9 @@ internal sealed class SalesRepository
         RecordRepository records = new RecordRepository();
         double converted = 0;
         if (rate.UnitId == sale.UnitId)
-            converted = sale.Quantity / rate.Factor;
+            converted = sale.Quantity / rate.Rate;
         else
-            converted = (sale.Quantity * records.GetAmount(sale.UnitId)) / (rate.Factor * records.GetAmount(rate.UnitId));
+            converted = (sale.Quantity * records.GetAmount(sale.UnitId)) / (rate.Rate * records.GetAmount(rate.UnitId));
 
         db.Command.Parameters.Clear();
         sql = string.Concat(ResourceStrings.Lookup(507148145), converted, ResourceStrings.Lookup(507148196));
@@ -401,8 +401,8 @@ internal sealed class SalesRepository
 
         #region sand_سند
         db.Command.Parameters.Clear();
-        sql = string.Concat(new object[] { ResourceStrings.Lookup(507150190), EscapeLiteral(records.GetRecord(sale.UnitId).Description), ResourceStrings.Lookup(507150239), sale.Quantity, ResourceStrings.Lookup(507150218), EscapeLiteral(calculator.Describe(sale.DebitItemId)), ResourceStrings.Lookup(507150269) });
-        sql = string.Concat(new object[] { sql, EscapeLiteral(accounts.GetAccount(sale.DebitAccountId).Name), ResourceStrings.Lookup(507150294), EscapeLiteral(accounts.GetAccount(sale.CreditAccountId).Name), ResourceStrings.Lookup(507150276), sale.Total, ResourceStrings.Lookup(507150323), saleId });
+        sql = string.Concat(new object[] { ResourceStrings.Lookup(507150190), EscapeLiteral(records.GetRecord(sale.UnitId).Description), ResourceStrings.Lookup(507150239), sale.Quantity, ResourceStrings.Lookup(507150218), EscapeLiteral(calculator.GetStringValueById(sale.DebitItemId)), ResourceStrings.Lookup(507150269) });
+        sql = string.Concat(new object[] { sql, EscapeLiteral(accounts.GetById(sale.DebitAccountId).AccountName), ResourceStrings.Lookup(507150294), EscapeLiteral(accounts.GetById(sale.CreditAccountId).AccountName), ResourceStrings.Lookup(507150276), sale.Total, ResourceStrings.Lookup(507150323), saleId });
         db.Command.CommandText = sql;
         db.Adapter.SelectCommand = db.Command;
         db.Adapter.Fill(data, ResourceStrings.Lookup(507149828));
@@ -413,7 +413,7 @@ internal sealed class SalesRepository
         db.Command.Parameters.Clear();
         ItemRepository2 items = new ItemRepository2();
         string code = string.Empty;
-        if (ConfigLoader.Options.ZeroPadding > 0) code = items.GetById(accounts.GetAccount(sale.CreditAccountId).ItemId).Code;
+        if (ConfigLoader.Options.ZeroPadding > 0) code = items.GetById(accounts.GetById(sale.CreditAccountId).AccountId).Code;
         sql = ResourceStrings.Lookup(507011205) + EscapeLiteral(code) + ResourceStrings.Lookup(507011252);
         db.Command.CommandText = sql;
         db.Adapter.SelectCommand = db.Command;

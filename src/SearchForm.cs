@@ -67,7 +67,7 @@ public sealed class SearchForm : Form
 		TotalsCalculator customerSource = new TotalsCalculator();
 
 		//// DataSet that will hold the returned results      
-		DataSet dsClinics = customerSource.GetCustomers();
+		DataSet dsClinics = customerSource.ExportAll();
 
 
 		//// Set the combo box's data source to the first returned table. 
@@ -237,7 +237,7 @@ public sealed class SearchForm : Form
 			TotalsCalculator customerSource = new TotalsCalculator();
 
 			//// DataSet that will hold the returned results     
-			DataSet dsApartments = customerSource.SearchCustomers(txtSearch.Text.ToString(), true);
+			DataSet dsApartments = customerSource.SearchTable(txtSearch.Text.ToString(), true);
 
 			//// Set the combo box's data source to the first returned table.
 			cmbCustomer.DataSource = dsApartments.Tables[0];

@@ -144,9 +144,9 @@ public sealed class SearchForm3 : Form
   int.TryParse(entryIdComboBox.Text, out entryId);
   int pageId = 0;
   int.TryParse(pageIdComboBox.Text, out pageId);
-  ReportLoader loader = new ReportLoader();
+  Sales_Stocks.mndobinsRpts loader = new Sales_Stocks.mndobinsRpts();
   this.Cursor = Cursors.WaitCursor;
-  resultsGrid.DataSource = loader.BuildReport(fromDatePicker.Value.Date, toDatePicker.Value, pageId, itemId, itemCheckBox.Checked, entryId, entryCheckBox.Checked).Tables[0];
+  resultsGrid.DataSource = loader.GetMndobinMoves(fromDatePicker.Value.Date, toDatePicker.Value, pageId, itemId, itemCheckBox.Checked, entryId, entryCheckBox.Checked).Tables[0];
   this.Cursor = Cursors.Default;
  }
 
@@ -257,8 +257,8 @@ public sealed class SearchForm3 : Form
   if (title != string.Empty) title += ResourceStrings.Lookup(507008510);
   title += pageNameComboBox.Text;
   this.Cursor = Cursors.WaitCursor;
-  ReportLoader loader = new ReportLoader();
-  loader.BuildReport(fromDatePicker.Value.Date, toDatePicker.Value, pageId, itemId, itemCheckBox.Checked, entryId, entryCheckBox.Checked, title);
+  Sales_Stocks.mndobinsRpts loader = new Sales_Stocks.mndobinsRpts();
+  loader.PrintmndobinMoves(fromDatePicker.Value.Date, toDatePicker.Value, pageId, itemId, itemCheckBox.Checked, entryId, entryCheckBox.Checked, title);
   this.Cursor = Cursors.Default;
  }
 

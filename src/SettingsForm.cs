@@ -271,7 +271,7 @@ public sealed class SettingsForm : Form
             // Level must be 0 to 2.
             levelCombo.Items.RemoveAt(3);
         }
-        if (!ConfigLoader.Options.ShowLabelTab)
+        if (!ConfigLoader.Options.DeviceIntegrationEnabled)
         {
             // Pages are disposed from the highest index down. Disposing a page takes it out of
             // settingsTabs.TabPages, so every later page shifts down one place. The indices follow
@@ -280,16 +280,16 @@ public sealed class SettingsForm : Form
             // index pointing at its intended page.
             settingsTabs.TabPages[5].Dispose();
         }
-        if (!ConfigLoader.Options.ShowContactTab)
+        if (!ConfigLoader.Options.TelephonyEnabled)
         {
             settingsTabs.TabPages[4].Dispose();
         }
-        if (ConfigLoader.Options.PrinterCount == 0)
+        if (ConfigLoader.Options.ModuleLevel == 0)
         {
             settingsTabs.TabPages[3].Dispose();
             option05Check.Visible = false;
         }
-        if (!ConfigLoader.Options.ShowInvoiceTab)
+        if (!ConfigLoader.Options.AdvancedSettingsEnabled)
         {
             settingsTabs.TabPages[1].Dispose();
         }
@@ -297,9 +297,9 @@ public sealed class SettingsForm : Form
         // fields hidden or removed here are neither loaded nor saved.
         if (RuntimeFlags.CanCancel())
         {
-            if (!ConfigLoader.Options.ShowContactTab) option79Check.Visible = false;
+            if (!ConfigLoader.Options.TelephonyEnabled) option79Check.Visible = false;
             if (!ConfigLoader.Options.ShowCheckOption) option42Check.Visible = false;
-            if (ConfigLoader.Options.BranchCount == 0)
+            if (ConfigLoader.Options.Orientation == 0)
             {
                 option71Check.Visible = false;
                 option72Check.Visible = false;
@@ -469,7 +469,7 @@ public sealed class SettingsForm : Form
     {
         this.WindowState = FormWindowState.Maximized;
         // branchId is read at load, and every later load and save on this form uses that branch.
-        branchId = SessionState.CurrentBranchId;
+        branchId = EntryRepository.GetCurrentLevel();
         ItemRepository2 branchRepository = new ItemRepository2();
         titleLabel.Text = ResourceStrings.Lookup(507314036) + branchRepository.GetById(branchId).Name;
         titleLabel.Left = (this.Width - titleLabel.Width) / 2;
@@ -497,7 +497,7 @@ public sealed class SettingsForm : Form
         option11Check.Checked = settings.Option11;
         option12Check.Checked = settings.Option12;
         option13Check.Checked = settings.Option13;
-        if (ConfigLoader.Options.ShowInvoiceTab)
+        if (ConfigLoader.Options.AdvancedSettingsEnabled)
         {
             option14Check.Checked = settings.Option14;
             option15Check.Checked = settings.Option15;
@@ -627,7 +627,7 @@ public sealed class SettingsForm : Form
                 categoryGrid.Rows[newRow].Cells[1].Value = category.Name;
             }
         }
-        if (ConfigLoader.Options.PrinterCount > 0)
+        if (ConfigLoader.Options.ModuleLevel > 0)
         {
             count7Combo.SelectedIndex = settings.Count7;
             text17Text.Text = settings.Text17;
@@ -651,7 +651,7 @@ public sealed class SettingsForm : Form
                 PhotoBox.Refresh();
             }
         }
-        if (ConfigLoader.Options.ShowContactTab)
+        if (ConfigLoader.Options.TelephonyEnabled)
         {
             text20Text.Text = settings.Text20;
             text21Text.Text = settings.Text21;
@@ -659,7 +659,7 @@ public sealed class SettingsForm : Form
             text23Text.Text = settings.Text23;
             text24Text.Text = settings.Text24;
         }
-        if (ConfigLoader.Options.ShowLabelTab)
+        if (ConfigLoader.Options.DeviceIntegrationEnabled)
         {
             // A zero Count9 is taken as never saved, so all five label fields keep their designer
             // defaults (12, 3, 4, 5 and the preset text25 value). count9Numeric's range is 2..20,
@@ -781,7 +781,7 @@ public sealed class SettingsForm : Form
         values[10] = option11Check.Checked.ToString();
         values[11] = option12Check.Checked.ToString();
         values[12] = option13Check.Checked.ToString();
-        if (ConfigLoader.Options.ShowInvoiceTab)
+        if (ConfigLoader.Options.AdvancedSettingsEnabled)
         {
             values[13] = option14Check.Checked.ToString();
             values[14] = option15Check.Checked.ToString();
@@ -890,7 +890,7 @@ public sealed class SettingsForm : Form
             categoryIds = categoryIds.Remove(categoryIds.Length - 1);
             values[90] = categoryIds;
         }
-        if (ConfigLoader.Options.PrinterCount > 0)
+        if (ConfigLoader.Options.ModuleLevel > 0)
         {
             values[91] = text17Text.Text.ToString();
             values[92] = text18Text.Text.ToString();
@@ -907,7 +907,7 @@ public sealed class SettingsForm : Form
             logo.IsCompressed = photoRemoved;
             settingsStore.SaveLogo(branchId, logo);
         }
-        if (ConfigLoader.Options.ShowContactTab)
+        if (ConfigLoader.Options.TelephonyEnabled)
         {
             values[104] = text20Text.Text.ToString();
             values[105] = text21Text.Text.ToString();
@@ -915,7 +915,7 @@ public sealed class SettingsForm : Form
             values[107] = text23Text.Text.ToString();
             values[108] = text24Text.Text.ToString();
         }
-        if (ConfigLoader.Options.ShowLabelTab)
+        if (ConfigLoader.Options.DeviceIntegrationEnabled)
         {
             values[109] = count9Numeric.Value.ToString();
             values[110] = text25Text.Text.ToString();

@@ -45,7 +45,7 @@ public sealed partial class TransactionForm2 : Form
     {
         ReceiptService service = new ReceiptService();
         HeaderRecord record = service.Load(RecordId);
-        dtpDate.Value = record.Date.Date;
+        dtpDate.Value = record.OrderDate.Date;
         TotalsCalculator calc = new TotalsCalculator();
         cmbbox.Text = calc.GetName(record.Status);
         Rev.Text = record.Paid.ToString();
@@ -251,7 +251,7 @@ public sealed partial class TransactionForm2 : Form
 
         HeaderRecord tObj;
         tObj = new HeaderRecord(); 
-        tObj.Date = dtpDate.Value;
+        tObj.OrderDate = dtpDate.Value;
         tObj.Note = Note.Text.ToString(); 
         tObj.Status = AccountId;
         // RecordId is 0 for a new voucher and the opened id when editing.
@@ -288,7 +288,7 @@ public sealed partial class TransactionForm2 : Form
     private bool Saving()
     {
         // With the balance check turned off, saving always proceeds.
-        if (!ConfigLoader.Options.CheckBalance) return true;
+        if (!ConfigLoader.Options.ShowLogo) return true;
         bool tb = true;
         SaleRepository3 tbo = new SaleRepository3();
         if (!(tbo.ReadStoredNumber() < 50))

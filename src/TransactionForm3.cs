@@ -128,7 +128,7 @@ public sealed partial class TransactionForm3 : Form
         {
             linesGrid.Columns["Net"].HeaderText = RuntimeFlags.NetAmountTitle;
         }
-        if (ConfigLoader.Options.GeneralEnablePriceChange)
+        if (ConfigLoader.Options.ShowWebsite)
             piecePriceColumn.HeaderText = RuntimeFlags.ErrorText;
         if (billType == 9)
         {
@@ -369,7 +369,7 @@ public sealed partial class TransactionForm3 : Form
         foreach (InvoiceLine line in lines)
         {
             double cost = 0;
-            if (!ConfigLoader.Options.UseWeightedRateDepth)
+            if (!ConfigLoader.Options.ShowEmail)
                 cost = calculator.GetWeightedRate(line.PaymentId, line.AccountId, line.BankId);
             else
                 cost = calculator.GetWeightedRateWithDepth(line.PaymentId, line.AccountId, line.BankId, line.InvoiceId);

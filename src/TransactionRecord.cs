@@ -51,4 +51,28 @@ public struct TransactionRecord
     public double Credit;
 
     public double Balance;
+
+    public int Type;
+
+    public int RecordId;
+
+    public int AccountId;
+
+    public string Notes;
+
+    public int Period;
+
+    public int UserId;
+
+    public double Discount;
+
+    public double Paid;
+
+    public bool IsActive;
+
+    public bool IsRenewable;
+
+    public int Category;
+
+    public int LinkedId;
 }

@@ -48,7 +48,7 @@ public sealed partial class TransferForm : Form
         // textBoxareaid shows the record id and textBoxareaname the section id. TBnotice gets the
         // section name, which btnOk_Click passes to SetNote.
         textBoxareaid.Text = recordId.ToString();
-        textBoxareaname.Text = section.Id.ToString();
+        textBoxareaname.Text = section.Id2.ToString();
         TBnotice.Text = section.Name;
     }
 

@@ -209,7 +209,7 @@ public sealed class TransferListForm : Form
         txtItemNo.Text = txtItemNo.Text.Trim();
         if (txtItemNo.Text.Length == 0)
         {
-            MessageBox.Show(ResourceStrings.Decode(506991522) + RuntimeFlags.SerialCaption);
+            MessageBox.Show(ResourceStrings.Decode(506991522) + RuntimeFlags.hit);
         }
         else
             TryToAddItem(txtItemNo.Text);
@@ -227,7 +227,7 @@ public sealed class TransferListForm : Form
         {
             if (itemNo == dgItems.Rows[i].Cells[hid.Name].Value.ToString())
             {
-                MessageBox.Show(ResourceStrings.Decode(506991522) + RuntimeFlags.SerialCaption + ResourceStrings.Decode(507049071));
+                MessageBox.Show(ResourceStrings.Decode(506991522) + RuntimeFlags.hit + ResourceStrings.Decode(507049071));
                 return;
             }
         }
@@ -237,9 +237,9 @@ public sealed class TransferListForm : Form
             
             PriceCalculator no = new PriceCalculator();
             int did;
-            if (no.Find(itemNo, out did))
+            if (no.TryGetKey(itemNo, out did))
             {
-                MessageBox.Show(ResourceStrings.Decode(506991522) + RuntimeFlags.SerialCaption + ResourceStrings.Decode(507049071));
+                MessageBox.Show(ResourceStrings.Decode(506991522) + RuntimeFlags.hit + ResourceStrings.Decode(507049071));
                 return;
             }
         }
@@ -268,7 +268,7 @@ public sealed class TransferListForm : Form
             txtItemNo.Text = txtItemNo.Text.Trim();
             if (txtItemNo.Text.Length == 0)
             {
-                MessageBox.Show(ResourceStrings.Decode(506991522) + RuntimeFlags.SerialCaption);
+                MessageBox.Show(ResourceStrings.Decode(506991522) + RuntimeFlags.hit);
             }
             else
                 TryToAddItem(txtItemNo.Text);

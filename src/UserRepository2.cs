@@ -19,11 +19,11 @@ sealed class UserRepository2
         string query = ResourceStrings.Lookup(507204554);
         data.myv();
         data.mys.ParameterName = ResourceStrings.Lookup(507204183);
-        data.mys.Value = lic.my_code;
+        data.mys.Value = lic.Code;
         data.myp.Parameters.Add(data.mys);
         data.myy();
         data.mys.ParameterName = ResourceStrings.Lookup(507204162);
-        data.mys.Value = lic.my_id;
+        data.mys.Value = lic.Id2;
         data.myp.Parameters.Add(data.mys);
         data.myp.CommandText = query;
         data.myr = data.myp.ExecuteReader();
@@ -38,7 +38,7 @@ sealed class UserRepository2
     {
         // An id of 0 marks an entry not yet stored and goes to add, which sends no id. Any other
         // id updates that row.
-        if (lic.my_id == 0)
+        if (lic.Id2 == 0)
         {
             add(lic);
         }
@@ -149,8 +149,8 @@ sealed class UserRepository2
         // succeed.
         data.myr.Read();
         // int.Parse throws on an empty string, so a null id column ends the read.
-        temp.my_id = int.Parse(data.myr[ResourceStrings.Lookup(507153266)].ToString());
-        temp.my_code = data.myr[ResourceStrings.Lookup(507153248)].ToString();
+        temp.Id2 = int.Parse(data.myr[ResourceStrings.Lookup(507153266)].ToString());
+        temp.Code = data.myr[ResourceStrings.Lookup(507153248)].ToString();
         temp.my_license = data.myr[ResourceStrings.Lookup(507203667)].ToString();
         data.myr.Close();
         return temp;
@@ -171,8 +171,8 @@ sealed class UserRepository2
             System.Array.Resize(ref lics, i + 1);
             // Fields are written straight into the new slot, which needs CategoryRow2 to stay a
             // struct. A class would leave the slot null.
-            lics[i].my_id = int.Parse(data.myr[ResourceStrings.Lookup(507153266)].ToString());
-            lics[i].my_code = data.myr[ResourceStrings.Lookup(507153248)].ToString();
+            lics[i].Id2 = int.Parse(data.myr[ResourceStrings.Lookup(507153266)].ToString());
+            lics[i].Code = data.myr[ResourceStrings.Lookup(507153248)].ToString();
             lics[i].my_license = data.myr[ResourceStrings.Lookup(507203667)].ToString();
         }
         data.myr.Close();
@@ -190,8 +190,8 @@ sealed class UserRepository2
         {
             int i = lics.Length;
             System.Array.Resize(ref lics, i + 1);
-            lics[i].my_id = int.Parse(data.myr[ResourceStrings.Lookup(507153266)].ToString());
-            lics[i].my_code = data.myr[ResourceStrings.Lookup(507153248)].ToString();
+            lics[i].Id2 = int.Parse(data.myr[ResourceStrings.Lookup(507153266)].ToString());
+            lics[i].Code = data.myr[ResourceStrings.Lookup(507153248)].ToString();
             lics[i].my_license = data.myr[ResourceStrings.Lookup(507203667)].ToString();
         }
         data.myr.Close();
@@ -204,7 +204,7 @@ sealed class UserRepository2
         string query = ResourceStrings.Lookup(507203830);
         data.myv();
         data.mys.ParameterName = ResourceStrings.Lookup(507204183);
-        data.mys.Value = lic.my_code;
+        data.mys.Value = lic.Code;
         data.myp.Parameters.Add(data.mys);
         data.myv();
         data.mys.ParameterName = ResourceStrings.Lookup(507207508);
@@ -220,7 +220,7 @@ sealed class UserRepository2
         string query = ResourceStrings.Lookup(507207489);
         data.myv();
         data.mys.ParameterName = ResourceStrings.Lookup(507204183);
-        data.mys.Value = lic.my_code;
+        data.mys.Value = lic.Code;
         data.myp.Parameters.Add(data.mys);
         data.myv();
         data.mys.ParameterName = ResourceStrings.Lookup(507207508);
@@ -228,7 +228,7 @@ sealed class UserRepository2
         data.myp.Parameters.Add(data.mys);
         data.myy();
         data.mys.ParameterName = ResourceStrings.Lookup(507204162);
-        data.mys.Value = lic.my_id;
+        data.mys.Value = lic.Id2;
         data.myp.Parameters.Add(data.mys);
         data.myp.CommandText = query;
         data.myp.ExecuteNonQuery();

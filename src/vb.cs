@@ -11,7 +11,7 @@ internal sealed class RecordGateway
 
     public void Save(Record4 record)
     {
-        if (record.Id == 0)
+        if (record.Id2 == 0)
         {
             Insert(record);
         }
@@ -66,7 +66,7 @@ internal sealed class RecordGateway
         sqlCon.myReader.Read();
         record.UserId = int.Parse(sqlCon.myReader["User_Id"].ToString());
         record.Login = sqlCon.myReader["User_Login"].ToString();
-        record.Id = int.Parse(sqlCon.myReader["User_Level"].ToString());
+        record.Id2 = int.Parse(sqlCon.myReader["User_Level"].ToString());
         record.Date = DateTime.Parse(sqlCon.myReader["User_Date"].ToString());
 
 
@@ -97,7 +97,7 @@ internal sealed class RecordGateway
 
             records[i].UserId = int.Parse(sqlCon.myReader["User_Id"].ToString());
             records[i].Login = sqlCon.myReader["User_Login"].ToString();
-            records[i].Id = int.Parse(sqlCon.myReader["User_Level"].ToString());
+            records[i].Id2 = int.Parse(sqlCon.myReader["User_Level"].ToString());
             records[i].Date = DateTime.Parse(sqlCon.myReader["User_Date"].ToString());
 
 
@@ -157,7 +157,7 @@ internal sealed class RecordGateway
         sqlCon.myCommand.Parameters.Add(sqlCon.myParameters);
 
         sqlCon.Parameter_Int();
-        sqlCon.myParameters.Value = record.Id;
+        sqlCon.myParameters.Value = record.Id2;
         sqlCon.myParameters.ParameterName = "@User_Id";
         sqlCon.myCommand.Parameters.Add(sqlCon.myParameters);
 
@@ -348,11 +348,11 @@ internal sealed class ItemGateway
             int i = mItems.Length;
             Array.Resize(ref mItems, i + 1);
 
-            mItems[i].Id = int.Parse(sqlCon.myReader["ID_Group"].ToString());
+            mItems[i].Id2 = int.Parse(sqlCon.myReader["ID_Group"].ToString());
             mItems[i].Name = sqlCon.myReader["GroupName"].ToString();
             mItems[i].ParentName = sqlCon.myReader[ResourceStrings.Lookup(507009814)].ToString();
             mItems[i].Password = sqlCon.myReader[ResourceStrings.Lookup(507476903)].ToString();
-            mItems[i].IsActive = bool.Parse(sqlCon.myReader[ResourceStrings.Lookup(507002982)].ToString());
+            mItems[i].IsActive2 = bool.Parse(sqlCon.myReader[ResourceStrings.Lookup(507002982)].ToString());
         }
 
         sqlCon.myReader.Close();
@@ -376,10 +376,10 @@ internal sealed class ItemGateway
         sqlCon.myReader = sqlCon.myCommand.ExecuteReader();
 
         sqlCon.myReader.Read();
-        mItem.Id = int.Parse(sqlCon.myReader["ID_Group"].ToString());
+        mItem.Id2 = int.Parse(sqlCon.myReader["ID_Group"].ToString());
         mItem.Name = sqlCon.myReader["GroupName"].ToString();
         mItem.Password = sqlCon.myReader[ResourceStrings.Lookup(507476903)].ToString();
-        mItem.IsActive = bool.Parse(sqlCon.myReader[ResourceStrings.Lookup(507002982)].ToString());
+        mItem.IsActive2 = bool.Parse(sqlCon.myReader[ResourceStrings.Lookup(507002982)].ToString());
         sqlCon.myReader.Close();
 
         return mItem;
@@ -397,7 +397,7 @@ internal sealed class ItemGateway
 
         sqlCon.Parameter_Int();
         sqlCon.myParameters.ParameterName = ResourceStrings.Lookup(507050309);
-        sqlCon.myParameters.Value = item.Id;
+        sqlCon.myParameters.Value = item.Id2;
         sqlCon.myCommand.Parameters.Add(sqlCon.myParameters);
 
         sqlCon.myCommand.CommandText = cmd;
@@ -437,7 +437,7 @@ internal sealed class ItemGateway
 
         sqlCon.Parameter_Int();
         sqlCon.myParameters.ParameterName = ResourceStrings.Lookup(507050309);
-        sqlCon.myParameters.Value = item.Id;
+        sqlCon.myParameters.Value = item.Id2;
         sqlCon.myCommand.Parameters.Add(sqlCon.myParameters);
 
         sqlCon.Parameter_Text();
@@ -472,7 +472,7 @@ internal sealed class ItemGateway
 
         sqlCon.Parameter_Int();
         sqlCon.myParameters.ParameterName = ResourceStrings.Lookup(507050309);
-        sqlCon.myParameters.Value = item.Id;
+        sqlCon.myParameters.Value = item.Id2;
         sqlCon.myCommand.Parameters.Add(sqlCon.myParameters);
 
         sqlCon.myCommand.CommandText = cmd;
@@ -528,9 +528,9 @@ internal sealed class ItemGateway
         {
             Array.Resize(ref mAttributes, mAttributes.Length + 1);
 
-            mAttributes[mAttributes.Length - 1].Key = sqlCon.myReader[ResourceStrings.Lookup(507471695)].ToString();
-            mAttributes[mAttributes.Length - 1].Caption = sqlCon.myReader[ResourceStrings.Lookup(507471738)].ToString();
-            bool.TryParse(sqlCon.myReader[ResourceStrings.Lookup(507471723)].ToString(), out mAttributes[mAttributes.Length - 1].Allowed);
+            mAttributes[mAttributes.Length - 1].Code = sqlCon.myReader[ResourceStrings.Lookup(507471695)].ToString();
+            mAttributes[mAttributes.Length - 1].Name = sqlCon.myReader[ResourceStrings.Lookup(507471738)].ToString();
+            bool.TryParse(sqlCon.myReader[ResourceStrings.Lookup(507471723)].ToString(), out mAttributes[mAttributes.Length - 1].IsActive);
         }
 
         sqlCon.myReader.Close();
@@ -563,12 +563,12 @@ internal sealed class ItemGateway
             sqlCon.myCommand.Parameters.Add(sqlCon.myParameters);
 
             sqlCon.Parameter_Text();
-            sqlCon.myParameters.Value = attribute.Key;
+            sqlCon.myParameters.Value = attribute.Code;
             sqlCon.myParameters.ParameterName = ResourceStrings.Lookup(507471420);
             sqlCon.myCommand.Parameters.Add(sqlCon.myParameters);
 
             sqlCon.Parameter_Bit();
-            sqlCon.myParameters.Value = attribute.Allowed;
+            sqlCon.myParameters.Value = attribute.IsActive;
             sqlCon.myParameters.ParameterName = ResourceStrings.Lookup(507471400);
             sqlCon.myCommand.Parameters.Add(sqlCon.myParameters);
 

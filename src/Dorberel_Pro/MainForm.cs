@@ -52,7 +52,7 @@ namespace Dorberel_Pro
         {
             comboAccounts.Items.Clear();
             TotalsCalculator calculator = new TotalsCalculator();
-            DataSet accountsData = calculator.yxc();
+            DataSet accountsData = calculator.ExportAll();
             comboAccounts.DataSource = accountsData.Tables[0];
             comboAccounts.DisplayMember = ResourceStrings.Lookup(507010121);
             comboAccounts.ValueMember = ResourceStrings.Lookup(507002910);
@@ -103,7 +103,7 @@ namespace Dorberel_Pro
             TotalsCalculator calculator = new TotalsCalculator();
             // Setting Text to a listed name selects that item, and SelectedIndexChanged then
             // updates selectedAccountId.
-            comboAccounts.Text = calculator.yxh(accountId);
+            comboAccounts.Text = calculator.GetName(accountId);
         }
         private void ComboAccounts_SelectedIndexChanged(object sender, EventArgs e)
         {

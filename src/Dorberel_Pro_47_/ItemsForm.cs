@@ -58,7 +58,7 @@ namespace Dorberel_Pro_47_
                     RecordRepository5 _client = new RecordRepository5();
        
                     int _clientId = int.Parse(clientsGrid.Rows[e.RowIndex].Cells[0].Value.ToString());
-                    // Records with pxt set are the default customer, which is shown silver in the
+                    // Records with IsActive set are the default customer, which is shown silver in the
                     // grid and cannot be edited.
                     if (_client.GetRecordById(_clientId).IsActive == true)
                     {

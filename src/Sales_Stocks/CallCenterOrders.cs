@@ -264,7 +264,7 @@ namespace Sales_Stocks
             s += " orders.substracted, orders.debit , employees.empname   FROM (employees inner JOIN orders ON employees.empid = orders.EmpID) INNER JOIN ";
             // Left joins keep orders that have no delivery address or area. For those orders the
             // combined area text comes back null.
-            s += " ordertypes ON orders.OrderType = ordertypes.ordertypeid inner join Delivery_customers on delivery_customers.custid=orders.custid left join Delivery_address on Delivery_address.addresscode=orders.deliveryaddressid left JOIN areas on areas.areacode=area WHERE (orders.branchid = " + branchid + ") and orderstatus=" + (int)OrderGeneralSattus.reservation + "  ORDER BY orders.OrderID";
+            s += " ordertypes ON orders.OrderType = ordertypes.ordertypeid inner join Delivery_customers on delivery_customers.custid=orders.custid left join Delivery_address on Delivery_address.addresscode=orders.deliveryaddressid left JOIN areas on areas.areacode=area WHERE (orders.branchid = " + branchid + ") and orderstatus=" + (int)OrderStatus.Reserved + "  ORDER BY orders.OrderID";
             cn.cmd1.CommandText = s;
             cn.da.SelectCommand = cn.cmd1;
             cn.da.Fill(d);
@@ -279,7 +279,7 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Clear();
             string s = "SELECT orders.OrderID,orders.billno,ordertypes.ordertype,orders.Ordertime,  custname,  areaname +' _ '+Delivery_address.address+' _ '+bulidno  as areaname, orders.debit - (orders.added+orders.servicecost) + orders.substracted AS cost, orders.servicecost,orders.added, ";
             s += " orders.substracted, orders.debit , employees.empname   FROM orders  inner JOIN employees ON employees.empid = orders.EmpID  inner join";
-            s += " ordertypes ON orders.OrderType = ordertypes.ordertypeid inner join Delivery_customers on delivery_customers.custid=orders.custid left join Delivery_address on Delivery_address.addresscode=orders.deliveryaddressid left JOIN areas on areas.areacode=area WHERE (orders.branchid = " + branchid + ") and orderstatus=" + (int)OrderGeneralSattus.waiting + "  ORDER BY orders.OrderID";
+            s += " ordertypes ON orders.OrderType = ordertypes.ordertypeid inner join Delivery_customers on delivery_customers.custid=orders.custid left join Delivery_address on Delivery_address.addresscode=orders.deliveryaddressid left JOIN areas on areas.areacode=area WHERE (orders.branchid = " + branchid + ") and orderstatus=" + (int)OrderStatus.Waiting + "  ORDER BY orders.OrderID";
             cn.cmd1.CommandText = s;
             cn.da.SelectCommand = cn.cmd1;
             cn.da.Fill(d);
@@ -306,7 +306,7 @@ namespace Sales_Stocks
         {
             bool done = false;
             cn.cmd1.Parameters.Clear();
-            string s = "select * from orders where orderid=" + orderid + " and orderstatus=" + (int)OrderGeneralSattus.waiting;
+            string s = "select * from orders where orderid=" + orderid + " and orderstatus=" + (int)OrderStatus.Waiting;
             cn.cmd1.CommandText = s;
             cn.rd = cn.cmd1.ExecuteReader();
             cn.rd.Read();
@@ -318,7 +318,7 @@ namespace Sales_Stocks
         {
             bool done = false;
             cn.cmd1.Parameters.Clear();
-            string s = "select * from orders where orderid=" + orderid + " and orderstatus=" + (int)OrderGeneralSattus.undereditting;
+            string s = "select * from orders where orderid=" + orderid + " and orderstatus=" + (int)OrderStatus.UnderEditing;
             cn.cmd1.CommandText = s;
             cn.rd = cn.cmd1.ExecuteReader();
             cn.rd.Read();
@@ -331,7 +331,7 @@ namespace Sales_Stocks
             bool done = false;
             cn.cmd1.Parameters.Clear();
             // InProgress and done count as one case here.
-            string s = "select * from orders where orderid=" + orderid + " and orderstatus in (" + (int)OrderGeneralSattus.InProgress + "," + (int)OrderGeneralSattus.done + ")";
+            string s = "select * from orders where orderid=" + orderid + " and orderstatus in (" + (int)OrderStatus.In_Progress + "," + (int)OrderStatus.Ready + ")";
             cn.cmd1.CommandText = s;
             cn.rd = cn.cmd1.ExecuteReader();
             cn.rd.Read();
@@ -343,7 +343,7 @@ namespace Sales_Stocks
         {
             bool done = false;
             cn.cmd1.Parameters.Clear();
-            string s = "select * from orders where orderid=" + orderid + " and orderstatus = (" + (int)OrderGeneralSattus.ForDelivery + ")";
+            string s = "select * from orders where orderid=" + orderid + " and orderstatus = (" + (int)OrderStatus.For_Delivery + ")";
             cn.cmd1.CommandText = s;
             cn.rd = cn.cmd1.ExecuteReader();
             cn.rd.Read();
@@ -355,7 +355,7 @@ namespace Sales_Stocks
         {
             bool done = false;
             cn.cmd1.Parameters.Clear();
-            string s = "select * from orders where orderid=" + orderid + " and orderstatus = (" + (int)OrderGeneralSattus.waitingcustomer + ")";
+            string s = "select * from orders where orderid=" + orderid + " and orderstatus = (" + (int)OrderStatus.WaitingCustomer + ")";
             cn.cmd1.CommandText = s;
             cn.rd = cn.cmd1.ExecuteReader();
             cn.rd.Read();
@@ -367,7 +367,7 @@ namespace Sales_Stocks
         {
             bool done = false;
             cn.cmd1.Parameters.Clear();
-            string s = "select * from orders where orderid=" + orderid + " and orderstatus=" + (int)OrderGeneralSattus.reservation;
+            string s = "select * from orders where orderid=" + orderid + " and orderstatus=" + (int)OrderStatus.Reserved;
             cn.cmd1.CommandText = s;
             cn.rd = cn.cmd1.ExecuteReader();
             cn.rd.Read();
@@ -382,7 +382,7 @@ namespace Sales_Stocks
         public void GoUnderEditing(int orderid)
         {
             cn.cmd1.Parameters.Clear();
-            string s = "update orders set orderstatus=" + (int)OrderGeneralSattus.undereditting + " where orderid=" + orderid;
+            string s = "update orders set orderstatus=" + (int)OrderStatus.UnderEditing + " where orderid=" + orderid;
             cn.cmd1.CommandText = s;
             cn.cmd1.ExecuteNonQuery();
             cn.cmd1.Parameters.Clear();
@@ -409,7 +409,7 @@ namespace Sales_Stocks
         public void ReGoUnderEditing(int orderid)
         {
             cn.cmd1.Parameters.Clear();
-            string s = "update orders set orderstatus=" + (int)OrderGeneralSattus.undereditting + " where orderid=" + orderid;
+            string s = "update orders set orderstatus=" + (int)OrderStatus.UnderEditing + " where orderid=" + orderid;
             cn.cmd1.CommandText = s;
             cn.cmd1.ExecuteNonQuery();
             cn.cmd1.Parameters.Clear();
@@ -477,7 +477,7 @@ namespace Sales_Stocks
         public void GoWaiting(int orderid)
         {
             cn.cmd1.Parameters.Clear();
-            string s = "update orders set orderstatus=" + (int)OrderGeneralSattus.waiting + " where orderid=" + orderid;
+            string s = "update orders set orderstatus=" + (int)OrderStatus.Waiting + " where orderid=" + orderid;
             cn.cmd1.CommandText = s;
             cn.cmd1.ExecuteNonQuery();
             cn.cmd1.Parameters.Clear();
@@ -504,7 +504,7 @@ namespace Sales_Stocks
         public void GoReserved(int orderid)
         {
             cn.cmd1.Parameters.Clear();
-            string s = "update orders set orderstatus=" + (int)OrderGeneralSattus.reservation + " where orderid=" + orderid;
+            string s = "update orders set orderstatus=" + (int)OrderStatus.Reserved + " where orderid=" + orderid;
             cn.cmd1.CommandText = s;
             cn.cmd1.ExecuteNonQuery();
             cn.cmd1.Parameters.Clear();
@@ -527,7 +527,7 @@ namespace Sales_Stocks
         public void GoInProgress(int orderid)
         {
             cn.cmd1.Parameters.Clear();
-            string s = "update orders set orderstatus=" + (int)OrderGeneralSattus.InProgress + " where orderid=" + orderid;
+            string s = "update orders set orderstatus=" + (int)OrderStatus.In_Progress + " where orderid=" + orderid;
             cn.cmd1.CommandText = s;
             cn.cmd1.ExecuteNonQuery();
             cn.cmd1.Parameters.Clear();
@@ -555,7 +555,7 @@ namespace Sales_Stocks
         {
             Undo_old_bill_items(orderid);
             cn.cmd1.Parameters.Clear();
-            string s = "update orders set orderstatus=" + (int)OrderGeneralSattus.cancelled;
+            string s = "update orders set orderstatus=" + (int)OrderStatus.Cancelled;
             // The totals are zeroed, so a cancelled order adds nothing to sums over debit. tableno
             // is set to 0, which clears the table link.
             s += ",servicecost=0,substracted=0,added=0,debit=0,tableno=0,sequenceid=sequenceid+1 where orderid=" + orderid;
@@ -717,9 +717,9 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Clear();
             // An order with no table goes to InProgress. An order with a table goes to
             // waitingcustomer instead.
-            string s = "update orders set recieveTime=GETDATE(), orderstatus=" + (int)OrderGeneralSattus.InProgress + " where orderid=" + orderid;
+            string s = "update orders set recieveTime=GETDATE(), orderstatus=" + (int)OrderStatus.In_Progress + " where orderid=" + orderid;
             if (tableno > 0)
-                s = "update orders set  recieveTime=GETDATE(),  orderstatus=" + (int)OrderGeneralSattus.waitingcustomer + "  where orderid=" + orderid;
+                s = "update orders set  recieveTime=GETDATE(),  orderstatus=" + (int)OrderStatus.WaitingCustomer + "  where orderid=" + orderid;
             cn.cmd1.CommandText = s;
             cn.cmd1.ExecuteNonQuery();
             // A bill number is only given to an order still at -1. An already numbered order keeps
@@ -772,13 +772,13 @@ namespace Sales_Stocks
             string s = "SELECT orders.OrderID,ordertypes.ordertype,orders.Ordertime,orders.Orderdate, orderstatus.statusname, (select areaname from areas where areacode=area) as areaname, orders.debit - (orders.added+orders.servicecost) + orders.substracted AS cost, orders.servicecost,orders.added, ";
             s += " orders.substracted, orders.debit FROM (employees inner JOIN orders ON employees.empid = orders.EmpID) INNER JOIN ";
             s += " orderstatus ON orders.orderstatus = orderstatus.statuscode inner join ordertypes ON orders.OrderType = ordertypes.ordertypeid left join Delivery_address on Delivery_address.addresscode=orders.deliveryaddressid WHERE (orders.custid = " + custid + ") and orderstatus in(";
-            s += "" + (int)OrderGeneralSattus.waiting + ",";
-            s += "" + (int)OrderGeneralSattus.InProgress + ",";
-            s += "" + (int)OrderGeneralSattus.done + ",";
-            s += "" + (int)OrderGeneralSattus.ForDelivery + ",";
-            s += "" + (int)OrderGeneralSattus.reservation + ",";
-            s += "" + (int)OrderGeneralSattus.waitingcustomer + ",";
-            s += "" + (int)OrderGeneralSattus.undereditting + ")";
+            s += "" + (int)OrderStatus.Waiting + ",";
+            s += "" + (int)OrderStatus.In_Progress + ",";
+            s += "" + (int)OrderStatus.Ready + ",";
+            s += "" + (int)OrderStatus.For_Delivery + ",";
+            s += "" + (int)OrderStatus.Reserved + ",";
+            s += "" + (int)OrderStatus.WaitingCustomer + ",";
+            s += "" + (int)OrderStatus.UnderEditing + ")";
             s += " ORDER BY orders.OrderID ";
             cn.cmd1.CommandText = s;
             cn.da.SelectCommand = cn.cmd1;
@@ -808,12 +808,12 @@ namespace Sales_Stocks
             string s = "SELECT orders.OrderID,ordertypes.ordertype,orders.Ordertime,orders.Orderdate, orderstatus.statusname , (select areaname from areas where areacode=area) as areaname  ";
             s += "  FROM (employees inner JOIN orders ON employees.empid = orders.EmpID) INNER JOIN ";
             s += " orderstatus ON orders.orderstatus = orderstatus.statuscode inner join ordertypes ON orders.OrderType = ordertypes.ordertypeid left join Delivery_address on Delivery_address.addresscode=orders.deliveryaddressid WHERE (orders.custid = " + custid + ") and orderstatus in(";
-            s += "" + (int)OrderGeneralSattus.waiting + ",";
-            s += "" + (int)OrderGeneralSattus.InProgress + ",";
-            s += "" + (int)OrderGeneralSattus.done + ",";
-            s += "" + (int)OrderGeneralSattus.ForDelivery + ",";
-            s += "" + (int)OrderGeneralSattus.reservation + ",";
-            s += "" + (int)OrderGeneralSattus.undereditting + ")";
+            s += "" + (int)OrderStatus.Waiting + ",";
+            s += "" + (int)OrderStatus.In_Progress + ",";
+            s += "" + (int)OrderStatus.Ready + ",";
+            s += "" + (int)OrderStatus.For_Delivery + ",";
+            s += "" + (int)OrderStatus.Reserved + ",";
+            s += "" + (int)OrderStatus.UnderEditing + ")";
             s += " ORDER BY orders.OrderID ";
             cn.cmd1.CommandText = s;
             cn.da.SelectCommand = cn.cmd1;
@@ -1291,7 +1291,7 @@ namespace Sales_Stocks
             NotifyCancelInprogressOrderItems(orderid);
             Undo_old_bill_items(orderid);
             cn.cmd1.Parameters.Clear();
-            string s = "update orders set orderstatus=" + (int)OrderGeneralSattus.cancelled;
+            string s = "update orders set orderstatus=" + (int)OrderStatus.Cancelled;
             s += ",servicecost=0,substracted=0,added=0,debit=0,tableno=0,sequenceid=sequenceid+1 where orderid=" + orderid;
             cn.cmd1.CommandText = s;
             cn.cmd1.ExecuteNonQuery();
@@ -1320,7 +1320,7 @@ namespace Sales_Stocks
         {
             Undo_old_bill_items(orderid);
             cn.cmd1.Parameters.Clear();
-            string s = "update orders set orderstatus=" + (int)OrderGeneralSattus.delivery_refused + ",servicecost=0,substracted=0,added=0,debit=0,tableno=0 where orderid=" + orderid;
+            string s = "update orders set orderstatus=" + (int)OrderStatus.Refused + ",servicecost=0,substracted=0,added=0,debit=0,tableno=0 where orderid=" + orderid;
             cn.cmd1.CommandText = s;
             cn.cmd1.ExecuteNonQuery();
             cn.cmd1.Parameters.Clear();
@@ -1410,7 +1410,7 @@ namespace Sales_Stocks
         public void Cancel_ForDelivery_Order(int orderid)
         {
             cn.cmd1.Parameters.Clear();
-            string s = "update orders set orderstatus=" + (int)OrderGeneralSattus.done + ",DeliverierID=0 where orderid=" + orderid;
+            string s = "update orders set orderstatus=" + (int)OrderStatus.Ready + ",DeliverierID=0 where orderid=" + orderid;
             cn.cmd1.CommandText = s;
             cn.cmd1.ExecuteNonQuery();
             cn.cmd1.Parameters.Clear();
@@ -1618,7 +1618,7 @@ namespace Sales_Stocks
             // If there is no address or area, areadeliverytime is null, the comparison is never
             // true, and the order stays reserved.
             string s = "select OrderID from (SELECT orders.OrderID,(select deliverytimem from areas where areacode=area) +60 as areadeliverytime,worthdate";
-            s += " FROM orders left join Delivery_address on Delivery_address.addresscode=orders.deliveryaddressid WHERE  orderstatus=" + (int)OrderGeneralSattus.reservation + " and orders.OrderType=  " + (int)Ordertypes.delivery;
+            s += " FROM orders left join Delivery_address on Delivery_address.addresscode=orders.deliveryaddressid WHERE  orderstatus=" + (int)OrderStatus.Reserved + " and orders.OrderType=  " + (int)OrderType.delivery;
             s += " ) c where DATEDIFF(minute,GETDATE(),worthdate)<=   areadeliverytime ";
             cn.cmd1.CommandText = s;
             cn.rd = cn.cmd1.ExecuteReader();
@@ -1634,7 +1634,7 @@ namespace Sales_Stocks
             foreach (int id in ids)
             {
                 cn.cmd1.Parameters.Clear();
-                s = "update orders set orderstatus=" + (int)OrderGeneralSattus.waiting + " where orderid=" + id;
+                s = "update orders set orderstatus=" + (int)OrderStatus.Waiting + " where orderid=" + id;
                 cn.cmd1.CommandText = s;
                 cn.cmd1.ExecuteNonQuery();
                 cn.cmd1.Parameters.Clear();
@@ -1698,7 +1698,7 @@ namespace Sales_Stocks
             int[] ids = new int[0];
             cn.cmd1.Parameters.Clear();
             string s = "select OrderID from (SELECT orders.OrderID, 60 as prepareTime,worthdate";
-            s += " FROM orders  WHERE  orderstatus=" + (int)OrderGeneralSattus.reservation + " and orders.OrderType=  " + (int)Ordertypes.resturant;
+            s += " FROM orders  WHERE  orderstatus=" + (int)OrderStatus.Reserved + " and orders.OrderType=  " + (int)OrderType.resturant;
             s += " ) c where DATEDIFF(minute,GETDATE(),worthdate)<=   prepareTime ";
             cn.cmd1.CommandText = s;
             cn.rd = cn.cmd1.ExecuteReader();
@@ -1712,7 +1712,7 @@ namespace Sales_Stocks
             foreach (int id in ids)
             {
                 cn.cmd1.Parameters.Clear();
-                s = "update orders set orderstatus=" + (int)OrderGeneralSattus.waiting + " where orderid=" + id;
+                s = "update orders set orderstatus=" + (int)OrderStatus.Waiting + " where orderid=" + id;
                 cn.cmd1.CommandText = s;
                 cn.cmd1.ExecuteNonQuery();
                 cn.cmd1.Parameters.Clear();
@@ -1775,7 +1775,7 @@ namespace Sales_Stocks
             // Only the exact note text written by GoUnderEditing is matched. If that row is
             // missing, edittime is null and the order is never switched.
             string s = "select OrderID from (SELECT orders.OrderID, (select top 1 OrderTime from custsdatalogs where orderid=orders.OrderID and notes='تحت التعديل' order by ordertime desc)  as edittime ";
-            s += " FROM orders  WHERE  orderstatus=" + (int)OrderGeneralSattus.undereditting + " and orders.OrderType=" + (int)Ordertypes.delivery + " )c where DATEDIFF(minute,edittime,GETDATE())>=  " + 8;
+            s += " FROM orders  WHERE  orderstatus=" + (int)OrderStatus.UnderEditing + " and orders.OrderType=" + (int)OrderType.delivery + " )c where DATEDIFF(minute,edittime,GETDATE())>=  " + 8;
             cn.cmd1.CommandText = s;
             cn.rd = cn.cmd1.ExecuteReader();
             while (cn.rd.Read())
@@ -1788,7 +1788,7 @@ namespace Sales_Stocks
             foreach (int id in ids)
             {
                 cn.cmd1.Parameters.Clear();
-                s = "update orders set orderstatus=" + (int)OrderGeneralSattus.reservation + " where orderid=" + id;
+                s = "update orders set orderstatus=" + (int)OrderStatus.Reserved + " where orderid=" + id;
                 cn.cmd1.CommandText = s;
                 cn.cmd1.ExecuteNonQuery();
                 cn.cmd1.Parameters.Clear();

@@ -566,7 +566,7 @@ namespace Sales_Stocks
             {
                 if (bankid.SelectedIndex == -1)
                 {
-                    MessageBox.Show(MainForm.TextString("selectBankFirst")); return;
+                    MessageBox.Show(MainForm6.GetLocalizedText("selectBankFirst")); return;
                 }
                 double paid1 = 0;
                 double.TryParse(Bank1Paid.Text.ToString(), out paid1);
@@ -613,7 +613,7 @@ namespace Sales_Stocks
             discountPrcnt = double.Parse(subep.Text.ToString());
             if (discountPrcnt > maxDiscountPercent)
             {
-                MessageBox.Show(MainForm.TextString("DiscountMoreThanAllowed") + "\n" + maxDiscountPercent.ToString());
+                MessageBox.Show(MainForm6.GetLocalizedText("DiscountMoreThanAllowed") + "\n" + maxDiscountPercent.ToString());
                 return;
             }
 
@@ -638,7 +638,7 @@ namespace Sales_Stocks
                     addu.Focus(); addu.Text = SerivceAmount.ToString();
                     calcMain();
 
-                    DialogResult change = MessageBox.Show(MainForm.TextString("TableService1") + OrderServicePercent.ToString() + MainForm.TextString("TableService2"), MainForm.TextString("TableService3"), MessageBoxButtons.YesNo);
+                    DialogResult change = MessageBox.Show(MainForm6.GetLocalizedText("TableService1") + OrderServicePercent.ToString() + MainForm6.GetLocalizedText("TableService2"), MainForm6.GetLocalizedText("TableService3"), MessageBoxButtons.YesNo);
                     if (change != DialogResult.Yes)
                     {
                         return;
@@ -661,7 +661,7 @@ namespace Sales_Stocks
                 double.TryParse(totalPaid.Text.ToString(), out paid);
                 if (paid < required)
                 {
-                    MessageBox.Show(MainForm.TextString("PaidLessThanCost") + "\n" + required.ToString());
+                    MessageBox.Show(MainForm6.GetLocalizedText("PaidLessThanCost") + "\n" + required.ToString());
                     return;
                 }
 

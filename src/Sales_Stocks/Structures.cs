@@ -1030,6 +1030,10 @@ namespace Sales_Stocks
         public bool VAT;
         public int NoTextLanguageBillReports;
         public bool Saudia_Jbs_units_compoundsBill;
+        /// <summary>
+        /// Read by the sale bill printing; no edition key fills it, so it stays false.
+        /// </summary>
+        public bool Saudia_Allaria_units_compoundsBill;
         public bool Call_link_throught_RS232;
         /// <summary>
         /// Null unless assigned. Check for null before searching it.

@@ -972,7 +972,7 @@ namespace Sales_Stocks
             // The adjustment row's item is the compound being made. Its components are found by
             // matching the row's itemcode to compoundid.
             txt += @" compoundcompontents ON taswyadetail.itemcode = compoundcompontents.compoundid ";
-            txt += @"  WHERE (taswya.processid =" + (int)Process.Synthesis + ") AND compoundcompontents.itemcode=" + itemcode + wer;
+            txt += @"  WHERE (taswya.processid =" + (int)processes.industry + ") AND compoundcompontents.itemcode=" + itemcode + wer;
             cn.cmd1.CommandText = txt;
             string qu = cn.cmd1.ExecuteScalar().ToString();
             double qq = 0;
@@ -1005,7 +1005,7 @@ namespace Sales_Stocks
                 wer += " and stocks.branchid=" + branchid;
             string txt = @"SELECT SUM(taswyadetail.inquantity * units.quantity ) AS q";
             txt += @" FROM taswya INNER JOIN taswyadetail ON taswya.processno = taswyadetail.processno INNER JOIN stocks ON taswyadetail.stockid = stocks.stockid INNER JOIN units ON taswyadetail.unitid = units.unitid ";
-            txt += @"  WHERE (taswya.processid =" + (int)Process.Synthesis + ") AND itemcode=" + itemcode + wer;
+            txt += @"  WHERE (taswya.processid =" + (int)processes.industry + ") AND itemcode=" + itemcode + wer;
             cn.cmd1.CommandText = txt;
             string qu = cn.cmd1.ExecuteScalar().ToString();
             double qq = 0;
@@ -1571,7 +1571,7 @@ namespace Sales_Stocks
 
 
 
-            Sales_Stocks.ReportViewerForm rv = new ReportViewerForm(rpc, false);
+            ReportViewerForm rv = new ReportViewerForm(rpc, false);
             rv.Show();
         }
 
@@ -1843,7 +1843,7 @@ namespace Sales_Stocks
 
 
 
-            Sales_Stocks.ReportViewerForm rv = new ReportViewerForm(rpc, false);
+            ReportViewerForm rv = new ReportViewerForm(rpc, false);
             rv.Show();
 
 
@@ -1940,7 +1940,7 @@ namespace Sales_Stocks
 
 
 
-            Sales_Stocks.ReportViewerForm rv = new ReportViewerForm(rpc, false);
+            ReportViewerForm rv = new ReportViewerForm(rpc, false);
             rv.Show();
 
 
@@ -2198,7 +2198,7 @@ namespace Sales_Stocks
 
 
 
-            Sales_Stocks.ReportViewerForm rv = new ReportViewerForm(rpc, false);
+            ReportViewerForm rv = new ReportViewerForm(rpc, false);
             rv.Show();
 
 
@@ -2236,7 +2236,7 @@ namespace Sales_Stocks
             string sql = @"SELECT items.itemname,  SUM(taswyaDetail.outquantity * units.quantity * compoundcompontents.quantity) / units_1.quantity AS q,units_1.unitname, expires.expiredate , stocks.stockname";
             sql += @" FROM taswya INNER JOIN taswyaDetail ON taswya.Processno = taswyaDetail.Processno INNER JOIN stocks ON taswyaDetail.stockid = stocks.stockid INNER JOIN units ON taswyaDetail.unitid = units.unitid INNER JOIN ";
             sql += @" compoundcompontents ON taswyaDetail.itemcode = compoundcompontents.compoundid INNER JOIN items ON compoundcompontents.itemcode = items.itemcode INNER JOIN units AS units_1 ON items.dunitid = units_1.unitid LEFT OUTER JOIN ";
-            sql += @" expires ON taswyaDetail.expirecode = expires.expirecode WHERE (taswya.processid=" + (int)Process.Synthesis + ")  " + wer + " GROUP BY stocks.stockname, units_1.unitname, expires.expiredate, items.itemname, units_1.quantity";
+            sql += @" expires ON taswyaDetail.expirecode = expires.expirecode WHERE (taswya.processid=" + (int)processes.industry + ")  " + wer + " GROUP BY stocks.stockname, units_1.unitname, expires.expiredate, items.itemname, units_1.quantity";
 
             cn.cmd1.CommandText = sql;
             cn.da.SelectCommand = cn.cmd1;
@@ -2286,7 +2286,7 @@ namespace Sales_Stocks
             string sql = @"SELECT items.itemname,  SUM(taswyaDetail.outquantity * units.quantity * compoundcompontents.quantity) / units_1.quantity AS q,units_1.unitname, expires.expiredate , stocks.stockname";
             sql += @" FROM taswya INNER JOIN taswyaDetail ON taswya.Processno = taswyaDetail.Processno INNER JOIN stocks ON taswyaDetail.stockid = stocks.stockid INNER JOIN units ON taswyaDetail.unitid = units.unitid INNER JOIN ";
             sql += @" compoundcompontents ON taswyaDetail.itemcode = compoundcompontents.compoundid INNER JOIN items ON compoundcompontents.itemcode = items.itemcode INNER JOIN units AS units_1 ON items.dunitid = units_1.unitid LEFT OUTER JOIN ";
-            sql += @" expires ON taswyaDetail.expirecode = expires.expirecode WHERE (taswya.processid=" + (int)Process.Synthesis + ")  " + wer + " GROUP BY stocks.stockname, units_1.unitname, expires.expiredate, items.itemname, units_1.quantity";
+            sql += @" expires ON taswyaDetail.expirecode = expires.expirecode WHERE (taswya.processid=" + (int)processes.industry + ")  " + wer + " GROUP BY stocks.stockname, units_1.unitname, expires.expiredate, items.itemname, units_1.quantity";
 
             cn.cmd1.CommandText = sql;
             cn.da.SelectCommand = cn.cmd1;
@@ -2306,7 +2306,7 @@ namespace Sales_Stocks
 
 
 
-            Sales_Stocks.ReportViewerForm rv = new ReportViewerForm(rpc, false);
+            ReportViewerForm rv = new ReportViewerForm(rpc, false);
             rv.Show();
 
 
@@ -2341,7 +2341,7 @@ namespace Sales_Stocks
             string sql = @"SELECT items.itemname,  SUM(taswyaDetail.inquantity * units.quantity ) / units_1.quantity AS q,units_1.unitname, expires.expiredate , stocks.stockname";
             sql += @" FROM taswya INNER JOIN taswyaDetail ON taswya.Processno = taswyaDetail.Processno INNER JOIN stocks ON taswyaDetail.stockid = stocks.stockid INNER JOIN units ON taswyaDetail.unitid = units.unitid  ";
             sql += "  INNER JOIN items ON taswyaDetail.itemcode = items.itemcode INNER JOIN units AS units_1 ON items.dunitid = units_1.unitid LEFT OUTER JOIN ";
-            sql += @" expires ON taswyaDetail.expirecode = expires.expirecode WHERE (taswya.processid=" + (int)Process.Synthesis + ")  " + wer + " GROUP BY stocks.stockname, units_1.unitname, expires.expiredate, items.itemname, units_1.quantity";
+            sql += @" expires ON taswyaDetail.expirecode = expires.expirecode WHERE (taswya.processid=" + (int)processes.industry + ")  " + wer + " GROUP BY stocks.stockname, units_1.unitname, expires.expiredate, items.itemname, units_1.quantity";
 
             cn.cmd1.CommandText = sql;
             cn.da.SelectCommand = cn.cmd1;
@@ -2391,7 +2391,7 @@ namespace Sales_Stocks
             string sql = @"SELECT items.itemname,  SUM(taswyaDetail.inquantity * units.quantity ) / units_1.quantity AS q,units_1.unitname, expires.expiredate , stocks.stockname";
             sql += @" FROM taswya INNER JOIN taswyaDetail ON taswya.Processno = taswyaDetail.Processno INNER JOIN stocks ON taswyaDetail.stockid = stocks.stockid INNER JOIN units ON taswyaDetail.unitid = units.unitid  ";
             sql += "  INNER JOIN items ON taswyaDetail.itemcode = items.itemcode INNER JOIN units AS units_1 ON items.dunitid = units_1.unitid LEFT OUTER JOIN ";
-            sql += @" expires ON taswyaDetail.expirecode = expires.expirecode WHERE (taswya.processid=" + (int)Process.Synthesis + ")  " + wer + " GROUP BY stocks.stockname, units_1.unitname, expires.expiredate, items.itemname, units_1.quantity";
+            sql += @" expires ON taswyaDetail.expirecode = expires.expirecode WHERE (taswya.processid=" + (int)processes.industry + ")  " + wer + " GROUP BY stocks.stockname, units_1.unitname, expires.expiredate, items.itemname, units_1.quantity";
 
             cn.cmd1.CommandText = sql;
             cn.da.SelectCommand = cn.cmd1;
@@ -2411,7 +2411,7 @@ namespace Sales_Stocks
 
 
 
-            Sales_Stocks.ReportViewerForm rv = new ReportViewerForm(rpc, false);
+            ReportViewerForm rv = new ReportViewerForm(rpc, false);
             rv.Show();
 
 

@@ -57,7 +57,7 @@ namespace Sales_Stocks
             // The next bill number is the largest existing billno plus one within the active
             // scope. An empty scope gives NULL, ToString returns an empty string, TryParse leaves
             // 0, and the result is 1. For example, a max of 41 gives 42.
-            string mq = "select max(billno) from  orders where processid=" + (int)BillProcess.directsale 
+            string mq = "select max(billno) from  orders where processid=" + (int)processes.CashierBill 
                 + " and branchid=" + Stationdata.BranchID;
             if (GeneralSetting.Settings.Separted_count_Manual)
             {
@@ -78,7 +78,7 @@ namespace Sales_Stocks
                 mq +=" and ( shiftsn=" + logs.ShiftSN;
                 if (GeneralSetting.Settings.Separted_count_OrderType)
                 {
-                    if (ordertype == (int)OrderType.Hall || ordertype == (int)OrderType.Delivery)
+                    if (ordertype == (int)OrderType.resturant || ordertype == (int)OrderType.delivery)
                     mq += " or shiftsn=0 ";
                 }
                 else
@@ -199,7 +199,7 @@ namespace Sales_Stocks
         public int MaxOrderkNo()
         {
             cn.cmd1.Parameters.Clear();
-            string mq= "select max(orderid) from orders where stationid=@stationid and processid=" + Convert.ToInt16(BillProcess.directsale) + "";
+            string mq= "select max(orderid) from orders where stationid=@stationid and processid=" + Convert.ToInt16(processes.CashierBill) + "";
             cn.cmd1.CommandText = mq;
             cn.pa_int();
             cn.pa.ParameterName = "@stationid";
@@ -219,7 +219,7 @@ namespace Sales_Stocks
         public int ValidBillNo(int orderid, int billno, int OrderType)
         {
             cn.cmd1.Parameters.Clear();
-            string mq = "select count(*) from orders where billno=@billno   and orderid<>@orderid and processid=" + Convert.ToInt16(BillProcess.directsale) + "";
+            string mq = "select count(*) from orders where billno=@billno   and orderid<>@orderid and processid=" + Convert.ToInt16(processes.CashierBill) + "";
             mq += " and branchid=" + Stationdata.BranchID;
             if (GeneralSetting.Settings.Separted_count_Manual)
             {
@@ -384,7 +384,7 @@ namespace Sales_Stocks
 
                 cn.pa_int();
                 cn.pa.ParameterName = "@pid";
-                cn.pa.Value = (int)BillProcess.directsale;
+                cn.pa.Value = (int)processes.CashierBill;
                 cn.cmd1.Parameters.Add(cn.pa);
 
 
@@ -429,7 +429,7 @@ namespace Sales_Stocks
                 cn.pa.Value="";
                 // Hall orders are stored with the note "فتح الطاولة" so the table's opening can be
                 // seen. Other types store an empty note.
-                if (bill.OrderType == (int)OrderType.Hall)
+                if (bill.OrderType == (int)OrderType.resturant)
                     cn.pa.Value = "فتح الطاولة";
                 cn.cmd1.Parameters.Add(cn.pa);
 
@@ -516,7 +516,7 @@ namespace Sales_Stocks
             SaveOrderSequence(orderid);
             // Only delivery orders get an initial follow-up log entry, using
             // deliveryfollowup.PreparingString.
-            if (bill.OrderType == (int)OrderType.Delivery)
+            if (bill.OrderType == (int)OrderType.delivery)
             {
                 cn.cmd1.Parameters.Clear();
                 mq = "insert into custsdatalogs (orderid,empid,stationid,notes) values (@orderid,@empid,@stationid,'" + deliveryfollowup.PreparingString + "')";
@@ -879,7 +879,7 @@ namespace Sales_Stocks
         public void ActiviteResturantReservation(int orderid)
         {
             cn.cmd1.Parameters.Clear();
-            string mq = "update orders set  orderstatus=" + (int)OrderStatus.active + " where orderid=";
+            string mq = "update orders set  orderstatus=" + (int)OrderStatus.In_Progress + " where orderid=";
             mq += orderid;
             cn.cmd1.CommandText = mq;
             cn.cmd1.ExecuteNonQuery();
@@ -909,7 +909,7 @@ namespace Sales_Stocks
         public bool checkabusytable(int x)
         {
             cn.cmd1.Parameters.Clear();
-            string mq = "select orderid from orders where tableno=@tableno and credit+bank2debit=0 and debit <> 0 and ordertype=@i and orderstatus in(" + (int)OrderStatus.active + "," + (int)OrderStatus.waitreserv + ")";
+            string mq = "select orderid from orders where tableno=@tableno and credit+bank2debit=0 and debit <> 0 and ordertype=@i and orderstatus in(" + (int)OrderStatus.In_Progress + "," + (int)OrderStatus.Reserved + ")";
             cn.pa_int();
             cn.pa.ParameterName = "@tableno";
             cn.pa.Value = x;
@@ -935,8 +935,8 @@ namespace Sales_Stocks
         {
             cn.cmd1.Parameters.Clear();
             tableorderAccs[] Tableorders = { };
-            string mq = "select tables.tableid,tables.tablename, orders.OrderID,case when orderstatus="+(int)OrderStatus.waitreserv + " then 'true' else 'false' end as reserved from tables left join orders on orders.tableno=tables.tableid ";
-            mq += " and  (orders.credit+orders.bank2debit <> orders.debit) AND (orders.OrderType = " + (int)OrderType.Hall + ") and orders.orderstatus in(" + (int)OrderStatus.active + "," + (int)OrderStatus.waitreserv + ") where tables.sectionid=" + x + " order by tablename";
+            string mq = "select tables.tableid,tables.tablename, orders.OrderID,case when orderstatus="+(int)OrderStatus.Reserved + " then 'true' else 'false' end as reserved from tables left join orders on orders.tableno=tables.tableid ";
+            mq += " and  (orders.credit+orders.bank2debit <> orders.debit) AND (orders.OrderType = " + (int)OrderType.resturant + ") and orders.orderstatus in(" + (int)OrderStatus.In_Progress + "," + (int)OrderStatus.Reserved + ") where tables.sectionid=" + x + " order by tablename";
             cn.cmd1.CommandText = mq;
             cn.rd = cn.cmd1.ExecuteReader();
             while (cn.rd.Read())
@@ -963,10 +963,10 @@ namespace Sales_Stocks
         {
             cn.cmd1.Parameters.Clear();
             tableorderAccs[] Tableorders = { };
-            string mq = "select tables.tableid,tables.tablename, sequenceid,orders.OrderID,miterid,case when orderstatus=" + (int)OrderStatus.waitreserv + " then 'true' else 'false' end as reserved from tables left join orders on orders.tableno=tables.tableid ";
-            mq += " and  (orders.credit+orders.bank2debit <> orders.debit) AND (orders.OrderType = @ot) and orders.orderstatus in(" + (int)OrderStatus.active + "," + (int)OrderStatus.waitreserv + ") where tables.tableid=@x order by tablename";
+            string mq = "select tables.tableid,tables.tablename, sequenceid,orders.OrderID,miterid,case when orderstatus=" + (int)OrderStatus.Reserved + " then 'true' else 'false' end as reserved from tables left join orders on orders.tableno=tables.tableid ";
+            mq += " and  (orders.credit+orders.bank2debit <> orders.debit) AND (orders.OrderType = @ot) and orders.orderstatus in(" + (int)OrderStatus.In_Progress + "," + (int)OrderStatus.Reserved + ") where tables.tableid=@x order by tablename";
             cn.pa_int();
-            cn.pa.Value = (int)OrderType.Hall;
+            cn.pa.Value = (int)OrderType.resturant;
             cn.pa.ParameterName = "@ot";
             cn.cmd1.Parameters.Add(cn.pa);
             cn.pa_int();
@@ -997,7 +997,7 @@ namespace Sales_Stocks
             mq += " orders ON tables.[tableid] = orders.tableno) INNER JOIN sections ON tables.sectionid = sections.sectionid) ";
             mq += " WHERE (orders.credit+orders.bank2debit <> orders.debit) AND (orders.OrderType = 3) and orders.branchid=" +Stationdata.BranchID+" ORDER BY tables.tablename";
             cn.pa_int();
-            cn.pa.Value = (int)OrderType.Hall;
+            cn.pa.Value = (int)OrderType.resturant;
             cn.pa.ParameterName = "@ot";
             cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = mq;
@@ -1024,7 +1024,7 @@ namespace Sales_Stocks
         public int GetTableOrderId(int x)
         {
             cn.cmd1.Parameters.Clear();
-            string mq = "select orderid from orders where tableno=@tableno and credit+bank2debit=0 and debit<>0 and ordertype=@i and orderstatus in (" + (int)OrderStatus.active + "," + (int)OrderStatus.waitreserv + ")";
+            string mq = "select orderid from orders where tableno=@tableno and credit+bank2debit=0 and debit<>0 and ordertype=@i and orderstatus in (" + (int)OrderStatus.In_Progress + "," + (int)OrderStatus.Reserved + ")";
             cn.pa_int();
             cn.pa.ParameterName = "@tableno";
             cn.pa.Value = x;
@@ -1111,7 +1111,7 @@ namespace Sales_Stocks
             if (x)
             {
                 shift = int.Parse(cn.rd["shiftsn"].ToString());
-                if (int.Parse(cn.rd["OrderType"].ToString()) == (int)OrderType.Hall)
+                if (int.Parse(cn.rd["OrderType"].ToString()) == (int)OrderType.resturant)
                 {
                     if (!(double.Parse(cn.rd["credit"].ToString()) + double.Parse(cn.rd["bank2debit"].ToString()) == double.Parse(cn.rd["debit"].ToString())))
                     {
@@ -1197,14 +1197,14 @@ namespace Sales_Stocks
             if (x)
             {
                 ot = int.Parse(cn.rd["OrderType"].ToString());
-                if (ot == (int)OrderType.Hall)
+                if (ot == (int)OrderType.resturant)
                 {
                     if (!(double.Parse(cn.rd["credit"].ToString()) + double.Parse(cn.rd["bank2debit"].ToString()) == double.Parse(cn.rd["debit"].ToString())))
                     {
                         x = false;
                     }
                 }
-                else if (ot == (int)OrderType.Delivery)
+                else if (ot == (int)OrderType.delivery)
                 {
 
                     switch (int.Parse(cn.rd["Orderstatus"].ToString()))
@@ -1213,7 +1213,7 @@ namespace Sales_Stocks
                         case 3:
                         case 4:
                         case 8:
-                        case (int)OrderStatus.waitreserv:
+                        case (int)OrderStatus.Reserved:
                             {
 
                             } break;
@@ -1379,7 +1379,7 @@ namespace Sales_Stocks
             // serial they reverse, and other orders list their return bills from custaccs.
             if (Versions.ProgramVersion.MarketCashInsteadOfCashier)
             {
-                if (o.OrderType == (int)OrderType.Cash)
+                if (o.OrderType == (int)OrderType.MarketRetrun)
                 {
                     if (o.check_notes.Trim().Length > 0)
                         o.check_notes += "\n";
@@ -1556,7 +1556,7 @@ mq += " stocks ON orderDetail.stockid = stocks.stockid) ON compoundsdata.compoun
             orderid=0;
             int de = 0;
             cn.cmd1.Parameters.Clear();
-            string mq = "select orderid from orders where processid=" + (int)BillProcess.directsale;
+            string mq = "select orderid from orders where processid=" + (int)processes.CashierBill;
             if (shiftsn > 0)
             {
                 mq += " and ( shiftsn=" + shiftsn;

@@ -405,7 +405,7 @@ namespace Sales_Stocks
                     Array.Resize(ref s, s.Length + 1);
                     Array.Resize(ref headers, headers.Length + 1);
                     s[s.Length - 1] = sal.ToString();
-                    headers[headers.Length - 1] = MainForm.TextString("totalSales");
+                    headers[headers.Length - 1] = MainForm6.GetLocalizedText("totalSales");
 
 
                     cn.cmd1.Parameters.Clear();
@@ -422,7 +422,7 @@ namespace Sales_Stocks
                     Array.Resize(ref s, s.Length + 1);
                     Array.Resize(ref headers, headers.Length + 1);
                     s[s.Length - 1] = sal.ToString();
-                    headers[headers.Length - 1] = MainForm.TextString("totalHost");
+                    headers[headers.Length - 1] = MainForm6.GetLocalizedText("totalHost");
 
                     Array.Resize(ref s, s.Length + 1);
                     Array.Resize(ref headers, headers.Length + 1);
@@ -463,7 +463,7 @@ namespace Sales_Stocks
             Array.Resize(ref s, s.Length + 1);
             Array.Resize(ref headers, headers.Length + 1);
             s[s.Length - 1] = sal.ToString();
-            headers[headers.Length - 1] = MainForm.TextString("netSales");
+            headers[headers.Length - 1] = MainForm6.GetLocalizedText("netSales");
 
             // This row is added only when there is no type filter and the version flag is set. It
             // sums debit for type 0 orders alone.
@@ -482,7 +482,7 @@ namespace Sales_Stocks
                 Array.Resize(ref s, s.Length + 1);
                 Array.Resize(ref headers, headers.Length + 1);
                 s[s.Length - 1] = sal.ToString();
-                headers[headers.Length - 1] = MainForm.TextString("salesRetrun");
+                headers[headers.Length - 1] = MainForm6.GetLocalizedText("salesRetrun");
 
             }
 
@@ -517,7 +517,7 @@ namespace Sales_Stocks
             Array.Resize(ref s, s.Length + 1);
             Array.Resize(ref headers, headers.Length + 1);
             s[s.Length - 1] = sb.ToString();
-            headers[headers.Length - 1] = MainForm.TextString("totalSubs");
+            headers[headers.Length - 1] = MainForm6.GetLocalizedText("totalSubs");
 
             double ad = 0;
             double.TryParse(cn.rd["ad"].ToString(), out ad);
@@ -525,7 +525,7 @@ namespace Sales_Stocks
             Array.Resize(ref s, s.Length + 1);
             Array.Resize(ref headers, headers.Length + 1);
             s[s.Length - 1] = ad.ToString();
-            headers[headers.Length - 1] = MainForm.TextString("totalAdd");
+            headers[headers.Length - 1] = MainForm6.GetLocalizedText("totalAdd");
 
             // The delivery-fee row only appears when the type filter allows delivery-capable types
             // and the delivery system is enabled. Otherwise the srv column is read but not shown.
@@ -537,7 +537,7 @@ namespace Sales_Stocks
                 Array.Resize(ref s, s.Length + 1);
                 Array.Resize(ref headers, headers.Length + 1);
                 s[s.Length - 1] = srv.ToString();
-                headers[headers.Length - 1] = MainForm.TextString("deliveryFee");
+                headers[headers.Length - 1] = MainForm6.GetLocalizedText("deliveryFee");
             }
             if (Versions.ProgramVersion.Loyality_Cards)
             {
@@ -589,12 +589,12 @@ namespace Sales_Stocks
             Array.Resize(ref s, s.Length + 1);
             Array.Resize(ref headers, headers.Length + 1);
             s[s.Length - 1] = sal.ToString();
-            headers[headers.Length - 1] = MainForm.TextString("netCash");
+            headers[headers.Length - 1] = MainForm6.GetLocalizedText("netCash");
 
             Array.Resize(ref s, s.Length + 1);
             Array.Resize(ref headers, headers.Length + 1);
             s[s.Length - 1] = "";
-            headers[headers.Length - 1] = MainForm.TextString("cashDistOnBanks");
+            headers[headers.Length - 1] = MainForm6.GetLocalizedText("cashDistOnBanks");
 
 
             cn.cmd1.Parameters.Clear();
@@ -654,7 +654,7 @@ namespace Sales_Stocks
             Array.Resize(ref s, s.Length + 1);
             Array.Resize(ref headers, headers.Length + 1);
             s[s.Length - 1] = sal.ToString();
-            headers[headers.Length - 1] = MainForm.TextString("sheeksCount");
+            headers[headers.Length - 1] = MainForm6.GetLocalizedText("sheeksCount");
 
 
             cn.cmd1.Parameters.Clear();
@@ -667,7 +667,7 @@ namespace Sales_Stocks
             Array.Resize(ref s, s.Length + 1);
             Array.Resize(ref headers, headers.Length + 1);
             s[s.Length - 1] = sal.ToString();
-            headers[headers.Length - 1] = MainForm.TextString("orderAvg");
+            headers[headers.Length - 1] = MainForm6.GetLocalizedText("orderAvg");
 
             cn.cmd1.Parameters.Clear();
             // The cashier line is added only when sd matches exactly one shift. For a range of
@@ -696,7 +696,7 @@ namespace Sales_Stocks
                 Array.Resize(ref s, s.Length + 1);
                 Array.Resize(ref headers, headers.Length + 1);
                 s[s.Length - 1] = q.ToString();
-                headers[headers.Length - 1] = MainForm.TextString("cashier") + " :";
+                headers[headers.Length - 1] = MainForm6.GetLocalizedText("cashier") + " :";
 
             }
 
@@ -711,7 +711,7 @@ namespace Sales_Stocks
                 Array.Resize(ref s, s.Length + 1);
                 Array.Resize(ref headers, headers.Length + 1);
                 s[s.Length - 1] = "";
-                headers[headers.Length - 1] = MainForm.TextString("cashDistOnTypes");
+                headers[headers.Length - 1] = MainForm6.GetLocalizedText("cashDistOnTypes");
 
                 cn.cmd1.Parameters.Clear();
                 q = "select sum(debit * case when (orders.ordertype=" + 0 + ") then -1 else 1 end) as s,ordertypes.ordertype as d from orders inner join ordertypes on ordertypes.ordertypeid=orders.ordertype where ";
@@ -745,7 +745,7 @@ namespace Sales_Stocks
                 Array.Resize(ref s, s.Length + 1);
                 Array.Resize(ref headers, headers.Length + 1);
                 s[s.Length - 1] = "";
-                headers[headers.Length - 1] = MainForm.TextString("tablesDistOnSections");
+                headers[headers.Length - 1] = MainForm6.GetLocalizedText("tablesDistOnSections");
                 cn.cmd1.Parameters.Clear();
                 // Orders are matched to tables by tableno, so only orders whose tableno names an
                 // existing table reach a section. Orders without a table drop out of these rows.
@@ -789,7 +789,7 @@ namespace Sales_Stocks
                 // This value is written raw, without TryParse or rounding. An empty sum therefore
                 // shows as an empty string rather than 0.
                 s[s.Length - 1] = cn.rd["s"].ToString();
-                headers[headers.Length - 1] = MainForm.TextString("total");
+                headers[headers.Length - 1] = MainForm6.GetLocalizedText("total");
                 cn.rd.Close();
             }
             return headers;

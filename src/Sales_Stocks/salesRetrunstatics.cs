@@ -428,7 +428,7 @@ namespace Sales_Stocks
                     comm += " units ON orderDetail.unitid = units.unitid INNER JOIN compoundsdata ON orderDetail.compoundid = compoundsdata.compoundid INNER JOIN items ON compoundsdata.itemcode = items.itemcode INNER JOIN";
                     comm += " units AS units_1 ON items.dunitid = units_1.unitid LEFT OUTER JOIN expires ON orderDetail.expirecode = expires.expirecode";
                     // Same cost expression as above, limited to orders of type BackOrders.
-                    comm += " WHERE (orders.reverseno > 0)  and ordertype="+(int)recordtype.BackOrders+" "+ r + r2 + "";
+                    comm += " WHERE (orders.reverseno > 0)  and ordertype="+(int)OrderType.MarketRetrun+" "+ r + r2 + "";
             cn.cmd1.CommandText = comm;
             cn.rd = cn.cmd1.ExecuteReader();
             cn.rd.Read();

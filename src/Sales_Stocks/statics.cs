@@ -214,14 +214,14 @@ namespace Sales_Stocks
                 else ww += " and ";
                 // The cancelled and returned breakdowns only count orders. tot is fixed at 0 so
                 // the column layout matches the other breakdowns.
-                sql = @"select branchname  as ee,grouping(branchname) as total,0 as tot,count(*) as cc  from orders inner join branchs on orders.branchid=branchs.branchid " + ww + "  orderstatus= " + (int)OrderStatus.Canceled + " group by branchname with cube  ";
+                sql = @"select branchname  as ee,grouping(branchname) as total,0 as tot,count(*) as cc  from orders inner join branchs on orders.branchid=branchs.branchid " + ww + "  orderstatus= " + (int)OrderStatus.Cancelled + " group by branchname with cube  ";
             }
             else if (datatype == 7)
             {
                 if (ww == "")
                     ww = " where ";
                 else ww += " and ";
-                sql = "select branchname  as ee,grouping(branchname) as total,0 as tot,count(*) as cc  from orders inner join branchs on orders.branchid=branchs.branchid " + ww + "  orderstatus= " + (int)OrderStatus.Deliverd + " group by branchname with cube ";
+                sql = "select branchname  as ee,grouping(branchname) as total,0 as tot,count(*) as cc  from orders inner join branchs on orders.branchid=branchs.branchid " + ww + "  orderstatus= " + (int)OrderStatus.Delivered + " group by branchname with cube ";
             }
             else if (datatype == 8)
             {
@@ -314,7 +314,7 @@ namespace Sales_Stocks
                 if (ww == "")
                     ww = " where ";
                 else ww += " and ";
-                sql = @"select branchname  as ee,0 as tot,count(*) as cc from orders inner join branchs on orders.branchid=branchs.branchid " + ww + "  orderstatus= " + (int)OrderStatus.Canceled + " group by branchname order by " + ordering[Ordering];
+                sql = @"select branchname  as ee,0 as tot,count(*) as cc from orders inner join branchs on orders.branchid=branchs.branchid " + ww + "  orderstatus= " + (int)OrderStatus.Cancelled + " group by branchname order by " + ordering[Ordering];
                 title += " \n تقرير الاوردرات الملغاة";
            }
             else if (datatype == 7)
@@ -322,7 +322,7 @@ namespace Sales_Stocks
                 if (ww == "")
                     ww = " where ";
                 else ww += " and ";
-                sql = "select branchname  as ee,0 as tot,count(*) as cc from orders inner join branchs on orders.branchid=branchs.branchid " + ww  +"  orderstatus= "+(int)OrderStatus.Deliverd + " group by branchname order by " + ordering[Ordering];
+                sql = "select branchname  as ee,0 as tot,count(*) as cc from orders inner join branchs on orders.branchid=branchs.branchid " + ww  +"  orderstatus= "+(int)OrderStatus.Delivered + " group by branchname order by " + ordering[Ordering];
                 title += " \n تقرير الاوردرات المرتجعة";
            }
             else if (datatype == 8)
@@ -623,7 +623,7 @@ namespace Sales_Stocks
             string sql = "";
             title += " \n ";
             title += "تقارير الادوردرات";
-            if (orderstatus == (int)OrderStatus.Canceled)
+            if (orderstatus == (int)OrderStatus.Cancelled)
                 title += " الملغاة ";
             else
                 title += " المرتجعة ";
@@ -1142,7 +1142,7 @@ namespace Sales_Stocks
                   " items ON compoundsdata.itemcode = items.itemcode INNER JOIN units AS units_1 ON items.dunitid = units_1.unitid " +
                   " LEFT OUTER JOIN expires ON orderDetail.expirecode = expires.expirecode" +
 
-                  " WHERE (orders.billno > 0)  and ordertype="+(int)OrdersType.Host+" " + ww + ww4;
+                  " WHERE (orders.billno > 0)  and ordertype="+(int)OrderType.hosting+" " + ww + ww4;
 
             cn.cmd1.CommandText = sql;
             cn.rd = cn.cmd1.ExecuteReader();

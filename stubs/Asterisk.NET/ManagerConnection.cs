@@ -195,11 +195,9 @@ namespace Asterisk.NET.Manager
                     packet = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
                 }
             }
-            catch (IOException)
+            catch (Exception)
             {
-            }
-            catch (ObjectDisposedException)
-            {
+                // The link was closed (by Logoff, or by the server): the thread ends quietly.
             }
             lock (sync)
             {

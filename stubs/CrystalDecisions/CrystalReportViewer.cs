@@ -55,12 +55,6 @@ namespace CrystalDecisions.Windows.Forms
             }
         }
 
-        public bool DisplayToolbar
-        {
-            get { return toolStrip.Visible; }
-            set { toolStrip.Visible = value; }
-        }
-
         /// <summary>Shows the report's current parameters and tables again.</summary>
         public void RefreshReport()
         {
@@ -74,7 +68,7 @@ namespace CrystalDecisions.Windows.Forms
             parameterList.Visible = parameterList.Items.Count > 0;
             foreach (Table t in report.Database.Tables)
             {
-                DataTable data = t.ToDataTable();
+                DataTable data = t.DataSource;
                 if (data == null) continue;
                 DataGridView grid = new DataGridView();
                 grid.Dock = DockStyle.Fill;

@@ -16,7 +16,7 @@ namespace CrystalDecisions.CrystalReports.Engine
 
     /// <summary>The layout's sections. With no layout file the sections are made as they are first named,
     /// in index order.</summary>
-    public class Sections : IEnumerable
+    public class Sections
     {
         private readonly List<Section> list = new List<Section>();
 
@@ -29,20 +29,6 @@ namespace CrystalDecisions.CrystalReports.Engine
                 return list[index];
             }
         }
-
-        public Section this[string name]
-        {
-            get
-            {
-                foreach (Section s in list) if (s.Name == name) return s;
-                Section added = new Section(name);
-                list.Add(added);
-                return added;
-            }
-        }
-
-        public int Count { get { return list.Count; } }
-        public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
     }
 
     public class Section
@@ -62,8 +48,6 @@ namespace CrystalDecisions.CrystalReports.Engine
     {
         private readonly List<Table> list = new List<Table>();
 
-        public Table this[int index] { get { return list[index]; } }
-
         public Table this[string name]
         {
             get
@@ -75,7 +59,6 @@ namespace CrystalDecisions.CrystalReports.Engine
             }
         }
 
-        public int Count { get { return list.Count; } }
         public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
     }
 
@@ -84,48 +67,10 @@ namespace CrystalDecisions.CrystalReports.Engine
         public Table(string name) { Name = name; }
         public string Name { get; private set; }
 
-        /// <summary>What the caller bound: a DataTable, DataView, DataSet or list.</summary>
-        public object DataSource { get; private set; }
+        /// <summary>The rows the caller bound (null until then).</summary>
+        public DataTable DataSource { get; private set; }
 
-        public void SetDataSource(object dataSource) { DataSource = dataSource; }
         public void SetDataSource(DataTable dataTable) { DataSource = dataTable; }
-        public void SetDataSource(DataSet dataSet) { DataSource = dataSet; }
-
-        /// <summary>The bound rows as a DataTable (null when nothing is bound).</summary>
-        public DataTable ToDataTable()
-        {
-            object source = DataSource;
-            if (source == null) return null;
-            DataTable table = source as DataTable;
-            if (table != null) return table;
-            DataView view = source as DataView;
-            if (view != null) return view.ToTable(Name);
-            DataSet set = source as DataSet;
-            if (set != null)
-                return set.Tables.Contains(Name) ? set.Tables[Name] : set.Tables.Count > 0 ? set.Tables[0] : null;
-            IDataReader reader = source as IDataReader;
-            if (reader != null)
-            {
-                DataTable read = new DataTable(Name);
-                read.Load(reader);
-                DataSource = read;
-                return read;
-            }
-            DataTable result = new DataTable(Name);
-            IEnumerable items = source as IEnumerable;
-            if (items == null) items = new object[] { source };
-            foreach (object item in items)
-            {
-                if (result.Columns.Count == 0)
-                    foreach (System.ComponentModel.PropertyDescriptor p in System.ComponentModel.TypeDescriptor.GetProperties(item))
-                        result.Columns.Add(p.Name, typeof(object));
-                DataRow row = result.NewRow();
-                foreach (System.ComponentModel.PropertyDescriptor p in System.ComponentModel.TypeDescriptor.GetProperties(item))
-                    if (result.Columns.Contains(p.Name)) row[p.Name] = p.GetValue(item) ?? DBNull.Value;
-                result.Rows.Add(row);
-            }
-            return result;
-        }
     }
 
     public class DataDefinition
@@ -141,15 +86,6 @@ namespace CrystalDecisions.CrystalReports.Engine
 
         public ParameterFieldDefinition this[int index] { get { return list[index]; } }
 
-        public ParameterFieldDefinition this[string name]
-        {
-            get
-            {
-                foreach (ParameterFieldDefinition p in list) if (p.Name == name) return p;
-                throw new ArgumentException("No parameter field named " + name);
-            }
-        }
-
         internal void Set(string name, object value)
         {
             foreach (ParameterFieldDefinition p in list)
@@ -157,7 +93,6 @@ namespace CrystalDecisions.CrystalReports.Engine
             list.Add(new ParameterFieldDefinition(name) { CurrentValue = value });
         }
 
-        public int Count { get { return list.Count; } }
         public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
     }
 

@@ -2,7 +2,6 @@
 // (data source per table and for the whole report, parameter values, selection formula, print options);
 // there is no layout renderer, so printing and export lay the report's tables out as plain rows.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -27,8 +26,8 @@ namespace CrystalDecisions.CrystalReports.Engine
         public PrintOptions PrintOptions { get { return printOptions; } }
         public string RecordSelectionFormula { get; set; }
 
-        /// <summary>Binds a DataSet (each of its tables by name), a DataTable (by its name) or any other
-        /// source (as the report's first table).</summary>
+        /// <summary>Binds a DataSet (each of its tables by name) or a DataTable (by its name) to the
+        /// whole report.</summary>
         public void SetDataSource(object dataSource)
         {
             DataSet set = dataSource as DataSet;
@@ -38,24 +37,13 @@ namespace CrystalDecisions.CrystalReports.Engine
                     database.Tables[t.TableName].SetDataSource(t);
                 return;
             }
-            DataTable table = dataSource as DataTable;
-            string name = table != null && table.TableName.Length > 0 ? table.TableName
-                : database.Tables.Count > 0 ? database.Tables[0].Name : "Table";
-            database.Tables[name].SetDataSource(dataSource);
+            DataTable table = (DataTable)dataSource;
+            database.Tables[table.TableName].SetDataSource(table);
         }
-
-        public void SetDataSource(DataSet dataSet) { SetDataSource((object)dataSet); }
-        public void SetDataSource(DataTable dataTable) { SetDataSource((object)dataTable); }
-        public void SetDataSource(IEnumerable enumerable) { SetDataSource((object)enumerable); }
 
         public void SetParameterValue(string name, object value)
         {
             dataDefinition.ParameterFields.Set(name, value);
-        }
-
-        public void SetParameterValue(int index, object value)
-        {
-            dataDefinition.ParameterFields[index].CurrentValue = value;
         }
 
         /// <summary>Prints the report's rows on the printer named in PrintOptions (the default printer when

@@ -28,7 +28,7 @@ namespace CrystalDecisions.CrystalReports.Engine
                 lines.Add(report.RecordSelectionFormula);
             foreach (Table t in report.Database.Tables)
             {
-                DataTable data = t.ToDataTable();
+                DataTable data = t.DataSource;
                 if (data == null) continue;
                 lines.Add("");
                 lines.Add(t.Name);

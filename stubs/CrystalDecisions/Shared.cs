@@ -13,11 +13,9 @@ namespace CrystalDecisions.Shared
         ExcelRecord, Text, CharacterSeparatedValues, TabSeperatedText, EditableRTF, Xml, RPTR, ExcelWorkbook
     }
 
-    /// <summary>Where and how a report is exported.</summary>
+    /// <summary>Named by the cached-report components' toolbox attribute.</summary>
     public class ExportOptions
     {
-        public ExportFormatType ExportFormatType { get; set; }
-        public string DiskFileName { get; set; }
     }
 
     /// <summary>The request a cached report is asked for.</summary>

@@ -301,6 +301,7 @@ namespace SqlServer
         public static List<Tok> TranslateExpr(List<Tok> src, Func<string, bool?> isTextName)
         {
             var t = new List<Tok>(src);
+            Rollup(t);
             for (int i = 0; i < t.Count; i++)
             {
                 var k = t[i];
@@ -452,6 +453,89 @@ namespace SqlServer
             }
             ConcatPlus(t, isTextName);
             return t;
+        }
+
+        /// <summary>GROUP BY g WITH CUBE / WITH ROLLUP on one grouping expression: the groups, then
+        /// UNION ALL the grand-total row, where g is NULL and grouping(g) is 1.</summary>
+        static void Rollup(List<Tok> t)
+        {
+            for (int w = 0; w + 1 < t.Count; w++)
+            {
+                if (!(t[w].Is("WITH") && (t[w + 1].Is("CUBE") || t[w + 1].Is("ROLLUP")))) continue;
+                int by = -1, depth = 0;
+                for (int j = w - 1; j > 0; j--)
+                {
+                    if (t[j].IsOp(")")) depth++;
+                    else if (t[j].IsOp("(")) { if (depth == 0) break; depth--; }
+                    else if (depth == 0 && t[j].Is("BY") && t[j - 1].Is("GROUP")) { by = j; break; }
+                }
+                if (by < 0) return;
+                var g = t.GetRange(by + 1, w - by - 1);
+                if (FindAtDepth(g, 0, g.Count, ",") >= 0) return;
+                int sel = -1;
+                depth = 0;
+                for (int j = by - 2; j >= 0; j--)
+                {
+                    if (t[j].IsOp(")")) depth++;
+                    else if (t[j].IsOp("(")) { if (depth == 0) break; depth--; }
+                    else if (depth == 0 && t[j].Is("SELECT")) { sel = j; break; }
+                }
+                if (sel < 0) return;
+                int end = ScopeEnd(t, w + 2);
+                int from = -1;
+                depth = 0;
+                for (int j = sel; j < by; j++)
+                {
+                    if (t[j].IsOp("(")) depth++;
+                    else if (t[j].IsOp(")")) depth--;
+                    else if (depth == 0 && t[j].Is("FROM")) { from = j; break; }
+                }
+                if (from < 0) return;
+                var list = t.GetRange(sel, from - sel);
+                var rest = t.GetRange(from, by - 1 - from);
+                var tail = t.GetRange(w + 2, end - w - 2);
+                int order = tail.FindIndex(x => x.Is("ORDER"));
+                var orderBy = order >= 0 ? tail.GetRange(order, tail.Count - order) : new List<Tok>();
+                if (order >= 0) tail = tail.GetRange(0, order);
+                var r = new List<Tok>();
+                r.AddRange(Grouping(list, g, false));
+                r.AddRange(rest);
+                r.Add(W("GROUP"));
+                r.Add(W("BY"));
+                r.AddRange(g);
+                r.AddRange(tail);
+                r.Add(W("UNION"));
+                r.Add(W("ALL"));
+                r.AddRange(Grouping(list, g, true));
+                r.AddRange(rest);
+                r.AddRange(Tokenize("HAVING count(*) > 0"));
+                r.AddRange(orderBy);
+                t.RemoveRange(sel, end - sel);
+                t.InsertRange(sel, r);
+                w = sel + r.Count - 1;
+            }
+        }
+
+        static List<Tok> Grouping(List<Tok> list, List<Tok> g, bool total)
+        {
+            var r = new List<Tok>();
+            for (int i = 0; i < list.Count; i++)
+            {
+                if (list[i].Is("GROUPING") && i + 1 < list.Count && list[i + 1].IsOp("("))
+                {
+                    r.Add(new Tok(TokKind.Num, total ? "1" : "0"));
+                    i = Match(list, i + 1);
+                    continue;
+                }
+                if (total && i + g.Count <= list.Count && Enumerable.Range(0, g.Count).All(k => list[i + k].Kind == g[k].Kind && string.Equals(list[i + k].Text, g[k].Text, StringComparison.OrdinalIgnoreCase)))
+                {
+                    r.Add(W("NULL"));
+                    i += g.Count - 1;
+                    continue;
+                }
+                r.Add(list[i]);
+            }
+            return r;
         }
 
         static bool IsHint(Tok t) => t.Is("NOLOCK") || t.Is("READPAST") || t.Is("UPDLOCK") || t.Is("ROWLOCK") || t.Is("HOLDLOCK") || t.Is("READUNCOMMITTED") || t.Is("TABLOCK") || t.Is("TABLOCKX") || t.Is("XLOCK") || t.Is("PAGLOCK") || t.Is("NOWAIT");

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
-namespace Dorberel_Pro_4._7{
+// designer half of the global ReceiptPrintForm (ReceiptPrintForm*.cs hold its fields and print-page handlers)
 	public sealed partial class ReceiptPrintForm:Form
 	{
 		[DebuggerNonUserCode]
@@ -89,4 +89,3 @@ namespace Dorberel_Pro_4._7{
 			this.ResumeLayout(false);
 		}
 	}
-}

@@ -76,3 +76,24 @@ namespace Sales_Stocks.Reports.statics_reports
         }
     }
 }
+
+namespace Sales_Stocks.Items_statics
+{
+    public class items_taswya_statics : ReportClass
+    {
+        public override string ResourceName
+        {
+            get { return "items_taswya_statics.rpt"; }
+            set { }
+        }
+    }
+
+    public class items_taswya_statics_groups_seprated : ReportClass
+    {
+        public override string ResourceName
+        {
+            get { return "items_taswya_statics_groups_seprated.rpt"; }
+            set { }
+        }
+    }
+}

@@ -1,6 +1,6 @@
 // Stand-in for an Asterisk PBX, for tries of the call-centre screen: it serves the Manager interface (AMI) on
 // 127.0.0.1, accepts Action: Login with the user and secret it was given, answers Logoff, and on Ring sends a
-// queue Join for the caller followed by a Newcallerid on the agent's channel to every logged-in client.
+// queue Join for the caller, a Newcallerid on the agent's channel and the caller's Leave to every logged-in client.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -42,8 +42,9 @@ namespace Pbx
         }
 
         /// <summary>
-        /// A call from number waits in the queue (Join, with the number as caller id) and rings the agent on
-        /// channel (Newcallerid on that channel). Returns how many clients it was sent to.
+        /// A call from number waits in the queue (Join, with the number as caller id), rings the agent on
+        /// channel (Newcallerid on that channel) and leaves the queue as the agent takes it (Leave). Returns how
+        /// many clients it was sent to.
         /// </summary>
         public int Ring(string number, string channel)
         {
@@ -57,7 +58,9 @@ namespace Pbx
                 "Count", count.ToString(), "Uniqueid", callerId);
             string newCallerId = Packet("Event", "Newcallerid", "Privilege", "call,all", "Channel", channel,
                 "CallerIDNum", number, "CallerIDName", number, "Uniqueid", agentId, "CID-CallingPres", "0 (Presentation Allowed, Not Screened)");
-            return Send(join + newCallerId);
+            string leave = Packet("Event", "Leave", "Privilege", "call,all", "Channel", "SIP/trunk-" + call.ToString("x8"),
+                "Queue", "calls", "Count", Interlocked.Decrement(ref queueCount).ToString(), "Uniqueid", callerId);
+            return Send(join + newCallerId + leave);
         }
 
         private int Send(string text)

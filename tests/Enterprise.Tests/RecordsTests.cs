@@ -1,0 +1,62 @@
+using Xunit;
+
+/// <summary>
+/// Totals that the record classes compute from rows the test writes, through the program's own
+/// classes and the SQL Server stand-in.
+/// </summary>
+[Collection(SqlServerFixture.Collection)]
+public class RecordsTests
+{
+    readonly SqlServerFixture server;
+
+    public RecordsTests(SqlServerFixture server)
+    {
+        this.server = server;
+    }
+
+    void UseStandIn()
+    {
+        new ConfigLoader();
+        ConfigLoader.Options.UseCustomConnection = true;
+        ConfigLoader.Options.ConnectionString = server.ConnectionString;
+    }
+
+    static void Run(string sql)
+    {
+        ReportDataCommand db = new ReportDataCommand();
+        db.myp.CommandText = sql;
+        db.myp.ExecuteNonQuery();
+    }
+
+    [Fact]
+    public void EmployeeTotalsNetTheAdvanceAgainstTheDeduction()
+    {
+        UseStandIn();
+        Run("INSERT INTO othistory (othours, otpesos, isactive, EmployeeID) VALUES (7.5, 312.756, 0, 41)");
+        Run("INSERT INTO cashadvances (advance, deduction, EmployeeID, isactive) VALUES ('150.50', '40.25', 41, 0)");
+
+        // ReportDataService4 and RecordEditorForm (LoadWithTotals) fill the employee's totals so.
+        BalanceResult employee = new BalanceResult();
+        employee.Id = 41;
+        new TotalsCalculator().ApplyTotals(ref employee);
+
+        Assert.Equal(7.5, employee.Height);
+        Assert.Equal(312.76, employee.Width);
+        Assert.Equal(110.25, employee.Weight);
+        Assert.Equal(0, employee.Depth);
+    }
+
+    [Fact]
+    public void BarrelTotalCountsTheYardsBarcodesOfThatBarrel()
+    {
+        UseStandIn();
+        Run("INSERT INTO Barcodes (Vehicle, BirdYardNo, BarrelNo, BarcodeAlias) VALUES ('A', 12, 1, 'x1')");
+        Run("INSERT INTO Barcodes (Vehicle, BirdYardNo, BarrelNo, BarcodeAlias) VALUES ('A', 12, 1, 'x2')");
+        Run("INSERT INTO Barcodes (Vehicle, BirdYardNo, BarrelNo, BarcodeAlias) VALUES ('A', 12, 2, 'x3')");
+        Run("INSERT INTO Barcodes (Vehicle, BirdYardNo, BarrelNo, BarcodeAlias) VALUES ('B', 13, 1, 'x4')");
+
+        // ReceiptPrintForm prints this figure for the sale's branch and number.
+        Assert.Equal(2, BalanceCalculator.CalculateTotal(12, 1));
+        Assert.Equal(0, BalanceCalculator.CalculateTotal(12, 3));
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Sales_Stocks;
+using Xunit;
+
+/// <summary>
+/// Report jobs: the program fills a report and opens it in ReportViewerForm, whose viewer shows the
+/// report's tables in grids.
+/// </summary>
+[Collection(SqlServerFixture.Collection)]
+public class ReportTests
+{
+    public ReportTests(SqlServerFixture db)
+    {
+        new Versions();
+        ConnectionForm.FinalServerName = db.DataSource;
+        ConnectionForm.DatabaseName = db.Database;
+    }
+
+    static IEnumerable<Control> AllControls(Control c)
+    {
+        return new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(AllControls));
+    }
+
+    // A barcode run lays each label into the next of `columns` slots of a bar row (slot 1 starts a
+    // new row) and opens the label sheet in the report window: 5 labels on a 3-column sheet make two
+    // rows, the second holding labels 4 and 5 in slots 1 and 2.
+    [Fact]
+    public void BarcodeRunOpensItsLabelRowsInTheReportWindow()
+    {
+        var item = new SaleBill_Item { item = "Tea", price = 12.5, stock = "6221", quantity = 5 };
+
+        new Print_Barcodes().PrintBarcode(3, 5, false, item);
+
+        ReportViewerForm window = Application.OpenForms.OfType<ReportViewerForm>().Last();
+        try
+        {
+            Application.DoEvents();
+            DataGridView grid = AllControls(window).OfType<DataGridView>().Single();
+            Assert.Equal(2, grid.Rows.Count);
+            Assert.Equal("*6221*", grid.Rows[0].Cells["barcode3"].Value);
+            Assert.Equal("Tea", grid.Rows[1].Cells["sanf2"].Value);
+            Assert.Equal(DBNull.Value, grid.Rows[1].Cells["sanf3"].Value);
+        }
+        finally
+        {
+            window.Close();
+        }
+    }
+}

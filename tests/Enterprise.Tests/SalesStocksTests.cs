@@ -1,0 +1,109 @@
+using System;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Sales_Stocks;
+using Xunit;
+
+/// <summary>
+/// Sales_Stocks jobs against the SQL Server stand-in, reached through the connection dialog's
+/// settings (ConnectionForm.FinalServerName / DatabaseName) as the con helper reads them.
+/// </summary>
+[Collection(SqlServerFixture.Collection)]
+public class SalesStocksTests
+{
+    readonly SqlServerFixture db;
+
+    public SalesStocksTests(SqlServerFixture db)
+    {
+        this.db = db;
+        new Versions();
+        ConnectionForm.FinalServerName = db.DataSource;
+        ConnectionForm.DatabaseName = db.Database;
+        Exec("DELETE FROM branchs WHERE branchid = 1");
+        Exec("INSERT INTO branchs (branchid, branchname) VALUES (1, N'الفرع الرئيسى')");
+    }
+
+    void Exec(string sql)
+    {
+        using (var c = new SqlConnection(db.ConnectionString))
+        {
+            c.Open();
+            new SqlCommand(sql, c).ExecuteNonQuery();
+        }
+    }
+
+    static T Field<T>(object o, string name) =>
+        (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+
+    static void Call(object o, string name, params object[] args) =>
+        o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
+
+    static string[] GridNames(DataGridView g) =>
+        g.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[2].Value)).ToArray();
+
+    [Fact]
+    public void WarehouseScreenAddsEditsAndLists()
+    {
+        using (var form = new stocksdata())
+        {
+            form.Show();
+            var grid = Field<DataGridView>(form, "dataGridView1");
+            var name = Field<TextBox>(form, "name");
+            var branch = Field<ComboBox>(form, "branch");
+
+            Call(form, "add_Click", form, EventArgs.Empty);
+            name.Text = "مخزن الاختبار";
+            branch.SelectedIndex = 0;
+            Call(form, "save_Click", form, EventArgs.Empty);
+            int row = Array.IndexOf(GridNames(grid), "مخزن الاختبار");
+            Assert.True(row >= 0);
+            Assert.Equal("الفرع الرئيسى", grid.Rows[row].Cells[1].Value);
+
+            // the edit button of the row loads it into the fields; saving keeps its id
+            object id = grid.Rows[row].Cells[0].Value;
+            Call(form, "dataGridView1_CellClick", grid, new DataGridViewCellEventArgs(4, row));
+            name.Text = "مخزن الاختبار 2";
+            Call(form, "save_Click", form, EventArgs.Empty);
+            Assert.DoesNotContain("مخزن الاختبار", GridNames(grid));
+            row = Array.IndexOf(GridNames(grid), "مخزن الاختبار 2");
+            Assert.Equal(id, grid.Rows[row].Cells[0].Value);
+        }
+    }
+
+    [Fact]
+    public void DeletingAWarehouseHidesItWhenItHasMovesElseRemovesIt()
+    {
+        var stocks = new stocks();
+        stocks.Sendstock(new stock { stockname = "مخزن بحركة", branchid = 1, notes = "" });
+        stocks.Sendstock(new stock { stockname = "مخزن بلا حركة", branchid = 1, notes = "" });
+        int moved = stocks.GetAllstocks().Single(s => s.stockname == "مخزن بحركة").stockid;
+        int unmoved = stocks.GetAllstocks().Single(s => s.stockname == "مخزن بلا حركة").stockid;
+        Exec("INSERT INTO orderDetail (orderid, stockid) VALUES (1, " + moved + ")");
+        Assert.False(stocks.Astock(new stock { stockname = "مخزن بحركة" }));
+
+        stocks.Deletestock(moved);
+        stocks.Deletestock(unmoved);
+
+        Assert.True(stocks.Getstock(moved).i);
+        Assert.DoesNotContain(stocks.GetAllstocks(), s => s.stockid == unmoved);
+    }
+
+    [Fact]
+    public void BranchSettingsSavedByPositionAreReadBackByName()
+    {
+        var sets = new GeneralSetting();
+        string[] s = new string[GeneralSetting.SETS.Length];
+        s[0] = "True";
+        s[45] = "15";
+        s[47] = "123";
+        sets.SetSets(2, s);
+
+        GeneralSets read = sets.GetSets(2);
+        Assert.True(read.MinceStockALlowed);
+        Assert.Equal(15, read.MaxAllowedDiscountWithpassInCashier);
+        Assert.Equal("123", read.PassForDefinedDiscountInCashier);
+        Assert.False(read.showItemCodeInMainProcesses);
+    }
+}
