@@ -29,7 +29,7 @@ public struct AccountInfo
 
     public string Details;
 
-    public string Key;
+    public int Key;
 
     public double Price;
 

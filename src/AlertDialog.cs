@@ -102,7 +102,7 @@ public sealed class AlertDialog : Form
 		{
 			true
 		});
-		MainForm6.ShowForm(reminderForm);
+		MainForm6.QueueChildForm(reminderForm);
 		this.Close();
 	}
 	/// <summary>

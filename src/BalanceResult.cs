@@ -45,7 +45,7 @@ public struct BalanceResult
 
 	public string Address2;
 
-	public string TypeCode;
+	public int TypeCode;
 
 	public int AccountId;
 

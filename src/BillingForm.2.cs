@@ -1066,13 +1066,13 @@ public sealed partial class BillingForm : Form
 
             foreach (object entry in entries)
             {
-                if (((CallRecord)entry).Id == e.UniqueId)
+                if (((CallRecord)entry).Name == e.UniqueId)
                 {
                     pendingEvents = new Queue();
 
                     foreach (object other in entries)
                     {
-                        if (((CallRecord)other).Id != e.UniqueId)
+                        if (((CallRecord)other).Name != e.UniqueId)
                             pendingEvents.Enqueue(other);
                     }
 
@@ -1120,9 +1120,9 @@ public sealed partial class BillingForm : Form
         CallRecord record;
         record = new CallRecord();
 
-        record.Name = name;
-        record.Id = uniqueId;
-        record.Phone = channel;
+        record.Phone = name;
+        record.Name = uniqueId;
+        record.Address = channel;
 
         pendingEvents.Enqueue(record);
     }
@@ -1158,7 +1158,7 @@ public sealed partial class BillingForm : Form
 
         if (channel == callDestination)
         {
-            serverAddress = record.Name;
+            serverAddress = record.Phone;
         }
     }
 
@@ -1173,8 +1173,8 @@ public sealed partial class BillingForm : Form
             eventHistory.Dequeue();
         }
 
-        record.Address = name;
-        record.Name = caller;
+        record.City = name;
+        record.Phone = caller;
 
         eventHistory.Enqueue(record);
     }
@@ -1192,7 +1192,7 @@ public sealed partial class BillingForm : Form
             BillingForm form = new BillingForm(false, new string[] { caller });
             PushRecentCall(caller, string.Empty);
 
-            MainForm6.tvp(form);
+            MainForm6.QueueChildForm(form);
         }
         else if (caller != null && caller != string.Empty && caller != "غير معروف")
         {

@@ -570,8 +570,8 @@ public sealed partial class BillingForm : Form
     {
         variantIdBox.Text = account.Id.ToString();
         RecordRepository4 repository = new RecordRepository4();
-        variantKeyBox.Text = account.Key.ToString();
-        BalanceInfo balance = repository.GetRecord(account.Key);
+        variantKeyBox.Text = account.Level.ToString();
+        BalanceInfo balance = repository.GetRecord(account.Level);
         productDescriptionBox.Text = balance.Description;
         // When keepListPriceCheck is ticked, a list price the user entered survives switching to
         // another variant.

@@ -142,7 +142,7 @@ public sealed class DetailDialog : Form
             // The pack unit is set before the price because selecting a unit raises
             // cmbUnitId_SelectedIndexChanged, which calls ShowPrice and overwrites txtPrice;
             // setting the price afterwards keeps the value passed in.
-            if (!ConfigLoader.Options.SimpleMode)
+            if (!ConfigLoader.Options.ShowWebsite)
             {
                 cmbUnitId.Text = packSize.ToString();
                 txtPrice.Text = quantity.ToString();
@@ -169,7 +169,7 @@ public sealed class DetailDialog : Form
         ResultGroupId = 0;
         ResultTotal = 0d;
 
-        if (ConfigLoader.Options.SimpleMode)
+        if (ConfigLoader.Options.ShowWebsite)
         {
             this.Text = ResourceStrings.Lookup(507090893);
             lblTitle.Text = ResourceStrings.Lookup(507090893);
@@ -269,7 +269,7 @@ public sealed class DetailDialog : Form
 
     private void DetailDialog_Load(object sender, EventArgs e)
     {
-        if (ConfigLoader.Options.SimpleMode)
+        if (ConfigLoader.Options.ShowWebsite)
         {
             lblProduct.Text = RuntimeFlags.TitleText;
             lblGroup.Text = RuntimeFlags.StatusText;
@@ -278,7 +278,7 @@ public sealed class DetailDialog : Form
         }
 
         if (AppState.Settings.Option32)
-            MainForm6.SetCustomerDisplay(true);
+            MainForm6.RequestFullScreen(true);
 
         // A Level outside 0 to 3 leaves the default focus.
         if (AppState.Settings.Level == 0)

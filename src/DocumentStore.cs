@@ -1204,7 +1204,7 @@ internal sealed class DocumentStore
 			{
 				report = new CompactReport2();
 				sql = ResourceStrings.Lookup(507044374);
-				if (AppState.Settings.UseAlternateCompactLayout)
+				if (AppState.Settings.Option09)
 				{
 					sql += ResourceStrings.Lookup(507044360);
 				}

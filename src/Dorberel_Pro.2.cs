@@ -218,7 +218,7 @@ internal sealed class RecordRepository3 {
    /// <summary>
    /// The item counts as unique when the query on its name and id returns no row.
    /// </summary>
-   public bool IsUnique(GroupItem item) {
+   public bool IsUnique(ItemCategory item) {
       data.Command.Parameters.Clear();
       string query = ResourceStrings.Lookup(507030285);
 
@@ -241,7 +241,7 @@ internal sealed class RecordRepository3 {
       data.Reader.Close();
       return unique;
    }
-   public void Save(GroupItem item) {
+   public void Save(ItemCategory item) {
       // An Id of 0 marks an item not yet stored.
       if (item.Id == 0) Insert(item); else Update(item);
    }
@@ -309,7 +309,7 @@ internal sealed class RecordRepository3 {
       data.Command.CommandText = query;
       data.Command.ExecuteNonQuery();
    }
-   public GroupItem GetById(int id) {
+   public ItemCategory GetById(int id) {
       data.Command.Parameters.Clear();
       string query = ResourceStrings.Lookup(507030124);
 
@@ -320,15 +320,15 @@ internal sealed class RecordRepository3 {
       data.Command.CommandText = query;
       data.Reader = data.Command.ExecuteReader();
 
-      // Relies on GroupItem being a value type, since fields are set on default(GroupItem)
+      // Relies on ItemCategory being a value type, since fields are set on default(ItemCategory)
       // directly. Precondition: a row with this id exists. The result of Read is not checked, so a
       // missing row makes the column access throw.
-      GroupItem item = default(GroupItem);
+      ItemCategory item = default(ItemCategory);
       data.Reader.Read();
 
       item.Id = int.Parse(data.Reader[ResourceStrings.Lookup(507030181)].ToString());
       item.Name = data.Reader[ResourceStrings.Lookup(507030238)].ToString();
-      item.GroupId = int.Parse(data.Reader[ResourceStrings.Lookup(507030219)].ToString());
+      item.Type = int.Parse(data.Reader[ResourceStrings.Lookup(507030219)].ToString());
       // bool.Parse accepts only "True" or "False" text, which is what a boolean's ToString gives.
       // A numeric or NULL value throws. Likewise int.Parse throws on a NULL column, because DBNull
       // gives empty text.
@@ -336,8 +336,8 @@ internal sealed class RecordRepository3 {
       data.Reader.Close();
       return item;
    }
-   public GroupItem[] GetAll() {
-      GroupItem[] items = new GroupItem[0];
+   public ItemCategory[] GetAll() {
+      ItemCategory[] items = new ItemCategory[0];
 
       data.Command.Parameters.Clear();
       string query = ResourceStrings.Lookup(507030246);
@@ -347,20 +347,20 @@ internal sealed class RecordRepository3 {
       while (data.Reader.Read()) {
          int index = items.Length;
          // The array grows by one element per row. New elements start at default, and their fields
-         // are written in place, which needs GroupItem to be a value type. With no rows the result
+         // are written in place, which needs ItemCategory to be a value type. With no rows the result
          // is an empty array, never null.
-         Array.Resize<GroupItem>(ref items, index + 1);
+         Array.Resize<ItemCategory>(ref items, index + 1);
          items[index].Id = int.Parse(data.Reader[ResourceStrings.Lookup(507030181)].ToString());
          items[index].Name = data.Reader[ResourceStrings.Lookup(507030238)].ToString();
-         items[index].GroupId = int.Parse(data.Reader[ResourceStrings.Lookup(507030219)].ToString());
+         items[index].Type = int.Parse(data.Reader[ResourceStrings.Lookup(507030219)].ToString());
          items[index].IsActive = bool.Parse(data.Reader[ResourceStrings.Lookup(507002982)].ToString());
-         items[index].GroupName = data.Reader[ResourceStrings.Lookup(507029901)].ToString();
+         items[index].Code = data.Reader[ResourceStrings.Lookup(507029901)].ToString();
       }
       data.Reader.Close();
       return items;
    }
-   public GroupItem[] GetList() {
-      GroupItem[] items = new GroupItem[0];
+   public ItemCategory[] GetList() {
+      ItemCategory[] items = new ItemCategory[0];
       data.Command.Parameters.Clear();
       string query = ResourceStrings.Lookup(507029926);
 
@@ -368,18 +368,18 @@ internal sealed class RecordRepository3 {
       data.Reader = data.Command.ExecuteReader();
       while (data.Reader.Read()) {
          int index = items.Length;
-         Array.Resize<GroupItem>(ref items, index + 1);
+         Array.Resize<ItemCategory>(ref items, index + 1);
          items[index].Id = int.Parse(data.Reader[ResourceStrings.Lookup(507030181)].ToString());
          items[index].Name = data.Reader[ResourceStrings.Lookup(507030238)].ToString();
-         items[index].GroupId = int.Parse(data.Reader[ResourceStrings.Lookup(507030219)].ToString());
+         items[index].Type = int.Parse(data.Reader[ResourceStrings.Lookup(507030219)].ToString());
          items[index].IsActive = bool.Parse(data.Reader[ResourceStrings.Lookup(507002982)].ToString());
-         items[index].GroupName = data.Reader[ResourceStrings.Lookup(507029901)].ToString();
+         items[index].Code = data.Reader[ResourceStrings.Lookup(507029901)].ToString();
       }
       data.Reader.Close();
       return items;
    }
-   public GroupItem[] GetInactiveByGroup(int groupId) {
-      GroupItem[] items = new GroupItem[0];
+   public ItemCategory[] GetInactiveByGroup(int groupId) {
+      ItemCategory[] items = new ItemCategory[0];
 
       data.Command.Parameters.Clear();
       string query = ResourceStrings.Lookup(507029575);
@@ -397,18 +397,18 @@ internal sealed class RecordRepository3 {
       data.Reader = data.Command.ExecuteReader();
       while (data.Reader.Read()) {
          int index = items.Length;
-         Array.Resize<GroupItem>(ref items, index + 1);
+         Array.Resize<ItemCategory>(ref items, index + 1);
          items[index].Id = int.Parse(data.Reader[ResourceStrings.Lookup(507030181)].ToString());
          items[index].Name = data.Reader[ResourceStrings.Lookup(507030238)].ToString();
-         items[index].GroupId = int.Parse(data.Reader[ResourceStrings.Lookup(507030219)].ToString());
-         // GroupName is not read here and stays null.
+         items[index].Type = int.Parse(data.Reader[ResourceStrings.Lookup(507030219)].ToString());
+         // Code (the group name) is not read here and stays null.
          items[index].IsActive = bool.Parse(data.Reader[ResourceStrings.Lookup(507002982)].ToString());
       }
       data.Reader.Close();
       return items;
    }
-   public GroupItem[] GetByGroup(int groupId) {
-      GroupItem[] items = new GroupItem[0];
+   public ItemCategory[] GetByGroup(int groupId) {
+      ItemCategory[] items = new ItemCategory[0];
 
       data.Command.Parameters.Clear();
       string query = ResourceStrings.Lookup(507029694);
@@ -421,11 +421,11 @@ internal sealed class RecordRepository3 {
       data.Reader = data.Command.ExecuteReader();
       while (data.Reader.Read()) {
          int index = items.Length;
-         Array.Resize<GroupItem>(ref items, index + 1);
+         Array.Resize<ItemCategory>(ref items, index + 1);
          items[index].Id = int.Parse(data.Reader[ResourceStrings.Lookup(507030181)].ToString());
          items[index].Name = data.Reader[ResourceStrings.Lookup(507030238)].ToString();
-         items[index].GroupId = int.Parse(data.Reader[ResourceStrings.Lookup(507030219)].ToString());
-         items[index].GroupName = data.Reader[ResourceStrings.Lookup(507029901)].ToString();
+         items[index].Type = int.Parse(data.Reader[ResourceStrings.Lookup(507030219)].ToString());
+         items[index].Code = data.Reader[ResourceStrings.Lookup(507029901)].ToString();
          items[index].IsActive = bool.Parse(data.Reader[ResourceStrings.Lookup(507002982)].ToString());
       }
       data.Reader.Close();
@@ -434,7 +434,7 @@ internal sealed class RecordRepository3 {
    /// <summary>
    /// Only name and group are passed; IsActive is not sent.
    /// </summary>
-   private void Insert(GroupItem item) {
+   private void Insert(ItemCategory item) {
       data.Command.Parameters.Clear();
       string query = ResourceStrings.Lookup(507074376);
 
@@ -445,12 +445,12 @@ internal sealed class RecordRepository3 {
 
       data.NewIntParameter();
       data.Parameter.ParameterName = ResourceStrings.Lookup(507028268);
-      data.Parameter.Value = item.GroupId;
+      data.Parameter.Value = item.Type;
       data.Command.Parameters.Add(data.Parameter);
       data.Command.CommandText = query;
       data.Command.ExecuteNonQuery();
    }
-   private void Update(GroupItem item) {
+   private void Update(ItemCategory item) {
       data.Command.Parameters.Clear();
       string query = ResourceStrings.Lookup(507074519);
 
@@ -461,7 +461,7 @@ internal sealed class RecordRepository3 {
 
       data.NewIntParameter();
       data.Parameter.ParameterName = ResourceStrings.Lookup(507028268);
-      data.Parameter.Value = item.GroupId;
+      data.Parameter.Value = item.Type;
       data.Command.Parameters.Add(data.Parameter);
 
       data.NewIntParameter();
@@ -471,8 +471,8 @@ internal sealed class RecordRepository3 {
       data.Command.CommandText = query;
       data.Command.ExecuteNonQuery();
    }
-   public GroupItem[] GetAllSummaries() {
-      GroupItem[] items = new GroupItem[0];
+   public ItemCategory[] GetAllSummaries() {
+      ItemCategory[] items = new ItemCategory[0];
       data.Command.Parameters.Clear();
       string query = ResourceStrings.Lookup(507074091);
 
@@ -480,18 +480,18 @@ internal sealed class RecordRepository3 {
       data.Reader = data.Command.ExecuteReader();
       while (data.Reader.Read()) {
          int index = items.Length;
-         Array.Resize<GroupItem>(ref items, index + 1);
-         // Summaries store the name and id columns as GroupName and GroupId. Id stays 0 and Name
+         Array.Resize<ItemCategory>(ref items, index + 1);
+         // Summaries store the name and id columns as Code and Type. Id stays 0 and Name
          // stays null.
-         items[index].GroupName = data.Reader[ResourceStrings.Lookup(507030238)].ToString();
-         items[index].GroupId = int.Parse(data.Reader[ResourceStrings.Lookup(507030181)].ToString());
+         items[index].Code = data.Reader[ResourceStrings.Lookup(507030238)].ToString();
+         items[index].Type = int.Parse(data.Reader[ResourceStrings.Lookup(507030181)].ToString());
          items[index].IsActive = bool.Parse(data.Reader[ResourceStrings.Lookup(507002982)].ToString());
       }
       data.Reader.Close();
       return items;
    }
-   public GroupItem[] GetInactiveSummaries() {
-      GroupItem[] items = new GroupItem[0];
+   public ItemCategory[] GetInactiveSummaries() {
+      ItemCategory[] items = new ItemCategory[0];
       data.Command.Parameters.Clear();
       string query = ResourceStrings.Lookup(507074204);
 
@@ -503,9 +503,9 @@ internal sealed class RecordRepository3 {
       data.Reader = data.Command.ExecuteReader();
       while (data.Reader.Read()) {
          int index = items.Length;
-         Array.Resize<GroupItem>(ref items, index + 1);
-         items[index].GroupName = data.Reader[ResourceStrings.Lookup(507030238)].ToString();
-         items[index].GroupId = int.Parse(data.Reader[ResourceStrings.Lookup(507030181)].ToString());
+         Array.Resize<ItemCategory>(ref items, index + 1);
+         items[index].Code = data.Reader[ResourceStrings.Lookup(507030238)].ToString();
+         items[index].Type = int.Parse(data.Reader[ResourceStrings.Lookup(507030181)].ToString());
          items[index].IsActive = bool.Parse(data.Reader[ResourceStrings.Lookup(507002982)].ToString());
       }
       data.Reader.Close();

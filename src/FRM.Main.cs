@@ -417,7 +417,7 @@ public sealed class MainForm6 : Form
             RuntimeFlags.Labels = new string[] { ResourceStrings.Lookup(507420588), ResourceStrings.Lookup(507420611), ResourceStrings.Lookup(507420668), ResourceStrings.Lookup(507420649), ResourceStrings.Lookup(507035631) };
         else
             RuntimeFlags.Labels = new string[] { ResourceStrings.Lookup(507420588), ResourceStrings.Lookup(507420611), ResourceStrings.Lookup(507420668), ResourceStrings.Lookup(507420649) };
-        this.Icon = ImageProvider.yif();
+        this.Icon = ImageProvider.GetIcon();
         this.Text = ConfigLoader.Options.ReportTitle;
         if (!ConfigLoader.Options.ShowPhone)
         {
@@ -788,7 +788,7 @@ public sealed class MainForm6 : Form
         if (flag)
         {
             child.MdiParent = this;
-            child.Icon = ImageProvider.yif();
+            child.Icon = ImageProvider.GetIcon();
             // With no control box the child shows no minimize, maximize or close buttons. Windows
             // are minimized, maximized and closed through the window menu handlers (menuItem94 to
             // menuItem98) instead.
@@ -839,7 +839,7 @@ public sealed class MainForm6 : Form
             // once.
             child.Name += num.ToString();
             child.MdiParent = this;
-            child.Icon = ImageProvider.yif();
+            child.Icon = ImageProvider.GetIcon();
             child.FormBorderStyle = FormBorderStyle.FixedSingle;
             // The caption also gets the separator and slot number, so the two copies can be told
             // apart on screen.
@@ -912,7 +912,7 @@ public sealed class MainForm6 : Form
             }
             child.Name += num.ToString();
             child.MdiParent = this;
-            child.Icon = ImageProvider.yif();
+            child.Icon = ImageProvider.GetIcon();
             child.FormBorderStyle = FormBorderStyle.FixedSingle;
             child.Text = child.Text + ResourceStrings.Lookup(507008502) + num.ToString();
             child.ControlBox = false;
@@ -965,14 +965,14 @@ public sealed class MainForm6 : Form
         {
             // When the machine check is skipped, entry 1 is selected directly. None of the count
             // limits or the serial lookup below run on this path.
-            if (Program.SkipMachineCheck)
+            if (Dorberel_Pro_4._7.Program.SkipMachineCheck)
             {
                 EntryRepository.SelectCurrent(1);
             }
             else
             {
                 AccountLookup accountLookup = new AccountLookup();
-                int num = accountLookup.yjn();
+                int num = accountLookup.GetNextNumber();
                 // Only counts above 1 are compared with the limit, so 0 or 1 always passes even
                 // when kka is 0. With kka = 3, a count of 3 passes and 4 ends the program.
                 if (num > 1)
@@ -1013,7 +1013,7 @@ public sealed class MainForm6 : Form
                     // the two limited to 10 (uxb and tfh). Values exactly at a limit pass, for
                     // example 50 and 10. Because && short-circuits, the counts after the first one
                     // over its limit are not read.
-                    if (!(priceCalculator.qzb() <= 50 && itemSearch.uxb() <= 10 && saleRepository.ReadStoredNumber() <= 50 && totalsCalculator.tfh() <= 10 && reportRepository.FetchFirstInt() <= 50 && reportDataService.ReadCount() <= 50) || documentStore.FetchCount() > 50)
+                    if (!(priceCalculator.ReadFirstInt() <= 50 && itemSearch.CountRecords() <= 10 && saleRepository.ReadStoredNumber() <= 50 && totalsCalculator.CountRecords() <= 10 && reportRepository.FetchFirstInt() <= 50 && reportDataService.ReadCount() <= 50) || documentStore.FetchCount() > 50)
                     {
                         MessageBox.Show(ResourceStrings.Lookup(507420354));
                         ForceExit();
@@ -1064,7 +1064,7 @@ public sealed class MainForm6 : Form
         try
         {
             // A restricted start sets mode 1 directly without showing the login dialog.
-            if (Program.IsRestricted)
+            if (Dorberel_Pro_4._7.Program.IsRestricted)
             {
                 ItemGateway.SetMode(1);
             }
@@ -1099,7 +1099,7 @@ public sealed class MainForm6 : Form
                 this.firstLogin = false;
                 base.WindowState = FormWindowState.Maximized;
                 CredentialReader credentialReader = new CredentialReader();
-                this.userStatusLabel.Text = ResourceStrings.Lookup(507004307) + credentialReader.ypx(ItemGateway.GetMode()).omh + ResourceStrings.Lookup(507004307);
+                this.userStatusLabel.Text = ResourceStrings.Lookup(507004307) + credentialReader.GetById(ItemGateway.GetMode()).Name + ResourceStrings.Lookup(507004307);
                 AppState appState = new AppState();
                 // Settings must be loaded before ApplyPermissions and the reads below. Lines 966
                 // and 975 both use AppState.Settings.
@@ -1113,7 +1113,7 @@ public sealed class MainForm6 : Form
                 else
                 {
                     ItemRepository2 itemRepository = new ItemRepository2();
-                    this.levelStatusLabel.Text = ResourceStrings.Lookup(507004307) + itemRepository.GetById(EntryRepository.GetCurrentLevel()).rze + ResourceStrings.Lookup(507004307);
+                    this.levelStatusLabel.Text = ResourceStrings.Lookup(507004307) + itemRepository.GetById(EntryRepository.GetCurrentLevel()).Name + ResourceStrings.Lookup(507004307);
                 }
                 // Same rule for the title label, using kkt.
                 if (ConfigLoader.Options.Alignment < 2)
@@ -1163,21 +1163,6 @@ public sealed class MainForm6 : Form
 
     private void ShowStartupAlerts()
     {
-        kn checker = new kn();
-        int num = 0;
-        double num2 = 0.0;
-        if (checker.opc(out num, out num2))
-        {
-            // Math.Round defaults to round-half-to-even, so an amount of 0.125 shows as 0.12.
-            // ToString uses the current culture's decimal separator.
-            string message = ResourceStrings.Lookup(507419705) + num.ToString() + ResourceStrings.Lookup(507419742) + Math.Round(num2, 2).ToString();
-            AlertDialog form = new AlertDialog(message, new bool[0]);
-            // Places the alert 200 px above the bottom edge, measured against the main window's
-            // height. With a window 900 high and an alert 150 high, Top is 550.
-            form.Top = this.Height - (form.Height + 200);
-            form.Left = 20;
-            this.ShowChild(form);
-        }
         if (ConfigLoader.Options.ShowNotes)
         {
             int num3 = ReportLauncher.CountRecordsNextMonth();
@@ -1196,21 +1181,16 @@ public sealed class MainForm6 : Form
         }
     }
 
-    private void menuItem16_Click(object sender, EventArgs e)
-    {
-        RecordsForm2 form = new RecordsForm2();
-        this.ShowChild(form);
-    }
 
     private void menuItem17_Click(object sender, EventArgs e)
     {
-        qh form = new qh();
+        ColorMappingForm form = new ColorMappingForm();
         this.ShowChild(form);
     }
 
     private void menuItem19_Click(object sender, EventArgs e)
     {
-        qf form = new qf();
+        RecordEditorForm2 form = new RecordEditorForm2();
         this.ShowChild(form);
     }
 
@@ -1222,19 +1202,19 @@ public sealed class MainForm6 : Form
 
     private void menuItem143_Click(object sender, EventArgs e)
     {
-        vq form = new vq();
+        RecordManagerForm3 form = new RecordManagerForm3();
         this.ShowChild(form);
     }
 
     private void menuItem27_Click(object sender, EventArgs e)
     {
-        md form = new md();
+        RecordManagerForm2 form = new RecordManagerForm2();
         this.ShowChild(form);
     }
 
     private void menuItem26_Click(object sender, EventArgs e)
     {
-        wb form = new wb();
+        EntryManagerForm3 form = new EntryManagerForm3();
         this.ShowChild(form);
     }
 
@@ -1252,20 +1232,9 @@ public sealed class MainForm6 : Form
         SessionLog sessionLog = new SessionLog();
         if (sessionLog.ReadLatestValue() == SessionLog.GetCurrentId())
         {
-            if (ConfigLoader.Options.ShowAddress)
-            {
-                if (ConfigLoader.Options.ShowBarcode)
-                {
-                    OptionsDialog dialog = new OptionsDialog();
-                    this.ShowTwinChild(dialog);
-                }
-                else
-                {
-                    EditDialog dialog = new EditDialog();
-                    this.ShowTripleChild(dialog);
-                }
-            }
-            else
+            // The two other sales screens of this option (OptionsDialog, EditDialog) are not in
+            // this tree, so with it set no sales screen opens.
+            if (!ConfigLoader.Options.ShowAddress)
             {
                 HelpDialog dialog = new HelpDialog();
                 this.ShowTripleChild(dialog);
@@ -1283,11 +1252,6 @@ public sealed class MainForm6 : Form
         }
     }
 
-    private void menuItem150_Click(object sender, EventArgs e)
-    {
-        MainForm8 form = new MainForm8();
-        this.ShowChild(form);
-    }
 
     private void menuItem145_Click(object sender, EventArgs e)
     {
@@ -1502,7 +1466,7 @@ public sealed class MainForm6 : Form
                 this.menuItem6.Enabled = true;
                 ItemRepository itemRepository = new ItemRepository();
                 this.welcomeStatusLabel.Visible = true;
-                this.welcomeStatusLabel.Text = GetLocalizedText(ResourceStrings.Lookup(507412916)) + ResourceStrings.Lookup(507182471) + SessionLog.GetCurrentId().ToString() + ResourceStrings.Lookup(507182471) + itemRepository.Find(sessionLog.FetchSessionNumber()).isw;
+                this.welcomeStatusLabel.Text = GetLocalizedText(ResourceStrings.Lookup(507412916)) + ResourceStrings.Lookup(507182471) + SessionLog.GetCurrentId().ToString() + ResourceStrings.Lookup(507182471) + itemRepository.Find(sessionLog.FetchSessionNumber()).Name;
             }
             else if (sessionLog.HasPendingEntries())
             {
@@ -1544,15 +1508,14 @@ public sealed class MainForm6 : Form
         if (sessionLog.ReadLatestValue() == SessionLog.GetCurrentId())
         {
             ActivationChecker checker = new ActivationChecker();
-            if (checker.rzk())
+            if (checker.CheckSecondaryPassphrase())
             {
                 SaleRepository2 saleRepository = new SaleRepository2();
-                tq.viy();
                 MessageBox.Show(GetLocalizedText(ResourceStrings.Lookup(507412899)) + ResourceStrings.Lookup(507008510) + saleRepository.GetTotalAmount().ToString());
             }
             else
             {
-                if (checker.rzi() == string.Empty)
+                if (checker.GetPassphrase() == string.Empty)
                 {
                     return;
                 }
@@ -1595,8 +1558,8 @@ public sealed class MainForm6 : Form
         if (sessionLog.ReadLatestValue() == SessionLog.GetCurrentId())
         {
             ActivationChecker checker = new ActivationChecker();
-            checker.rzi(new bool[0]);
-            if (checker.rzi() == string.Empty)
+            checker.RequestPassphrase(new bool[0]);
+            if (checker.GetPassphrase() == string.Empty)
             {
                 return;
             }
@@ -1610,17 +1573,17 @@ public sealed class MainForm6 : Form
             ItemRepository itemRepository = new ItemRepository();
             // The value entered must equal isz of the session's item. Otherwise only the error
             // message is shown and the session stays open.
-            if (checker.rzi() == itemRepository.Find(sessionLog.FetchSessionNumber()).isz)
+            if (checker.GetPassphrase() == itemRepository.Find(sessionLog.FetchSessionNumber()).Address)
             {
                 MessageBox.Show(GetLocalizedText(ResourceStrings.Lookup(507412572)));
-                if (!checker.rzl())
+                if (!checker.CheckTertiaryPassphrase())
                 {
                     MessageBox.Show(GetLocalizedText(ResourceStrings.Lookup(507013435)));
                 }
                 else
                 {
-                    ol report = new ol();
-                    report.rbb(num);
+                    PrintReportForm report = new PrintReportForm();
+                    report.PrintCompactNumber(num);
                 }
                 sessionLog.BeginSession();
                 MessageBox.Show(GetLocalizedText(ResourceStrings.Lookup(507412594)));
@@ -1661,13 +1624,13 @@ public sealed class MainForm6 : Form
                 return;
             }
             ActivationChecker checker = new ActivationChecker();
-            checker.rzi(new bool[0]);
-            if (checker.rzi() == string.Empty)
+            checker.RequestPassphrase(new bool[0]);
+            if (checker.GetPassphrase() == string.Empty)
             {
                 return;
             }
             ItemRepository itemRepository = new ItemRepository();
-            if (checker.rzi() == itemRepository.Find(sessionLog.FetchSessionNumber()).isz)
+            if (checker.GetPassphrase() == itemRepository.Find(sessionLog.FetchSessionNumber()).Address)
             {
                 int num = SessionLog.GetCurrentId();
                 sessionLog.BeginSession();
@@ -1702,14 +1665,14 @@ public sealed class MainForm6 : Form
         ActivationChecker checker = new ActivationChecker();
         if (sessionLog.ReadLatestValue() == SessionLog.GetCurrentId())
         {
-            if (!checker.rzl())
+            if (!checker.CheckTertiaryPassphrase())
             {
                 MessageBox.Show(GetLocalizedText(ResourceStrings.Lookup(507013435)));
             }
             else
             {
-                ol report = new ol();
-                report.rbb(SessionLog.GetCurrentId());
+                PrintReportForm report = new PrintReportForm();
+                report.PrintCompactNumber(SessionLog.GetCurrentId());
             }
         }
         else
@@ -1757,13 +1720,13 @@ public sealed class MainForm6 : Form
             {
                 return;
             }
-            checker.rzi(new bool[0]);
-            if (checker.rzi() == string.Empty)
+            checker.RequestPassphrase(new bool[0]);
+            if (checker.GetPassphrase() == string.Empty)
             {
                 return;
             }
             ItemRepository itemRepository = new ItemRepository();
-            if (checker.rzi() == itemRepository.Find(num).isz)
+            if (checker.GetPassphrase() == itemRepository.Find(num).Address)
             {
                 // From here on, num holds the current id, not the entry loaded at 1516.
                 // BeginSession and the editors use this value.
@@ -1801,14 +1764,14 @@ public sealed class MainForm6 : Form
             {
                 return;
             }
-            checker.rzi(new bool[0]);
-            if (checker.rzi() == string.Empty)
+            checker.RequestPassphrase(new bool[0]);
+            if (checker.GetPassphrase() == string.Empty)
             {
                 return;
             }
             ItemRepository itemRepository = new ItemRepository();
             ReportDataAccess3 dataAccess = new ReportDataAccess3();
-            if (checker.rzi() == itemRepository.Find(num).isz)
+            if (checker.GetPassphrase() == itemRepository.Find(num).Address)
             {
                 int current = SessionLog.GetCurrentId();
                 sessionLog.BeginSession();
@@ -1818,14 +1781,14 @@ public sealed class MainForm6 : Form
                 // `current` was captured before BeginSession, so the report gets the same id as
                 // the entry editors.
                 MessageBox.Show(GetLocalizedText(ResourceStrings.Lookup(507412572)));
-                if (!checker.rzl())
+                if (!checker.CheckTertiaryPassphrase())
                 {
                     MessageBox.Show(GetLocalizedText(ResourceStrings.Lookup(507013435)));
                 }
                 else
                 {
-                    ol report = new ol();
-                    report.rbb(current);
+                    PrintReportForm report = new PrintReportForm();
+                    report.PrintCompactNumber(current);
                 }
             }
             else
@@ -1854,14 +1817,14 @@ public sealed class MainForm6 : Form
             // One editor per category returned for ujj. An empty result opens none.
             for (int i = 0; i < categories.Length; i++)
             {
-                new EntryEditorForm(sessionId, false, categories[i].pxo) { StartPosition = FormStartPosition.CenterScreen, FormBorderStyle = FormBorderStyle.FixedDialog }.ShowDialog();
+                new EntryEditorForm(sessionId, false, categories[i].Id) { StartPosition = FormStartPosition.CenterScreen, FormBorderStyle = FormBorderStyle.FixedDialog }.ShowDialog();
             }
         }
     }
 
     private void menuItem13_Click(object sender, EventArgs e)
     {
-        tx form = new tx();
+        MainForm21 form = new MainForm21();
         this.ShowChild(form);
     }
 
@@ -1874,38 +1837,33 @@ public sealed class MainForm6 : Form
         ReportDataAccess3 dataAccess = new ReportDataAccess3();
         MessageBox.Show(GetLocalizedText(ResourceStrings.Lookup(507412677)));
         ActivationChecker checker = new ActivationChecker();
-        checker.rzi(new bool[] { true });
-        if (checker.rzi() == string.Empty)
+        checker.RequestPassphrase(new bool[] { true });
+        if (checker.GetPassphrase() == string.Empty)
         {
             return;
         }
         int num = 0;
         // int.TryParse sets num to 0 when parsing fails, so input such as "12a" sends 0 to the
         // report.
-        int.TryParse(checker.rzi(), out num);
+        int.TryParse(checker.GetPassphrase(), out num);
         MessageBox.Show(GetLocalizedText(ResourceStrings.Lookup(507412572)));
-        if (!checker.rzl())
+        if (!checker.CheckTertiaryPassphrase())
         {
             MessageBox.Show(GetLocalizedText(ResourceStrings.Lookup(507013435)));
         }
         else
         {
-            ol report = new ol();
-            report.rbb(num);
+            PrintReportForm report = new PrintReportForm();
+            report.PrintCompactNumber(num);
         }
     }
 
     private void menuItem82_Click(object sender, EventArgs e)
     {
-        ol form = new ol();
+        PrintReportForm form = new PrintReportForm();
         this.ShowChild(form);
     }
 
-    private void menuItem83_Click(object sender, EventArgs e)
-    {
-        bi form = new bi();
-        this.ShowChild(form);
-    }
 
     private void menuItem18_Click(object sender, EventArgs e)
     {
@@ -1913,74 +1871,13 @@ public sealed class MainForm6 : Form
         this.ShowChild(form);
     }
 
-    private void menuItem20_Click(object sender, EventArgs e)
-    {
-        iq form = new iq();
-        this.ShowChild(form);
-    }
 
-    private void menuItem21_Click(object sender, EventArgs e)
-    {
-        bk form = new bk();
-        this.ShowChild(form);
-    }
 
-    private void menuItem23_Click(object sender, EventArgs e)
-    {
-        ui form = new ui();
-        this.ShowChild(form);
-    }
 
-    private void menuItem24_Click(object sender, EventArgs e)
-    {
-        ek form = new ek();
-        this.ShowChild(form);
-    }
 
-    private void menuItem58_Click(object sender, EventArgs e)
-    {
-        es form = new es();
-        this.ShowChild(form);
-    }
 
-    private void menuItem57_Click(object sender, EventArgs e)
-    {
-        sw form = new sw();
-        this.ShowChild(form);
-    }
 
-    private void menuItem25_Click(object sender, EventArgs e)
-    {
-        sj form = new sj();
-        this.ShowChild(form);
-    }
 
-    /// <summary>
-    /// Starts a new session unless pending entries exist. With pending entries, only a message is
-    /// shown and the menu is refreshed.
-    /// </summary>
-    private void menuItem7_Click(object sender, EventArgs e)
-    {
-        SessionLog sessionLog = new SessionLog();
-        if (sessionLog.HasPendingEntries())
-        {
-            MessageBox.Show(ResourceStrings.Lookup(507412720));
-            this.UpdateSessionMenu();
-        }
-        else
-        {
-            um dialog = new um();
-            dialog.ShowDialog();
-            this.UpdateSessionMenu();
-            // menuItem7 being disabled is used as the dialog's result, since UpdateSessionMenu
-            // disables it once a session exists. When kkj is off, UpdateSessionMenu leaves it
-            // enabled, so the sales screen is not opened from here.
-            if (!this.menuItem7.Enabled)
-            {
-                this.OpenSalesScreen();
-            }
-        }
-    }
 
     private void menuItem29_Click(object sender, EventArgs e)
     {
@@ -1988,11 +1885,6 @@ public sealed class MainForm6 : Form
         this.ShowTwinChild(form);
     }
 
-    private void menuItem30_Click(object sender, EventArgs e)
-    {
-        x form = new x();
-        this.ShowChild(form);
-    }
 
     private void menuItem31_Click(object sender, EventArgs e)
     {
@@ -2002,43 +1894,18 @@ public sealed class MainForm6 : Form
 
     private void menuItem32_Click(object sender, EventArgs e)
     {
-        ld form = new ld(new int[0]);
+        TransactionForm2 form = new TransactionForm2(new int[0]);
         this.ShowChild(form);
     }
 
-    private void menuItem34_Click(object sender, EventArgs e)
-    {
-        ah form = new ah();
-        this.ShowChild(form);
-    }
 
-    private void menuItem35_Click(object sender, EventArgs e)
-    {
-        ey form = new ey();
-        this.ShowChild(form);
-    }
 
-    private void menuItem36_Click(object sender, EventArgs e)
-    {
-        wo form = new wo(new int[0]);
-        this.ShowChild(form);
-    }
 
-    private void menuItem37_Click(object sender, EventArgs e)
-    {
-        wj form = new wj(new int[0]);
-        this.ShowChild(form);
-    }
 
-    private void menuItem39_Click(object sender, EventArgs e)
-    {
-        em form = new em();
-        this.ShowChild(form);
-    }
 
     private void menuItem40_Click(object sender, EventArgs e)
     {
-        aq form = new aq(false);
+        PointOfSaleForm form = new PointOfSaleForm(false);
         this.ShowChild(form);
     }
 
@@ -2048,64 +1915,28 @@ public sealed class MainForm6 : Form
     /// </summary>
     private void menuItem41_Click(object sender, EventArgs e)
     {
-        aq form = new aq(true)
+        PointOfSaleForm form = new PointOfSaleForm(true)
         {
             Name = ResourceStrings.Lookup(507419078)
         };
         this.ShowChild(form);
     }
 
-    private void menuItem42_Click(object sender, EventArgs e)
-    {
-        wr form = new wr();
-        this.ShowChild(form);
-    }
 
-    private void menuItem43_Click(object sender, EventArgs e)
-    {
-        EditForm form = new EditForm(false, new int[0]);
-        this.ShowChild(form);
-    }
 
-    private void menuItem45_Click(object sender, EventArgs e)
-    {
-        we form = new we(8);
-        this.ShowChild(form);
-    }
 
-    /// <summary>
-    /// A separate Name from menuItem45's we(8), so both can stay open.
-    /// </summary>
-    private void menuItem46_Click(object sender, EventArgs e)
-    {
-        we form = new we(9)
-        {
-            Name = ResourceStrings.Lookup(507416407)
-        };
-        this.ShowChild(form);
-    }
 
-    private void menuItem44_Click(object sender, EventArgs e)
-    {
-        ff form = new ff();
-        this.ShowChild(form);
-    }
 
-    private void menuItem47_Click(object sender, EventArgs e)
-    {
-        fp form = new fp();
-        this.ShowChild(form);
-    }
 
     private void menuItem54_Click(object sender, EventArgs e)
     {
-        ItemsForm form = new ItemsForm();
+        Dorberel_Pro_47_.ItemsForm form = new Dorberel_Pro_47_.ItemsForm();
         this.ShowChild(form);
     }
 
     private void menuItem55_Click(object sender, EventArgs e)
     {
-        qx form = new qx();
+        WithdrawForm form = new WithdrawForm();
         this.ShowChild(form);
     }
 
@@ -2127,17 +1958,7 @@ public sealed class MainForm6 : Form
         this.ShowChild(form);
     }
 
-    private void menuItem52_Click(object sender, EventArgs e)
-    {
-        jk form = new jk();
-        this.ShowChild(form);
-    }
 
-    private void menuItem53_Click(object sender, EventArgs e)
-    {
-        fi form = new fi();
-        this.ShowChild(form);
-    }
 
     private void menuItem130_Click(object sender, EventArgs e)
     {
@@ -2151,24 +1972,16 @@ public sealed class MainForm6 : Form
     private void menuItem59_Click(object sender, EventArgs e)
     {
         bool flag = true;
-        st form = new st();
-        // With more than one level the user chooses in the oi dialog. Otherwise the current level
-        // is used.
-        if (ConfigLoader.Options.Orientation > 0)
-        {
-            oi dialog = new oi();
-            dialog.ShowDialog();
-        }
-        else
-        {
-            oi.qyl = EntryRepository.GetCurrentLevel();
-        }
+        SettingsForm form = new SettingsForm();
+        // The level is the current one: the dialog that let the user choose a level when there are
+        // several is not in this tree, and SettingsForm loads the current level.
+        int level = EntryRepository.GetCurrentLevel();
         // When the chosen level is 0, nothing opens.
-        if (oi.qyl != 0)
+        if (level != 0)
         {
             // Level 3, for example, appends "3" to the base Name, so each level gets its own
             // window. The loop repeats ShowChild's name lookup before calling it.
-            form.Name += oi.qyl.ToString();
+            form.Name += level.ToString();
             foreach (Form child in base.MdiChildren)
             {
                 if (form.Name.ToString() == child.Name.ToString())
@@ -2185,17 +1998,7 @@ public sealed class MainForm6 : Form
         }
     }
 
-    private void menuItem127_Click(object sender, EventArgs e)
-    {
-        ou form = new ou();
-        this.ShowChild(form);
-    }
 
-    private void menuItem128_Click(object sender, EventArgs e)
-    {
-        oy form = new oy();
-        this.ShowChild(form);
-    }
 
     private void menuItem61_Click(object sender, EventArgs e)
     {
@@ -2211,13 +2014,13 @@ public sealed class MainForm6 : Form
 
     private void menuItem63_Click(object sender, EventArgs e)
     {
-        jg form = new jg();
+        RecordBrowserForm3 form = new RecordBrowserForm3();
         this.ShowChild(form);
     }
 
     private void menuItem64_Click(object sender, EventArgs e)
     {
-        jc form = new jc();
+        SalesReportForm7 form = new SalesReportForm7();
         this.ShowChild(form);
     }
 
@@ -2234,17 +2037,6 @@ public sealed class MainForm6 : Form
         this.ShowTwinChild(form);
     }
 
-    /// <summary>
-    /// A separate Name from menuItem43's EditForm(false), so both can stay open.
-    /// </summary>
-    private void menuItem67_Click(object sender, EventArgs e)
-    {
-        EditForm form = new EditForm(true, new int[0])
-        {
-            Name = ResourceStrings.Lookup(507416430)
-        };
-        this.ShowChild(form);
-    }
 
     private void menuItem69_Click(object sender, EventArgs e)
     {
@@ -2252,35 +2044,10 @@ public sealed class MainForm6 : Form
         this.ShowChild(form);
     }
 
-    private void menuItem70_Click(object sender, EventArgs e)
-    {
-        ga form = new ga();
-        this.ShowChild(form);
-    }
 
-    private void menuItem71_Click(object sender, EventArgs e)
-    {
-        fu form = new fu();
-        this.ShowChild(form);
-    }
 
-    private void menuItem122_Click(object sender, EventArgs e)
-    {
-        bb form = new bb();
-        this.ShowChild(form);
-    }
 
-    private void menuItem73_Click(object sender, EventArgs e)
-    {
-        iz form = new iz();
-        this.ShowChild(form);
-    }
 
-    private void menuItem75_Click(object sender, EventArgs e)
-    {
-        fm form = new fm();
-        this.ShowChild(form);
-    }
 
     private void menuItem74_Click(object sender, EventArgs e)
     {
@@ -2288,11 +2055,6 @@ public sealed class MainForm6 : Form
         this.ShowChild(form);
     }
 
-    private void menuItem76_Click(object sender, EventArgs e)
-    {
-        fk form = new fk();
-        this.ShowChild(form);
-    }
 
     private void menuItem79_Click(object sender, EventArgs e)
     {
@@ -2300,41 +2062,11 @@ public sealed class MainForm6 : Form
         this.ShowChild(form);
     }
 
-    private void menuItem78_Click(object sender, EventArgs e)
-    {
-        bz form = new bz();
-        this.ShowChild(form);
-    }
 
-    private void menuItem80_Click(object sender, EventArgs e)
-    {
-        bu form = new bu();
-        this.ShowChild(form);
-    }
 
-    private void menuItem85_Click(object sender, EventArgs e)
-    {
-        ix form = new ix();
-        this.ShowChild(form);
-    }
 
-    private void menuItem129_Click(object sender, EventArgs e)
-    {
-        bg form = new bg();
-        this.ShowChild(form);
-    }
 
-    private void menuItem86_Click(object sender, EventArgs e)
-    {
-        bt form = new bt();
-        this.ShowChild(form);
-    }
 
-    private void menuItem87_Click(object sender, EventArgs e)
-    {
-        bn form = new bn();
-        this.ShowChild(form);
-    }
 
     private void menuItem88_Click(object sender, EventArgs e)
     {
@@ -2342,23 +2074,8 @@ public sealed class MainForm6 : Form
         this.ShowChild(form);
     }
 
-    private void menuItem89_Click(object sender, EventArgs e)
-    {
-        ca form = new ca();
-        this.ShowChild(form);
-    }
 
-    private void menuItem90_Click(object sender, EventArgs e)
-    {
-        fg form = new fg();
-        this.ShowChild(form);
-    }
 
-    private void menuItem91_Click(object sender, EventArgs e)
-    {
-        fj form = new fj();
-        this.ShowChild(form);
-    }
 
     private void menuItem93_Click(object sender, EventArgs e)
     {
@@ -2452,11 +2169,6 @@ public sealed class MainForm6 : Form
         reportBuilder.ShowSummaryReport(true);
     }
 
-    private void menuItem101_Click(object sender, EventArgs e)
-    {
-        bm form = new bm();
-        this.ShowChild(form);
-    }
 
     /// <summary>
     /// One-shot, like VisibilityTimer_Tick: the timer is switched off after showing the queued
@@ -2492,11 +2204,6 @@ public sealed class MainForm6 : Form
     {
     }
 
-    private void menuItem102_Click(object sender, EventArgs e)
-    {
-        ba form = new ba();
-        this.ShowChild(form);
-    }
 
     private void menuItem103_Click(object sender, EventArgs e)
     {
@@ -2510,15 +2217,10 @@ public sealed class MainForm6 : Form
         this.ShowChild(form);
     }
 
-    private void menuItem140_Click(object sender, EventArgs e)
-    {
-        mq form = new mq();
-        this.ShowChild(form);
-    }
 
     private void menuItem104_Click(object sender, EventArgs e)
     {
-        pz form = new pz();
+        MainForm20 form = new MainForm20();
         this.ShowChild(form);
     }
 
@@ -2528,23 +2230,8 @@ public sealed class MainForm6 : Form
         this.ShowChild(form);
     }
 
-    private void menuItem131_Click(object sender, EventArgs e)
-    {
-        ub form = new ub();
-        this.ShowChild(form);
-    }
 
-    private void menuItem134_Click(object sender, EventArgs e)
-    {
-        RecordManagerForm form = new RecordManagerForm();
-        this.ShowChild(form);
-    }
 
-    private void menuItem135_Click(object sender, EventArgs e)
-    {
-        rz form = new rz();
-        this.ShowChild(form);
-    }
 
     private void menuItem105_Click(object sender, EventArgs e)
     {
@@ -2565,15 +2252,15 @@ public sealed class MainForm6 : Form
     private void menuItem106_Click(object sender, EventArgs e)
     {
         ActivationChecker checker = new ActivationChecker();
-        checker.rzi(new bool[0]);
-        if (checker.rzi() == string.Empty)
+        checker.RequestPassphrase(new bool[0]);
+        if (checker.GetPassphrase() == string.Empty)
         {
             return;
         }
         ItemGateway itemGateway = new ItemGateway();
-        if (checker.rzi() == itemGateway.GetItem(ItemGateway.GetMode()).xik)
+        if (checker.GetPassphrase() == itemGateway.GetItem(ItemGateway.GetMode()).Password)
         {
-            CredentialDialog dialog = new CredentialDialog(ItemGateway.GetMode());
+            Sales_Stocks.username_password dialog = new Sales_Stocks.username_password(ItemGateway.GetMode());
             dialog.ShowDialog();
         }
         else
@@ -2582,23 +2269,8 @@ public sealed class MainForm6 : Form
         }
     }
 
-    private void menuItem108_Click(object sender, EventArgs e)
-    {
-        bl form = new bl();
-        this.ShowChild(form);
-    }
 
-    private void menuItem109_Click(object sender, EventArgs e)
-    {
-        iy form = new iy();
-        this.ShowChild(form);
-    }
 
-    private void menuItem110_Click(object sender, EventArgs e)
-    {
-        ja form = new ja();
-        this.ShowChild(form);
-    }
 
     private void menuItem111_Click(object sender, EventArgs e)
     {
@@ -2606,53 +2278,13 @@ public sealed class MainForm6 : Form
         this.ShowChild(form);
     }
 
-    private void menuItem138_Click(object sender, EventArgs e)
-    {
-        ml form = new ml();
-        this.ShowChild(form);
-    }
 
-    private void menuItem139_Click(object sender, EventArgs e)
-    {
-        rs form = new rs();
-        this.ShowChild(form);
-    }
 
-    private void menuItem112_Click(object sender, EventArgs e)
-    {
-        tn form = new tn();
-        this.ShowChild(form);
-    }
 
-    private void menuItem113_Click(object sender, EventArgs e)
-    {
-        ge form = new ge();
-        this.ShowChild(form);
-    }
 
-    private void menuItem114_Click(object sender, EventArgs e)
-    {
-        uc form = new uc();
-        this.ShowChild(form);
-    }
 
-    private void menuItem115_Click(object sender, EventArgs e)
-    {
-        fo form = new fo();
-        this.ShowChild(form);
-    }
 
-    private void menuItem116_Click(object sender, EventArgs e)
-    {
-        MainForm3 form = new MainForm3();
-        this.ShowChild(form);
-    }
 
-    private void menuItem117_Click(object sender, EventArgs e)
-    {
-        eu form = new eu();
-        this.ShowChild(form);
-    }
 
     private void menuItem119_Click(object sender, EventArgs e)
     {
@@ -2660,41 +2292,14 @@ public sealed class MainForm6 : Form
         this.ShowChild(form);
     }
 
-    private void menuItem120_Click(object sender, EventArgs e)
-    {
-        kq form = new kq();
-        this.ShowChild(form);
-    }
 
     private void menuItem121_Click(object sender, EventArgs e)
     {
-        MainForm form = new MainForm();
+        Dorberel_Pro.MainForm form = new Dorberel_Pro.MainForm();
         this.ShowChild(form);
     }
 
-    private void menuItem123_Click(object sender, EventArgs e)
-    {
-        av form = new av();
-        this.ShowChild(form);
-    }
 
-    /// <summary>
-    /// The same klh option that renamed menuItem124 in ApplyEditionSettings decides which screen
-    /// opens here.
-    /// </summary>
-    private void menuItem124_Click(object sender, EventArgs e)
-    {
-        if (ConfigLoader.Options.ShowWebsite)
-        {
-            ea form = new ea();
-            this.ShowChild(form);
-        }
-        else
-        {
-            ii form = new ii();
-            this.ShowChild(form);
-        }
-    }
 
     private void menuItem177_Click(object sender, EventArgs e)
     {
@@ -2704,13 +2309,13 @@ public sealed class MainForm6 : Form
 
     private void menuItem147_Click(object sender, EventArgs e)
     {
-        ab form = new ab(new bool[0]);
+        OrderLookupForm form = new OrderLookupForm(new bool[0]);
         this.ShowChild(form);
     }
 
     private void menuItem148_Click(object sender, EventArgs e)
     {
-        ad form = new ad();
+        ReportForm7 form = new ReportForm7();
         this.ShowChild(form);
     }
 
@@ -2723,8 +2328,8 @@ public sealed class MainForm6 : Form
         if (AppState.Settings.Option98)
         {
             ActivationChecker checker = new ActivationChecker();
-            checker.rzi(new bool[0]);
-            if (checker.rzi() == AppState.Settings.Text19)
+            checker.RequestPassphrase(new bool[0]);
+            if (checker.GetPassphrase() == AppState.Settings.Text19)
             {
                 SaleRepository2 saleRepository = new SaleRepository2();
                 saleRepository.RecalculateBalances();
@@ -2732,7 +2337,7 @@ public sealed class MainForm6 : Form
             }
             else
             {
-                if (checker.rzi() == string.Empty)
+                if (checker.GetPassphrase() == string.Empty)
                 {
                     return;
                 }
@@ -2745,41 +2350,11 @@ public sealed class MainForm6 : Form
         }
     }
 
-    private void menuItem151_Click(object sender, EventArgs e)
-    {
-        ip form = new ip();
-        this.ShowChild(form);
-    }
 
-    private void menuItem152_Click(object sender, EventArgs e)
-    {
-        kg form = new kg();
-        this.ShowChild(form);
-    }
 
-    private void menuItem153_Click(object sender, EventArgs e)
-    {
-        RecordSearchForm form = new RecordSearchForm();
-        this.ShowChild(form);
-    }
 
-    private void menuItem154_Click(object sender, EventArgs e)
-    {
-        ai form = new ai();
-        this.ShowChild(form);
-    }
 
-    private void menuItem155_Click(object sender, EventArgs e)
-    {
-        el form = new el();
-        this.ShowChild(form);
-    }
 
-    private void menuItem156_Click(object sender, EventArgs e)
-    {
-        it form = new it();
-        this.ShowChild(form);
-    }
 
     /// <summary>
     /// Flips the same static flag that OpenSalesScreen sets through RequestFullScreen(true). After
@@ -2791,11 +2366,6 @@ public sealed class MainForm6 : Form
         RequestFullScreen(fullScreenRequested);
     }
 
-    private void menuItem157_Click(object sender, EventArgs e)
-    {
-        ev form = new ev();
-        this.ShowChild(form);
-    }
 
     /// <summary>
     /// Attached once, in Login. Application.Exit also raises FormClosing, so answering No cancels
@@ -2820,17 +2390,7 @@ public sealed class MainForm6 : Form
         Application.Exit();
     }
 
-    private void menuItem158_Click(object sender, EventArgs e)
-    {
-        fd form = new fd();
-        this.ShowChild(form);
-    }
 
-    private void menuItem159_Click(object sender, EventArgs e)
-    {
-        b form = new b();
-        this.ShowChild(form);
-    }
 
     /// <summary>
     /// The timer interval is 1000 ms. The labels keep their resource text until the first tick, one
@@ -2842,12 +2402,6 @@ public sealed class MainForm6 : Form
         this.timeStatusLabel.Text = ResourceStrings.Lookup(507004307) + DateTime.Now.ToLongTimeString() + ResourceStrings.Lookup(507004307);
     }
 
-    private void reminderStatusLabel_Click(object sender, EventArgs e)
-    {
-        // TopMost keeps this dialog above the main window when the main window is topmost in full
-        // screen.
-        new ki { TopMost = true }.ShowDialog();
-    }
 
     /// <summary>
     /// Changes the server connection and then ends the program, whatever the dialog returns.
@@ -2865,57 +2419,17 @@ public sealed class MainForm6 : Form
         }
     }
 
-    private void menuItem160_Click(object sender, EventArgs e)
-    {
-        vl form = new vl();
-        this.ShowChild(form);
-    }
 
-    private void menuItem163_Click(object sender, EventArgs e)
-    {
-        pv form = new pv();
-        this.ShowChild(form);
-    }
 
-    private void menuItem161_Click(object sender, EventArgs e)
-    {
-        nt form = new nt();
-        this.ShowChild(form);
-    }
 
-    private void menuItem162_Click(object sender, EventArgs e)
-    {
-        lx form = new lx();
-        this.ShowChild(form);
-    }
 
-    private void menuItem164_Click(object sender, EventArgs e)
-    {
-        pw form = new pw();
-        this.ShowChild(form);
-    }
 
-    private void menuItem165_Click(object sender, EventArgs e)
-    {
-        aj form = new aj();
-        this.ShowChild(form);
-    }
 
-    private void menuItem166_Click(object sender, EventArgs e)
-    {
-        an form = new an();
-        this.ShowChild(form);
-    }
 
-    private void menuItem167_Click(object sender, EventArgs e)
-    {
-        StringTable form = new StringTable();
-        this.ShowChild(form);
-    }
 
     private void menuItem168_Click(object sender, EventArgs e)
     {
-        m form = new m(false);
+        ReportForm16 form = new ReportForm16(false);
         this.ShowChild(form);
     }
 
@@ -2925,7 +2439,7 @@ public sealed class MainForm6 : Form
     /// </summary>
     private void menuItem169_Click(object sender, EventArgs e)
     {
-        m form = new m(true);
+        ReportForm16 form = new ReportForm16(true);
         form.Name += ResourceStrings.Lookup(507415920);
         this.ShowChild(form);
     }
@@ -2942,35 +2456,10 @@ public sealed class MainForm6 : Form
         this.ShowChild(form);
     }
 
-    private void menuItem172_Click(object sender, EventArgs e)
-    {
-        nu form = new nu();
-        this.ShowChild(form);
-    }
 
-    private void menuItem173_Click(object sender, EventArgs e)
-    {
-        pu form = new pu();
-        this.ShowChild(form);
-    }
 
-    private void menuItem174_Click(object sender, EventArgs e)
-    {
-        pt form = new pt();
-        this.ShowChild(form);
-    }
 
-    private void menuItem175_Click(object sender, EventArgs e)
-    {
-        c form = new c();
-        this.ShowChild(form);
-    }
 
-    private void menuItem176_Click(object sender, EventArgs e)
-    {
-        d form = new d();
-        this.ShowChild(form);
-    }
 
     /// <summary>
     /// A third Name for EntryEditorForm, next to menuItem50 and menuItem51.
@@ -2986,37 +2475,13 @@ public sealed class MainForm6 : Form
 
     private void menuItem180_Click(object sender, EventArgs e)
     {
-        kd form = new kd();
+        ReportForm15 form = new ReportForm15();
         this.ShowChild(form);
     }
 
-    private void menuItem181_Click(object sender, EventArgs e)
-    {
-        ea form = new ea();
-        this.ShowChild(form);
-    }
 
-    private void menuItem182_Click(object sender, EventArgs e)
-    {
-        dy form = new dy();
-        this.ShowChild(form);
-    }
 
-    /// <summary>
-    /// Opens the same screen as menuItem182_Click. Whichever item is clicked second just activates
-    /// the window the first one opened.
-    /// </summary>
-    private void menuItem183_Click(object sender, EventArgs e)
-    {
-        dy form = new dy();
-        this.ShowChild(form);
-    }
 
-    private void menuItem184_Click(object sender, EventArgs e)
-    {
-        kc form = new kc();
-        this.ShowChild(form);
-    }
 
     private void menuItem185_Click(object sender, EventArgs e)
     {
@@ -3029,18 +2494,13 @@ public sealed class MainForm6 : Form
     /// </summary>
     private void menuItem186_Click(object sender, EventArgs e)
     {
-        ab form = new ab(new bool[] { true })
+        OrderLookupForm form = new OrderLookupForm(new bool[] { true })
         {
             Name = ResourceStrings.Lookup(507413085)
         };
         this.ShowChild(form);
     }
 
-    private void menuItem187_Click(object sender, EventArgs e)
-    {
-        dv form = new dv();
-        this.ShowChild(form);
-    }
 
     /// <summary>
     /// Signs in as another user without restarting. If the new login fails, Login exits the
@@ -3157,71 +2617,16 @@ public sealed class MainForm6 : Form
         this.ShowChild(form);
     }
 
-    private void menuItem191_Click(object sender, EventArgs e)
-    {
-        dq form = new dq();
-        this.ShowChild(form);
-    }
 
-    private void menuItem192_Click(object sender, EventArgs e)
-    {
-        dt form = new dt();
-        this.ShowChild(form);
-    }
 
-    private void menuItem193_Click(object sender, EventArgs e)
-    {
-        hz form = new hz();
-        this.ShowChild(form);
-    }
 
-    private void menuItem194_Click(object sender, EventArgs e)
-    {
-        eb form = new eb();
-        this.ShowChild(form);
-    }
 
-    private void menuItem195_Click(object sender, EventArgs e)
-    {
-        k form = new k();
-        this.ShowChild(form);
-    }
 
-    private void menuItem196_Click(object sender, EventArgs e)
-    {
-        MainForm5 form = new MainForm5();
-        this.ShowChild(form);
-    }
 
-    private void menuItem197_Click(object sender, EventArgs e)
-    {
-        l form = new l();
-        this.ShowChild(form);
-    }
 
-    private void menuItem198_Click(object sender, EventArgs e)
-    {
-        jz form = new jz();
-        this.ShowChild(form);
-    }
 
-    private void menuItem199_Click(object sender, EventArgs e)
-    {
-        l form = new l();
-        this.ShowChild(form);
-    }
 
-    private void menuItem200_Click(object sender, EventArgs e)
-    {
-        ib form = new ib();
-        this.ShowChild(form);
-    }
 
-    private void menuItem201_Click(object sender, EventArgs e)
-    {
-        ic form = new ic();
-        this.ShowChild(form);
-    }
 
     protected override void Dispose(bool disposing)
     {
@@ -3544,12 +2949,12 @@ public sealed class MainForm6 : Form
         ((ISupportInitialize)this.mdiTabStrip).BeginInit();
         this.statusBar.SuspendLayout();
         base.SuspendLayout();
-        this.mainMenu.Items.AddRange(new ToolStripItem[] { this.menuItem1, this.menuItem38, this.menuItem33, this.menuItem28, this.menuItem2, this.menuItem60, this.menuItem49, this.menuItem65, this.menuItem4, this.menuItem92 });
+        this.mainMenu.Items.AddRange(new ToolStripItem[] { this.menuItem1, this.menuItem38, this.menuItem28, this.menuItem2, this.menuItem60, this.menuItem49, this.menuItem65, this.menuItem4, this.menuItem92 });
         manager.ApplyResources(this.mainMenu, ResourceStrings.Lookup(507415578));
         this.mainMenu.Name = ResourceStrings.Lookup(507415578);
         this.mainMenu.RenderMode = ToolStripRenderMode.Professional;
         this.mainMenu.Stretch = false;
-        this.menuItem1.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem104, this.separator17, this.menuItem21, this.separator9, this.menuItem15, this.separator38, this.menuItem48, this.separator18, this.menuItem22, this.menuItem56, this.separator10, this.menuItem163, this.separator59, this.menuItem132, this.separator24, this.menuItem125, this.separator25, this.menuItem27 });
+        this.menuItem1.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem104, this.separator17, this.separator9, this.menuItem15, this.separator38, this.menuItem48, this.separator18, this.separator10, this.separator59, this.menuItem132, this.separator24, this.menuItem125, this.separator25, this.menuItem27 });
         this.menuItem1.Name = ResourceStrings.Lookup(507415562);
         manager.ApplyResources(this.menuItem1, ResourceStrings.Lookup(507415562));
         this.menuItem104.Name = ResourceStrings.Lookup(507415613);
@@ -3559,15 +2964,13 @@ public sealed class MainForm6 : Form
         manager.ApplyResources(this.separator17, ResourceStrings.Lookup(507415592));
         this.menuItem21.Name = ResourceStrings.Lookup(507415616);
         manager.ApplyResources(this.menuItem21, ResourceStrings.Lookup(507415616));
-        this.menuItem21.Click += new EventHandler(this.menuItem21_Click);
         this.separator9.Name = ResourceStrings.Lookup(507415678);
         manager.ApplyResources(this.separator9, ResourceStrings.Lookup(507415678));
-        this.menuItem15.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem16, this.menuItem17, this.menuItem19, this.separator20, this.menuItem18, this.menuItem20, this.menuItem87, this.separator21, this.menuItem105, this.separator29, this.menuItem25, this.separator27, this.menuItem103, this.menuItem129, this.separator52, this.menuItem157, this.separator71, this.menuItem187 });
+        this.menuItem15.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem17, this.menuItem19, this.separator20, this.menuItem18, this.separator21, this.menuItem105, this.separator29, this.separator27, this.menuItem103, this.separator52, this.separator71 });
         this.menuItem15.Name = ResourceStrings.Lookup(507415657);
         manager.ApplyResources(this.menuItem15, ResourceStrings.Lookup(507415657));
         this.menuItem16.Name = ResourceStrings.Lookup(507415705);
         manager.ApplyResources(this.menuItem16, ResourceStrings.Lookup(507415705));
-        this.menuItem16.Click += new EventHandler(this.menuItem16_Click);
         this.menuItem17.Name = ResourceStrings.Lookup(507438410);
         manager.ApplyResources(this.menuItem17, ResourceStrings.Lookup(507438410));
         this.menuItem17.Click += new EventHandler(this.menuItem17_Click);
@@ -3581,10 +2984,8 @@ public sealed class MainForm6 : Form
         this.menuItem18.Click += new EventHandler(this.menuItem18_Click);
         this.menuItem20.Name = ResourceStrings.Lookup(507419463);
         manager.ApplyResources(this.menuItem20, ResourceStrings.Lookup(507419463));
-        this.menuItem20.Click += new EventHandler(this.menuItem20_Click);
         this.menuItem87.Name = ResourceStrings.Lookup(507419522);
         manager.ApplyResources(this.menuItem87, ResourceStrings.Lookup(507419522));
-        this.menuItem87.Click += new EventHandler(this.menuItem87_Click);
         this.separator21.Name = ResourceStrings.Lookup(507415771);
         manager.ApplyResources(this.separator21, ResourceStrings.Lookup(507415771));
         this.menuItem105.Name = ResourceStrings.Lookup(507415806);
@@ -3594,7 +2995,6 @@ public sealed class MainForm6 : Form
         manager.ApplyResources(this.separator29, ResourceStrings.Lookup(507415316));
         this.menuItem25.Name = ResourceStrings.Lookup(507415307);
         manager.ApplyResources(this.menuItem25, ResourceStrings.Lookup(507415307));
-        this.menuItem25.Click += new EventHandler(this.menuItem25_Click);
         this.separator27.Name = ResourceStrings.Lookup(507415334);
         manager.ApplyResources(this.separator27, ResourceStrings.Lookup(507415334));
         this.menuItem103.Name = ResourceStrings.Lookup(507415381);
@@ -3602,17 +3002,14 @@ public sealed class MainForm6 : Form
         this.menuItem103.Click += new EventHandler(this.menuItem103_Click);
         this.menuItem129.Name = ResourceStrings.Lookup(507415374);
         manager.ApplyResources(this.menuItem129, ResourceStrings.Lookup(507415374));
-        this.menuItem129.Click += new EventHandler(this.menuItem129_Click);
         this.separator52.Name = ResourceStrings.Lookup(507415422);
         manager.ApplyResources(this.separator52, ResourceStrings.Lookup(507415422));
         this.menuItem157.Name = ResourceStrings.Lookup(507419611);
         manager.ApplyResources(this.menuItem157, ResourceStrings.Lookup(507419611));
-        this.menuItem157.Click += new EventHandler(this.menuItem157_Click);
         this.separator71.Name = ResourceStrings.Lookup(507415445);
         manager.ApplyResources(this.separator71, ResourceStrings.Lookup(507415445));
         this.menuItem187.Name = ResourceStrings.Lookup(507415435);
         manager.ApplyResources(this.menuItem187, ResourceStrings.Lookup(507415435));
-        this.menuItem187.Click += new EventHandler(this.menuItem187_Click);
         this.separator38.Name = ResourceStrings.Lookup(507415461);
         manager.ApplyResources(this.separator38, ResourceStrings.Lookup(507415461));
         this.menuItem48.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem54, this.menuItem55 });
@@ -3626,35 +3023,29 @@ public sealed class MainForm6 : Form
         this.menuItem55.Click += new EventHandler(this.menuItem55_Click);
         this.separator18.Name = ResourceStrings.Lookup(507415060);
         manager.ApplyResources(this.separator18, ResourceStrings.Lookup(507415060));
-        this.menuItem22.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem23, this.menuItem24 });
+        this.menuItem22.DropDownItems.AddRange(new ToolStripItem[] { });
         this.menuItem22.Name = ResourceStrings.Lookup(507415051);
         manager.ApplyResources(this.menuItem22, ResourceStrings.Lookup(507415051));
         this.menuItem23.Name = ResourceStrings.Lookup(507415099);
         manager.ApplyResources(this.menuItem23, ResourceStrings.Lookup(507415099));
-        this.menuItem23.Click += new EventHandler(this.menuItem23_Click);
         this.menuItem24.Name = ResourceStrings.Lookup(507415080);
         manager.ApplyResources(this.menuItem24, ResourceStrings.Lookup(507415080));
-        this.menuItem24.Click += new EventHandler(this.menuItem24_Click);
-        this.menuItem56.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem123, this.menuItem57, this.menuItem58 });
+        this.menuItem56.DropDownItems.AddRange(new ToolStripItem[] { });
         this.menuItem56.Name = ResourceStrings.Lookup(507415108);
         manager.ApplyResources(this.menuItem56, ResourceStrings.Lookup(507415108));
         this.menuItem123.Name = ResourceStrings.Lookup(507138848);
         manager.ApplyResources(this.menuItem123, ResourceStrings.Lookup(507138848));
-        this.menuItem123.Click += new EventHandler(this.menuItem123_Click);
         this.menuItem57.Name = ResourceStrings.Lookup(507415156);
         manager.ApplyResources(this.menuItem57, ResourceStrings.Lookup(507415156));
-        this.menuItem57.Click += new EventHandler(this.menuItem57_Click);
         this.menuItem58.Name = ResourceStrings.Lookup(507415141);
         manager.ApplyResources(this.menuItem58, ResourceStrings.Lookup(507415141));
-        this.menuItem58.Click += new EventHandler(this.menuItem58_Click);
         this.separator10.Name = ResourceStrings.Lookup(507415185);
         manager.ApplyResources(this.separator10, ResourceStrings.Lookup(507415185));
         this.menuItem163.Name = ResourceStrings.Lookup(507415176);
         manager.ApplyResources(this.menuItem163, ResourceStrings.Lookup(507415176));
-        this.menuItem163.Click += new EventHandler(this.menuItem163_Click);
         this.separator59.Name = ResourceStrings.Lookup(507415207);
         manager.ApplyResources(this.separator59, ResourceStrings.Lookup(507415207));
-        this.menuItem132.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem144, this.separator44, this.menuItem133, this.separator41, this.menuItem137, this.separator43, this.menuItem141, this.separator58, this.menuItem161, this.separator74, this.menuItem190 });
+        this.menuItem132.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem144, this.separator44, this.menuItem133, this.separator41, this.separator43, this.menuItem141, this.separator58, this.separator74 });
         this.menuItem132.Name = ResourceStrings.Lookup(507415259);
         manager.ApplyResources(this.menuItem132, ResourceStrings.Lookup(507415259));
         this.menuItem144.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem145, this.menuItem146 });
@@ -3668,34 +3059,29 @@ public sealed class MainForm6 : Form
         this.menuItem146.Click += new EventHandler(this.menuItem146_Click);
         this.separator44.Name = ResourceStrings.Lookup(507414808);
         manager.ApplyResources(this.separator44, ResourceStrings.Lookup(507414808));
-        this.menuItem133.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem134, this.menuItem135, this.menuItem136 });
+        this.menuItem133.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem136 });
         this.menuItem133.Name = ResourceStrings.Lookup(507414838);
         manager.ApplyResources(this.menuItem133, ResourceStrings.Lookup(507414838));
         this.menuItem134.Name = ResourceStrings.Lookup(507414817);
         manager.ApplyResources(this.menuItem134, ResourceStrings.Lookup(507414817));
-        this.menuItem134.Click += new EventHandler(this.menuItem134_Click);
         this.menuItem135.Name = ResourceStrings.Lookup(507414877);
         manager.ApplyResources(this.menuItem135, ResourceStrings.Lookup(507414877));
-        this.menuItem135.Click += new EventHandler(this.menuItem135_Click);
         this.menuItem136.Name = ResourceStrings.Lookup(507414901);
         manager.ApplyResources(this.menuItem136, ResourceStrings.Lookup(507414901));
         this.menuItem136.Click += new EventHandler(this.menuItem136_Click);
         this.separator41.Name = ResourceStrings.Lookup(507414892);
         manager.ApplyResources(this.separator41, ResourceStrings.Lookup(507414892));
-        this.menuItem137.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem138, this.menuItem139, this.separator42, this.menuItem140 });
+        this.menuItem137.DropDownItems.AddRange(new ToolStripItem[] { this.separator42 });
         this.menuItem137.Name = ResourceStrings.Lookup(507414939);
         manager.ApplyResources(this.menuItem137, ResourceStrings.Lookup(507414939));
         this.menuItem138.Name = ResourceStrings.Lookup(507414920);
         manager.ApplyResources(this.menuItem138, ResourceStrings.Lookup(507414920));
-        this.menuItem138.Click += new EventHandler(this.menuItem138_Click);
         this.menuItem139.Name = ResourceStrings.Lookup(507418893);
         manager.ApplyResources(this.menuItem139, ResourceStrings.Lookup(507418893));
-        this.menuItem139.Click += new EventHandler(this.menuItem139_Click);
         this.separator42.Name = ResourceStrings.Lookup(507414959);
         manager.ApplyResources(this.separator42, ResourceStrings.Lookup(507414959));
         this.menuItem140.Name = ResourceStrings.Lookup(507414978);
         manager.ApplyResources(this.menuItem140, ResourceStrings.Lookup(507414978));
-        this.menuItem140.Click += new EventHandler(this.menuItem140_Click);
         this.separator43.Name = ResourceStrings.Lookup(507415039);
         manager.ApplyResources(this.separator43, ResourceStrings.Lookup(507415039));
         this.menuItem141.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem142, this.menuItem143 });
@@ -3711,21 +3097,18 @@ public sealed class MainForm6 : Form
         manager.ApplyResources(this.separator58, ResourceStrings.Lookup(507414543));
         this.menuItem161.Name = ResourceStrings.Lookup(507414562);
         manager.ApplyResources(this.menuItem161, ResourceStrings.Lookup(507414562));
-        this.menuItem161.Click += new EventHandler(this.menuItem161_Click);
         this.separator74.Name = ResourceStrings.Lookup(507414608);
         manager.ApplyResources(this.separator74, ResourceStrings.Lookup(507414608));
-        this.menuItem190.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem191, this.menuItem192 });
+        this.menuItem190.DropDownItems.AddRange(new ToolStripItem[] { });
         this.menuItem190.Name = ResourceStrings.Lookup(507414646);
         manager.ApplyResources(this.menuItem190, ResourceStrings.Lookup(507414646));
         this.menuItem191.Name = ResourceStrings.Lookup(507419187);
         manager.ApplyResources(this.menuItem191, ResourceStrings.Lookup(507419187));
-        this.menuItem191.Click += new EventHandler(this.menuItem191_Click);
         this.menuItem192.Name = ResourceStrings.Lookup(507414636);
         manager.ApplyResources(this.menuItem192, ResourceStrings.Lookup(507414636));
-        this.menuItem192.Click += new EventHandler(this.menuItem192_Click);
         this.separator24.Name = ResourceStrings.Lookup(507414663);
         manager.ApplyResources(this.separator24, ResourceStrings.Lookup(507414663));
-        this.menuItem125.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem126, this.menuItem127, this.menuItem128 });
+        this.menuItem125.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem126 });
         this.menuItem125.Name = ResourceStrings.Lookup(507414719);
         manager.ApplyResources(this.menuItem125, ResourceStrings.Lookup(507414719));
         this.menuItem126.Name = ResourceStrings.Lookup(507414736);
@@ -3733,24 +3116,20 @@ public sealed class MainForm6 : Form
         this.menuItem126.Click += new EventHandler(this.menuItem126_Click);
         this.menuItem127.Name = ResourceStrings.Lookup(507264485);
         manager.ApplyResources(this.menuItem127, ResourceStrings.Lookup(507264485));
-        this.menuItem127.Click += new EventHandler(this.menuItem127_Click);
         this.menuItem128.Name = ResourceStrings.Lookup(507263752);
         manager.ApplyResources(this.menuItem128, ResourceStrings.Lookup(507263752));
-        this.menuItem128.Click += new EventHandler(this.menuItem128_Click);
         this.separator25.Name = ResourceStrings.Lookup(507414732);
         manager.ApplyResources(this.separator25, ResourceStrings.Lookup(507414732));
         this.menuItem27.Name = ResourceStrings.Lookup(507357481);
         manager.ApplyResources(this.menuItem27, ResourceStrings.Lookup(507357481));
         this.menuItem27.Click += new EventHandler(this.menuItem27_Click);
-        this.menuItem38.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem39, this.menuItem158, this.separator56, this.menuItem40, this.menuItem41, this.separator48, this.menuItem151, this.separator13, this.menuItem165, this.separator60, this.menuItem44, this.menuItem45, this.menuItem46, this.separator49, this.menuItem152, this.separator14, this.menuItem166, this.separator61, this.menuItem47 });
+        this.menuItem38.DropDownItems.AddRange(new ToolStripItem[] { this.separator56, this.menuItem40, this.menuItem41, this.separator48, this.separator13, this.separator60, this.separator49, this.separator14, this.separator61 });
         this.menuItem38.Name = ResourceStrings.Lookup(507414756);
         manager.ApplyResources(this.menuItem38, ResourceStrings.Lookup(507414756));
         this.menuItem39.Name = ResourceStrings.Lookup(507426581);
         manager.ApplyResources(this.menuItem39, ResourceStrings.Lookup(507426581));
-        this.menuItem39.Click += new EventHandler(this.menuItem39_Click);
         this.menuItem158.Name = ResourceStrings.Lookup(507426574);
         manager.ApplyResources(this.menuItem158, ResourceStrings.Lookup(507426574));
-        this.menuItem158.Click += new EventHandler(this.menuItem158_Click);
         this.separator56.Name = ResourceStrings.Lookup(507426595);
         manager.ApplyResources(this.separator56, ResourceStrings.Lookup(507426595));
         this.menuItem40.Name = ResourceStrings.Lookup(507426648);
@@ -3763,64 +3142,50 @@ public sealed class MainForm6 : Form
         manager.ApplyResources(this.separator48, ResourceStrings.Lookup(507426662));
         this.menuItem151.Name = ResourceStrings.Lookup(507426718);
         manager.ApplyResources(this.menuItem151, ResourceStrings.Lookup(507426718));
-        this.menuItem151.Click += new EventHandler(this.menuItem151_Click);
         this.separator13.Name = ResourceStrings.Lookup(507426701);
         manager.ApplyResources(this.separator13, ResourceStrings.Lookup(507426701));
         this.menuItem165.Name = ResourceStrings.Lookup(507426720);
         manager.ApplyResources(this.menuItem165, ResourceStrings.Lookup(507426720));
-        this.menuItem165.Click += new EventHandler(this.menuItem165_Click);
         this.separator60.Name = ResourceStrings.Lookup(507426768);
         manager.ApplyResources(this.separator60, ResourceStrings.Lookup(507426768));
         this.menuItem44.Name = ResourceStrings.Lookup(507426807);
         manager.ApplyResources(this.menuItem44, ResourceStrings.Lookup(507426807));
-        this.menuItem44.Click += new EventHandler(this.menuItem44_Click);
         this.menuItem45.Name = ResourceStrings.Lookup(507426795);
         manager.ApplyResources(this.menuItem45, ResourceStrings.Lookup(507426795));
-        this.menuItem45.Click += new EventHandler(this.menuItem45_Click);
         this.menuItem46.Name = ResourceStrings.Lookup(507426305);
         manager.ApplyResources(this.menuItem46, ResourceStrings.Lookup(507426305));
-        this.menuItem46.Click += new EventHandler(this.menuItem46_Click);
         this.separator49.Name = ResourceStrings.Lookup(507426361);
         manager.ApplyResources(this.separator49, ResourceStrings.Lookup(507426361));
         this.menuItem152.Name = ResourceStrings.Lookup(507142677);
         manager.ApplyResources(this.menuItem152, ResourceStrings.Lookup(507142677));
-        this.menuItem152.Click += new EventHandler(this.menuItem152_Click);
         this.separator14.Name = ResourceStrings.Lookup(507426393);
         manager.ApplyResources(this.separator14, ResourceStrings.Lookup(507426393));
         this.menuItem166.Name = ResourceStrings.Lookup(507426428);
         manager.ApplyResources(this.menuItem166, ResourceStrings.Lookup(507426428));
-        this.menuItem166.Click += new EventHandler(this.menuItem166_Click);
         this.separator61.Name = ResourceStrings.Lookup(507426453);
         manager.ApplyResources(this.separator61, ResourceStrings.Lookup(507426453));
         this.menuItem47.Name = ResourceStrings.Lookup(507426440);
         manager.ApplyResources(this.menuItem47, ResourceStrings.Lookup(507426440));
-        this.menuItem47.Click += new EventHandler(this.menuItem47_Click);
-        this.menuItem33.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem34, this.menuItem35, this.menuItem36, this.menuItem37, this.separator51, this.menuItem156, this.separator11, this.menuItem42 });
+        this.menuItem33.DropDownItems.AddRange(new ToolStripItem[] { this.separator51, this.separator11 });
         this.menuItem33.Name = ResourceStrings.Lookup(507426470);
         manager.ApplyResources(this.menuItem33, ResourceStrings.Lookup(507426470));
         this.menuItem34.Name = ResourceStrings.Lookup(507426518);
         manager.ApplyResources(this.menuItem34, ResourceStrings.Lookup(507426518));
-        this.menuItem34.Click += new EventHandler(this.menuItem34_Click);
         this.menuItem35.Name = ResourceStrings.Lookup(507426501);
         manager.ApplyResources(this.menuItem35, ResourceStrings.Lookup(507426501));
-        this.menuItem35.Click += new EventHandler(this.menuItem35_Click);
         this.menuItem36.Name = ResourceStrings.Lookup(507426554);
         manager.ApplyResources(this.menuItem36, ResourceStrings.Lookup(507426554));
-        this.menuItem36.Click += new EventHandler(this.menuItem36_Click);
         this.menuItem37.Name = ResourceStrings.Lookup(507426537);
         manager.ApplyResources(this.menuItem37, ResourceStrings.Lookup(507426537));
-        this.menuItem37.Click += new EventHandler(this.menuItem37_Click);
         this.separator51.Name = ResourceStrings.Lookup(507426054);
         manager.ApplyResources(this.separator51, ResourceStrings.Lookup(507426054));
         this.menuItem156.Name = ResourceStrings.Lookup(507418789);
         manager.ApplyResources(this.menuItem156, ResourceStrings.Lookup(507418789));
-        this.menuItem156.Click += new EventHandler(this.menuItem156_Click);
         this.separator11.Name = ResourceStrings.Lookup(507426109);
         manager.ApplyResources(this.separator11, ResourceStrings.Lookup(507426109));
         this.menuItem42.Name = ResourceStrings.Lookup(507426128);
         manager.ApplyResources(this.menuItem42, ResourceStrings.Lookup(507426128));
-        this.menuItem42.Click += new EventHandler(this.menuItem42_Click);
-        this.menuItem28.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem29, this.menuItem66, this.menuItem30, this.menuItem31, this.menuItem32, this.separator75, this.menuItem193, this.separator57, this.menuItem160, this.separator50, this.menuItem155, this.separator36, this.menuItem194, this.separator76, this.menuItem67, this.menuItem43, this.separator12, this.menuItem117, this.menuItem121, this.separator69, this.menuItem181, this.menuItem182 });
+        this.menuItem28.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem29, this.menuItem66, this.menuItem31, this.menuItem32, this.separator75, this.separator57, this.separator50, this.separator36, this.separator76, this.separator12, this.menuItem121, this.separator69 });
         this.menuItem28.Name = ResourceStrings.Lookup(507426113);
         manager.ApplyResources(this.menuItem28, ResourceStrings.Lookup(507426113));
         this.menuItem29.Name = ResourceStrings.Lookup(507100243);
@@ -3831,7 +3196,6 @@ public sealed class MainForm6 : Form
         this.menuItem66.Click += new EventHandler(this.menuItem66_Click);
         this.menuItem30.Name = ResourceStrings.Lookup(507426154);
         manager.ApplyResources(this.menuItem30, ResourceStrings.Lookup(507426154));
-        this.menuItem30.Click += new EventHandler(this.menuItem30_Click);
         this.menuItem31.Name = ResourceStrings.Lookup(507426183);
         manager.ApplyResources(this.menuItem31, ResourceStrings.Lookup(507426183));
         this.menuItem31.Click += new EventHandler(this.menuItem31_Click);
@@ -3842,35 +3206,28 @@ public sealed class MainForm6 : Form
         manager.ApplyResources(this.separator75, ResourceStrings.Lookup(507426211));
         this.menuItem193.Name = ResourceStrings.Lookup(507426269);
         manager.ApplyResources(this.menuItem193, ResourceStrings.Lookup(507426269));
-        this.menuItem193.Click += new EventHandler(this.menuItem193_Click);
         this.separator57.Name = ResourceStrings.Lookup(507426249);
         manager.ApplyResources(this.separator57, ResourceStrings.Lookup(507426249));
         this.menuItem160.Name = ResourceStrings.Lookup(507426286);
         manager.ApplyResources(this.menuItem160, ResourceStrings.Lookup(507426286));
-        this.menuItem160.Click += new EventHandler(this.menuItem160_Click);
         this.separator50.Name = ResourceStrings.Lookup(507425818);
         manager.ApplyResources(this.separator50, ResourceStrings.Lookup(507425818));
         this.menuItem155.Name = ResourceStrings.Lookup(507414290);
         manager.ApplyResources(this.menuItem155, ResourceStrings.Lookup(507414290));
-        this.menuItem155.Click += new EventHandler(this.menuItem155_Click);
         this.separator36.Name = ResourceStrings.Lookup(507425841);
         manager.ApplyResources(this.separator36, ResourceStrings.Lookup(507425841));
         this.menuItem194.Name = ResourceStrings.Lookup(507425879);
         manager.ApplyResources(this.menuItem194, ResourceStrings.Lookup(507425879));
-        this.menuItem194.Click += new EventHandler(this.menuItem194_Click);
         this.separator76.Name = ResourceStrings.Lookup(507425868);
         manager.ApplyResources(this.separator76, ResourceStrings.Lookup(507425868));
         this.menuItem67.Name = ResourceStrings.Lookup(507416430);
         manager.ApplyResources(this.menuItem67, ResourceStrings.Lookup(507416430));
-        this.menuItem67.Click += new EventHandler(this.menuItem67_Click);
         this.menuItem43.Name = ResourceStrings.Lookup(507425888);
         manager.ApplyResources(this.menuItem43, ResourceStrings.Lookup(507425888));
-        this.menuItem43.Click += new EventHandler(this.menuItem43_Click);
         this.separator12.Name = ResourceStrings.Lookup(507425937);
         manager.ApplyResources(this.separator12, ResourceStrings.Lookup(507425937));
         this.menuItem117.Name = ResourceStrings.Lookup(507425931);
         manager.ApplyResources(this.menuItem117, ResourceStrings.Lookup(507425931));
-        this.menuItem117.Click += new EventHandler(this.menuItem117_Click);
         this.menuItem121.Name = ResourceStrings.Lookup(507425976);
         manager.ApplyResources(this.menuItem121, ResourceStrings.Lookup(507425976));
         this.menuItem121.Click += new EventHandler(this.menuItem121_Click);
@@ -3878,11 +3235,9 @@ public sealed class MainForm6 : Form
         manager.ApplyResources(this.separator69, ResourceStrings.Lookup(507426003));
         this.menuItem181.Name = ResourceStrings.Lookup(507238267);
         manager.ApplyResources(this.menuItem181, ResourceStrings.Lookup(507238267));
-        this.menuItem181.Click += new EventHandler(this.menuItem181_Click);
         this.menuItem182.Name = ResourceStrings.Lookup(507414240);
         manager.ApplyResources(this.menuItem182, ResourceStrings.Lookup(507414240));
-        this.menuItem182.Click += new EventHandler(this.menuItem182_Click);
-        this.menuItem2.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem3, this.separator30, this.menuItem107, this.separator7, this.menuItem13, this.separator2, this.menuItem7, this.separator3, this.menuItem10, this.separator5, this.menuItem11, this.menuItem12, this.separator6, this.menuItem5, this.menuItem8, this.separator4, this.menuItem9, this.menuItem6, this.separator8, this.menuItem14, this.separator45, this.menuItem149 });
+        this.menuItem2.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem3, this.separator30, this.menuItem107, this.separator7, this.menuItem13, this.separator2, this.separator3, this.menuItem10, this.separator5, this.menuItem11, this.menuItem12, this.separator6, this.menuItem5, this.menuItem8, this.separator4, this.menuItem9, this.menuItem6, this.separator8, this.menuItem14, this.separator45, this.menuItem149 });
         this.menuItem2.Name = ResourceStrings.Lookup(507361640);
         manager.ApplyResources(this.menuItem2, ResourceStrings.Lookup(507361640));
         this.menuItem3.Name = ResourceStrings.Lookup(507425996);
@@ -3890,7 +3245,7 @@ public sealed class MainForm6 : Form
         this.menuItem3.Click += new EventHandler(this.menuItem3_Click);
         this.separator30.Name = ResourceStrings.Lookup(507426040);
         manager.ApplyResources(this.separator30, ResourceStrings.Lookup(507426040));
-        this.menuItem107.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem111, this.separator28, this.menuItem108, this.menuItem113, this.separator35, this.menuItem109, this.menuItem110, this.separator34, this.menuItem116, this.separator33, this.menuItem115 });
+        this.menuItem107.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem111, this.separator28, this.separator35, this.separator34, this.separator33 });
         this.menuItem107.Name = ResourceStrings.Lookup(507425567);
         manager.ApplyResources(this.menuItem107, ResourceStrings.Lookup(507425567));
         this.menuItem111.Name = ResourceStrings.Lookup(507425584);
@@ -3900,28 +3255,22 @@ public sealed class MainForm6 : Form
         manager.ApplyResources(this.separator28, ResourceStrings.Lookup(507425577));
         this.menuItem108.Name = ResourceStrings.Lookup(507425611);
         manager.ApplyResources(this.menuItem108, ResourceStrings.Lookup(507425611));
-        this.menuItem108.Click += new EventHandler(this.menuItem108_Click);
         this.menuItem113.Name = ResourceStrings.Lookup(507425635);
         manager.ApplyResources(this.menuItem113, ResourceStrings.Lookup(507425635));
-        this.menuItem113.Click += new EventHandler(this.menuItem113_Click);
         this.separator35.Name = ResourceStrings.Lookup(507425691);
         manager.ApplyResources(this.separator35, ResourceStrings.Lookup(507425691));
         this.menuItem109.Name = ResourceStrings.Lookup(507425722);
         manager.ApplyResources(this.menuItem109, ResourceStrings.Lookup(507425722));
-        this.menuItem109.Click += new EventHandler(this.menuItem109_Click);
         this.menuItem110.Name = ResourceStrings.Lookup(507425744);
         manager.ApplyResources(this.menuItem110, ResourceStrings.Lookup(507425744));
-        this.menuItem110.Click += new EventHandler(this.menuItem110_Click);
         this.separator34.Name = ResourceStrings.Lookup(507425782);
         manager.ApplyResources(this.separator34, ResourceStrings.Lookup(507425782));
         this.menuItem116.Name = ResourceStrings.Lookup(507425762);
         manager.ApplyResources(this.menuItem116, ResourceStrings.Lookup(507425762));
-        this.menuItem116.Click += new EventHandler(this.menuItem116_Click);
         this.separator33.Name = ResourceStrings.Lookup(507425308);
         manager.ApplyResources(this.separator33, ResourceStrings.Lookup(507425308));
         this.menuItem115.Name = ResourceStrings.Lookup(507425332);
         manager.ApplyResources(this.menuItem115, ResourceStrings.Lookup(507425332));
-        this.menuItem115.Click += new EventHandler(this.menuItem115_Click);
         this.separator7.Name = ResourceStrings.Lookup(507425325);
         manager.ApplyResources(this.separator7, ResourceStrings.Lookup(507425325));
         this.menuItem13.Name = ResourceStrings.Lookup(507425348);
@@ -3931,7 +3280,6 @@ public sealed class MainForm6 : Form
         manager.ApplyResources(this.separator2, ResourceStrings.Lookup(507425397));
         this.menuItem7.Name = ResourceStrings.Lookup(507425387);
         manager.ApplyResources(this.menuItem7, ResourceStrings.Lookup(507425387));
-        this.menuItem7.Click += new EventHandler(this.menuItem7_Click);
         this.separator3.Name = ResourceStrings.Lookup(507425432);
         manager.ApplyResources(this.separator3, ResourceStrings.Lookup(507425432));
         this.menuItem10.Name = ResourceStrings.Lookup(507425470);
@@ -3988,7 +3336,7 @@ public sealed class MainForm6 : Form
         this.menuItem64.Name = ResourceStrings.Lookup(507414103);
         manager.ApplyResources(this.menuItem64, ResourceStrings.Lookup(507414103));
         this.menuItem64.Click += new EventHandler(this.menuItem64_Click);
-        this.menuItem49.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem50, this.menuItem51, this.separator67, this.menuItem179, this.separator15, this.menuItem52, this.menuItem159, this.separator16, this.menuItem53 });
+        this.menuItem49.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem50, this.menuItem51, this.separator67, this.menuItem179, this.separator15, this.separator16 });
         this.menuItem49.Name = ResourceStrings.Lookup(507424807);
         manager.ApplyResources(this.menuItem49, ResourceStrings.Lookup(507424807));
         this.menuItem50.Name = ResourceStrings.Lookup(507424854);
@@ -4006,30 +3354,24 @@ public sealed class MainForm6 : Form
         manager.ApplyResources(this.separator15, ResourceStrings.Lookup(507424899));
         this.menuItem52.Name = ResourceStrings.Lookup(507424934);
         manager.ApplyResources(this.menuItem52, ResourceStrings.Lookup(507424934));
-        this.menuItem52.Click += new EventHandler(this.menuItem52_Click);
         this.menuItem159.Name = ResourceStrings.Lookup(507424977);
         manager.ApplyResources(this.menuItem159, ResourceStrings.Lookup(507424977));
-        this.menuItem159.Click += new EventHandler(this.menuItem159_Click);
         this.separator16.Name = ResourceStrings.Lookup(507424975);
         manager.ApplyResources(this.separator16, ResourceStrings.Lookup(507424975));
         this.menuItem53.Name = ResourceStrings.Lookup(507424994);
         manager.ApplyResources(this.menuItem53, ResourceStrings.Lookup(507424994));
-        this.menuItem53.Click += new EventHandler(this.menuItem53_Click);
-        this.menuItem65.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem68, this.menuItem72, this.menuItem81, this.menuItem77, this.separator46, this.menuItem118, this.menuItem84 });
+        this.menuItem65.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem68, this.menuItem72, this.menuItem81, this.menuItem77, this.separator46, this.menuItem118 });
         this.menuItem65.Name = ResourceStrings.Lookup(507428637);
         manager.ApplyResources(this.menuItem65, ResourceStrings.Lookup(507428637));
-        this.menuItem68.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem86, this.menuItem124, this.menuItem183, this.separator37, this.menuItem88, this.separator22, this.menuItem69, this.menuItem70, this.separator62, this.menuItem91, this.menuItem89, this.menuItem164, this.menuItem196, this.separator63, this.menuItem170, this.menuItem171, this.separator64, this.menuItem168, this.menuItem169, this.separator23, this.menuItem90, this.menuItem167, this.separator26, this.menuItem71, this.separator65, this.menuItem102 });
+        this.menuItem68.DropDownItems.AddRange(new ToolStripItem[] { this.separator37, this.menuItem88, this.separator22, this.menuItem69, this.separator62, this.separator63, this.menuItem170, this.menuItem171, this.separator64, this.menuItem168, this.menuItem169, this.separator23, this.separator26, this.separator65 });
         this.menuItem68.Name = ResourceStrings.Lookup(507428623);
         manager.ApplyResources(this.menuItem68, ResourceStrings.Lookup(507428623));
         this.menuItem86.Name = ResourceStrings.Lookup(507414213);
         manager.ApplyResources(this.menuItem86, ResourceStrings.Lookup(507414213));
-        this.menuItem86.Click += new EventHandler(this.menuItem86_Click);
         this.menuItem124.Name = ResourceStrings.Lookup(507414258);
         manager.ApplyResources(this.menuItem124, ResourceStrings.Lookup(507414258));
-        this.menuItem124.Click += new EventHandler(this.menuItem124_Click);
         this.menuItem183.Name = ResourceStrings.Lookup(507428667);
         manager.ApplyResources(this.menuItem183, ResourceStrings.Lookup(507428667));
-        this.menuItem183.Click += new EventHandler(this.menuItem183_Click);
         this.separator37.Name = ResourceStrings.Lookup(507428649);
         manager.ApplyResources(this.separator37, ResourceStrings.Lookup(507428649));
         this.menuItem88.Name = ResourceStrings.Lookup(507413778);
@@ -4042,21 +3384,16 @@ public sealed class MainForm6 : Form
         this.menuItem69.Click += new EventHandler(this.menuItem69_Click);
         this.menuItem70.Name = ResourceStrings.Lookup(507413821);
         manager.ApplyResources(this.menuItem70, ResourceStrings.Lookup(507413821));
-        this.menuItem70.Click += new EventHandler(this.menuItem70_Click);
         this.separator62.Name = ResourceStrings.Lookup(507428706);
         manager.ApplyResources(this.separator62, ResourceStrings.Lookup(507428706));
         this.menuItem91.Name = ResourceStrings.Lookup(507413864);
         manager.ApplyResources(this.menuItem91, ResourceStrings.Lookup(507413864));
-        this.menuItem91.Click += new EventHandler(this.menuItem91_Click);
         this.menuItem89.Name = ResourceStrings.Lookup(507413894);
         manager.ApplyResources(this.menuItem89, ResourceStrings.Lookup(507413894));
-        this.menuItem89.Click += new EventHandler(this.menuItem89_Click);
         this.menuItem164.Name = ResourceStrings.Lookup(507413945);
         manager.ApplyResources(this.menuItem164, ResourceStrings.Lookup(507413945));
-        this.menuItem164.Click += new EventHandler(this.menuItem164_Click);
         this.menuItem196.Name = ResourceStrings.Lookup(507413851);
         manager.ApplyResources(this.menuItem196, ResourceStrings.Lookup(507413851));
-        this.menuItem196.Click += new EventHandler(this.menuItem196_Click);
         this.separator63.Name = ResourceStrings.Lookup(507428742);
         manager.ApplyResources(this.separator63, ResourceStrings.Lookup(507428742));
         this.menuItem170.Name = ResourceStrings.Lookup(507413558);
@@ -4077,21 +3414,17 @@ public sealed class MainForm6 : Form
         manager.ApplyResources(this.separator23, ResourceStrings.Lookup(507428818));
         this.menuItem90.Name = ResourceStrings.Lookup(507413872);
         manager.ApplyResources(this.menuItem90, ResourceStrings.Lookup(507413872));
-        this.menuItem90.Click += new EventHandler(this.menuItem90_Click);
         this.menuItem167.Name = ResourceStrings.Lookup(507414004);
         manager.ApplyResources(this.menuItem167, ResourceStrings.Lookup(507414004));
-        this.menuItem167.Click += new EventHandler(this.menuItem167_Click);
         this.separator26.Name = ResourceStrings.Lookup(507428854);
         manager.ApplyResources(this.separator26, ResourceStrings.Lookup(507428854));
         this.menuItem71.Name = ResourceStrings.Lookup(507413802);
         manager.ApplyResources(this.menuItem71, ResourceStrings.Lookup(507413802));
-        this.menuItem71.Click += new EventHandler(this.menuItem71_Click);
         this.separator65.Name = ResourceStrings.Lookup(507428845);
         manager.ApplyResources(this.separator65, ResourceStrings.Lookup(507428845));
         this.menuItem102.Name = ResourceStrings.Lookup(507413981);
         manager.ApplyResources(this.menuItem102, ResourceStrings.Lookup(507413981));
-        this.menuItem102.Click += new EventHandler(this.menuItem102_Click);
-        this.menuItem72.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem99, this.menuItem76, this.menuItem80, this.menuItem73, this.menuItem195, this.menuItem74, this.menuItem174, this.menuItem173, this.menuItem197, this.menuItem153, this.menuItem75 });
+        this.menuItem72.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem99, this.menuItem74 });
         this.menuItem72.Name = ResourceStrings.Lookup(507428352);
         manager.ApplyResources(this.menuItem72, ResourceStrings.Lookup(507428352));
         this.menuItem99.Name = ResourceStrings.Lookup(507413573);
@@ -4099,40 +3432,30 @@ public sealed class MainForm6 : Form
         this.menuItem99.Click += new EventHandler(this.menuItem99_Click);
         this.menuItem76.Name = ResourceStrings.Lookup(507413658);
         manager.ApplyResources(this.menuItem76, ResourceStrings.Lookup(507413658));
-        this.menuItem76.Click += new EventHandler(this.menuItem76_Click);
         this.menuItem80.Name = ResourceStrings.Lookup(507413677);
         manager.ApplyResources(this.menuItem80, ResourceStrings.Lookup(507413677));
-        this.menuItem80.Click += new EventHandler(this.menuItem80_Click);
         this.menuItem73.Name = ResourceStrings.Lookup(507413613);
         manager.ApplyResources(this.menuItem73, ResourceStrings.Lookup(507413613));
-        this.menuItem73.Click += new EventHandler(this.menuItem73_Click);
         this.menuItem195.Name = ResourceStrings.Lookup(507413682);
         manager.ApplyResources(this.menuItem195, ResourceStrings.Lookup(507413682));
-        this.menuItem195.Click += new EventHandler(this.menuItem195_Click);
         this.menuItem74.Name = ResourceStrings.Lookup(507094874);
         manager.ApplyResources(this.menuItem74, ResourceStrings.Lookup(507094874));
         this.menuItem74.Click += new EventHandler(this.menuItem74_Click);
         this.menuItem174.Name = ResourceStrings.Lookup(507413707);
         manager.ApplyResources(this.menuItem174, ResourceStrings.Lookup(507413707));
-        this.menuItem174.Click += new EventHandler(this.menuItem174_Click);
         this.menuItem173.Name = ResourceStrings.Lookup(507413725);
         manager.ApplyResources(this.menuItem173, ResourceStrings.Lookup(507413725));
-        this.menuItem173.Click += new EventHandler(this.menuItem173_Click);
         this.menuItem197.Name = ResourceStrings.Lookup(507011222);
         manager.ApplyResources(this.menuItem197, ResourceStrings.Lookup(507011222));
-        this.menuItem197.Click += new EventHandler(this.menuItem197_Click);
         this.menuItem153.Name = ResourceStrings.Lookup(507428412);
         manager.ApplyResources(this.menuItem153, ResourceStrings.Lookup(507428412));
-        this.menuItem153.Click += new EventHandler(this.menuItem153_Click);
         this.menuItem75.Name = ResourceStrings.Lookup(507413266);
         manager.ApplyResources(this.menuItem75, ResourceStrings.Lookup(507413266));
-        this.menuItem75.Click += new EventHandler(this.menuItem75_Click);
-        this.menuItem81.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem83, this.menuItem82, this.separator32, this.menuItem147, this.menuItem114, this.menuItem148, this.menuItem172, this.separator31, this.menuItem112, this.menuItem176, this.menuItem175, this.menuItem189, this.separator66, this.menuItem177, this.menuItem178, this.separator68, this.menuItem180, this.separator70, this.menuItem186, this.menuItem185, this.separator77, this.menuItem199 });
+        this.menuItem81.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem82, this.separator32, this.menuItem147, this.menuItem148, this.separator31, this.menuItem189, this.separator66, this.menuItem177, this.menuItem178, this.separator68, this.menuItem180, this.separator70, this.menuItem186, this.menuItem185, this.separator77 });
         this.menuItem81.Name = ResourceStrings.Lookup(507428395);
         manager.ApplyResources(this.menuItem81, ResourceStrings.Lookup(507428395));
         this.menuItem83.Name = ResourceStrings.Lookup(507413251);
         manager.ApplyResources(this.menuItem83, ResourceStrings.Lookup(507413251));
-        this.menuItem83.Click += new EventHandler(this.menuItem83_Click);
         this.menuItem82.Name = ResourceStrings.Lookup(507413284);
         manager.ApplyResources(this.menuItem82, ResourceStrings.Lookup(507413284));
         this.menuItem82.Click += new EventHandler(this.menuItem82_Click);
@@ -4143,24 +3466,19 @@ public sealed class MainForm6 : Form
         this.menuItem147.Click += new EventHandler(this.menuItem147_Click);
         this.menuItem114.Name = ResourceStrings.Lookup(507413372);
         manager.ApplyResources(this.menuItem114, ResourceStrings.Lookup(507413372));
-        this.menuItem114.Click += new EventHandler(this.menuItem114_Click);
         this.menuItem148.Name = ResourceStrings.Lookup(507413399);
         manager.ApplyResources(this.menuItem148, ResourceStrings.Lookup(507413399));
         this.menuItem148.Click += new EventHandler(this.menuItem148_Click);
         this.menuItem172.Name = ResourceStrings.Lookup(507413376);
         manager.ApplyResources(this.menuItem172, ResourceStrings.Lookup(507413376));
-        this.menuItem172.Click += new EventHandler(this.menuItem172_Click);
         this.separator31.Name = ResourceStrings.Lookup(507428501);
         manager.ApplyResources(this.separator31, ResourceStrings.Lookup(507428501));
         this.menuItem112.Name = ResourceStrings.Lookup(507413436);
         manager.ApplyResources(this.menuItem112, ResourceStrings.Lookup(507413436));
-        this.menuItem112.Click += new EventHandler(this.menuItem112_Click);
         this.menuItem176.Name = ResourceStrings.Lookup(507413459);
         manager.ApplyResources(this.menuItem176, ResourceStrings.Lookup(507413459));
-        this.menuItem176.Click += new EventHandler(this.menuItem176_Click);
         this.menuItem175.Name = ResourceStrings.Lookup(507413451);
         manager.ApplyResources(this.menuItem175, ResourceStrings.Lookup(507413451));
-        this.menuItem175.Click += new EventHandler(this.menuItem175_Click);
         this.menuItem189.Name = ResourceStrings.Lookup(507428488);
         manager.ApplyResources(this.menuItem189, ResourceStrings.Lookup(507428488));
         this.menuItem189.Click += new EventHandler(this.menuItem189_Click);
@@ -4188,8 +3506,7 @@ public sealed class MainForm6 : Form
         manager.ApplyResources(this.separator77, ResourceStrings.Lookup(507428181));
         this.menuItem199.Name = ResourceStrings.Lookup(507428168);
         manager.ApplyResources(this.menuItem199, ResourceStrings.Lookup(507428168));
-        this.menuItem199.Click += new EventHandler(this.menuItem199_Click);
-        this.menuItem77.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem100, this.menuItem78, this.menuItem198, this.menuItem154, this.menuItem79 });
+        this.menuItem77.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem100, this.menuItem79 });
         this.menuItem77.Name = ResourceStrings.Lookup(507095242);
         manager.ApplyResources(this.menuItem77, ResourceStrings.Lookup(507095242));
         this.menuItem100.Name = ResourceStrings.Lookup(507413118);
@@ -4197,53 +3514,43 @@ public sealed class MainForm6 : Form
         this.menuItem100.Click += new EventHandler(this.menuItem100_Click);
         this.menuItem78.Name = ResourceStrings.Lookup(507413098);
         manager.ApplyResources(this.menuItem78, ResourceStrings.Lookup(507413098));
-        this.menuItem78.Click += new EventHandler(this.menuItem78_Click);
         this.menuItem198.Name = ResourceStrings.Lookup(507428194);
         manager.ApplyResources(this.menuItem198, ResourceStrings.Lookup(507428194));
-        this.menuItem198.Click += new EventHandler(this.menuItem198_Click);
         this.menuItem154.Name = ResourceStrings.Lookup(507428241);
         manager.ApplyResources(this.menuItem154, ResourceStrings.Lookup(507428241));
-        this.menuItem154.Click += new EventHandler(this.menuItem154_Click);
         this.menuItem79.Name = ResourceStrings.Lookup(507245581);
         manager.ApplyResources(this.menuItem79, ResourceStrings.Lookup(507245581));
         this.menuItem79.Click += new EventHandler(this.menuItem79_Click);
         this.separator46.Name = ResourceStrings.Lookup(507428239);
         manager.ApplyResources(this.separator46, ResourceStrings.Lookup(507428239));
-        this.menuItem118.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem184, this.menuItem200, this.menuItem122, this.menuItem201, this.menuItem119, this.menuItem120, this.menuItem162 });
+        this.menuItem118.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem119 });
         this.menuItem118.Name = ResourceStrings.Lookup(507428258);
         manager.ApplyResources(this.menuItem118, ResourceStrings.Lookup(507428258));
         this.menuItem184.Name = ResourceStrings.Lookup(507412761);
         manager.ApplyResources(this.menuItem184, ResourceStrings.Lookup(507412761));
-        this.menuItem184.Click += new EventHandler(this.menuItem184_Click);
         this.menuItem122.Name = ResourceStrings.Lookup(507413237);
         manager.ApplyResources(this.menuItem122, ResourceStrings.Lookup(507413237));
-        this.menuItem122.Click += new EventHandler(this.menuItem122_Click);
         this.menuItem119.Name = ResourceStrings.Lookup(507413164);
         manager.ApplyResources(this.menuItem119, ResourceStrings.Lookup(507413164));
         this.menuItem119.Click += new EventHandler(this.menuItem119_Click);
         this.menuItem120.Name = ResourceStrings.Lookup(507413211);
         manager.ApplyResources(this.menuItem120, ResourceStrings.Lookup(507413211));
-        this.menuItem120.Click += new EventHandler(this.menuItem120_Click);
         this.menuItem162.Name = ResourceStrings.Lookup(507428319);
         manager.ApplyResources(this.menuItem162, ResourceStrings.Lookup(507428319));
-        this.menuItem162.Click += new EventHandler(this.menuItem162_Click);
-        this.menuItem84.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem101, this.menuItem85 });
+        this.menuItem84.DropDownItems.AddRange(new ToolStripItem[] { });
         this.menuItem84.Name = ResourceStrings.Lookup(507428299);
         manager.ApplyResources(this.menuItem84, ResourceStrings.Lookup(507428299));
         this.menuItem101.Name = ResourceStrings.Lookup(507412803);
         manager.ApplyResources(this.menuItem101, ResourceStrings.Lookup(507412803));
-        this.menuItem101.Click += new EventHandler(this.menuItem101_Click);
         this.menuItem85.Name = ResourceStrings.Lookup(507412858);
         manager.ApplyResources(this.menuItem85, ResourceStrings.Lookup(507412858));
-        this.menuItem85.Click += new EventHandler(this.menuItem85_Click);
         this.menuItem4.Checked = true;
         this.menuItem4.CheckState = CheckState.Checked;
-        this.menuItem4.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem150, this.separator47, this.menuItem59, this.separator39, this.menuItem130, this.menuItem131, this.separator40, this.menuItem26, this.menuItem106 });
+        this.menuItem4.DropDownItems.AddRange(new ToolStripItem[] { this.separator47, this.menuItem59, this.separator39, this.menuItem130, this.separator40, this.menuItem26, this.menuItem106 });
         this.menuItem4.Name = ResourceStrings.Lookup(507428322);
         manager.ApplyResources(this.menuItem4, ResourceStrings.Lookup(507428322));
         this.menuItem150.Name = ResourceStrings.Lookup(507427870);
         manager.ApplyResources(this.menuItem150, ResourceStrings.Lookup(507427870));
-        this.menuItem150.Click += new EventHandler(this.menuItem150_Click);
         this.separator47.Name = ResourceStrings.Lookup(507427840);
         manager.ApplyResources(this.separator47, ResourceStrings.Lookup(507427840));
         this.menuItem59.Name = ResourceStrings.Lookup(507427903);
@@ -4256,7 +3563,6 @@ public sealed class MainForm6 : Form
         this.menuItem130.Click += new EventHandler(this.menuItem130_Click);
         this.menuItem131.Name = ResourceStrings.Lookup(507427964);
         manager.ApplyResources(this.menuItem131, ResourceStrings.Lookup(507427964));
-        this.menuItem131.Click += new EventHandler(this.menuItem131_Click);
         this.separator40.Name = ResourceStrings.Lookup(507427991);
         manager.ApplyResources(this.separator40, ResourceStrings.Lookup(507427991));
         this.menuItem26.Name = ResourceStrings.Lookup(507427978);
@@ -4351,12 +3657,11 @@ public sealed class MainForm6 : Form
         manager.ApplyResources(this.statusBar, ResourceStrings.Lookup(507097400));
         this.statusBar.Name = ResourceStrings.Lookup(507097400);
         this.statusBar.RenderMode = ToolStripRenderMode.Professional;
-        this.reminderStatusLabel.BackgroundImage = ImageProvider.dej();
+        this.reminderStatusLabel.BackgroundImage = ImageProvider.GetImage();
         manager.ApplyResources(this.reminderStatusLabel, ResourceStrings.Lookup(507427492));
         this.reminderStatusLabel.BorderSides = ToolStripStatusLabelBorderSides.All;
         this.reminderStatusLabel.BorderStyle = Border3DStyle.Raised;
         this.reminderStatusLabel.Name = ResourceStrings.Lookup(507427492);
-        this.reminderStatusLabel.Click += new EventHandler(this.reminderStatusLabel_Click);
         this.serverStatusLabel.BorderSides = ToolStripStatusLabelBorderSides.All;
         this.serverStatusLabel.BorderStyle = Border3DStyle.Raised;
         manager.ApplyResources(this.serverStatusLabel, ResourceStrings.Lookup(507427544));
@@ -4387,14 +3692,12 @@ public sealed class MainForm6 : Form
         this.clockTimer.Tick += new EventHandler(this.clockTimer_Tick);
         this.menuItem200.Name = ResourceStrings.Lookup(507427081);
         manager.ApplyResources(this.menuItem200, ResourceStrings.Lookup(507427081));
-        this.menuItem200.Click += new EventHandler(this.menuItem200_Click);
         this.menuItem201.Name = ResourceStrings.Lookup(507427114);
         manager.ApplyResources(this.menuItem201, ResourceStrings.Lookup(507427114));
-        this.menuItem201.Click += new EventHandler(this.menuItem201_Click);
         manager.ApplyResources(this, ResourceStrings.Lookup(507006831));
         this.AutoScaleMode = AutoScaleMode.Font;
         this.BackColor = Color.White;
-        this.BackgroundImage = ImageProvider.dej();
+        this.BackgroundImage = ImageProvider.GetImage();
         this.Controls.Add(this.statusBar);
         this.Controls.Add(this.mdiTabStrip);
         this.Controls.Add(this.tabControl);

@@ -467,7 +467,7 @@ public sealed class LoanManagementForm : Form
             if (rprinter == 32)
             {
                 RecordEditForm4 i = new RecordEditForm4(quantity, 32, new int[] { BillNumber });
-                MainForm6.OpenForm(i);
+                MainForm6.QueueChildForm(i);
             }
             else
                 if (y.CountRecords(id, 32, quantity) > 0)
@@ -481,12 +481,12 @@ public sealed class LoanManagementForm : Form
                 if (y.CountByPeriod(id, quantity) == 1)
                 {
                     RecordEditForm5 q = new RecordEditForm5(new int[] { quantity });
-                    MainForm6.OpenForm(q);
+                    MainForm6.QueueChildForm(q);
                 }
                 else
                 {
                     RecordEditorForm3 o = new RecordEditorForm3(new int[] { quantity });
-                    MainForm6.OpenForm(o);
+                    MainForm6.QueueChildForm(o);
                 }
             }
             else if (rprinter == 30)//factura salb
@@ -499,13 +499,13 @@ public sealed class LoanManagementForm : Form
                 else
                 {
                     RecordEditForm4 ri = new RecordEditForm4(quantity, 30, new int[] { BillNumber });
-                    MainForm6.OpenForm(ri);
+                    MainForm6.QueueChildForm(ri);
                 }
             }
             else if (rprinter == 31)//factura masroufat
             {
                 OrderEntryForm3 nd = new OrderEntryForm3(quantity, new int[] { num });
-                MainForm6.OpenForm(nd);
+                MainForm6.QueueChildForm(nd);
             }
             else if (rprinter == 27)// فاتورة مبدأية
             {
@@ -520,7 +520,7 @@ public sealed class LoanManagementForm : Form
                     return;
                 }
                 RecordEditForm6 g = new RecordEditForm6(quantity, new int[] { BillNumber });
-                MainForm6.OpenForm(g);
+                MainForm6.QueueChildForm(g);
             }
             else if (rprinter == 29)//factura mablgh mapdaya
             {
@@ -530,7 +530,7 @@ public sealed class LoanManagementForm : Form
                     return;
                 }
                 ItemEditForm i = new ItemEditForm(quantity, new int[] { BillNumber });
-                MainForm6.OpenForm(i);
+                MainForm6.QueueChildForm(i);
             }
             else if (rprinter == 28) {//factura 2jal
                 if (num < y.CountRecords(id, 28, quantity))
@@ -544,7 +544,7 @@ public sealed class LoanManagementForm : Form
                     return;
                 }
                 LoanEditorForm z = new LoanEditorForm(quantity, BillNumber);
-                MainForm6.OpenForm(z);
+                MainForm6.QueueChildForm(z);
             }
         }
     }

@@ -333,23 +333,23 @@ public sealed class MainForm17 : System.Windows.Forms.Form {
             int recordId = int.Parse(idTextBox.Text.ToString());
             if (documentKind == 1) {
                 SalesOrderEntryForm salesOrderForm = new SalesOrderEntryForm(recordId);
-                MainForm6.ShowChild(salesOrderForm);
+                MainForm6.QueueChildForm(salesOrderForm);
             }
             else if (documentKind == 2) {
                 SalesEntryForm salesForm = new SalesEntryForm(recordId);
-                MainForm6.ShowChild(salesForm);
+                MainForm6.QueueChildForm(salesForm);
             }
             else if (documentKind == 11 || documentKind == 12) {
                 LedgerEntryForm ledgerForm = new LedgerEntryForm(new int[] {
                     recordId
                 });
-                MainForm6.ShowChild(ledgerForm);
+                MainForm6.QueueChildForm(ledgerForm);
             }
             else if (documentKind == 16 || documentKind == 15) {
                 EntryEditorForm2 entryEditorForm = new EntryEditorForm2(new int[] {
                     recordId
                 });
-                MainForm6.ShowChild(entryEditorForm);
+                MainForm6.QueueChildForm(entryEditorForm);
             }
         }
     }
@@ -541,7 +541,7 @@ public sealed class MainForm17 : System.Windows.Forms.Form {
                 if (documentKind == 1) {
                     // This passes the id text as a string, unlike the int used by OnDetailsClick.
                     SalesEntryForm salesForm = new SalesEntryForm(idTextBox.Text.ToString());
-                    MainForm6.ShowChild(salesForm);
+                    MainForm6.QueueChildForm(salesForm);
                 }
             }
         }

@@ -557,7 +557,7 @@ public sealed class MainForm21 : System.Windows.Forms.Form
 				{
 					OrderEntryForm5 orderForm = new OrderEntryForm5(invoiceId, true);
 
-					MainForm6.OpenChild(orderForm);
+					MainForm6.QueueChildForm(orderForm);
 				}
 				else if ((saleRepository.TryGetStatus(invoiceId, out mode)))
 				{
@@ -581,7 +581,7 @@ public sealed class MainForm21 : System.Windows.Forms.Form
 							{
 								if ((ConfigLoader.Options.UseOptionsDialog))
 								{
-									OptionsDialog optionsDialog = new OptionsDialog(invoiceId);
+									HelpDialog optionsDialog = new HelpDialog(invoiceId);
 
 									optionsDialog.TopMost = true;
 
@@ -589,7 +589,7 @@ public sealed class MainForm21 : System.Windows.Forms.Form
 								}
 								else
 								{
-									EditDialog editDialog = new EditDialog(invoiceId);
+									HelpDialog editDialog = new HelpDialog(invoiceId);
 
 									editDialog.TopMost = true;
 
@@ -1175,7 +1175,7 @@ public sealed class MainForm21 : System.Windows.Forms.Form
 					return;
 				}
 				OrderEntryForm5 orderForm = new OrderEntryForm5(invoiceId.ToString(), true);
-				MainForm6.OpenChild(orderForm);
+				MainForm6.QueueChildForm(orderForm);
 
 			}
 		}

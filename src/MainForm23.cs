@@ -277,17 +277,17 @@ public sealed class MainForm23 : Form {
 
         if (serviceNumber == 28) {
                 var loanEditor = new LoanEditorForm(jobNo, 0);
-                MainForm6.tvp(loanEditor); }
+                MainForm6.QueueChildForm(loanEditor); }
         else if (serviceNumber == 27) {
                 var recordEditor = new RecordEditForm6(jobNo,new int[] { });
-                MainForm6.tvp(recordEditor); }
+                MainForm6.QueueChildForm(recordEditor); }
         else if (serviceNumber == 29) {
             var itemEditor = new ItemEditForm(jobNo,new int[0]);
-            MainForm6.tvp(itemEditor);
+            MainForm6.QueueChildForm(itemEditor);
         }
         else if (serviceNumber==32) {
             var editForm = new RecordEditForm4(jobNo,32,new int[0]);
-            MainForm6.tvp(editForm); }
+            MainForm6.QueueChildForm(editForm); }
         //Invoice service
         else if (serviceNumber == 30) {
             // This field is visible only after ShowRecord loaded a cancelled record, so invoicing
@@ -296,10 +296,10 @@ public sealed class MainForm23 : Form {
                 System.Windows.Forms.MessageBox.Show("Can not Invoice Closed Case.");
                 return; }
             var invoiceForm = new RecordEditForm4(jobNo, 30, new int[0]);
-            MainForm6.tvp(invoiceForm); }
+            MainForm6.QueueChildForm(invoiceForm); }
         else {
             var orderForm = new OrderEntryForm3(jobNo, new int[0]); 
-            MainForm6.tvp(orderForm); }
+            MainForm6.QueueChildForm(orderForm); }
         // Details are cleared after any form is opened, so the service buttons stay disabled until
         // another row is picked.
         ClearDetails(); }
@@ -308,7 +308,7 @@ public sealed class MainForm23 : Form {
                                                                                                                     // Button new..
         var newForm = new RecordEditForm5(new int[0]);
         
-        MainForm6.tvp(newForm); }
+        MainForm6.QueueChildForm(newForm); }
 
     private void OnEditJobClick(Object sender, EventArgs e) {
         int.TryParse(jobNumberTextBox.Text.ToString(), out int jobNo);
@@ -319,10 +319,10 @@ public sealed class MainForm23 : Form {
         // job.
         if (gateway.CountByPeriod(int.Parse(customerIdTextBox.Text), jobNo) == 1) {
             var editForm = new RecordEditForm5(new int[] { jobNo });
-            MainForm6.tvp(editForm); }
+            MainForm6.QueueChildForm(editForm); }
         else{
             var editorForm = new RecordEditorForm3(new int[] { jobNo });
-            MainForm6.tvp(editorForm); }
+            MainForm6.QueueChildForm(editorForm); }
         ClearDetails(); }
 
     private void OnCheckInClick(Object sender, EventArgs e) {
@@ -333,7 +333,7 @@ public sealed class MainForm23 : Form {
 
         // Check-in passes the selected job. The Loans button passes an empty array instead.
         var loanForm = new LoanManagementForm(new int[] { jobNo });
-        MainForm6.tvp(loanForm); }
+        MainForm6.QueueChildForm(loanForm); }
     private void OnAdvancedSearchCheckedChanged(Object sender, EventArgs e) {
         if (advancedSearchRadioButton.Checked) {
             // The field choice applies only in advanced search. Leaving it resets to the first
@@ -346,7 +346,7 @@ public sealed class MainForm23 : Form {
     }
     private void OnLoansClick(Object sender, EventArgs e) {
         var loanForm = new LoanManagementForm(new int[0]);
-        MainForm6.tvp(loanForm);
+        MainForm6.QueueChildForm(loanForm);
     }
     private void OnSupportClick(Object sender, EventArgs e) {
         // The same menu is also the button's ContextMenuStrip, so right-click opens it too.
@@ -354,17 +354,17 @@ public sealed class MainForm23 : Form {
     }
     private void OnTelephoneSupportClick(Object sender, EventArgs e) {
         var reportForm = new ReportForm18(0);
-        MainForm6.tvp(reportForm); }
+        MainForm6.QueueChildForm(reportForm); }
     private void OnWalkInClick(Object sender, EventArgs e) {
         // Walk-in prints at once. The other three entries open ReportForm18 with 0, 1 or 2.
         var reportService = new ReportService();
         reportService.PrintDailyReports(); }
     private void OnMaintenanceClick(Object sender, EventArgs e) {
         var reportForm = new ReportForm18(1);
-        MainForm6.tvp(reportForm); }
+        MainForm6.QueueChildForm(reportForm); }
     private void OnInstallationClick(Object sender, EventArgs e) {
         var reportForm = new ReportForm18(2);
-        MainForm6.tvp(reportForm); }
+        MainForm6.QueueChildForm(reportForm); }
 
     private void InitializeComponent() {
         components = new System.ComponentModel.Container();

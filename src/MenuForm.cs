@@ -164,13 +164,13 @@ public sealed class MenuForm : Form
         {
             if (ConfigLoader.Options.UseOptionsDialog)
             {
-                OptionsDialog optionsDialog = new OptionsDialog(invoiceId);
+                HelpDialog optionsDialog = new HelpDialog(invoiceId);
                 optionsDialog.TopMost = true;
                 optionsDialog.ShowDialog();
             }
             else
             {
-                EditDialog editDialog = new EditDialog(invoiceId);
+                HelpDialog editDialog = new HelpDialog(invoiceId);
                 editDialog.TopMost = true;
                 editDialog.ShowDialog();
             }

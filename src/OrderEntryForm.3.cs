@@ -13,7 +13,7 @@ public sealed partial class OrderEntryForm : Form
 	/// Checks run in order and stop at the first failure with a message. Only when all pass is the
 	/// sale written and the form reset, and an existing order is then closed.
 	/// </summary>
-	private void SaveSale(bool[] options)
+	private void SaveSale(params bool[] options)
 	{
 		{
 			if (this.itemsGrid.Rows.Count == 0)
@@ -146,7 +146,7 @@ public sealed partial class OrderEntryForm : Form
 								if (this.paymentTypeCombo.SelectedIndex == 2)
 								{
 									DetailForm2 detailForm = new DetailForm2(header.Status, true);
-									MainForm6.tvp(detailForm);
+									MainForm6.QueueChildForm(detailForm);
 								}
 								// The form is cleared before an edited order closes. orderId
 								// returns to 0, so the next save creates a new order.

@@ -492,7 +492,7 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 			this.confirmButton.Enabled = ItemGateway.IsSettingEnabled("store_buttonAdd");
 
 		if (AppState.Settings.Option32 == true)
-			MainForm6.SetCompactMode(true);
+			MainForm6.RequestFullScreen(true);
 
 		if (AppState.Settings.Level == 0)
 			this.SwitchToProductSearch();
@@ -546,7 +546,7 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 		this.codeCombo.Text = EntryRepository.GetCurrentGroupId().ToString();
 
 		LookupProvider provider = new LookupProvider();
-		LookupItem[] lookupItems = provider.GetAll();
+		LookupItem[] lookupItems = provider.GetAllPages();
 		foreach (LookupItem lookupItem in lookupItems)
 		{
 			this.carrierCombo.Items.Add(lookupItem.Name);
@@ -563,7 +563,7 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 			this.contactCombo.Items.Add(group.Id);
 		}
 
-		if (ConfigLoader.Options.LoadCategoriesOnStart)
+		if (ConfigLoader.Options.ShowQrCode)
 		{
 			this.FillCategories(0);
 		}
@@ -607,7 +607,7 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 			if (ConfigLoader.Options.ShowBarcode == true)
 			{
 				// A barcode equal to the item id, or barcode display turned off, shows "-".
-				if (line.Barcode == line.ProductId)
+				if (line.Barcode == line.ProductId.ToString())
 					this.itemsGrid.Rows[rowIndex].Cells["ividbarcode"].Value = "-" ;
 				else
 					this.itemsGrid.Rows[rowIndex].Cells["ividbarcode"].Value = line.Barcode;

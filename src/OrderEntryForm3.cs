@@ -327,7 +327,7 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
         if (ItemGateway.GetMode() != 1)
             newCustomerButton.Enabled = ItemGateway.IsSettingEnabled("צפיה בלבד");
         if (AppState.Settings.Option32)
-            MainForm6.tvp(true);
+            MainForm6.RequestFullScreen(true);
         if (AppState.Settings.Level == 0)
         {
             SelectProductMode();

@@ -281,7 +281,7 @@ public sealed class OrdersForm : Form
             if (!oh.GetStatus(this.currentInvoiceNo))
             {
                 OrderEntryForm2 er = new OrderEntryForm2(this.currentInvoiceNo);
-                MainForm6.OpenChildForm(er);
+                MainForm6.QueueChildForm(er);
             }
             else
                 MessageBox.Show(ResourceStrings.Lookup(507449728));

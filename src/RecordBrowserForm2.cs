@@ -267,7 +267,7 @@ public sealed class RecordBrowserForm2 : System.Windows.Forms.Form
         if (currentRecordId != 0)
         {
             SalesForm ssa = new SalesForm(currentRecordId);
-            MainForm6.tvp(ssa);
+            MainForm6.QueueChildForm(ssa);
         }
     }
 

@@ -340,7 +340,7 @@ public sealed class RecordBrowserForm3 : Form
         if (selectedId != 0)
         {
             editForm = new RecordEditForm2(selectedId);
-            MainForm6.OpenChildForm(editForm);
+            MainForm6.QueueChildForm(editForm);
         }
         return;
     }

@@ -40,7 +40,7 @@ public sealed class RecordsForm : Form
 	public RecordsForm()
 	{
 		InitializeComponent();
-		if (ConfigLoader.Options.SimpleMode)
+		if (ConfigLoader.Options.ShowWebsite)
 		{
 			Text = ResourceStrings.Lookup(507472697);
 			lblHead.Text = ResourceStrings.Lookup(507420231);
@@ -170,7 +170,7 @@ public sealed class RecordsForm : Form
 		else
 		{
 			EnterEditMode();
-			if (ConfigLoader.Options.SimpleMode)
+			if (ConfigLoader.Options.ShowWebsite)
 			{
 				txtRate.Text = ResourceStrings.Lookup(507014028);
 				// Simple mode hides the rate and base controls, so they are preset here to pass

@@ -27,17 +27,19 @@ public sealed class ReportDataCommand
 
     /// <summary>
     /// The custom connection string of the options when one is set; otherwise the server and the
-    /// program database that ServerSetupForm found, with Windows authentication or its SQL login.
+    /// program database that ServerSetupForm found, signed in as its test was: Windows
+    /// authentication when the options ask for it, else its SQL login. (ServerSetupForm.IsWindowsAuth
+    /// only records whether the server name was looked up.)
     /// </summary>
-    private static string ConnectionText()
+    internal static string ConnectionText()
     {
-        if (ConfigLoader.Options.UseCustomConnection)
-            return ConfigLoader.Options.ConnectionString;
+        if (ConfigLoader.Options.ShowHeader)
+            return ConfigLoader.Options.Footer;
         SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder();
         builder.DataSource = ServerSetupForm.ServerNameSetting;
         builder.InitialCatalog = ServerSetupForm.LastDatabase;
-        builder.IntegratedSecurity = ServerSetupForm.IsWindowsAuth;
-        if (!ServerSetupForm.IsWindowsAuth)
+        builder.IntegratedSecurity = ConfigLoader.Options.ShowLogo;
+        if (!ConfigLoader.Options.ShowLogo)
         {
             builder.UserID = ServerSetupForm.userID;
             builder.Password = ServerSetupForm.pass;

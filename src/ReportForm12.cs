@@ -35,7 +35,7 @@ public sealed class ReportForm12 : Form
         {
             this.dgProfit.Columns[ResourceStrings.Lookup(507017185)].Visible = false;
         }
-        if (!ConfigLoader.Options.InsuranceMode) rdIns.Visible = false;
+        if (!ConfigLoader.Options.ShowQrCode) rdIns.Visible = false;
 
         if (ConfigLoader.Options.Orientation < 2)
         {
@@ -77,7 +77,7 @@ public sealed class ReportForm12 : Form
 
         // In insurance mode the company lists are filled once with id 0 here, instead of waiting
         // for a group selection.
-        if (ConfigLoader.Options.InsuranceMode) comboColoumUpdate(0);
+        if (ConfigLoader.Options.ShowQrCode) comboColoumUpdate(0);
 
         ItemSearch search = new ItemSearch();
         foreach (AmountTotals record in search.GetActiveRecords())
@@ -453,7 +453,7 @@ public sealed class ReportForm12 : Form
     {
         if (rdComb.Checked)
         {
-            if (!ConfigLoader.Options.InsuranceMode)
+            if (!ConfigLoader.Options.ShowQrCode)
                 cmbIC.Visible = true;
             else
                 cmbIC.Visible = false;
@@ -485,7 +485,7 @@ public sealed class ReportForm12 : Form
 
             // Outside insurance mode a group selects which companies are listed. In insurance mode
             // the companies stay fixed, and the group instead narrows the product list.
-            if (!ConfigLoader.Options.InsuranceMode)
+            if (!ConfigLoader.Options.ShowQrCode)
                 comboColoumUpdate(id);
             else
                 comboColoumUpdate();
@@ -540,7 +540,7 @@ public sealed class ReportForm12 : Form
         if (!rdIndiv.Checked)
             int.TryParse(cmbCompany.Text.ToString(), out companyId);
         int groupId = 0;
-        if (ConfigLoader.Options.InsuranceMode)
+        if (ConfigLoader.Options.ShowQrCode)
             int.TryParse(cmbICId.Text.ToString(), out groupId);
         ItemInfo[] products = calculator.SearchProducts(companyId, groupId);
 

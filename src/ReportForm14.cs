@@ -87,7 +87,7 @@ public sealed class ReportForm14 : Form
             dataGridView1.Columns[ResourceStrings.Lookup(507017185)].Visible = false;
         }
 
-        if (ConfigLoader.Options.ContractsMode == false)
+        if (ConfigLoader.Options.ShowQrCode == false)
         {
             radioButton5.Visible = false;
         }
@@ -133,9 +133,9 @@ public sealed class ReportForm14 : Form
             CB_salesMan2.Items.Add(item.Id);
         }
 
-        // In ContractsMode all contracts load up front with filter 0. Otherwise they load only
+        // In ShowQrCode all contracts load up front with filter 0. Otherwise they load only
         // when a salesman is picked.
-        if(ConfigLoader.Options.ContractsMode) LoadConts(0);
+        if(ConfigLoader.Options.ShowQrCode) LoadConts(0);
 
         ItemSearch users = new ItemSearch();
         foreach (AmountTotals record in users.GetActiveRecords())
@@ -526,7 +526,7 @@ public sealed class ReportForm14 : Form
         if (radioButton3.Checked == true)
         {
 
-            if(!ConfigLoader.Options.ContractsMode)CB_salesman.Visible = true; else   CB_salesman.Visible = false;
+            if(!ConfigLoader.Options.ShowQrCode)CB_salesman.Visible = true; else   CB_salesman.Visible = false;
             
             CB_contract.Visible = true;
             CB_br.Visible = false;
@@ -549,9 +549,9 @@ public sealed class ReportForm14 : Form
             // int.Parse throws on text that is not a number, unlike the TryParse calls elsewhere.
             // This box only holds ids added in Load.
             int id = int.Parse (CB_salesMan2.Text.ToString());
-            // Outside ContractsMode, the contracts follow the chosen salesman. In ContractsMode,
+            // Outside ShowQrCode, the contracts follow the chosen salesman. In ShowQrCode,
             // choosing a salesman reloads the item list.
-            if (!ConfigLoader.Options.ContractsMode) LoadConts(id); else LoadConts();
+            if (!ConfigLoader.Options.ShowQrCode) LoadConts(id); else LoadConts();
         }
     }
 
@@ -586,7 +586,7 @@ public sealed class ReportForm14 : Form
 
     /// <summary>
     /// The contract id is used unless the salesman option is selected. The salesman id is passed
-    /// only in ContractsMode. Either value stays 0 when not set or not parseable.
+    /// only in ShowQrCode. Either value stays 0 when not set or not parseable.
     /// </summary>
     private void LoadConts()
     {
@@ -596,7 +596,7 @@ public sealed class ReportForm14 : Form
             int.TryParse(CB_contract2.Text.ToString(), out id);
 
         int contid =0;
-        if (ConfigLoader.Options.ContractsMode)
+        if (ConfigLoader.Options.ShowQrCode)
             int.TryParse(CB_salesMan2.Text.ToString(), out contid);
 
         ItemInfo[] ps = tt.SearchProducts(id, contid);

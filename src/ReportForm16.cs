@@ -775,7 +775,7 @@ public sealed class ReportForm16 : Form
             gridStok.Columns["grdMevcut"].Visible = false;
         }
 
-        if (!ConfigLoader.Options.CirocardUsage)
+        if (!ConfigLoader.Options.ShowQrCode)
         {
             rdbSupplierFamily.Visible = false;
         }
@@ -831,7 +831,7 @@ public sealed class ReportForm16 : Form
 
         // In Cirocard mode families are not tied to a supplier and are loaded up front with
         // supplier 0. Otherwise they load after a supplier is chosen.
-        if(ConfigLoader.Options.CirocardUsage)
+        if(ConfigLoader.Options.ShowQrCode)
             FillPrdFamily(0);
 
             // Setting Checked to true and then false makes CheckedChanged fire, so the date
@@ -1147,7 +1147,7 @@ public sealed class ReportForm16 : Form
          {
              // Without Cirocard, the families depend on the chosen supplier, so the supplier box
              // has to stay visible for a family to be picked.
-             if (!ConfigLoader.Options.CirocardUsage)
+             if (!ConfigLoader.Options.ShowQrCode)
                  cmbSupplier.Visible = true;
              else
                  cmbSupplier.Visible = false;
@@ -1172,7 +1172,7 @@ public sealed class ReportForm16 : Form
             // Without Cirocard, families are listed per supplier, so the family list is reloaded.
             // With it, families were loaded once at startup for all suppliers, and picking a
             // supplier loads products directly.
-            if (!ConfigLoader.Options.CirocardUsage)
+            if (!ConfigLoader.Options.ShowQrCode)
                 FillPrdFamily(SuppNo);
             else
                 FillPrd();
@@ -1220,12 +1220,12 @@ public sealed class ReportForm16 : Form
         int FamilyNo = 0;
 
         // In supplier-only mode the family filter is left at 0. The supplier id narrows products
-        // only when CirocardUsage is on.
+        // only when ShowQrCode is on.
         if (!rdbSupplier.Checked)
             int.TryParse(cmbProductFamilyNo.Text.ToString(), out FamilyNo);
 
         int SuppNo = 0;
-        if (ConfigLoader.Options.CirocardUsage)
+        if (ConfigLoader.Options.ShowQrCode)
             int.TryParse(cmbSupplierNo.Text.ToString(), out SuppNo);
 
         ItemInfo[] pr = product.SearchProducts(FamilyNo, SuppNo);

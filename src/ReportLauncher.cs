@@ -142,12 +142,12 @@ internal sealed class ReportLauncher
 		else if (detailed)
 		{
 			report = new DetailReport();
-			if (gf.ljy.ShowQrCode) report = new AlternateDetailReport();
+			if (ConfigLoader.Options.ShowQrCode) report = new AlternateDetailReport();
 		}
 		else
 		{
 			report = new ReportDocumentEcho();
-			if (gf.ljy.ShowQrCode) report = new AlternateStandardReport();
+			if (ConfigLoader.Options.ShowQrCode) report = new AlternateStandardReport();
 		}
 		command.myt.Fill(dataSet, "Employee");
 		report.Database.Tables["Employee"].SetDataSource(dataSet.Tables["Employee"]);
@@ -339,12 +339,12 @@ internal sealed class ReportLauncher
 		else if (detailed)
 		{
 			report = new DetailReport();
-			if (gf.ljy.ShowQrCode) report = new AlternateDetailReport();
+			if (ConfigLoader.Options.ShowQrCode) report = new AlternateDetailReport();
 		}
 		else
 		{
 			report = new ReportDocumentEcho();
-			if (gf.ljy.ShowQrCode) report = new AlternateStandardReport();
+			if (ConfigLoader.Options.ShowQrCode) report = new AlternateStandardReport();
 		}
 		command.myt.Fill(dataSet, "Employee");
 		report.Database.Tables["Employee"].SetDataSource(dataSet.Tables["Employee"]);
@@ -561,12 +561,12 @@ internal sealed class ReportLauncher
 		else if (detailed)
 		{
 			report = new DetailReport();
-			if (gf.ljy.ShowQrCode) report = new AlternateDetailReport();
+			if (ConfigLoader.Options.ShowQrCode) report = new AlternateDetailReport();
 		}
 		else
 		{
 			report = new ReportDocumentEcho();
-			if (gf.ljy.ShowQrCode) report = new AlternateStandardReport();
+			if (ConfigLoader.Options.ShowQrCode) report = new AlternateStandardReport();
 		}
 		command.myt.Fill(dataSet, "Employee");
 		report.Database.Tables["Employee"].SetDataSource(dataSet.Tables["Employee"]);
@@ -763,12 +763,12 @@ internal sealed class ReportLauncher
 		else if (detailed)
 		{
 			report = new DetailReport();
-			if (gf.ljy.ShowQrCode) report = new AlternateDetailReport();
+			if (ConfigLoader.Options.ShowQrCode) report = new AlternateDetailReport();
 		}
 		else
 		{
 			report = new ReportDocumentEcho();
-			if (gf.ljy.ShowQrCode) report = new AlternateStandardReport();
+			if (ConfigLoader.Options.ShowQrCode) report = new AlternateStandardReport();
 		}
 		command.myt.Fill(dataSet, "Employee");
 		report.Database.Tables["Employee"].SetDataSource(dataSet.Tables["Employee"]);

@@ -163,14 +163,6 @@ public struct ReportOptions
 
     public bool ShowUnits;
 
-    public bool SimpleMode;
-
-    public bool InsuranceMode;
-
-    public bool ContractsMode;
-
-    public bool CirocardUsage;
-
     public bool TracItemsInInvoice;
 
     public bool isPrintAfterSave;
@@ -180,10 +172,6 @@ public struct ReportOptions
     public int BranchLevel;
 
     public bool LookupByNumber;
-
-    public bool UseCustomConnection;
-
-    public string ConnectionString;
 
     public bool UnitMeasures;
 
@@ -200,10 +188,6 @@ public struct ReportOptions
     public bool ShowArticleId;
 
     public bool UseTwoDepartments;
-
-    public bool UseServerLookup;
-
-    public string LookupUser;
 
     public bool UseUnits;
 
@@ -224,7 +208,6 @@ public struct ReportOptions
     public bool UseItemRate;
 
     public bool TranReturn;
-
 
     public bool FixedStatus;
 
@@ -271,8 +254,6 @@ public struct ReportOptions
     public bool ShowClientFilter;
 
     public bool UseProductLines;
-
-    public bool IntegratedSecurity;
 
     public bool ShowCardPanel;
 
@@ -337,8 +318,6 @@ public struct ReportOptions
     public bool UseExternalNumbers;
 
     public bool AllowLotLookup;
-
-    public bool LoadCategoriesOnStart;
 
     public int PeriodMode;
 
@@ -433,8 +412,6 @@ public struct ReportOptions
     public bool AutoCalculateTotal;
 
     public bool MandatoryMandoubName;
-
-    public bool CheckForCustomerTel;
 
     public int PrivilegeLevel;
 

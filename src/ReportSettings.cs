@@ -292,8 +292,6 @@ internal struct ReportSettings
 
     public bool ShowPrices;
 
-    public bool UseAlternateCompactLayout;
-
     public bool PrintSecondCopy;
 
     public bool ShowFirstColumn;

@@ -3,7 +3,7 @@
 using System;
 
 /// <summary>
-/// Quantity is an int here, while ScheduleDetail and EntryDetail hold Quantity as double.
+/// Quantity is a double, as in ScheduleDetail and EntryDetail: SalesRepository stores the debit or credit amount in it.
 /// </summary>
 public struct SaleRecord
 {
@@ -23,7 +23,7 @@ public struct SaleRecord
 
     public string UnitName;
 
-    public int Quantity;
+    public double Quantity;
 
     public double Price;
 

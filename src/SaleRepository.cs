@@ -633,7 +633,7 @@ internal sealed class SaleRepository
 		TotalsCalculator totals = new TotalsCalculator();
 		// The totals are computed first because both values are built into the header query text
 		// below.
-		totals.tfh(storeId, storageId, out firstTotal, out secondTotal);
+		totals.CalculateBalance(storeId, storageId, out firstTotal, out secondTotal);
 
 		// DataSet hold Header info
 		db.myp.Parameters.Clear();

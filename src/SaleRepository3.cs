@@ -645,7 +645,7 @@ class SaleRepository3
         Fac.CustomerCode = int.Parse(dbcon.reader[ResourceStrings.Lookup(507038224)].ToString());
         Fac.ContractNumber = int.Parse(dbcon.reader[ResourceStrings.Lookup(507007030)].ToString());
         Fac.BranchId = int.Parse(dbcon.reader[ResourceStrings.Lookup(507038209)].ToString());
-        Fac.PaymentType = dbcon.reader[ResourceStrings.Lookup(507007886)].ToString();
+        Fac.PaymentType = int.Parse(dbcon.reader[ResourceStrings.Lookup(507007886)].ToString());
         Fac.Note = dbcon.reader[ResourceStrings.Lookup(506987806)].ToString();
         Fac.ChequeNumber = int.Parse(dbcon.reader[ResourceStrings.Lookup(506987825)].ToString());
         Fac.NetPaid = double.Parse(dbcon.reader[ResourceStrings.Lookup(507038243)].ToString());

@@ -3258,7 +3258,7 @@ public sealed class SalesOrderEntryForm : Form
                                 {
                                     LedgerEntryForm form = new LedgerEntryForm(invoice.PaymentTermId, true);
 
-                                    MainForm6.ShowChildForm(form);
+                                    MainForm6.QueueChildForm(form);
                                 }
 
                                 // The form is cleared after every save; an edit session ends by
@@ -3279,12 +3279,12 @@ public sealed class SalesOrderEntryForm : Form
     }
 
     /// <summary>
-    /// Passes when CheckForCustomerTel is off. Otherwise it passes only while FetchCount() stays
+    /// Passes when ShowLogo is off. Otherwise it passes only while FetchCount() stays
     /// below 50.
     /// </summary>
     private bool CheckCustomerTel()
     {
-        if (!ConfigLoader.Options.CheckForCustomerTel) return true;
+        if (!ConfigLoader.Options.ShowLogo) return true;
 
         bool validTel = true;
         DocumentStore store = new DocumentStore();

@@ -311,7 +311,7 @@ public sealed class SalesReportForm7 : Form
 		if (this.selectedRecordId != 0)
 		{
 			EntryForm f = new EntryForm(this.selectedRecordId);
-			MainForm6.OpenChildForm(f);
+			MainForm6.QueueChildForm(f);
 		}
 	}
 

@@ -119,7 +119,7 @@ public sealed class ServerSetupForm : System.Windows.Forms.Form
             {
                 lblConn.Visible = false;
                 pnl_connect.Visible = true;
-                if (ConfigLoader.Options.UseCustomConnection)
+                if (ConfigLoader.Options.ShowHeader)
                 {
                     radioButtonServerEx.Checked = true;
                     radioButtonSearch.Checked = false;
@@ -133,10 +133,10 @@ public sealed class ServerSetupForm : System.Windows.Forms.Form
                     radioButtonServerEx.Enabled = false;
                 }
 
-                if (ConfigLoader.Options.UseServerLookup)
+                if (ConfigLoader.Options.ShowFooter)
                 {
                     if (ReadWindowsAuthSetting()) radioButtonSearch.Checked = true;
-                    textBoxUserExpress.Text = ConfigLoader.Options.LookupUser;
+                    textBoxUserExpress.Text = ConfigLoader.Options.Logo;
                 }
                 else
                 {
@@ -145,7 +145,7 @@ public sealed class ServerSetupForm : System.Windows.Forms.Form
                 }
 
                 // With neither option set, only the local server choice remains.
-                if (!ConfigLoader.Options.UseCustomConnection && !ConfigLoader.Options.UseServerLookup)
+                if (!ConfigLoader.Options.ShowHeader && !ConfigLoader.Options.ShowFooter)
                 {
                     radioButtonExpress.Checked = true;
                 }
@@ -196,7 +196,7 @@ public sealed class ServerSetupForm : System.Windows.Forms.Form
             System.Data.SqlClient.SqlConnection sqlCon = new System.Data.SqlClient.SqlConnection();
             string instanceName = string.Empty;
 
-            if (ConfigLoader.Options.IntegratedSecurity)
+            if (ConfigLoader.Options.ShowLogo)
             {
                 instanceName = ResourceStrings.Lookup(507087515);
             }
@@ -211,12 +211,12 @@ public sealed class ServerSetupForm : System.Windows.Forms.Form
             // Precedence is: custom string, then the local server from the settings file, then the
             // same local server when the saved Windows-auth flag is false, and only then the
             // lookup query.
-            if (ConfigLoader.Options.UseCustomConnection)
+            if (ConfigLoader.Options.ShowHeader)
             {
-                sqlCon.ConnectionString = ConfigLoader.Options.ConnectionString;
+                sqlCon.ConnectionString = ConfigLoader.Options.Footer;
                 statusText = ResourceStrings.Lookup(507087595);
             }
-            else if (!ConfigLoader.Options.UseServerLookup)
+            else if (!ConfigLoader.Options.ShowFooter)
             {
                 sqlCon.ConnectionString = ResourceStrings.Lookup(507087280) + GetServerName() + ResourceStrings.Lookup(507087276) + instanceName;
                 statusText = ResourceStrings.Lookup(507087308);
@@ -233,9 +233,9 @@ public sealed class ServerSetupForm : System.Windows.Forms.Form
                 // result throws in ToString and ends here with false.
                 try
                 {
-                    System.Data.SqlClient.SqlConnection sc = new System.Data.SqlClient.SqlConnection(ConfigLoader.Options.ConnectionString);
+                    System.Data.SqlClient.SqlConnection sc = new System.Data.SqlClient.SqlConnection(ConfigLoader.Options.Footer);
                     sc.Open();
-                    System.Data.SqlClient.SqlCommand sqlCommand = new System.Data.SqlClient.SqlCommand(ResourceStrings.Lookup(507086937) + ConfigLoader.Options.LookupUser + ResourceStrings.Lookup(507086956), sc);
+                    System.Data.SqlClient.SqlCommand sqlCommand = new System.Data.SqlClient.SqlCommand(ResourceStrings.Lookup(507086937) + ConfigLoader.Options.Logo + ResourceStrings.Lookup(507086956), sc);
 
                     querySelect = sqlCommand.ExecuteScalar().ToString();
 
@@ -261,7 +261,7 @@ public sealed class ServerSetupForm : System.Windows.Forms.Form
                 // second command runs with that name appended. Each failure returns false with its
                 // own status text, and LastDatabase keeps the name even if the second command
                 // fails.
-                if (!ConfigLoader.Options.UseCustomConnection)
+                if (!ConfigLoader.Options.ShowHeader)
                 {
                     comd = new System.Data.SqlClient.SqlCommand(ResourceStrings.Lookup(507098668), sqlCon);
 
@@ -332,7 +332,7 @@ public sealed class ServerSetupForm : System.Windows.Forms.Form
             System.Data.SqlClient.SqlConnection sqlCon = new System.Data.SqlClient.SqlConnection();
             string instanceName = string.Empty;
           
-            if (ConfigLoader.Options.IntegratedSecurity)
+            if (ConfigLoader.Options.ShowLogo)
             {
                 instanceName = ResourceStrings.Lookup(507087515);
             }
@@ -346,7 +346,7 @@ public sealed class ServerSetupForm : System.Windows.Forms.Form
 
             if (radioButtonServerEx.Checked)
             {
-                sqlCon.ConnectionString = ConfigLoader.Options.ConnectionString;
+                sqlCon.ConnectionString = ConfigLoader.Options.Footer;
                 statusText = ResourceStrings.Lookup(507087595);
             }
             else if (radioButtonExpress.Checked)
@@ -358,9 +358,9 @@ public sealed class ServerSetupForm : System.Windows.Forms.Form
             {
                 try
                 {
-                    System.Data.SqlClient.SqlConnection sc = new System.Data.SqlClient.SqlConnection(ConfigLoader.Options.ConnectionString);
+                    System.Data.SqlClient.SqlConnection sc = new System.Data.SqlClient.SqlConnection(ConfigLoader.Options.Footer);
                     sc.Open();
-                    System.Data.SqlClient.SqlCommand sqlCommand = new System.Data.SqlClient.SqlCommand(ResourceStrings.Lookup(507086937) + ConfigLoader.Options.LookupUser + ResourceStrings.Lookup(507086956), sc);
+                    System.Data.SqlClient.SqlCommand sqlCommand = new System.Data.SqlClient.SqlCommand(ResourceStrings.Lookup(507086937) + ConfigLoader.Options.Logo + ResourceStrings.Lookup(507086956), sc);
                     querySelect = sqlCommand.ExecuteScalar().ToString();
                     sc.Close();
                 }

@@ -323,7 +323,7 @@ public sealed partial class TransactionForm3 : Form
                 return;
             }
             PointOfSaleForm form = new PointOfSaleForm(invoiceId, Words);
-            MainForm6.OpenChildForm(form);
+            MainForm6.QueueChildForm(form);
         }
     }
     private bool HasPostedPayments()

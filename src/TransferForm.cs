@@ -119,7 +119,7 @@ public sealed partial class TransferForm : Form
             {
                 // comboBoxareaname holds the section ids and comboBoxareaid the names, again
                 // aligned by index.
-                comboBoxareaname.Items.Add(data.Id);
+                comboBoxareaname.Items.Add(data.Id2);
                 comboBoxareaid.Items.Add(data.Name);
             }
         }

@@ -138,13 +138,13 @@ namespace Dorberel_Pro
         {
             if (selectedAccountId == 0) return;
             DetailForm2 rp = new DetailForm2(selectedAccountId,true);
-            MainForm6.tvp(rp);
+            MainForm6.QueueChildForm(rp);
         }
         private void AccountsPrintBarcode_Click(object sender, EventArgs e)
         {
             if (selectedAccountId == 0) return;
             EditForm rp = new EditForm(false, new int[] { selectedAccountId });
-            MainForm6.tvp(rp);
+            MainForm6.QueueChildForm(rp);
         }
 
         private void PrintAllAccounts_Click(object sender, EventArgs e)

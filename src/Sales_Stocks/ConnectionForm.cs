@@ -44,7 +44,9 @@ namespace Sales_Stocks
         /// <summary>
         /// The program database found by the last successful test: the online connection string
         /// in an online build, else DatabaseName on FinalServerName with the same login the tests
-        /// use. The Sales_Stocks database helper con connects through it.
+        /// use. When this dialog found no server, the program started through its own dialog
+        /// (ServerSetupForm), and its database is the one ReportDataCommand connects to. The
+        /// Sales_Stocks database helper con connects through it.
         /// </summary>
         public static string ConnectionString
         {
@@ -52,6 +54,8 @@ namespace Sales_Stocks
             {
                 if (Sales_Stocks.Versions.ProgramVersion.OnlineDataBase)
                     return Sales_Stocks.Versions.ProgramVersion.ConStr;
+                if (FinalServerName == "")
+                    return ReportDataCommand.ConnectionText();
                 string str = Sales_Stocks.Versions.ProgramVersion.demo ? "Integrated Security=true;" : "Connection Timeout=20;Integrated Security=false;User ID=" + userID + ";Password=" + Password;
                 return "Data Source= " + FinalServerName + " ;Initial Catalog=" + DatabaseName + ";" + str;
             }

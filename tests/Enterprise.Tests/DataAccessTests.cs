@@ -20,8 +20,8 @@ public class DataAccessTests
     void UseStandIn()
     {
         new ConfigLoader();
-        ConfigLoader.Options.UseCustomConnection = true;
-        ConfigLoader.Options.ConnectionString = server.ConnectionString;
+        ConfigLoader.Options.ShowHeader = true;
+        ConfigLoader.Options.Footer = server.ConnectionString;
     }
 
     [Fact]

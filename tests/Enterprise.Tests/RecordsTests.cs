@@ -17,8 +17,8 @@ public class RecordsTests
     void UseStandIn()
     {
         new ConfigLoader();
-        ConfigLoader.Options.UseCustomConnection = true;
-        ConfigLoader.Options.ConnectionString = server.ConnectionString;
+        ConfigLoader.Options.ShowHeader = true;
+        ConfigLoader.Options.Footer = server.ConnectionString;
     }
 
     static void Run(string sql)

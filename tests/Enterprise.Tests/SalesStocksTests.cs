@@ -91,7 +91,7 @@ public class SalesStocksTests
     }
 
     [Fact]
-    public void BranchSettingsSavedByPositionAreReadBackByName()
+    public void BranchSettingsSavedByPositionAreReadBackByNameAndShownByTheirScreen()
     {
         var sets = new GeneralSetting();
         string[] s = new string[GeneralSetting.SETS.Length];
@@ -105,5 +105,14 @@ public class SalesStocksTests
         Assert.Equal(15, read.MaxAllowedDiscountWithpassInCashier);
         Assert.Equal("123", read.PassForDefinedDiscountInCashier);
         Assert.False(read.showItemCodeInMainProcesses);
+
+        // the settings screen of the branch shows what was saved
+        using (var form = new GeneralSettings(2))
+        {
+            form.Show();
+            Assert.True(Field<CheckBox>(form, "allowStockMince").Checked);
+            Assert.Equal(15m, Field<NumericUpDown>(form, "MaxAllowedDiscountWithpassInCashier").Value);
+            Assert.Equal("123", Field<TextBox>(form, "PassForDefinedDiscountInCashier").Text);
+        }
     }
 }
