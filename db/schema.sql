@@ -775,7 +775,7 @@ CREATE TABLE Prc_StandardProcessesMaster (
     Custom_ID int NULL,
     Edit_UserID int NULL,
     ProcessDate int NULL,
-    PROCESSDATALONG int NULL
+    PROCESSDATALONG bit NULL
 )
 GO
 CREATE TABLE processes (

@@ -1181,7 +1181,6 @@ public sealed class MainForm6 : Form
         }
     }
 
-
     private void menuItem17_Click(object sender, EventArgs e)
     {
         ColorMappingForm form = new ColorMappingForm();
@@ -1232,9 +1231,20 @@ public sealed class MainForm6 : Form
         SessionLog sessionLog = new SessionLog();
         if (sessionLog.ReadLatestValue() == SessionLog.GetCurrentId())
         {
-            // The two other sales screens of this option (OptionsDialog, EditDialog) are not in
-            // this tree, so with it set no sales screen opens.
-            if (!ConfigLoader.Options.ShowAddress)
+            if (ConfigLoader.Options.ShowAddress)
+            {
+                if (ConfigLoader.Options.ShowBarcode)
+                {
+                    HelpDialog dialog = new HelpDialog();
+                    this.ShowTwinChild(dialog);
+                }
+                else
+                {
+                    HelpDialog dialog = new HelpDialog();
+                    this.ShowTripleChild(dialog);
+                }
+            }
+            else
             {
                 HelpDialog dialog = new HelpDialog();
                 this.ShowTripleChild(dialog);
@@ -1251,7 +1261,6 @@ public sealed class MainForm6 : Form
             MessageBox.Show(GetLocalizedText(ResourceStrings.Lookup(507419441)));
         }
     }
-
 
     private void menuItem145_Click(object sender, EventArgs e)
     {
@@ -1864,27 +1873,17 @@ public sealed class MainForm6 : Form
         this.ShowChild(form);
     }
 
-
     private void menuItem18_Click(object sender, EventArgs e)
     {
         RecordsForm form = new RecordsForm();
         this.ShowChild(form);
     }
 
-
-
-
-
-
-
-
-
     private void menuItem29_Click(object sender, EventArgs e)
     {
         OrderEntryForm form = new OrderEntryForm(true);
         this.ShowTwinChild(form);
     }
-
 
     private void menuItem31_Click(object sender, EventArgs e)
     {
@@ -1897,11 +1896,6 @@ public sealed class MainForm6 : Form
         TransactionForm2 form = new TransactionForm2(new int[0]);
         this.ShowChild(form);
     }
-
-
-
-
-
 
     private void menuItem40_Click(object sender, EventArgs e)
     {
@@ -1922,11 +1916,11 @@ public sealed class MainForm6 : Form
         this.ShowChild(form);
     }
 
-
-
-
-
-
+    private void menuItem43_Click(object sender, EventArgs e)
+    {
+        RecordEditForm form = new RecordEditForm(false, new int[0]);
+        this.ShowChild(form);
+    }
 
     private void menuItem54_Click(object sender, EventArgs e)
     {
@@ -1957,8 +1951,6 @@ public sealed class MainForm6 : Form
         };
         this.ShowChild(form);
     }
-
-
 
     private void menuItem130_Click(object sender, EventArgs e)
     {
@@ -1998,8 +1990,6 @@ public sealed class MainForm6 : Form
         }
     }
 
-
-
     private void menuItem61_Click(object sender, EventArgs e)
     {
         RecordEditForm2 form = new RecordEditForm2();
@@ -2037,6 +2027,17 @@ public sealed class MainForm6 : Form
         this.ShowTwinChild(form);
     }
 
+    /// <summary>
+    /// A separate Name from menuItem43's RecordEditForm(false), so both can stay open.
+    /// </summary>
+    private void menuItem67_Click(object sender, EventArgs e)
+    {
+        RecordEditForm form = new RecordEditForm(true, new int[0])
+        {
+            Name = ResourceStrings.Lookup(507416430)
+        };
+        this.ShowChild(form);
+    }
 
     private void menuItem69_Click(object sender, EventArgs e)
     {
@@ -2044,17 +2045,11 @@ public sealed class MainForm6 : Form
         this.ShowChild(form);
     }
 
-
-
-
-
-
     private void menuItem74_Click(object sender, EventArgs e)
     {
         SearchForm form = new SearchForm();
         this.ShowChild(form);
     }
-
 
     private void menuItem79_Click(object sender, EventArgs e)
     {
@@ -2062,20 +2057,11 @@ public sealed class MainForm6 : Form
         this.ShowChild(form);
     }
 
-
-
-
-
-
-
     private void menuItem88_Click(object sender, EventArgs e)
     {
         ReminderForm form = new ReminderForm(new bool[0]);
         this.ShowChild(form);
     }
-
-
-
 
     private void menuItem93_Click(object sender, EventArgs e)
     {
@@ -2169,7 +2155,6 @@ public sealed class MainForm6 : Form
         reportBuilder.ShowSummaryReport(true);
     }
 
-
     /// <summary>
     /// One-shot, like VisibilityTimer_Tick: the timer is switched off after showing the queued
     /// form.
@@ -2204,7 +2189,6 @@ public sealed class MainForm6 : Form
     {
     }
 
-
     private void menuItem103_Click(object sender, EventArgs e)
     {
         MainForm9 form = new MainForm9();
@@ -2217,7 +2201,6 @@ public sealed class MainForm6 : Form
         this.ShowChild(form);
     }
 
-
     private void menuItem104_Click(object sender, EventArgs e)
     {
         MainForm20 form = new MainForm20();
@@ -2229,9 +2212,6 @@ public sealed class MainForm6 : Form
         MainForm10 form = new MainForm10();
         this.ShowChild(form);
     }
-
-
-
 
     private void menuItem105_Click(object sender, EventArgs e)
     {
@@ -2269,22 +2249,11 @@ public sealed class MainForm6 : Form
         }
     }
 
-
-
-
     private void menuItem111_Click(object sender, EventArgs e)
     {
         BillingForm form = new BillingForm(true, new string[0]);
         this.ShowChild(form);
     }
-
-
-
-
-
-
-
-
 
     private void menuItem119_Click(object sender, EventArgs e)
     {
@@ -2292,14 +2261,11 @@ public sealed class MainForm6 : Form
         this.ShowChild(form);
     }
 
-
     private void menuItem121_Click(object sender, EventArgs e)
     {
         Dorberel_Pro.MainForm form = new Dorberel_Pro.MainForm();
         this.ShowChild(form);
     }
-
-
 
     private void menuItem177_Click(object sender, EventArgs e)
     {
@@ -2350,12 +2316,6 @@ public sealed class MainForm6 : Form
         }
     }
 
-
-
-
-
-
-
     /// <summary>
     /// Flips the same static flag that OpenSalesScreen sets through RequestFullScreen(true). After
     /// the sales screen has switched to full screen, the next click on this item leaves it.
@@ -2365,7 +2325,6 @@ public sealed class MainForm6 : Form
         fullScreenRequested = !fullScreenRequested;
         RequestFullScreen(fullScreenRequested);
     }
-
 
     /// <summary>
     /// Attached once, in Login. Application.Exit also raises FormClosing, so answering No cancels
@@ -2390,8 +2349,6 @@ public sealed class MainForm6 : Form
         Application.Exit();
     }
 
-
-
     /// <summary>
     /// The timer interval is 1000 ms. The labels keep their resource text until the first tick, one
     /// second after start.
@@ -2401,7 +2358,6 @@ public sealed class MainForm6 : Form
         this.dateStatusLabel.Text = ResourceStrings.Lookup(507004307) + DateTime.Now.ToString(ResourceStrings.Lookup(507007162)) + ResourceStrings.Lookup(507004307);
         this.timeStatusLabel.Text = ResourceStrings.Lookup(507004307) + DateTime.Now.ToLongTimeString() + ResourceStrings.Lookup(507004307);
     }
-
 
     /// <summary>
     /// Changes the server connection and then ends the program, whatever the dialog returns.
@@ -2418,14 +2374,6 @@ public sealed class MainForm6 : Form
             Application.Exit();
         }
     }
-
-
-
-
-
-
-
-
 
     private void menuItem168_Click(object sender, EventArgs e)
     {
@@ -2456,11 +2404,6 @@ public sealed class MainForm6 : Form
         this.ShowChild(form);
     }
 
-
-
-
-
-
     /// <summary>
     /// A third Name for EntryEditorForm, next to menuItem50 and menuItem51.
     /// </summary>
@@ -2479,10 +2422,6 @@ public sealed class MainForm6 : Form
         this.ShowChild(form);
     }
 
-
-
-
-
     private void menuItem185_Click(object sender, EventArgs e)
     {
         ReportForm form = new ReportForm();
@@ -2500,7 +2439,6 @@ public sealed class MainForm6 : Form
         };
         this.ShowChild(form);
     }
-
 
     /// <summary>
     /// Signs in as another user without restarting. If the new login fails, Login exits the
@@ -2616,17 +2554,6 @@ public sealed class MainForm6 : Form
         ReportForm4 form = new ReportForm4();
         this.ShowChild(form);
     }
-
-
-
-
-
-
-
-
-
-
-
 
     protected override void Dispose(bool disposing)
     {
@@ -3185,7 +3112,7 @@ public sealed class MainForm6 : Form
         manager.ApplyResources(this.separator11, ResourceStrings.Lookup(507426109));
         this.menuItem42.Name = ResourceStrings.Lookup(507426128);
         manager.ApplyResources(this.menuItem42, ResourceStrings.Lookup(507426128));
-        this.menuItem28.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem29, this.menuItem66, this.menuItem31, this.menuItem32, this.separator75, this.separator57, this.separator50, this.separator36, this.separator76, this.separator12, this.menuItem121, this.separator69 });
+        this.menuItem28.DropDownItems.AddRange(new ToolStripItem[] { this.menuItem29, this.menuItem66, this.menuItem31, this.menuItem32, this.separator75, this.separator57, this.separator50, this.separator36, this.separator76, this.menuItem67, this.menuItem43, this.separator12, this.menuItem121, this.separator69 });
         this.menuItem28.Name = ResourceStrings.Lookup(507426113);
         manager.ApplyResources(this.menuItem28, ResourceStrings.Lookup(507426113));
         this.menuItem29.Name = ResourceStrings.Lookup(507100243);
@@ -3222,8 +3149,10 @@ public sealed class MainForm6 : Form
         manager.ApplyResources(this.separator76, ResourceStrings.Lookup(507425868));
         this.menuItem67.Name = ResourceStrings.Lookup(507416430);
         manager.ApplyResources(this.menuItem67, ResourceStrings.Lookup(507416430));
+        this.menuItem67.Click += new EventHandler(this.menuItem67_Click);
         this.menuItem43.Name = ResourceStrings.Lookup(507425888);
         manager.ApplyResources(this.menuItem43, ResourceStrings.Lookup(507425888));
+        this.menuItem43.Click += new EventHandler(this.menuItem43_Click);
         this.separator12.Name = ResourceStrings.Lookup(507425937);
         manager.ApplyResources(this.separator12, ResourceStrings.Lookup(507425937));
         this.menuItem117.Name = ResourceStrings.Lookup(507425931);

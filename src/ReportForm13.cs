@@ -156,12 +156,12 @@ public sealed class ReportForm13 : Form
 
     private void refresh()
     {
-        ReportQueryBuilder3 plo = new ReportQueryBuilder3();
-        All_t.DataSource = plo.GetReportFiltered(0, comp_edate.Value, comp_sdate.Value, false).Tables[0];
+        Sales_Stocks.Final_Accounts plo = new Sales_Stocks.Final_Accounts();
+        All_t.DataSource = plo.GetBalanceScale_Peroid2(0, comp_edate.Value, comp_sdate.Value, false).Tables[0];
         // Runs before the detail query, which reads nu_balence and entrment as this call leaves
         // them.
         calc_count();
-        Det_t.DataSource = plo.GetReport(nu_balence.Text, entrment.Text, 0, comp_edate.Value, comp_sdate.Value, false).Tables[0];
+        Det_t.DataSource = plo.GetBalanceScale_Peroid(nu_balence.Text, entrment.Text, 0, comp_edate.Value, comp_sdate.Value, false).Tables[0];
 
     }
 

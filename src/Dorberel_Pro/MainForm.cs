@@ -143,7 +143,7 @@ namespace Dorberel_Pro
         private void AccountsPrintBarcode_Click(object sender, EventArgs e)
         {
             if (selectedAccountId == 0) return;
-            EditForm rp = new EditForm(false, new int[] { selectedAccountId });
+            RecordEditForm rp = new RecordEditForm(false, new int[] { selectedAccountId, EntryRepository.GetCurrentGroupId() });
             MainForm6.QueueChildForm(rp);
         }
 

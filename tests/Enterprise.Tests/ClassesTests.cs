@@ -132,4 +132,64 @@ public class ClassesTests
         AssemblyLoader.Load("507427032", "507427054");
         Assert.Null(AssemblyLoader.Load("System.Windows.Forms, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089"));
     }
+
+    [Fact]
+    public void StockReminderListsRowsAtOrBelowReorderLevelInChosenWarehouses()
+    {
+        UseStandIn();
+        Run("CREATE TABLE IF NOT EXISTS barcode (fld_ItemID int, fld_ItemName nvarchar(250), fld_CategoryID int, fld_BrandID int, fld_GroupID int, fld_WarehouseID int, fld_Quantity float, fld_ReorderLevel float, fld_isService bit)");
+        Run("DELETE FROM barcode");
+        Run("INSERT INTO barcode VALUES (1, N'tea', 3, 0, 0, 1, 2, 5, 0)");
+        Run("INSERT INTO barcode VALUES (2, N'sugar', 3, 0, 0, 2, 9, 5, 0)");
+        Run("INSERT INTO barcode VALUES (3, N'rice', 3, 0, 0, 2, 4, 5, 0)");
+        Run("INSERT INTO barcode VALUES (4, N'delivery', 3, 0, 0, 2, 0, 5, 1)");
+        ReportBuilder3 reminder = new ReportBuilder3();
+
+        System.Data.DataTable low = reminder.BuildReport(out double total, 1, 3, 0, false, true, false, new[] { 2 }).Tables[0];
+        Assert.Single(low.Rows);
+        Assert.Equal("rice", low.Rows[0]["fld_ItemName"]);
+        Assert.Equal(4d, total);
+
+        System.Data.DataTable all = reminder.BuildReport(out total, 0, 0, 0, true, false, false, new int[0]).Tables[0];
+        Assert.Equal(4, all.Rows.Count);
+        Assert.Equal(15d, total);
+    }
+
+    [Fact]
+    public void SubGroupsCarryTheirGroupAndOnlyActiveOnesAreListed()
+    {
+        UseStandIn();
+        Run("CREATE TABLE IF NOT EXISTS SubGroups (SubGroupID int, SubGroupName nvarchar(250), SubGroupType int, SubGroupCode nvarchar(50), IsActive bit, GroupID int)");
+        Run("DELETE FROM ItemGroups");
+        Run("DELETE FROM SubGroups");
+        Run("INSERT INTO ItemGroups (GroupID, GroupName, GroupCode, IsActive) VALUES (7, N'drinks', N'7', 1)");
+        Run("INSERT INTO SubGroups VALUES (70, N'juice', 1, N'J', 1, 7)");
+        Run("INSERT INTO SubGroups VALUES (71, N'soda', 1, N'S', 0, 7)");
+        GroupCatalog catalog = new GroupCatalog();
+
+        GroupItemInfo[] subGroups = catalog.GetGroupItems(7);
+        Assert.Single(subGroups);
+        Assert.Equal("juice", subGroups[0].Name);
+        GroupItemInfo soda = catalog.GetGroupItem(71);
+        Assert.Equal(7, soda.Group_ID);
+        Assert.Equal("drinks", soda.Group_Name);
+    }
+
+    [Fact]
+    public void SafePickerReturnsTheChosenSafeOrMinusOne()
+    {
+        UseStandIn();
+        Run("DELETE FROM Parties");
+        CredentialReader parties = new CredentialReader();
+        parties.Save(new Customer { Name = "main safe", Level = 1, Priority = EntryRepository.GetCurrentLevel(), StartDate = DateTime.Today, EndDate = DateTime.Today });
+        int id = parties.GetCustomers(EntryRepository.GetCurrentLevel(), 1)[0].Id;
+
+        WhenShown<SelectionDialog2>(d => { ((ComboBox)d.Controls["nameComboBox"]).SelectedIndex = 0; Click(d, "okButton"); });
+        new SelectionDialog2().ShowDialog();
+        Assert.Equal(id, SelectionDialog2.SelectedId);
+
+        WhenShown<SelectionDialog2>(d => Click(d, "cancelButton"));
+        new SelectionDialog2().ShowDialog();
+        Assert.Equal(-1, SelectionDialog2.SelectedId);
+    }
 }

@@ -67,8 +67,24 @@ public class MainWindowTests
         ServerSetupForm.ServerNameSetting = server.DataSource;
         ServerSetupForm.LastDatabase = server.Database;
         ServerSetupForm.IsWindowsAuth = false;
-        // what MainForm_Load does on the skipped-machine-check path, and Login in restricted mode
-        EntryRepository.SelectCurrent(1);
+        // this machine's entry (level 1), which MainForm_Load selects on the skipped-machine-check
+        // path; Login in restricted mode sets user 1
+        ReportDataCommand db = new ReportDataCommand();
+        db.myp.CommandText = "INSERT INTO Prc_StandardProcessesMaster (ProcessName, ProcessCode, T_UserID, Custom_ID, Edit_UserID, ProcessDate, PROCESSDATALONG) VALUES (@name, @code, 1, 1, 1, 1, @closed)";
+        db.myv(); db.mys.ParameterName = "@name"; db.mys.Value = "POS 1"; db.myp.Parameters.Add(db.mys);
+        db.myv(); db.mys.ParameterName = "@code"; db.mys.Value = "1"; db.myp.Parameters.Add(db.mys);
+        db.myv(); db.mys.ParameterName = "@closed"; db.mys.Value = "False"; db.myp.Parameters.Add(db.mys);
+        db.myp.ExecuteNonQuery();
+        try
+        {
+            EntryRepository.SelectCurrent(1);
+        }
+        catch (System.Data.SqlClient.SqlException e)
+        {
+            // the level is selected before the printer name is looked up by a hidden statement
+            output.WriteLine("start-up: " + e.Message.Split('\n')[0]);
+        }
+        Assert.Equal(1, EntryRepository.GetCurrentLevel());
         ItemGateway.SetMode(1);
 
         var main = new MainForm6();
