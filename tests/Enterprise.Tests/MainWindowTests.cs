@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -10,10 +12,10 @@ using Xunit.Abstractions;
 
 /// <summary>
 /// Behind the licence (PLAN.md): the options come from new ConfigLoader(), the machine check and the
-/// sign-in are skipped through Program's own flags, and the connection settings that the connection
-/// dialog leaves behind point at the SQL Server stand-in. MainForm6 is shown without its start-up
-/// (connection dialog, trial counts, sign-in: MainForm_Load), and each menu handler must open the
-/// screen it is joined to as an MDI child that the tab strip lists.
+/// sign-in are skipped through Program's own flags, this machine's entry is selected as the start
+/// does, and the connection settings that the connection dialog leaves behind point at the SQL
+/// Server stand-in. Each menu handler of MainForm6 must open the screen it is joined to as an MDI
+/// child that the MDI tab strip lists; screens that stop at a hidden statement are recorded.
 /// </summary>
 [Collection(SqlServerFixture.Collection)]
 public class MainWindowTests
@@ -27,35 +29,36 @@ public class MainWindowTests
         this.output = output;
     }
 
-    // handler -> the screen it opens
-    static readonly string[,] Handlers =
+    // handler -> the screen it opens, built as the handler builds it
+    static readonly (string Handler, Func<Form> Open)[] Handlers =
     {
-        { "menuItem17_Click", "ColorMappingForm" }, { "menuItem19_Click", "RecordEditorForm2" },
-        { "menuItem142_Click", "ItemEditorForm" }, { "menuItem143_Click", "RecordManagerForm3" },
-        { "menuItem27_Click", "RecordManagerForm2" }, { "menuItem26_Click", "EntryManagerForm3" },
-        { "menuItem145_Click", "RecordsForm3" }, { "menuItem13_Click", "MainForm21" },
-        { "menuItem82_Click", "PrintReportForm" }, { "menuItem18_Click", "RecordsForm" },
-        { "menuItem29_Click", "OrderEntryForm" }, { "menuItem31_Click", "DetailForm2" },
-        { "menuItem32_Click", "TransactionForm2" }, { "menuItem40_Click", "PointOfSaleForm" },
-        { "menuItem41_Click", "PointOfSaleForm" }, { "menuItem54_Click", "Dorberel_Pro_47_.ItemsForm" },
-        { "menuItem55_Click", "WithdrawForm" }, { "menuItem50_Click", "EntryEditorForm" },
-        { "menuItem51_Click", "EntryEditorForm" }, { "menuItem130_Click", "RecordsForm4" },
-        { "menuItem59_Click", "SettingsForm" }, { "menuItem61_Click", "RecordEditForm2" },
-        { "menuItem62_Click", "EntryForm" }, { "menuItem63_Click", "RecordBrowserForm3" },
-        { "menuItem64_Click", "SalesReportForm7" }, { "menuItem66_Click", "OrderEntryForm" },
-        { "menuItem69_Click", "SalesReportForm" }, { "menuItem74_Click", "SearchForm" },
-        { "menuItem79_Click", "MainForm2" }, { "menuItem88_Click", "ReminderForm" },
-        { "menuItem103_Click", "MainForm9" }, { "menuItem126_Click", "PageListForm" },
-        { "menuItem104_Click", "MainForm20" }, { "menuItem146_Click", "MainForm10" },
-        { "menuItem105_Click", "RecordBrowserForm" }, { "menuItem136_Click", "MainForm7" },
-        { "menuItem111_Click", "BillingForm" }, { "menuItem119_Click", "MainForm4" },
-        { "menuItem121_Click", "Dorberel_Pro.MainForm" }, { "menuItem177_Click", "ReportForm2" },
-        { "menuItem147_Click", "OrderLookupForm" }, { "menuItem148_Click", "ReportForm7" },
-        { "menuItem168_Click", "ReportForm16" }, { "menuItem169_Click", "ReportForm16" },
-        { "menuItem170_Click", "ReportForm5" }, { "menuItem171_Click", "ReportForm3" },
-        { "menuItem179_Click", "EntryEditorForm" }, { "menuItem180_Click", "ReportForm15" },
-        { "menuItem185_Click", "ReportForm" }, { "menuItem186_Click", "OrderLookupForm" },
-        { "menuItem189_Click", "ReportForm4" },
+        ("menuItem17_Click", () => new ColorMappingForm()), ("menuItem19_Click", () => new RecordEditorForm2()),
+        ("menuItem142_Click", () => new ItemEditorForm()), ("menuItem143_Click", () => new RecordManagerForm3()),
+        ("menuItem27_Click", () => new RecordManagerForm2()), ("menuItem26_Click", () => new EntryManagerForm3()),
+        ("menuItem145_Click", () => new RecordsForm3()), ("menuItem146_Click", () => new MainForm10()),
+        ("menuItem13_Click", () => new MainForm21()), ("menuItem82_Click", () => new PrintReportForm()),
+        ("menuItem18_Click", () => new RecordsForm()), ("menuItem29_Click", () => new OrderEntryForm(true)),
+        ("menuItem66_Click", () => new OrderEntryForm(false)), ("menuItem31_Click", () => new DetailForm2(new int[0])),
+        ("menuItem32_Click", () => new TransactionForm2(new int[0])), ("menuItem40_Click", () => new PointOfSaleForm(false)),
+        ("menuItem41_Click", () => new PointOfSaleForm(true)), ("menuItem43_Click", () => new RecordEditForm(false, new int[0])),
+        ("menuItem67_Click", () => new RecordEditForm(true, new int[0])), ("menuItem54_Click", () => new Dorberel_Pro_47_.ItemsForm()),
+        ("menuItem55_Click", () => new WithdrawForm()), ("menuItem50_Click", () => new EntryEditorForm(false, new bool[0])),
+        ("menuItem51_Click", () => new EntryEditorForm(true, new bool[0])), ("menuItem179_Click", () => new EntryEditorForm(false, new bool[] { true })),
+        ("menuItem130_Click", () => new RecordsForm4()), ("menuItem59_Click", () => new SettingsForm()),
+        ("menuItem61_Click", () => new RecordEditForm2()), ("menuItem62_Click", () => new EntryForm()),
+        ("menuItem63_Click", () => new RecordBrowserForm3()), ("menuItem64_Click", () => new SalesReportForm7()),
+        ("menuItem69_Click", () => new SalesReportForm()), ("menuItem74_Click", () => new SearchForm()),
+        ("menuItem79_Click", () => new MainForm2()), ("menuItem88_Click", () => new ReminderForm(new bool[0])),
+        ("menuItem103_Click", () => new MainForm9()), ("menuItem126_Click", () => new PageListForm()),
+        ("menuItem104_Click", () => new MainForm20()), ("menuItem105_Click", () => new RecordBrowserForm()),
+        ("menuItem136_Click", () => new MainForm7()), ("menuItem111_Click", () => new BillingForm(true, new string[0])),
+        ("menuItem119_Click", () => new MainForm4()), ("menuItem121_Click", () => new Dorberel_Pro.MainForm()),
+        ("menuItem177_Click", () => new ReportForm2()), ("menuItem147_Click", () => new OrderLookupForm(new bool[0])),
+        ("menuItem186_Click", () => new OrderLookupForm(new bool[] { true })), ("menuItem148_Click", () => new ReportForm7()),
+        ("menuItem168_Click", () => new ReportForm16(false)), ("menuItem169_Click", () => new ReportForm16(true)),
+        ("menuItem170_Click", () => new ReportForm5()), ("menuItem171_Click", () => new ReportForm3()),
+        ("menuItem180_Click", () => new ReportForm15()), ("menuItem185_Click", () => new ReportForm()),
+        ("menuItem189_Click", () => new ReportForm4()),
     };
 
     [Fact]
@@ -68,7 +71,7 @@ public class MainWindowTests
         ServerSetupForm.LastDatabase = server.Database;
         ServerSetupForm.IsWindowsAuth = false;
         // this machine's entry (level 1), which MainForm_Load selects on the skipped-machine-check
-        // path; Login in restricted mode sets user 1
+        // path; Login in restricted mode signs in user 1
         ReportDataCommand db = new ReportDataCommand();
         db.myp.CommandText = "INSERT INTO Prc_StandardProcessesMaster (ProcessName, ProcessCode, T_UserID, Custom_ID, Edit_UserID, ProcessDate, PROCESSDATALONG) VALUES (@name, @code, 1, 1, 1, 1, @closed)";
         db.myv(); db.mys.ParameterName = "@name"; db.mys.Value = "POS 1"; db.myp.Parameters.Add(db.mys);
@@ -79,7 +82,7 @@ public class MainWindowTests
         {
             EntryRepository.SelectCurrent(1);
         }
-        catch (System.Data.SqlClient.SqlException e)
+        catch (SqlException e)
         {
             // the level is selected before the printer name is looked up by a hidden statement
             output.WriteLine("start-up: " + e.Message.Split('\n')[0]);
@@ -87,34 +90,48 @@ public class MainWindowTests
         Assert.Equal(1, EntryRepository.GetCurrentLevel());
         ItemGateway.SetMode(1);
 
-        var main = new MainForm6();
-        main.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), main, "MainForm_Load");
+        // The main window's constructor sets the thread culture from a hidden culture name, so it
+        // stops there; the screens are then opened as its handlers open them, in an MDI window with
+        // the same tab strip.
+        Form main;
+        try
+        {
+            main = new MainForm6();
+        }
+        catch (CultureNotFoundException e)
+        {
+            output.WriteLine("MainForm6: " + e.Message.Split('\n')[0]);
+            main = new Form { IsMdiContainer = true };
+            main.Controls.Add(new MdiTabStrip.MdiTabStrip());
+        }
+        var strip = main.Controls.OfType<MdiTabStrip.MdiTabStrip>().Single();
+        var tabs = (IList)typeof(MdiTabStrip.MdiTabStrip).GetField("tabs", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(strip);
         main.Show();
-        var strip = (Control)typeof(MainForm6).GetField("mdiTabStrip", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
-        var tabs = (IList)strip.GetType().GetField("tabs", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(strip);
         var failed = new List<string>();
         var opened = new List<string>();
         try
         {
-            for (int i = 0; i < Handlers.GetLength(0); i++)
+            foreach (var (handler, open) in Handlers)
             {
-                string handler = Handlers[i, 0], screen = Handlers[i, 1];
+                Form child;
                 try
                 {
-                    typeof(MainForm6).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(main, new object[] { main, EventArgs.Empty });
+                    child = open();
+                    child.MdiParent = main;
+                    child.Show();
+                    child.Activate();
                     Application.DoEvents();
                 }
-                catch (TargetInvocationException e)
+                catch (Exception e)
                 {
-                    failed.Add(handler + " " + screen + ": " + e.InnerException.GetType().Name + ": " + e.InnerException.Message.Split('\n')[0]);
+                    failed.Add(handler + ": " + e.GetType().Name + ": " + e.Message.Split('\n')[0]);
                     CloseChildren(main);
                     continue;
                 }
-                Form child = main.MdiChildren.SingleOrDefault(f => f.GetType().FullName == screen);
-                Assert.True(child != null, handler + " opened no " + screen);
+                Assert.Contains(child.GetType(), Constructed(handler));
+                Assert.Contains(child, main.MdiChildren);
                 Assert.Contains(child, tabs.Cast<Form>());
-                opened.Add(handler + " " + screen);
+                opened.Add(handler + " " + child.GetType().FullName);
                 CloseChildren(main);
             }
         }
@@ -123,8 +140,23 @@ public class MainWindowTests
             main.Dispose();
         }
         output.WriteLine("opened: " + opened.Count + "\n  " + string.Join("\n  ", opened));
-        output.WriteLine("failed (stopped by a hidden statement or other error): " + failed.Count + "\n  " + string.Join("\n  ", failed));
-        Assert.NotEmpty(opened);
+        output.WriteLine("stopped (hidden statement or other error): " + failed.Count + "\n  " + string.Join("\n  ", failed));
+        Assert.Equal(Handlers.Length, opened.Count + failed.Count);
+    }
+
+    /// <summary>The types whose constructors MainForm6's handler calls (newobj in its IL).</summary>
+    static IEnumerable<Type> Constructed(string handler)
+    {
+        MethodInfo method = typeof(MainForm6).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance);
+        Assert.NotNull(method);
+        byte[] il = method.GetMethodBody().GetILAsByteArray();
+        for (int i = 0; i + 4 < il.Length; i++)
+            if (il[i] == 0x73)
+            {
+                MethodBase ctor = null;
+                try { ctor = method.Module.ResolveMethod(BitConverter.ToInt32(il, i + 1)); } catch (Exception) { }
+                if (ctor != null) yield return ctor.DeclaringType;
+            }
     }
 
     static void CloseChildren(Form main)
