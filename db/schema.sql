@@ -1160,3 +1160,24 @@ CREATE TABLE viewTotals (
     TotalId int NULL
 )
 GO
+CREATE TABLE SubGroups (
+    SubGroupID int IDENTITY(1,1) PRIMARY KEY,
+    SubGroupName nvarchar(250) NULL,
+    SubGroupType int NULL,
+    SubGroupCode nvarchar(50) NULL,
+    IsActive bit NULL,
+    GroupID int NULL
+)
+GO
+CREATE TABLE barcode (
+    fld_ItemID int NULL,
+    fld_ItemName nvarchar(250) NULL,
+    fld_CategoryID int NULL,
+    fld_BrandID int NULL,
+    fld_GroupID int NULL,
+    fld_WarehouseID int NULL,
+    fld_Quantity float NULL,
+    fld_ReorderLevel float NULL,
+    fld_isService bit NULL
+)
+GO

@@ -698,7 +698,7 @@ public sealed partial class BillingForm : Form
             else
             {
                 unitNameBox.Enabled = true;
-                unitCodeBox.Text = itemInfo.DefaultUnitId.ToString();
+                unitCodeBox.Text = itemInfo.Sequence.ToString();
             }
         }
         else

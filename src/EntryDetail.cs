@@ -39,8 +39,6 @@ public struct EntryDetail
 
     public double Adjustment;
 
-    public int UnitId;
-
     public int CurrencyId;
 
     public double PriceA;

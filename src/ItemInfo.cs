@@ -51,10 +51,6 @@ public struct ItemInfo
 
     public double Amount;
 
-    public int DefaultUnitId;
-
-    public bool UsesLots;
-
     public string ItemNumber;
 
     public bool Adult;
@@ -75,17 +71,9 @@ public struct ItemInfo
 
     public int UnitCount;
 
-    public string Note;
-
     public bool HasTerms;
 
     public int Terms;
-
-    public bool HasDiscount;
-
-    public double Discount;
-
-    public int UnitMode;
 
     public int ParentId;
 }

@@ -110,8 +110,6 @@ public struct LineItem
 
     public int LotId;
 
-    public int LotNumber;
-
     public string Unit;
 
     public double Extra1;

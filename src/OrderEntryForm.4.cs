@@ -36,7 +36,7 @@ public sealed partial class OrderEntryForm : Form
             {
                 // When the line's currency id matches the selected currency text, the fixed price
                 // is copied without conversion.
-                if (currentLine.CurrencyId.ToString() == currencyCombo2.Text) unitPriceTextBox.Text = basePriceLabel.Text;
+                if (currentLine.UnitId.ToString() == currencyCombo2.Text) unitPriceTextBox.Text = basePriceLabel.Text;
                 else
                 {
                     RecordRepository repository = new RecordRepository();
@@ -44,7 +44,7 @@ public sealed partial class OrderEntryForm : Form
                     // dividing by the line's rate and multiplying by the target rate, rounded to 2
                     // places. For example, 100 at rate 4 into a currency at rate 2 gives 100 / 4 *
                     // 2 = 50.00.
-                    unitPriceTextBox.Text = Math.Round(double.Parse(basePriceLabel.Text) / repository.GetAmount(currentLine.CurrencyId) * repository.GetAmount(int.Parse(currencyCombo2.Text.ToString())), 2).ToString();
+                    unitPriceTextBox.Text = Math.Round(double.Parse(basePriceLabel.Text) / repository.GetAmount(currentLine.UnitId) * repository.GetAmount(int.Parse(currencyCombo2.Text.ToString())), 2).ToString();
                 }
                 discountTextBox.Text = ResourceStrings.Lookup(507010920);
 
@@ -102,31 +102,31 @@ public sealed partial class OrderEntryForm : Form
                 if (headerId != 0) currentLine = priceCalculator.LoadPriceTier(headerId, clientId);
                 else currentLine = new LineItem();
 
-                extendedLabel.Text = currentLine.Quantity.ToString();
+                extendedLabel.Text = currentLine.Cost.ToString();
                 // Currency id 0 has no record to look up, so the fixed resource text is shown
                 // instead.
-                if (currentLine.CurrencyId != 0)
+                if (currentLine.UnitId != 0)
                 {
                     RecordRepository repository = new RecordRepository();
-                    currencyNameLabel.Text = repository.GetRecord(currentLine.CurrencyId).Description;
+                    currencyNameLabel.Text = repository.GetRecord(currentLine.UnitId).Description;
                 }
                 else currencyNameLabel.Text = ResourceStrings.Lookup(507008825);
-                netPriceLabel.Text = currentLine.UnitPrice.ToString();
-                discountLabel2.Text = currentLine.DiscountPercent.ToString();
-                basePriceLabel.Text = currentLine.SpecificPrice.ToString();
+                netPriceLabel.Text = currentLine.Price.ToString();
+                discountLabel2.Text = currentLine.WholesalePrice.ToString();
+                basePriceLabel.Text = currentLine.RetailPrice.ToString();
 
                 if (autoCalcCheck.Checked)
                 {
                     calcStatusLabel.Text = ResourceStrings.Lookup(507048289);
                     if (extendedLabel.Text != ResourceStrings.Lookup(507010920) && extendedLabel.Text != string.Empty)
                     {
-                        if (currentLine.CurrencyId.ToString() == currencyCombo2.Text) unitPriceTextBox.Text = basePriceLabel.Text;
+                        if (currentLine.UnitId.ToString() == currencyCombo2.Text) unitPriceTextBox.Text = basePriceLabel.Text;
                         else
                         {
                             RecordRepository repository = new RecordRepository();
                             // This uses the same conversion as the auto-calc handler, so both
                             // places must change together.
-                            unitPriceTextBox.Text = Math.Round(double.Parse(basePriceLabel.Text) / repository.GetAmount(currentLine.CurrencyId) * repository.GetAmount(int.Parse(currencyCombo2.Text.ToString())), 2).ToString();
+                            unitPriceTextBox.Text = Math.Round(double.Parse(basePriceLabel.Text) / repository.GetAmount(currentLine.UnitId) * repository.GetAmount(int.Parse(currencyCombo2.Text.ToString())), 2).ToString();
                         }
                         discountTextBox.Text = ResourceStrings.Lookup(507010920);
 

@@ -724,26 +724,26 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 			this.basePriceLabel.Text = this.currentLine.BasePrice.ToString();
 			ItemInfo item = calculator.LoadProduct(itemId);
 
-			this.noteLabel2.Text = item.Note;
+			this.noteLabel2.Text = item.Code;
 			this.paymentTerms = item.HasTerms ? item.Terms : 0;
-			this.discountPercent = item.HasDiscount ? item.Discount : 0;
+			this.discountPercent = item.IsRounded ? item.Total : 0;
 
 			this.unitCombo.Items.Clear();
 			this.currencyCombo2.Items.Clear();
 			this.unitPriceTextBox.ResetText();
 			this.discountTextBox.ResetText();
 			this.finalPriceTextBox.ResetText();
-			this.lotCombo2.Enabled = item.UsesLots;
+			this.lotCombo2.Enabled = item.IsPrinted;
 
 			this.priceTiers = item.Items;
 			foreach (EntryDetail unit in this.priceTiers)
 			{
-				this.unitCombo.Items.Add(unit.Unit);
-				this.currencyCombo2.Items.Add(unit.UnitId);
+				this.unitCombo.Items.Add(unit.Name);
+				this.currencyCombo2.Items.Add(unit.ItemId);
 			}
 			// The unit is fixed when UnitMode is 0 or there is a single unit, and the first unit
 			// is selected. Otherwise the item's default unit is selected by matching its id text.
-			if (item.UnitMode == 0 || this.unitCombo.Items.Count == 1)
+			if (item.Count == 0 || this.unitCombo.Items.Count == 1)
 			{
 				this.unitCombo.Enabled = false;
 				this.currencyCombo2.SelectedIndex = 0;
@@ -751,7 +751,7 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 			else
 			{
 				this.unitCombo.Enabled = true;
-				this.currencyCombo2.Text = item.DefaultUnitId.ToString();
+				this.currencyCombo2.Text = item.Sequence.ToString();
 			}
 
 			// نقاط البيع
@@ -773,7 +773,7 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 			}
 
 			// تعطيل تعديل و تغيير السعر في حالة ادخال صنف بناءا على نقطة بيع
-			if (item.UsesLots == true && ConfigLoader.Options.FixedLotQuantity == true)
+			if (item.IsPrinted == true && ConfigLoader.Options.FixedLotQuantity == true)
 			{
 				this.quantityTextBox.Text = "1" ;
 				this.quantityTextBox.ReadOnly = true;
@@ -870,15 +870,15 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 
 			foreach (LineItem lot in this.lotLines)
 			{
-				if (lot.CurrencyId.ToString() == this.codeCombo.Text.ToString())
+				if (lot.UnitId.ToString() == this.codeCombo.Text.ToString())
 				{
-					if (ConfigLoader.Options.FilterLotsByUnit == false || (ConfigLoader.Options.FilterLotsByUnit == true && lot.UnitId.ToString() == this.currencyCombo2.Text))
+					if (ConfigLoader.Options.FilterLotsByUnit == false || (ConfigLoader.Options.FilterLotsByUnit == true && lot.SupplierId.ToString() == this.currencyCombo2.Text))
 					{
-						this.lotSelectCombo.Items.Add(lot.LotId.ToString());
-						this.lotCombo2.Items.Add(lot.LotNumber.ToString());
+						this.lotSelectCombo.Items.Add(lot.TaxId.ToString());
+						this.lotCombo2.Items.Add(lot.Model.ToString());
 						int count = lotNumbers.Length;
 						System.Array.Resize(ref lotNumbers, count + 1);
-						lotNumbers[count] = lot.LotNumber.ToString();
+						lotNumbers[count] = lot.Model.ToString();
 					}
 				}
 			}

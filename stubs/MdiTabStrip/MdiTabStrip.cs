@@ -17,6 +17,7 @@ namespace MdiTabStrip
         private readonly List<Form> tabs = new List<Form>();
         private readonly List<Rectangle> tabBounds = new List<Rectangle>();
         private Form mdiForm;
+        private MdiClient mdiClient;
         private int mouseOverIndex = -1;
         private Font activeTabFont;
         private Font inactiveTabFont;
@@ -75,14 +76,63 @@ namespace MdiTabStrip
         private void HookForm()
         {
             Form form = Parent as Form;
-            if (form == mdiForm)
-                return;
+            if (form != mdiForm)
+            {
+                if (mdiForm != null)
+                {
+                    mdiForm.MdiChildActivate -= OnMdiChildActivate;
+                    mdiForm.ControlAdded -= OnFormControlAdded;
+                }
+                mdiForm = form;
+                if (mdiForm != null)
+                {
+                    mdiForm.MdiChildActivate += OnMdiChildActivate;
+                    // The form's MdiClient comes when IsMdiContainer is set, which may be after the strip is placed.
+                    mdiForm.ControlAdded += OnFormControlAdded;
+                }
+            }
             if (mdiForm != null)
-                mdiForm.MdiChildActivate -= OnMdiChildActivate;
-            mdiForm = form;
-            if (mdiForm != null)
-                mdiForm.MdiChildActivate += OnMdiChildActivate;
+            {
+                foreach (Control control in mdiForm.Controls)
+                    HookClient(control as MdiClient);
+            }
             SyncTabs();
+        }
+
+        private void OnFormControlAdded(object sender, ControlEventArgs e)
+        {
+            HookClient(e.Control as MdiClient);
+        }
+
+        /// <summary>
+        /// A child joins and leaves the MdiClient's controls as it gets and loses its MDI parent; not every
+        /// platform raises MdiChildActivate for a child that is shown, so the tabs follow these too.
+        /// </summary>
+        private void HookClient(MdiClient client)
+        {
+            if (client == null || client == mdiClient)
+                return;
+            if (mdiClient != null)
+            {
+                mdiClient.ControlAdded -= OnClientChanged;
+                mdiClient.ControlRemoved -= OnClientRemoved;
+            }
+            mdiClient = client;
+            mdiClient.ControlAdded += OnClientChanged;
+            mdiClient.ControlRemoved += OnClientRemoved;
+        }
+
+        private void OnClientChanged(object sender, ControlEventArgs e)
+        {
+            AddTab(e.Control as Form);
+            SyncTabs();
+        }
+
+        private void OnClientRemoved(object sender, ControlEventArgs e)
+        {
+            Form child = e.Control as Form;
+            if (child != null && tabs.Contains(child))
+                DropTab(child);
         }
 
         private void OnMdiChildActivate(object sender, EventArgs e)
@@ -96,22 +146,29 @@ namespace MdiTabStrip
             if (mdiForm != null && mdiForm.IsMdiContainer)
             {
                 foreach (Form child in mdiForm.MdiChildren)
-                {
-                    if (!tabs.Contains(child) && !child.IsDisposed)
-                    {
-                        tabs.Add(child);
-                        child.FormClosed += OnChildClosed;
-                        child.TextChanged += OnChildTextChanged;
-                    }
-                }
+                    AddTab(child);
             }
             LayoutTabs();
             Invalidate();
         }
 
+        private void AddTab(Form child)
+        {
+            if (child != null && !tabs.Contains(child) && !child.IsDisposed)
+            {
+                tabs.Add(child);
+                child.FormClosed += OnChildClosed;
+                child.TextChanged += OnChildTextChanged;
+            }
+        }
+
         private void OnChildClosed(object sender, FormClosedEventArgs e)
         {
-            Form child = (Form)sender;
+            DropTab((Form)sender);
+        }
+
+        private void DropTab(Form child)
+        {
             child.FormClosed -= OnChildClosed;
             child.TextChanged -= OnChildTextChanged;
             tabs.Remove(child);
@@ -238,7 +295,15 @@ namespace MdiTabStrip
             if (disposing)
             {
                 if (mdiForm != null)
+                {
                     mdiForm.MdiChildActivate -= OnMdiChildActivate;
+                    mdiForm.ControlAdded -= OnFormControlAdded;
+                }
+                if (mdiClient != null)
+                {
+                    mdiClient.ControlAdded -= OnClientChanged;
+                    mdiClient.ControlRemoved -= OnClientRemoved;
+                }
                 toolTip.Dispose();
             }
             base.Dispose(disposing);

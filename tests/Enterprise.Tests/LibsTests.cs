@@ -62,15 +62,15 @@ public class LibsCallerIdTests
 {
     const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
-    static string WaitForField(object o, string name, string expected)
+    static object WaitFor(object o, string name, Func<object, bool> done)
     {
         FieldInfo field = o.GetType().GetField(name, Private);
         Stopwatch watch = Stopwatch.StartNew();
-        string value = (string)field.GetValue(o);
-        while (value != expected && watch.ElapsedMilliseconds < 5000)
+        object value = field.GetValue(o);
+        while (!done(value) && watch.ElapsedMilliseconds < 5000)
         {
             Thread.Sleep(20);
-            value = (string)field.GetValue(o);
+            value = field.GetValue(o);
         }
         return value;
     }
@@ -97,9 +97,15 @@ public class LibsCallerIdTests
             typeof(BillingForm).GetMethod("ConnectToPbx", Private).Invoke(form, null);
             try
             {
+                // The caller's Leave, the last packet of a ring, empties the screen's queue into a new one.
+                object queue = typeof(BillingForm).GetField("pendingEvents", Private).GetValue(form);
+                string before = (string)typeof(BillingForm).GetField("serverAddress", Private).GetValue(form);
                 Assert.Equal(1, pbx.Ring("01001234567", "SIP/6302"));
+                Assert.NotSame(queue, WaitFor(form, "pendingEvents", q => q != queue));
+                Assert.Equal(before, typeof(BillingForm).GetField("serverAddress", Private).GetValue(form));
+
                 Assert.Equal(1, pbx.Ring("01007654321", "SIP/6301"));
-                Assert.Equal("01007654321", WaitForField(form, "serverAddress", "01007654321"));
+                Assert.Equal("01007654321", WaitFor(form, "serverAddress", a => (string)a == "01007654321"));
             }
             finally
             {

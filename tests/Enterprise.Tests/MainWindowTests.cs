@@ -164,7 +164,6 @@ public class MainWindowTests
         foreach (Form child in main.MdiChildren)
         {
             child.Close();
-            child.Dispose();
         }
         Application.DoEvents();
     }
