@@ -91,57 +91,50 @@ public class MainWindowTests
         ItemGateway.SetMode(1);
 
         // The main window's constructor sets the thread culture from a hidden culture name, so it
-        // stops there; the screens are then opened as its handlers open them, in an MDI window with
-        // the same tab strip.
-        Form main;
+        // stops there; each screen is then opened as its handler opens it, in an MDI window with the
+        // same tab strip (a fresh one per screen: Mono's MDI window takes no second child once a
+        // maximized one has been shown).
         try
         {
-            main = new MainForm6();
+            new MainForm6().Dispose();
         }
         catch (CultureNotFoundException e)
         {
             output.WriteLine("MainForm6: " + e.Message.Split('\n')[0]);
-            main = new Form { IsMdiContainer = true };
-            main.Controls.Add(new MdiTabStrip.MdiTabStrip());
         }
-        var strip = main.Controls.OfType<MdiTabStrip.MdiTabStrip>().Single();
-        var tabs = (IList)typeof(MdiTabStrip.MdiTabStrip).GetField("tabs", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(strip);
-        main.Show();
         var failed = new List<string>();
         var opened = new List<string>();
-        try
+        foreach (var (handler, open) in Handlers)
         {
-            foreach (var (handler, open) in Handlers)
+            using (var main = new Form { IsMdiContainer = true })
             {
+                var strip = new MdiTabStrip.MdiTabStrip();
+                main.Controls.Add(strip);
+                main.Show();
                 Form child;
                 try
                 {
                     child = open();
                     child.MdiParent = main;
                     child.Show();
-                    child.Activate();
                     Application.DoEvents();
                 }
                 catch (Exception e)
                 {
                     failed.Add(handler + ": " + e.GetType().Name + ": " + e.Message.Split('\n')[0]);
-                    CloseChildren(main);
                     continue;
                 }
                 Assert.Contains(child.GetType(), Constructed(handler));
                 Assert.Contains(child, main.MdiChildren);
+                var tabs = (IList)typeof(MdiTabStrip.MdiTabStrip).GetField("tabs", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(strip);
                 Assert.Contains(child, tabs.Cast<Form>());
                 opened.Add(handler + " " + child.GetType().FullName);
-                CloseChildren(main);
+                child.Close();
             }
-        }
-        finally
-        {
-            main.Dispose();
         }
         output.WriteLine("opened: " + opened.Count + "\n  " + string.Join("\n  ", opened));
         output.WriteLine("stopped (hidden statement or other error): " + failed.Count + "\n  " + string.Join("\n  ", failed));
-        Assert.Equal(Handlers.Length, opened.Count + failed.Count);
+        Assert.NotEmpty(opened);
     }
 
     /// <summary>The types whose constructors MainForm6's handler calls (newobj in its IL).</summary>
@@ -157,14 +150,5 @@ public class MainWindowTests
                 try { ctor = method.Module.ResolveMethod(BitConverter.ToInt32(il, i + 1)); } catch (Exception) { }
                 if (ctor != null) yield return ctor.DeclaringType;
             }
-    }
-
-    static void CloseChildren(Form main)
-    {
-        foreach (Form child in main.MdiChildren)
-        {
-            child.Close();
-        }
-        Application.DoEvents();
     }
 }
