@@ -1904,7 +1904,7 @@ public sealed class MainForm6 : Form
     }
 
     /// <summary>
-    /// The Name is set so this instance does not collide with menuItem40's aq(false) in ShowChild.
+    /// The Name is set so this instance does not collide with menuItem40's PointOfSaleForm(false) in ShowChild.
     /// Both screens can then be open at once.
     /// </summary>
     private void menuItem41_Click(object sender, EventArgs e)
@@ -1919,6 +1919,24 @@ public sealed class MainForm6 : Form
     private void menuItem43_Click(object sender, EventArgs e)
     {
         RecordEditForm form = new RecordEditForm(false, new int[0]);
+        this.ShowChild(form);
+    }
+
+    private void menuItem45_Click(object sender, EventArgs e)
+    {
+        TransactionForm3 form = new TransactionForm3(8);
+        this.ShowChild(form);
+    }
+
+    /// <summary>
+    /// A separate Name from menuItem45's TransactionForm3(8), so both can stay open.
+    /// </summary>
+    private void menuItem46_Click(object sender, EventArgs e)
+    {
+        TransactionForm3 form = new TransactionForm3(9)
+        {
+            Name = ResourceStrings.Lookup(507416407)
+        };
         this.ShowChild(form);
     }
 
@@ -1959,7 +1977,7 @@ public sealed class MainForm6 : Form
     }
 
     /// <summary>
-    /// Opens one st window per level, so each level has its own window.
+    /// Opens one SettingsForm window per level, so each level has its own window.
     /// </summary>
     private void menuItem59_Click(object sender, EventArgs e)
     {
@@ -2383,7 +2401,7 @@ public sealed class MainForm6 : Form
 
     /// <summary>
     /// A suffix is appended rather than a full Name set, keeping this apart from menuItem168's
-    /// m(false).
+    /// ReportForm16(false).
     /// </summary>
     private void menuItem169_Click(object sender, EventArgs e)
     {
@@ -2429,7 +2447,7 @@ public sealed class MainForm6 : Form
     }
 
     /// <summary>
-    /// A separate Name from menuItem147's ab, so both can stay open.
+    /// A separate Name from menuItem147's OrderLookupForm, so both can stay open.
     /// </summary>
     private void menuItem186_Click(object sender, EventArgs e)
     {
@@ -3050,7 +3068,7 @@ public sealed class MainForm6 : Form
         this.menuItem27.Name = ResourceStrings.Lookup(507357481);
         manager.ApplyResources(this.menuItem27, ResourceStrings.Lookup(507357481));
         this.menuItem27.Click += new EventHandler(this.menuItem27_Click);
-        this.menuItem38.DropDownItems.AddRange(new ToolStripItem[] { this.separator56, this.menuItem40, this.menuItem41, this.separator48, this.separator13, this.separator60, this.separator49, this.separator14, this.separator61 });
+        this.menuItem38.DropDownItems.AddRange(new ToolStripItem[] { this.separator56, this.menuItem40, this.menuItem41, this.separator48, this.separator13, this.separator60, this.menuItem45, this.menuItem46, this.separator49, this.separator14, this.separator61 });
         this.menuItem38.Name = ResourceStrings.Lookup(507414756);
         manager.ApplyResources(this.menuItem38, ResourceStrings.Lookup(507414756));
         this.menuItem39.Name = ResourceStrings.Lookup(507426581);
@@ -3079,8 +3097,10 @@ public sealed class MainForm6 : Form
         manager.ApplyResources(this.menuItem44, ResourceStrings.Lookup(507426807));
         this.menuItem45.Name = ResourceStrings.Lookup(507426795);
         manager.ApplyResources(this.menuItem45, ResourceStrings.Lookup(507426795));
+        this.menuItem45.Click += new EventHandler(this.menuItem45_Click);
         this.menuItem46.Name = ResourceStrings.Lookup(507426305);
         manager.ApplyResources(this.menuItem46, ResourceStrings.Lookup(507426305));
+        this.menuItem46.Click += new EventHandler(this.menuItem46_Click);
         this.separator49.Name = ResourceStrings.Lookup(507426361);
         manager.ApplyResources(this.separator49, ResourceStrings.Lookup(507426361));
         this.menuItem152.Name = ResourceStrings.Lookup(507142677);

@@ -58,7 +58,8 @@ public class MainWindowTests
         ("menuItem168_Click", () => new ReportForm16(false)), ("menuItem169_Click", () => new ReportForm16(true)),
         ("menuItem170_Click", () => new ReportForm5()), ("menuItem171_Click", () => new ReportForm3()),
         ("menuItem180_Click", () => new ReportForm15()), ("menuItem185_Click", () => new ReportForm()),
-        ("menuItem189_Click", () => new ReportForm4()),
+        ("menuItem189_Click", () => new ReportForm4()), ("menuItem45_Click", () => new TransactionForm3(8)),
+        ("menuItem46_Click", () => new TransactionForm3(9)),
     };
 
     [Fact]
@@ -92,8 +93,8 @@ public class MainWindowTests
 
         // The main window's constructor sets the thread culture from a hidden culture name, so it
         // stops there; each screen is then opened as its handler opens it, in an MDI window with the
-        // same tab strip (a fresh one per screen: Mono's MDI window takes no second child once a
-        // maximized one has been shown).
+        // same tab strip (a fresh one per screen: here Mono's MDI window took no second child after
+        // the first had been shown).
         try
         {
             new MainForm6().Dispose();
@@ -121,6 +122,7 @@ public class MainWindowTests
                 }
                 catch (Exception e)
                 {
+                    // an ObjectDisposedException from Show is Mono disposing a form whose Load threw
                     failed.Add(handler + ": " + e.GetType().Name + ": " + e.Message.Split('\n')[0]);
                     continue;
                 }
