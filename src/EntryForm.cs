@@ -11,7 +11,7 @@ using System.Media;
 public sealed partial class EntryForm : System.Windows.Forms.Form
 {
     /// <summary>
-    /// Stays false for a new entry; when true, ShowLogo runs and a successful save closes the
+    /// Stays false for a new entry; when true, CheckBalance runs and a successful save closes the
     /// window.
     /// </summary>
     bool isEdit = false;

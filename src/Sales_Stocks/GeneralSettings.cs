@@ -8,7 +8,7 @@ namespace Sales_Stocks
     /// Settings screen of one branch: its controls, one for each GeneralSets setting, on tab pages
     /// by feature. Loading fills them from the branch's stored settings (databind) and save_Click
     /// stores them back (GeneralSettings.Designer.cs holds that code). BranchID is the branch
-    /// edited, the station's own branch unless given.
+    /// edited.
     /// </summary>
     partial class GeneralSettings : Form
     {
@@ -175,11 +175,6 @@ namespace Sales_Stocks
         private NumericUpDown ScaleWeightUnitcodeIndex;
         private NumericUpDown ScaleWeightUnitCodeLength;
         private NumericUpDown ScaleWeightQuantityLength;
-
-        public GeneralSettings()
-            : this(Stationdata.BranchID)
-        {
-        }
 
         public GeneralSettings(int branchid)
         {

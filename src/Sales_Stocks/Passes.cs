@@ -21,15 +21,7 @@ namespace Sales_Stocks
         {
             maxDiscount = 0;
             PassString = AskPassword("باسورد الخصم");
-            return CheckDiscountPass(PassString, out maxDiscount);
-        }
-
-        /// <summary>
-        /// The rule of checksubpass for a given password.
-        /// </summary>
-        public static bool CheckDiscountPass(string pass, out double maxDiscount)
-        {
-            maxDiscount = 0;
+            string pass = PassString;
             if (string.IsNullOrEmpty(pass)) return false;
             if (pass == GeneralSetting.Settings.PassForDefinedDiscountInCashier)
             {

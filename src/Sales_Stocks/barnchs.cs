@@ -58,8 +58,6 @@ namespace Sales_Stocks
     /// </summary>
     public struct CashierPrinter
     {
-        public int Printercode;
-        public string Printername;
         public string PrinterDevice;
     }
 
@@ -77,17 +75,14 @@ namespace Sales_Stocks
         public CashierPrinter GetCashierPrinter(int printercode)
         {
             CashierPrinter p = new CashierPrinter();
-            p.Printername = "";
             p.PrinterDevice = "";
             cn.cmd1.Parameters.Clear();
             cn.pa_int();
             cn.pa.ParameterName = "@printercode"; cn.pa.Value = printercode; cn.cmd1.Parameters.Add(cn.pa);
-            cn.cmd1.CommandText = "SELECT printercode, printername, printerdevice FROM cashierprinters WHERE (printercode = @printercode)";
+            cn.cmd1.CommandText = "SELECT printerdevice FROM cashierprinters WHERE (printercode = @printercode)";
             cn.rd = cn.cmd1.ExecuteReader();
             if (cn.rd.Read())
             {
-                p.Printercode = int.Parse(cn.rd["printercode"].ToString());
-                p.Printername = cn.rd["printername"].ToString();
                 p.PrinterDevice = cn.rd["printerdevice"].ToString();
             }
             cn.rd.Close();

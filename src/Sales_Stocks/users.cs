@@ -7,7 +7,6 @@ namespace Sales_Stocks
     /// </summary>
     public struct user
     {
-        public int userid;
         public int empid;
         public string loginname;
         public string loginpass;
@@ -32,11 +31,10 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Clear();
             cn.pa_int();
             cn.pa.ParameterName = "@userid"; cn.pa.Value = userid; cn.cmd1.Parameters.Add(cn.pa);
-            cn.cmd1.CommandText = "SELECT userid, empid, loginname, loginpass FROM users WHERE (userid = @userid)";
+            cn.cmd1.CommandText = "SELECT empid, loginname, loginpass FROM users WHERE (userid = @userid)";
             cn.rd = cn.cmd1.ExecuteReader();
             if (cn.rd.Read())
             {
-                u.userid = int.Parse(cn.rd["userid"].ToString());
                 u.empid = int.Parse(cn.rd["empid"].ToString());
                 u.loginname = cn.rd["loginname"].ToString();
                 u.loginpass = cn.rd["loginpass"].ToString();

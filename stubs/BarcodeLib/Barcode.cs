@@ -19,8 +19,7 @@ namespace BarcodeLib
     public enum AlignmentPositions
     {
         CENTER,
-        LEFT,
-        RIGHT
+        LEFT
     }
 
     public class Barcode
@@ -30,7 +29,7 @@ namespace BarcodeLib
         /// <summary>
         /// Draws data as bars of foreColor on backColor in an image of width by height pixels. Each
         /// module gets the same whole number of pixels (at least one; the image grows when the code
-        /// needs more than width); the leftover pixels go to the side that Alignment leaves free.
+        /// needs more than width); the leftover pixels go to the right (LEFT) or both sides (CENTER).
         /// EAN-8 and EAN-13 take their check digit from the digits before it, as a library that
         /// computes the check digit does: the last digit given is replaced.
         /// </summary>
@@ -40,9 +39,7 @@ namespace BarcodeLib
             int barWidth = Math.Max(1, Width / modules.Length);
             int imageWidth = Math.Max(Width, modules.Length * barWidth);
             int spare = imageWidth - modules.Length * barWidth;
-            int left = Alignment == AlignmentPositions.LEFT ? 0
-                : Alignment == AlignmentPositions.RIGHT ? spare
-                : spare / 2;
+            int left = Alignment == AlignmentPositions.LEFT ? 0 : spare / 2;
 
             Bitmap image = new Bitmap(imageWidth, Height);
             using (Graphics g = Graphics.FromImage(image))

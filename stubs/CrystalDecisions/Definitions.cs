@@ -1,5 +1,5 @@
-// Stand-in for Crystal Reports: the report's definition objects (sections, tables, parameter fields,
-// print options) as far as the program reaches them.
+// Stand-in for Crystal Reports: the report's definition objects (sections, tables, parameter fields)
+// as far as the program reaches them.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -25,7 +25,7 @@ namespace CrystalDecisions.CrystalReports.Engine
             get
             {
                 if (index < 0) throw new ArgumentOutOfRangeException("index");
-                while (list.Count <= index) list.Add(new Section("Section" + (list.Count + 1)));
+                while (list.Count <= index) list.Add(new Section());
                 return list[index];
             }
         }
@@ -33,8 +33,6 @@ namespace CrystalDecisions.CrystalReports.Engine
 
     public class Section
     {
-        public Section(string name) { Name = name; }
-        public string Name { get; private set; }
     }
 
     public class Database
@@ -79,32 +77,11 @@ namespace CrystalDecisions.CrystalReports.Engine
         public ParameterFieldDefinitions ParameterFields { get { return parameterFields; } }
     }
 
-    /// <summary>The report's parameters, in the order they were first given a value.</summary>
-    public class ParameterFieldDefinitions : IEnumerable
+    /// <summary>The layout's parameter fields; with no layout file there are none.</summary>
+    public class ParameterFieldDefinitions
     {
-        private readonly List<ParameterFieldDefinition> list = new List<ParameterFieldDefinition>();
+        private readonly List<IParameterField> list = new List<IParameterField>();
 
-        public ParameterFieldDefinition this[int index] { get { return list[index]; } }
-
-        internal void Set(string name, object value)
-        {
-            foreach (ParameterFieldDefinition p in list)
-                if (p.Name == name) { p.CurrentValue = value; return; }
-            list.Add(new ParameterFieldDefinition(name) { CurrentValue = value });
-        }
-
-        public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
-    }
-
-    public class ParameterFieldDefinition : IParameterField
-    {
-        public ParameterFieldDefinition(string name) { Name = name; }
-        public string Name { get; private set; }
-        public object CurrentValue { get; set; }
-    }
-
-    public class PrintOptions
-    {
-        public string PrinterName { get; set; }
+        public IParameterField this[int index] { get { return list[index]; } }
     }
 }

@@ -1,10 +1,8 @@
-// Stand-in for Crystal Reports: lays a report's parameters and tables out as rows of text, for printing
-// and export.
+// Stand-in for Crystal Reports: lays a report's tables out as rows of text, for printing.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using CrystalDecisions.Shared;
 
 namespace CrystalDecisions.CrystalReports.Engine
 {
@@ -16,16 +14,12 @@ namespace CrystalDecisions.CrystalReports.Engine
             return typed != null && !string.IsNullOrEmpty(typed.ResourceName) ? typed.ResourceName : report.GetType().Name;
         }
 
-        /// <summary>The report's lines: title, parameters, selection formula, then each bound table with a
-        /// header row. separator null gives columns padded to their widest value.</summary>
-        internal static List<string> Lines(ReportDocument report, string separator)
+        /// <summary>The report's lines: title, then each bound table with a header row, columns padded
+        /// to their widest value.</summary>
+        internal static List<string> Lines(ReportDocument report)
         {
             List<string> lines = new List<string>();
             lines.Add(Title(report));
-            foreach (IParameterField p in report.DataDefinition.ParameterFields)
-                lines.Add(p.Name + ": " + Convert.ToString(p.CurrentValue));
-            if (!string.IsNullOrEmpty(report.RecordSelectionFormula))
-                lines.Add(report.RecordSelectionFormula);
             foreach (Table t in report.Database.Tables)
             {
                 DataTable data = t.DataSource;
@@ -37,12 +31,6 @@ namespace CrystalDecisions.CrystalReports.Engine
                 foreach (DataRow r in data.Rows)
                     if (r.RowState != DataRowState.Deleted)
                         rows.Add(r.ItemArray.Select(v => Convert.ToString(v)).ToArray());
-                if (separator != null)
-                {
-                    foreach (string[] cells in rows)
-                        lines.Add(string.Join(separator, cells.Select(c => Quote(c, separator))));
-                    continue;
-                }
                 int[] widths = new int[data.Columns.Count];
                 foreach (string[] cells in rows)
                     for (int i = 0; i < cells.Length; i++) widths[i] = Math.Max(widths[i], cells[i].Length);
@@ -50,13 +38,6 @@ namespace CrystalDecisions.CrystalReports.Engine
                     lines.Add(string.Join("  ", cells.Select((c, i) => c.PadRight(widths[i]))).TrimEnd());
             }
             return lines;
-        }
-
-        private static string Quote(string cell, string separator)
-        {
-            if (cell.Contains(separator) || cell.Contains("\"") || cell.Contains("\n"))
-                return "\"" + cell.Replace("\"", "\"\"") + "\"";
-            return cell;
         }
     }
 }

@@ -1,16 +1,9 @@
 // Stand-in for Crystal Reports: CrystalDecisions.Shared types the program names.
 namespace CrystalDecisions.Shared
 {
+    /// <summary>The type of the report classes' parameter getters.</summary>
     public interface IParameterField
     {
-        string Name { get; }
-        object CurrentValue { get; set; }
-    }
-
-    public enum ExportFormatType
-    {
-        NoFormat, CrystalReport, RichText, WordForWindows, Excel, PortableDocFormat, HTML32, HTML40,
-        ExcelRecord, Text, CharacterSeparatedValues, TabSeperatedText, EditableRTF, Xml, RPTR, ExcelWorkbook
     }
 
     /// <summary>Named by the cached-report components' toolbox attribute.</summary>

@@ -22,7 +22,6 @@ namespace MdiTabStrip
         private Font activeTabFont;
         private Font inactiveTabFont;
         private Font mouseOverTabFont;
-        private readonly ToolTip toolTip = new ToolTip();
 
         public MdiTabStrip()
         {
@@ -259,7 +258,6 @@ namespace MdiTabStrip
             if (index != mouseOverIndex)
             {
                 mouseOverIndex = index;
-                toolTip.SetToolTip(this, index < 0 ? null : tabs[index].Text);
                 LayoutTabs();
                 Invalidate();
             }
@@ -304,7 +302,6 @@ namespace MdiTabStrip
                     mdiClient.ControlAdded -= OnClientChanged;
                     mdiClient.ControlRemoved -= OnClientRemoved;
                 }
-                toolTip.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -75,9 +75,6 @@ namespace SqlServer
 
         public bool Exists(string db) => File.Exists(FileOf(db));
 
-        public IEnumerable<string> Names() =>
-            Directory.GetFiles(DataDir, "*.sqlite").Select(f => Path.GetFileNameWithoutExtension(f)).OrderBy(x => x == "master" ? "" : x, StringComparer.OrdinalIgnoreCase);
-
         public void Create(string db)
         {
             lock (gate)
@@ -92,16 +89,6 @@ namespace SqlServer
                         cmd.ExecuteNonQuery();
                     }
                 }
-            }
-        }
-
-        public void Drop(string db)
-        {
-            lock (gate)
-            {
-                if (!Exists(db)) throw new SqlError(3701, "Cannot drop the database '" + db + "', because it does not exist or you do not have permission.");
-                foreach (var suffix in new[] { "", "-wal", "-shm" })
-                    if (File.Exists(FileOf(db) + suffix)) File.Delete(FileOf(db) + suffix);
             }
         }
     }
@@ -137,9 +124,6 @@ namespace SqlServer
                     c = new SqliteConnection("Data Source=" + server.FileOf(Database) + ";Pooling=False");
                     c.Open();
                     Functions.Register(c);
-                    string name = Database;
-                    c.CreateFunction("db_name", () => name);
-                    c.CreateFunction("db_id", (string db) => server.Exists(db) ? server.Names().ToList().FindIndex(x => x.Equals(db, StringComparison.OrdinalIgnoreCase)) + 1 : (int?)null);
                     raw.sqlite3_busy_timeout(c.Handle, 15000);
                     open[Database] = c;
                 }
@@ -230,69 +214,24 @@ namespace SqlServer
                 outcomes.Add(new RowCount { Command = 0xC6 });
                 return;
             }
-            if (f.Is("DROP") && st.Count >= 3 && st[1].Is("DATABASE"))
-            {
-                if (Database.Equals(NameOf(st[2]), StringComparison.OrdinalIgnoreCase)) throw new SqlError(3702, "Cannot drop database \"" + NameOf(st[2]) + "\" because it is currently in use.");
-                if (open.TryGetValue(NameOf(st[2]), out var c)) { c.Dispose(); open.Remove(NameOf(st[2])); }
-                SqliteConnection.ClearAllPools();
-                server.Drop(NameOf(st[2]));
-                outcomes.Add(new RowCount { Command = 0xC6 });
-                return;
-            }
-            if (f.Is("SET") && !(st.Count > 1 && st[1].Kind == TokKind.Var))
-            {
-                // SET NOCOUNT ON, SET ANSI_NULLS ON, SET DATEFORMAT ...: session options kept as they are
-                outcomes.Add(new RowCount { Command = 0xC6 });
-                return;
-            }
-            if (f.Is("PRINT") || f.Is("GRANT") || (f.Is("ALTER") && st.Count > 3 && st[1].Is("TABLE") && st.Skip(3).Any(x => x.Is("CONSTRAINT") || x.Is("CHECK") || x.Is("NOCHECK"))))
-            {
-                outcomes.Add(new RowCount { Command = 0xC6 });
-                return;
-            }
-            if (f.Is("BEGIN") && st.Count > 1 && (st[1].Is("TRAN") || st[1].Is("TRANSACTION")))
-            {
-                Run("BEGIN", outcomes, 0xC6);
-                return;
-            }
-            if (f.Is("COMMIT") || f.Is("ROLLBACK"))
-            {
-                Run(f.Is("COMMIT") ? "COMMIT" : "ROLLBACK", outcomes, 0xC6);
-                return;
-            }
-            if (f.Is("CREATE") || f.Is("ALTER") || f.Is("DROP"))
+            if (f.Is("CREATE"))
             {
                 textColumns = null;
                 Run(Ddl(st), outcomes, 0xC6);
                 return;
             }
-            if (f.Is("TRUNCATE") && st.Count >= 3)
-            {
-                var rest = st.Skip(2).ToList();
-                rest.Insert(0, new Tok(TokKind.Word, "FROM"));
-                rest.Insert(0, new Tok(TokKind.Word, "DELETE"));
-                Run(TSql.Join(TSql.TranslateExpr(rest, IsTextName)), outcomes, 0xC6);
-                return;
-            }
-            if (f.Is("SELECT") || f.Is("INSERT") || f.Is("UPDATE") || f.Is("DELETE") || f.Is("WITH") || f.Is("VALUES") || f.IsOp("("))
+            if (f.Is("SELECT") || f.Is("INSERT") || f.Is("UPDATE") || f.Is("DELETE"))
             {
                 ushort cmd = (ushort)(f.Is("INSERT") ? 0xC3 : f.Is("DELETE") ? 0xC4 : f.Is("UPDATE") ? 0xC5 : 0xC1);
                 if (SkipRows && cmd != 0xC1) return;
-                if (f.Is("UPDATE") || f.Is("DELETE")) st = FixUpdateFrom(st);
-                if (f.Is("SELECT") && UsesSys(st)) FillSys();
+                if (f.Is("DELETE")) st = FixUpdateFrom(st);
                 Run(TSql.Join(TSql.TranslateExpr(st, IsTextName)), outcomes, cmd);
                 return;
-            }
-            if (f.Is("EXEC") || f.Is("EXECUTE"))
-            {
-                string name = st.Count > 1 ? st[1].Text : "";
-                throw new SqlError(2812, "Could not find stored procedure '" + name + "'.");
             }
             throw new SqlError(102, "Incorrect syntax near '" + f.Text + "'. (The SQL Server stand-in does not run " + f.Text.ToUpperInvariant() + " statements.)");
         }
 
-        /// <summary>DELETE x FROM x ... / DELETE FROM x: SQLite wants the second; UPDATE with FROM is
-        /// left as it is (SQLite 3.33+ knows UPDATE ... FROM).</summary>
+        /// <summary>DELETE x FROM x JOIN ...: SQLite wants DELETE FROM x WHERE rowid IN (...).</summary>
         static List<Tok> FixUpdateFrom(List<Tok> st)
         {
             if (st[0].Is("DELETE") && st.Count > 3 && st[1].IsName && !st[1].Is("FROM") && st[2].Is("FROM"))
@@ -321,58 +260,13 @@ namespace SqlServer
                 r.Add(new Tok(TokKind.Op, ")"));
                 return r;
             }
-            if (st[0].Is("DELETE") && st.Count > 1 && !st[1].Is("FROM"))
-            {
-                var r = new List<Tok>(st);
-                r.Insert(1, new Tok(TokKind.Word, "FROM"));
-                return r;
-            }
             return st;
-        }
-
-        static bool UsesSys(List<Tok> st) => st.Any(t => t.Is("sysdatabases") || t.Is("sysobjects") || t.Is("syscolumns") || t.Is("sys"));
-
-        void FillSys()
-        {
-            var names = server.Names().ToList();
-            var sb = new System.Text.StringBuilder();
-            sb.Append("CREATE TEMP TABLE IF NOT EXISTS sys_databases (name nvarchar(128) COLLATE NOCASE, database_id int, dbid int, create_date datetime text);");
-            sb.Append("DELETE FROM temp.sys_databases;");
-            for (int i = 0; i < names.Count; i++)
-                sb.Append("INSERT INTO temp.sys_databases VALUES ('" + names[i].Replace("'", "''") + "'," + (i + 1) + "," + (i + 1) + ",'2000-01-01 00:00:00.000');");
-            sb.Append("CREATE TEMP VIEW IF NOT EXISTS sys_tables AS SELECT name, rowid AS object_id, 'U' AS type FROM main.sqlite_master WHERE type='table' AND name NOT LIKE 'sqlite%';");
-            sb.Append("CREATE TEMP VIEW IF NOT EXISTS sys_objects AS SELECT name, rowid AS id, rowid AS object_id, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'X' END AS xtype, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'X' END AS type FROM main.sqlite_master WHERE name NOT LIKE 'sqlite%';");
-            using (var cmd = Conn.CreateCommand())
-            {
-                cmd.CommandText = sb.ToString();
-                cmd.ExecuteNonQuery();
-            }
         }
 
         string Ddl(List<Tok> st)
         {
             if (st.Count > 2 && st[0].Is("CREATE") && st[1].Is("TABLE"))
                 return TSql.TranslateCreateTable(st, IsTextName);
-            if (st[0].Is("CREATE") && st.Any(t => t.Is("INDEX")))
-            {
-                var r = st.Where(t => !t.Is("CLUSTERED") && !t.Is("NONCLUSTERED")).ToList();
-                int close = r.FindLastIndex(t => t.IsOp(")"));
-                if (close >= 0 && close + 1 < r.Count) r.RemoveRange(close + 1, r.Count - close - 1);
-                return TSql.Join(TSql.TranslateExpr(r, IsTextName));
-            }
-            if (st[0].Is("CREATE") && st.Count > 1 && (st[1].Is("PROCEDURE") || st[1].Is("PROC") || st[1].Is("FUNCTION") || st[1].Is("TRIGGER")))
-                throw new SqlError(50000, "The SQL Server stand-in does not keep stored procedures, functions or triggers.");
-            if (st[0].Is("ALTER") && st.Count > 4 && st[1].Is("TABLE"))
-            {
-                int add = st.FindIndex(t => t.Is("ADD"));
-                if (add > 0)
-                {
-                    var head = TSql.TranslateExpr(st.GetRange(0, add), IsTextName);
-                    var col = st.Skip(add + 1).ToList();
-                    if (col.Count > 0 && col[0].Is("COLUMN")) col.RemoveAt(0);
-                    return TSql.Join(head) + " ADD COLUMN " + TSql.TranslateColumn(col, IsTextName, out _);
-                }
-            }
             return TSql.Join(TSql.TranslateExpr(st, IsTextName));
         }
 

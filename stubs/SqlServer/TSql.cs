@@ -27,7 +27,6 @@ namespace SqlServer
             {
                 case TokKind.QIdent: return "\"" + Text.Replace("\"", "\"\"") + "\"";
                 case TokKind.Str: return "'" + Text.Replace("'", "''") + "'";
-                case TokKind.Word: return Text.StartsWith("#") ? "\"" + Text + "\"" : Text;
                 default: return Text;
             }
         }
@@ -101,27 +100,14 @@ namespace SqlServer
                 if (char.IsDigit(c) || (c == '.' && i + 1 < n && char.IsDigit(sql[i + 1])))
                 {
                     int s = i;
-                    if (c == '0' && i + 1 < n && (sql[i + 1] == 'x' || sql[i + 1] == 'X'))
-                    {
-                        i += 2;
-                        while (i < n && Uri.IsHexDigit(sql[i])) i++;
-                    }
-                    else
-                    {
-                        while (i < n && (char.IsDigit(sql[i]) || sql[i] == '.')) i++;
-                        if (i < n && (sql[i] == 'e' || sql[i] == 'E') && i + 1 < n && (char.IsDigit(sql[i + 1]) || sql[i + 1] == '-' || sql[i + 1] == '+'))
-                        {
-                            i += 2;
-                            while (i < n && char.IsDigit(sql[i])) i++;
-                        }
-                    }
+                    while (i < n && (char.IsDigit(sql[i]) || sql[i] == '.')) i++;
                     list.Add(new Tok(TokKind.Num, sql.Substring(s, i - s)));
                     continue;
                 }
-                if (char.IsLetter(c) || c == '_' || c == '#')
+                if (char.IsLetter(c) || c == '_')
                 {
                     int s = i;
-                    while (i < n && (char.IsLetterOrDigit(sql[i]) || sql[i] == '_' || sql[i] == '#' || sql[i] == '$')) i++;
+                    while (i < n && (char.IsLetterOrDigit(sql[i]) || sql[i] == '_')) i++;
                     list.Add(new Tok(TokKind.Word, sql.Substring(s, i - s)));
                     continue;
                 }
@@ -129,16 +115,14 @@ namespace SqlServer
                 {
                     int s = i;
                     i++;
-                    if (i < n && sql[i] == '@') i++;
-                    while (i < n && (char.IsLetterOrDigit(sql[i]) || sql[i] == '_' || sql[i] == '#' || sql[i] == '$' || sql[i] == '@')) i++;
+                    while (i < n && (char.IsLetterOrDigit(sql[i]) || sql[i] == '_')) i++;
                     list.Add(new Tok(TokKind.Var, sql.Substring(s, i - s)));
                     continue;
                 }
                 if (i + 1 < n)
                 {
                     string two = sql.Substring(i, 2);
-                    if (two == "<>" || two == "!=" || two == "<=" || two == ">=" || two == "||" || two == "!<" || two == "!>"
-                        || two == "+=" || two == "-=" || two == "*=" || two == "/=")
+                    if (two == "<>" || two == "!=" || two == "<=" || two == ">=")
                     {
                         list.Add(new Tok(TokKind.Op, two));
                         i += 2;
@@ -153,8 +137,7 @@ namespace SqlServer
 
         static readonly HashSet<string> StartWords = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
         {
-            "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "DROP", "ALTER", "USE", "SET", "DECLARE", "EXEC", "EXECUTE",
-            "PRINT", "BEGIN", "COMMIT", "ROLLBACK", "TRUNCATE", "WITH", "IF", "RETURN"
+            "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "USE"
         };
 
         /// <summary>Splits a batch into statements: at ';' and where a new statement's first word
@@ -177,7 +160,7 @@ namespace SqlServer
                     seenBody = false;
                     continue;
                 }
-                if (depth == 0 && cur.Count > 0 && t.Kind == TokKind.Word && StartWords.Contains(t.Text) && StartsNew(cur, t, i + 1 < toks.Count ? toks[i + 1] : null, i + 2 < toks.Count ? toks[i + 2] : null, seenBody))
+                if (depth == 0 && cur.Count > 0 && t.Kind == TokKind.Word && StartWords.Contains(t.Text) && StartsNew(cur, t, seenBody))
                 {
                     result.Add(cur);
                     cur = new List<Tok>();
@@ -191,40 +174,17 @@ namespace SqlServer
             return result;
         }
 
-        static bool StartsNew(List<Tok> cur, Tok t, Tok next, Tok next2, bool seenBody)
+        static bool StartsNew(List<Tok> cur, Tok t, bool seenBody)
         {
             var first = cur[0];
             var prev = cur[cur.Count - 1];
             if (prev.Is("ON") || prev.Is("FOR") || prev.IsOp(",")) return false;
-            if (first.Is("CREATE") || first.Is("ALTER"))
-            {
-                // CREATE VIEW x AS SELECT ..., FOREIGN KEY ... ON DELETE SET NULL
-                if (t.Is("SELECT") || t.Is("WITH")) return false;
-                if ((t.Is("SET")) && (prev.Is("DELETE") || prev.Is("UPDATE"))) return false;
-            }
             if (t.Is("SELECT"))
             {
                 if (prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT")) return false;
                 if (first.Is("INSERT") && !seenBody) return false;
-                if (first.Is("WITH") && !seenBody) return false;
                 return true;
             }
-            if (t.Is("WITH"))
-                return next != null && next.IsName && next2 != null && (next2.Is("AS") || next2.IsOp("("));
-            if (t.Is("SET"))
-            {
-                if (first.Is("UPDATE")) return false;
-                if (prev.Is("DELETE") || prev.Is("UPDATE")) return false;
-                return true;
-            }
-            if (t.Is("INSERT") || t.Is("UPDATE") || t.Is("DELETE"))
-            {
-                if (first.Is("WITH") && !seenBody) return false;
-                if (first.Is("GRANT") || first.Is("DENY") || first.Is("REVOKE")) return false;
-                return true;
-            }
-            if (t.Is("BEGIN")) return next != null && (next.Is("TRAN") || next.Is("TRANSACTION"));
-            if (t.Is("IF")) return !(prev.Is("TABLE") || prev.Is("INDEX") || prev.Is("VIEW"));
             return true;
         }
 
@@ -288,10 +248,7 @@ namespace SqlServer
 
         static readonly Dictionary<string, string> Renames = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
         {
-            { "ISNULL", "ifnull" }, { "LEN", "tsql_len" }, { "LEFT", "tsql_left" }, { "RIGHT", "tsql_right" },
-            { "CHARINDEX", "tsql_charindex" }, { "NEWID", "tsql_newid" }, { "DATALENGTH", "length" },
-            { "SCOPE_IDENTITY", "last_insert_rowid" }, { "SPACE", "tsql_space" }, { "REPLICATE", "tsql_replicate" },
-            { "STR", "tsql_str" }, { "ISNUMERIC", "tsql_isnumeric" }, { "SUBSTRING", "substr" }, { "ISDATE", "tsql_isdate" },
+            { "ISNULL", "ifnull" }, { "LEN", "tsql_len" },
         };
 
         static readonly HashSet<string> DateParts = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "DATEADD", "DATEDIFF", "DATEPART", "DATENAME" };
@@ -306,45 +263,10 @@ namespace SqlServer
             {
                 var k = t[i];
                 Tok next = i + 1 < t.Count ? t[i + 1] : null;
-                // dbo. and database.dbo. / database..
-                if (k.IsName && next != null && next.IsOp(".") && i + 2 < t.Count)
+                // dbo.
+                if (k.IsName && next != null && next.IsOp(".") && i + 2 < t.Count && k.Text.Equals("dbo", StringComparison.OrdinalIgnoreCase))
                 {
-                    if (k.Text.Equals("dbo", StringComparison.OrdinalIgnoreCase))
-                    {
-                        t.RemoveRange(i, 2);
-                        if (i >= 2 && t[i - 1].IsOp(".") && t[i - 2].IsName) { t.RemoveRange(i - 2, 2); i -= 2; }
-                        i--;
-                        continue;
-                    }
-                    if (t[i + 2].IsOp(".") && i + 3 < t.Count && t[i + 3].IsName)
-                    {
-                        t.RemoveRange(i, 3);
-                        i--;
-                        continue;
-                    }
-                }
-                if (k.Is("sys") && next != null && next.IsOp(".") && i + 2 < t.Count && t[i + 2].IsName)
-                {
-                    string what = t[i + 2].Text.ToLowerInvariant();
-                    if (what == "databases" || what == "tables" || what == "objects" || what == "columns")
-                    {
-                        t.RemoveRange(i, 3);
-                        t.Insert(i, new Tok(TokKind.QIdent, "sys_" + what));
-                        continue;
-                    }
-                }
-                if (k.Kind == TokKind.Word && (k.Is("sysdatabases") || k.Is("sysobjects") || k.Is("syscolumns")))
-                {
-                    t[i] = new Tok(TokKind.QIdent, "sys_" + k.Text.Substring(3).ToLowerInvariant());
-                    continue;
-                }
-                // table hints WITH (NOLOCK) / (NOLOCK)
-                if ((k.Is("WITH") && next != null && next.IsOp("(") && i + 2 < t.Count && IsHint(t[i + 2]))
-                    || (k.IsOp("(") && next != null && IsHint(next) && i > 0 && t[i - 1].IsName && i + 2 < t.Count && t[i + 2].IsOp(")")))
-                {
-                    int open = k.IsOp("(") ? i : i + 1;
-                    int close = Match(t, open);
-                    t.RemoveRange(i, close - i + 1);
+                    t.RemoveRange(i, 2);
                     i--;
                     continue;
                 }
@@ -365,7 +287,6 @@ namespace SqlServer
                         count = new List<Tok> { next };
                         after = i + 2;
                     }
-                    if (after < t.Count && t[after].Is("PERCENT")) after++;
                     t.RemoveRange(start, after - start);
                     int end = ScopeEnd(t, start);
                     var lim = new List<Tok> { W("LIMIT"), O("(") };
@@ -388,37 +309,17 @@ namespace SqlServer
                         i++;
                         continue;
                     }
-                    if (k.Is("CAST"))
-                    {
-                        int close = Match(t, i + 1);
-                        int asAt = -1;
-                        int depth = 0;
-                        for (int j = i + 2; j < close; j++)
-                        {
-                            if (t[j].IsOp("(")) depth++;
-                            else if (t[j].IsOp(")")) depth--;
-                            else if (depth == 0 && t[j].Is("AS")) asAt = j;
-                        }
-                        if (asAt < 0) throw new SqlError(102, "Incorrect syntax near 'CAST'.");
-                        string type = string.Concat(t.GetRange(asAt + 1, close - asAt - 1).Select(x => x.Text)).ToLowerInvariant();
-                        t.RemoveRange(asAt, close - asAt);
-                        t.InsertRange(asAt, new[] { O(","), S(type) });
-                        // tsql_cast(expr, 'type') keeps the expression first; same function as convert
-                        t[i] = W("tsql_cast");
-                        i++;
-                        continue;
-                    }
                     if (DateParts.Contains(k.Text) && i + 2 < t.Count && t[i + 2].IsName)
                     {
                         t[i] = W("tsql_" + k.Text.ToLowerInvariant());
                         t[i + 2] = S(t[i + 2].Text.ToLowerInvariant());
                         continue;
                     }
-                    if (k.Is("GETDATE") || k.Is("SYSDATETIME") || k.Is("CURRENT_TIMESTAMP") || k.Is("GETUTCDATE"))
+                    if (k.Is("GETDATE"))
                     {
                         int close = Match(t, i + 1);
                         t.RemoveRange(i, close - i + 1);
-                        t.Insert(i, W(k.Is("GETUTCDATE") ? "strftime('%Y-%m-%d %H:%M:%f','now')" : Now));
+                        t.Insert(i, W(Now));
                         continue;
                     }
                     if (k.Is("IDENT_CURRENT"))
@@ -435,15 +336,6 @@ namespace SqlServer
                         continue;
                     }
                 }
-                if (k.Kind == TokKind.Var)
-                {
-                    if (k.Text.Equals("@@IDENTITY", StringComparison.OrdinalIgnoreCase)) t[i] = W("last_insert_rowid()");
-                    else if (k.Text.Equals("@@ROWCOUNT", StringComparison.OrdinalIgnoreCase)) t[i] = W("changes()");
-                    else if (k.Text.Equals("@@VERSION", StringComparison.OrdinalIgnoreCase)) t[i] = S("Microsoft SQL Server stand-in (SQLite " + SQLitePCL.raw.sqlite3_libversion().utf8_to_string() + ")");
-                    else if (k.Text.Equals("@@SPID", StringComparison.OrdinalIgnoreCase)) t[i] = new Tok(TokKind.Num, "51");
-                    continue;
-                }
-                if (k.Is("CURRENT_TIMESTAMP")) { t[i] = W(Now); continue; }
                 if (k.Kind == TokKind.Str && (k.Text.Equals("true", StringComparison.OrdinalIgnoreCase) || k.Text.Equals("false", StringComparison.OrdinalIgnoreCase)))
                 {
                     Tok prev = i > 0 ? t[i - 1] : null;
@@ -455,13 +347,13 @@ namespace SqlServer
             return t;
         }
 
-        /// <summary>GROUP BY g WITH CUBE / WITH ROLLUP on one grouping expression: the groups, then
+        /// <summary>GROUP BY g WITH CUBE on one grouping expression: the groups, then
         /// UNION ALL the grand-total row, where g is NULL and grouping(g) is 1.</summary>
         static void Rollup(List<Tok> t)
         {
             for (int w = 0; w + 1 < t.Count; w++)
             {
-                if (!(t[w].Is("WITH") && (t[w + 1].Is("CUBE") || t[w + 1].Is("ROLLUP")))) continue;
+                if (!(t[w].Is("WITH") && t[w + 1].Is("CUBE"))) continue;
                 int by = -1, depth = 0;
                 for (int j = w - 1; j > 0; j--)
                 {
@@ -538,8 +430,6 @@ namespace SqlServer
             return r;
         }
 
-        static bool IsHint(Tok t) => t.Is("NOLOCK") || t.Is("READPAST") || t.Is("UPDLOCK") || t.Is("ROWLOCK") || t.Is("HOLDLOCK") || t.Is("READUNCOMMITTED") || t.Is("TABLOCK") || t.Is("TABLOCKX") || t.Is("XLOCK") || t.Is("PAGLOCK") || t.Is("NOWAIT");
-
         static bool InValues(List<Tok> t, int i)
         {
             Tok prev = i > 0 ? t[i - 1] : null;
@@ -581,8 +471,7 @@ namespace SqlServer
 
         static readonly HashSet<string> TextFuncs = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
         {
-            "tsql_left", "tsql_right", "substr", "ltrim", "rtrim", "trim", "upper", "lower", "replace", "tsql_datename", "tsql_str",
-            "tsql_space", "tsql_replicate", "tsql_newid", "char", "nchar"
+            "ltrim", "rtrim", "replace", "tsql_datename"
         };
 
         /// <summary>'+' between text operands becomes '||'; a chain of '+' with any text operand is
@@ -659,11 +548,6 @@ namespace SqlServer
             if (f.Kind == TokKind.Word && s + 1 < t.Count && t[s + 1].IsOp("("))
             {
                 if (f.Is("tsql_convert") && s + 2 < t.Count && t[s + 2].Kind == TokKind.Str) return IsCharType(t[s + 2].Text);
-                if (f.Is("tsql_cast"))
-                {
-                    int close = Match(t, s + 1);
-                    return t[close - 1].Kind == TokKind.Str && IsCharType(t[close - 1].Text);
-                }
                 if (TextFuncs.Contains(f.Text)) return true;
                 if (f.Is("ifnull") || f.Is("coalesce")) return IsTextOperand(t, s + 2, s + 2, isTextName);
                 return false;
@@ -694,21 +578,11 @@ namespace SqlServer
             if (args.Equals("(max)", StringComparison.OrdinalIgnoreCase)) args = "(-1)";
             switch (n)
             {
-                case "int": case "integer": case "smallint": case "tinyint": case "bigint":
-                    return n;
-                case "bit":
-                    return "bit";
-                case "decimal": case "numeric": case "money": case "smallmoney":
-                    return n + " real" + args;
-                case "float": case "real":
-                    return "float";
-                case "datetime": case "smalldatetime": case "date": case "datetime2": case "datetimeoffset": case "time":
+                case "datetime":
                     return n + " text";
-                case "char": case "nchar": case "varchar": case "nvarchar": case "text": case "ntext": case "sysname": case "xml":
+                case "nvarchar":
                     return n + args + " COLLATE NOCASE";
-                case "uniqueidentifier":
-                    return "uniqueidentifier text COLLATE NOCASE";
-                case "image": case "varbinary": case "binary": case "timestamp": case "rowversion":
+                case "varbinary":
                     return n + " blob" + args;
                 default:
                     return name + args;
@@ -716,81 +590,35 @@ namespace SqlServer
         }
 
         /// <summary>CREATE TABLE in T-SQL → SQLite: types mapped, IDENTITY as INTEGER PRIMARY KEY
-        /// AUTOINCREMENT, storage options dropped.</summary>
+        /// AUTOINCREMENT.</summary>
         public static string TranslateCreateTable(List<Tok> t, Func<string, bool?> isTextName)
         {
             int open = -1;
             for (int i = 0; i < t.Count; i++) if (t[i].IsOp("(")) { open = i; break; }
             if (open < 0) throw new SqlError(102, "Incorrect syntax near '" + t[t.Count - 1].Text + "'.");
             int close = Match(t, open);
-            var head = t.GetRange(0, open);
             // CREATE TABLE dbo.x -> CREATE TABLE x
-            head = TranslateExpr(head, isTextName);
-            if (head.Count >= 3 && head[2].Kind == TokKind.Word && head[2].Text.StartsWith("#")) head.Insert(1, W("TEMP"));
-            var parts = new List<List<Tok>>();
+            var head = TranslateExpr(t.GetRange(0, open), isTextName);
+            var cols = new List<string>();
             var cur = new List<Tok>();
             int depth = 0;
-            for (int i = open + 1; i < close; i++)
+            for (int i = open + 1; i <= close; i++)
             {
                 if (t[i].IsOp("(")) depth++;
                 else if (t[i].IsOp(")")) depth--;
-                if (depth == 0 && t[i].IsOp(",")) { parts.Add(cur); cur = new List<Tok>(); continue; }
-                cur.Add(t[i]);
-            }
-            if (cur.Count > 0) parts.Add(cur);
-
-            string identityCol = null;
-            var cols = new List<string>();
-            var constraints = new List<List<Tok>>();
-            foreach (var p in parts)
-            {
-                if (p.Count == 0) continue;
-                var f = p[0];
-                if (f.Is("CONSTRAINT") || f.Is("PRIMARY") || f.Is("UNIQUE") || f.Is("FOREIGN") || f.Is("CHECK") || f.Is("INDEX"))
+                if ((depth == 0 && t[i].IsOp(",")) || i == close)
                 {
-                    constraints.Add(p);
+                    if (cur.Count > 0) cols.Add(TranslateColumn(cur, isTextName));
+                    cur = new List<Tok>();
                     continue;
                 }
-                string col = TranslateColumn(p, isTextName, out bool identity);
-                if (identity) identityCol = p[0].Text;
-                cols.Add(col);
-            }
-            foreach (var c in constraints)
-            {
-                var ct = CleanConstraint(c);
-                if (ct.Count == 0) continue;
-                if (identityCol != null && ct.Any(x => x.Is("PRIMARY")))
-                {
-                    // the identity column already is the key; another key stays unique
-                    var names = ct.SkipWhile(x => !x.IsOp("(")).Where(x => x.IsName).Select(x => x.Text).ToList();
-                    if (names.Count == 1 && names[0].Equals(identityCol, StringComparison.OrdinalIgnoreCase)) continue;
-                    int pk = ct.FindIndex(x => x.Is("PRIMARY"));
-                    ct[pk] = W("UNIQUE");
-                    ct.RemoveAt(pk + 1);
-                }
-                if (ct.Count > 0 && ct[0].Is("INDEX")) continue;
-                cols.Add(Join(TranslateExpr(ct, isTextName)));
+                cur.Add(t[i]);
             }
             return Join(head) + " (" + string.Join(", ", cols) + ")";
         }
 
-        static List<Tok> CleanConstraint(List<Tok> c)
+        static string TranslateColumn(List<Tok> p, Func<string, bool?> isTextName)
         {
-            var r = new List<Tok>();
-            for (int i = 0; i < c.Count; i++)
-            {
-                if (c[i].Is("CLUSTERED") || c[i].Is("NONCLUSTERED")) continue;
-                if (c[i].Is("WITH") && i + 1 < c.Count && c[i + 1].IsOp("(")) { i = Match(c, i + 1); continue; }
-                if (c[i].Is("ON") && i + 1 < c.Count && c[i + 1].IsName && !(c[i + 1].Is("DELETE") || c[i + 1].Is("UPDATE"))) { i++; continue; }
-                if (c[i].Is("NOT") && i + 2 < c.Count && c[i + 1].Is("FOR") && c[i + 2].Is("REPLICATION")) { i += 2; continue; }
-                r.Add(c[i]);
-            }
-            return r;
-        }
-
-        public static string TranslateColumn(List<Tok> p, Func<string, bool?> isTextName, out bool identity)
-        {
-            identity = false;
             var name = p[0];
             int i = 1;
             string typeName = "", args = "";
@@ -805,33 +633,17 @@ namespace SqlServer
                     i = c + 1;
                 }
             }
+            bool identity = false;
             var rest = new List<Tok>();
             for (; i < p.Count; i++)
             {
-                var k = p[i];
-                if (k.Is("IDENTITY"))
+                if (p[i].Is("IDENTITY"))
                 {
                     identity = true;
                     if (i + 1 < p.Count && p[i + 1].IsOp("(")) i = Match(p, i + 1);
                     continue;
                 }
-                if (k.Is("CLUSTERED") || k.Is("NONCLUSTERED") || k.Is("ROWGUIDCOL") || k.Is("SPARSE")) continue;
-                if (k.Is("NOT") && i + 2 < p.Count && p[i + 1].Is("FOR") && p[i + 2].Is("REPLICATION")) { i += 2; continue; }
-                if (k.Is("COLLATE") && i + 1 < p.Count) { i++; continue; }
-                if (k.Is("DEFAULT") && i + 1 < p.Count && !p[i + 1].IsOp("("))
-                {
-                    // DEFAULT getdate() / DEFAULT 'x': SQLite wants an expression in parentheses
-                    int e = i + 1;
-                    if (p[e].Kind == TokKind.Word && e + 1 < p.Count && p[e + 1].IsOp("(")) e = Match(p, e + 1);
-                    else if ((p[e].IsOp("-") || p[e].IsOp("+")) && e + 1 < p.Count) e++;
-                    rest.Add(k);
-                    rest.Add(O("("));
-                    rest.AddRange(p.GetRange(i + 1, e - i));
-                    rest.Add(O(")"));
-                    i = e;
-                    continue;
-                }
-                rest.Add(k);
+                rest.Add(p[i]);
             }
             rest = TranslateExpr(rest, isTextName);
             if (identity)
@@ -845,6 +657,6 @@ namespace SqlServer
             return (name.Emit() + " " + type + " " + Join(rest)).Trim();
         }
 
-        static bool IsColumnKeyword(Tok t) => t.Is("NOT") || t.Is("NULL") || t.Is("PRIMARY") || t.Is("DEFAULT") || t.Is("IDENTITY") || t.Is("CONSTRAINT") || t.Is("UNIQUE") || t.Is("REFERENCES") || t.Is("CHECK");
+        static bool IsColumnKeyword(Tok t) => t.Is("NOT") || t.Is("NULL") || t.Is("PRIMARY") || t.Is("DEFAULT") || t.Is("IDENTITY");
     }
 }

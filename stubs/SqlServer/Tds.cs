@@ -12,7 +12,7 @@ namespace SqlServer
 {
     public sealed class TdsConnection
     {
-        const byte SqlBatch = 0x01, Rpc = 0x03, Reply = 0x04, Attention = 0x06, TransactionManager = 0x0E, Login7 = 0x10, PreLogin = 0x12;
+        const byte SqlBatch = 0x01, Rpc = 0x03, Reply = 0x04, Attention = 0x06, Login7 = 0x10, PreLogin = 0x12;
         static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
 
         readonly TcpClient client;
@@ -51,7 +51,6 @@ namespace SqlServer
                         case Login7: if (!OnLogin(msg)) return; break;
                         case SqlBatch: OnBatch(msg); break;
                         case Rpc: OnRpc(msg); break;
-                        case TransactionManager: OnTransaction(msg); break;
                         case Attention:
                             var w = new TokenWriter();
                             w.Done(0xFD, 0x20, 0, 0);
@@ -240,37 +239,6 @@ namespace SqlServer
             Send(w);
         }
 
-        void OnTransaction(byte[] msg)
-        {
-            int off = SkipAllHeaders(msg);
-            int request = BitConverter.ToUInt16(msg, off);
-            var w = new TokenWriter();
-            string sql = request == 5 ? "BEGIN TRANSACTION" : request == 7 ? "COMMIT" : request == 8 ? "ROLLBACK" : null;
-            if (sql == null)
-            {
-                w.Error(50000, "The SQL Server stand-in does not take this transaction request.", 16);
-                w.Done(0xFD, 0x02, 0, 0);
-                Send(w);
-                return;
-            }
-            var outcomes = session.Execute(sql, null);
-            foreach (var o in outcomes)
-            {
-                if (o is ErrorOutcome e)
-                {
-                    w.Error(e.Number, e.Message, 16);
-                    w.Done(0xFD, 0x02, 0, 0);
-                    Send(w);
-                    return;
-                }
-            }
-            var descriptor = new byte[] { 1, 0, 0, 0, 0, 0, 0, 0 };
-            if (request == 5) w.EnvChangeBytes(8, descriptor, new byte[0]);
-            else w.EnvChangeBytes(request == 7 ? (byte)9 : (byte)10, new byte[0], descriptor);
-            w.Done(0xFD, 0x00, 0, 0);
-            Send(w);
-        }
-
         void OnRpc(byte[] msg)
         {
             var r = new Reader(msg, SkipAllHeaders(msg));
@@ -282,7 +250,7 @@ namespace SqlServer
                 if (nameLen == 0xFFFF)
                 {
                     int id = r.U16();
-                    proc = id == 10 ? "sp_executesql" : id == 13 ? "sp_prepexec" : id == 12 ? "sp_execute" : id == 11 ? "sp_prepare" : id == 15 ? "sp_unprepare" : "proc#" + id;
+                    proc = id == 10 ? "sp_executesql" : "proc#" + id;
                 }
                 else proc = r.Ucs(nameLen);
                 r.U16(); // option flags

@@ -18,13 +18,6 @@ public class ClassesTests
         this.server = server;
     }
 
-    void UseStandIn()
-    {
-        new ConfigLoader();
-        ConfigLoader.Options.ShowHeader = true;
-        ConfigLoader.Options.Footer = server.ConnectionString;
-    }
-
     static void Run(string sql)
     {
         ReportDataCommand db = new ReportDataCommand();
@@ -54,7 +47,7 @@ public class ClassesTests
     [Fact]
     public void GroupCombosListActiveGroupsByNameAndPrintOneById()
     {
-        UseStandIn();
+        server.UseStandIn();
         Run("DELETE FROM ItemGroups");
         Run("INSERT INTO ItemGroups (GroupID, GroupName, GroupCode, IsActive) VALUES (1, N'zeta', N'26', 1)");
         Run("INSERT INTO ItemGroups (GroupID, GroupName, GroupCode, IsActive) VALUES (2, N'alpha', N'1', 0)");
@@ -72,7 +65,7 @@ public class ClassesTests
     [Fact]
     public void PartyIsSavedRefusedTwiceDeletedAndRestored()
     {
-        UseStandIn();
+        server.UseStandIn();
         Run("DELETE FROM Parties");
         CredentialReader parties = new CredentialReader();
         Customer party = new Customer { Name = "Salem", City = "Cairo", Level = 1, Priority = 4, StartDate = DateTime.Today, EndDate = DateTime.Today };
@@ -136,7 +129,7 @@ public class ClassesTests
     [Fact]
     public void StockReminderListsRowsAtOrBelowReorderLevelInChosenWarehouses()
     {
-        UseStandIn();
+        server.UseStandIn();
         Run("CREATE TABLE IF NOT EXISTS barcode (fld_ItemID int, fld_ItemName nvarchar(250), fld_CategoryID int, fld_BrandID int, fld_GroupID int, fld_WarehouseID int, fld_Quantity float, fld_ReorderLevel float, fld_isService bit)");
         Run("DELETE FROM barcode");
         Run("INSERT INTO barcode VALUES (1, N'tea', 3, 0, 0, 1, 2, 5, 0)");
@@ -158,7 +151,7 @@ public class ClassesTests
     [Fact]
     public void SubGroupsCarryTheirGroupAndOnlyActiveOnesAreListed()
     {
-        UseStandIn();
+        server.UseStandIn();
         Run("CREATE TABLE IF NOT EXISTS SubGroups (SubGroupID int, SubGroupName nvarchar(250), SubGroupType int, SubGroupCode nvarchar(50), IsActive bit, GroupID int)");
         Run("DELETE FROM ItemGroups");
         Run("DELETE FROM SubGroups");
@@ -178,7 +171,7 @@ public class ClassesTests
     [Fact]
     public void SafePickerReturnsTheChosenSafeOrMinusOne()
     {
-        UseStandIn();
+        server.UseStandIn();
         Run("DELETE FROM Parties");
         CredentialReader parties = new CredentialReader();
         parties.Save(new Customer { Name = "main safe", Level = 1, Priority = EntryRepository.GetCurrentLevel(), StartDate = DateTime.Today, EndDate = DateTime.Today });

@@ -17,17 +17,10 @@ public class DataAccessTests
         this.server = server;
     }
 
-    void UseStandIn()
-    {
-        new ConfigLoader();
-        ConfigLoader.Options.ShowHeader = true;
-        ConfigLoader.Options.Footer = server.ConnectionString;
-    }
-
     [Fact]
     public void CustomerFavouriteIsAddedFoundListedAndDeleted()
     {
-        UseStandIn();
+        server.UseStandIn();
         DataAccessLayer favourites = new DataAccessLayer();
         Assert.False(favourites.RecordExists(501, 77));
         ReportDataCommand db = new ReportDataCommand();
@@ -53,7 +46,7 @@ public class DataAccessTests
     [Fact]
     public void MalformedStatementComesBackAsSqlException()
     {
-        UseStandIn();
+        server.UseStandIn();
         ReportDataCommand db = new ReportDataCommand();
         db.myp.CommandText = "SELECT FROM WHERE tb_customer_fav";
         Assert.Throws<SqlException>(() => db.myp.ExecuteNonQuery());

@@ -18,9 +18,7 @@ public class LibsBarcodeTests
 
     public LibsBarcodeTests(SqlServerFixture db)
     {
-        new Versions();
-        ConnectionForm.FinalServerName = db.DataSource;
-        ConnectionForm.DatabaseName = db.Database;
+        db.UseSalesStocks();
     }
 
     // A code of 8 digits that parses as an int is drawn as EAN-8; 13 digits overflow int and so take

@@ -11,11 +11,8 @@ using Xunit;
 using Xunit.Abstractions;
 
 /// <summary>
-/// Behind the licence (PLAN.md): the options come from new ConfigLoader(), the machine check and the
-/// sign-in are skipped through Program's own flags, this machine's entry is selected as the start
-/// does, and the connection settings that the connection dialog leaves behind point at the SQL
-/// Server stand-in. Each menu handler of MainForm6 must open the screen it is joined to as an MDI
-/// child that the MDI tab strip lists; screens that stop at a hidden statement are recorded.
+/// Behind the licence (PLAN.md), against the SQL Server stand-in: each menu handler of MainForm6 opens
+/// its screen as an MDI child that the tab strip lists; screens stopping at a hidden statement are recorded.
 /// </summary>
 [Collection(SqlServerFixture.Collection)]
 public class MainWindowTests
@@ -91,10 +88,8 @@ public class MainWindowTests
         Assert.Equal(1, EntryRepository.GetCurrentLevel());
         ItemGateway.SetMode(1);
 
-        // The main window's constructor sets the thread culture from a hidden culture name, so it
-        // stops there; each screen is then opened as its handler opens it, in an MDI window with the
-        // same tab strip (a fresh one per screen: here Mono's MDI window took no second child after
-        // the first had been shown).
+        // MainForm6's constructor stops at a hidden culture name; each screen is then opened as its
+        // handler opens it, in a fresh MDI window with the tab strip (Mono's took no second child).
         try
         {
             new MainForm6().Dispose();

@@ -14,13 +14,6 @@ public class RecordsTests
         this.server = server;
     }
 
-    void UseStandIn()
-    {
-        new ConfigLoader();
-        ConfigLoader.Options.ShowHeader = true;
-        ConfigLoader.Options.Footer = server.ConnectionString;
-    }
-
     static void Run(string sql)
     {
         ReportDataCommand db = new ReportDataCommand();
@@ -31,7 +24,7 @@ public class RecordsTests
     [Fact]
     public void EmployeeTotalsNetTheAdvanceAgainstTheDeduction()
     {
-        UseStandIn();
+        server.UseStandIn();
         Run("INSERT INTO othistory (othours, otpesos, isactive, EmployeeID) VALUES (7.5, 312.756, 0, 41)");
         Run("INSERT INTO cashadvances (advance, deduction, EmployeeID, isactive) VALUES ('150.50', '40.25', 41, 0)");
 
@@ -49,7 +42,7 @@ public class RecordsTests
     [Fact]
     public void BarrelTotalCountsTheYardsBarcodesOfThatBarrel()
     {
-        UseStandIn();
+        server.UseStandIn();
         Run("INSERT INTO Barcodes (Vehicle, BirdYardNo, BarrelNo, BarcodeAlias) VALUES ('A', 12, 1, 'x1')");
         Run("INSERT INTO Barcodes (Vehicle, BirdYardNo, BarrelNo, BarcodeAlias) VALUES ('A', 12, 1, 'x2')");
         Run("INSERT INTO Barcodes (Vehicle, BirdYardNo, BarrelNo, BarcodeAlias) VALUES ('A', 12, 2, 'x3')");

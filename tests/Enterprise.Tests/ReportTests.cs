@@ -14,9 +14,7 @@ public class ReportTests
 {
     public ReportTests(SqlServerFixture db)
     {
-        new Versions();
-        ConnectionForm.FinalServerName = db.DataSource;
-        ConnectionForm.DatabaseName = db.Database;
+        db.UseSalesStocks();
     }
 
     static IEnumerable<Control> AllControls(Control c)

@@ -18,9 +18,7 @@ public class SalesStocksTests
     public SalesStocksTests(SqlServerFixture db)
     {
         this.db = db;
-        new Versions();
-        ConnectionForm.FinalServerName = db.DataSource;
-        ConnectionForm.DatabaseName = db.Database;
+        db.UseSalesStocks();
         Exec("DELETE FROM branchs WHERE branchid = 1");
         Exec("INSERT INTO branchs (branchid, branchname) VALUES (1, N'الفرع الرئيسى')");
     }

@@ -8,6 +8,9 @@ using System.Text;
 using System.Threading;
 using Xunit;
 
+// the tests share static settings (ConfigLoader.Options, the connection settings)
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 /// <summary>
 /// Starts the SQL Server stand-in (stubs/SqlServer, built with the solution) on a free loopback
 /// port with a fresh data folder and db/schema.sql, and stops it when the tests are done.
@@ -72,6 +75,22 @@ public sealed class SqlServerFixture : IDisposable
             master.Open();
             Database = Convert.ToString(new SqlCommand("select db from sales_stocks", master).ExecuteScalar());
         }
+    }
+
+    /// <summary>Points the program's options at this server by their custom connection string.</summary>
+    public void UseStandIn()
+    {
+        new ConfigLoader();
+        ConfigLoader.Options.ShowHeader = true;
+        ConfigLoader.Options.Footer = ConnectionString;
+    }
+
+    /// <summary>Points the Sales_Stocks code at this server as its connection dialog leaves it.</summary>
+    public void UseSalesStocks()
+    {
+        new Sales_Stocks.Versions();
+        Sales_Stocks.ConnectionForm.FinalServerName = DataSource;
+        Sales_Stocks.ConnectionForm.DatabaseName = Database;
     }
 
     bool Listening()

@@ -174,9 +174,6 @@ namespace Pbx
                     reply = Packet("Response", "Goodbye", "ActionID", id, "Message", "Thanks for all the fish.");
                     goOn = false;
                     break;
-                case "ping":
-                    reply = Packet("Response", "Success", "ActionID", id, "Ping", "Pong");
-                    break;
                 default:
                     reply = Packet("Response", "Error", "ActionID", id, "Message", "Invalid/unknown command");
                     break;
@@ -187,10 +184,7 @@ namespace Pbx
                     loggedIn.Remove(writer);
                 writer.Write(reply);
                 if (isLogin && !loggedIn.Contains(writer))
-                {
                     loggedIn.Add(writer);
-                    writer.Write(Packet("Event", "FullyBooted", "Privilege", "system,all", "Status", "Fully Booted"));
-                }
             }
             if (isLogin && LoggedIn != null)
                 LoggedIn(this, EventArgs.Empty);
