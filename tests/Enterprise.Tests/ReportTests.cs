@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Sales_Stocks;
@@ -12,8 +13,11 @@ using Xunit;
 [Collection(SqlServerFixture.Collection)]
 public class ReportTests
 {
+    readonly SqlServerFixture db;
+
     public ReportTests(SqlServerFixture db)
     {
+        this.db = db;
         db.UseSalesStocks();
     }
 
@@ -46,5 +50,25 @@ public class ReportTests
         {
             window.Close();
         }
+    }
+
+    // With notes on, the start shows an alert counting the benefits of types that are not "off"
+    // ending after the 28th of next month: a benefit ending sooner, or of an "off" type, is not counted.
+    [Fact]
+    public void StartupAlertCountsBenefitsEndingAfterNextMonth()
+    {
+        db.UseStandIn();
+        int before = ReportLauncher.CountRecordsNextMonth();
+        using (var connection = new SqlConnection(db.ConnectionString))
+        {
+            connection.Open();
+            new SqlCommand("INSERT INTO BenefitsType (BenefitsTypeID, IsParaOff) VALUES (71, 0), (72, 1)", connection).ExecuteNonQuery();
+            var insert = new SqlCommand("INSERT INTO EmployeeBenefits (EmployeeID, BenefitsTypeID, EndDate) VALUES (1, 71, @far), (2, 71, @near), (3, 72, @far)", connection);
+            insert.Parameters.AddWithValue("@far", DateTime.Today.AddMonths(3));
+            insert.Parameters.AddWithValue("@near", DateTime.Today.AddDays(-1));
+            insert.ExecuteNonQuery();
+        }
+
+        Assert.Equal(before + 1, ReportLauncher.CountRecordsNextMonth());
     }
 }
