@@ -29,8 +29,6 @@ public struct AccountInfo
 
     public string Details;
 
-    public int Key;
-
     public double Price;
 
     public int CustomerId;

@@ -718,7 +718,7 @@ public sealed partial class BillingForm : Form
                 ApprovalService service = new ApprovalService();
 
                 // The checks are tried in order and the first match wins. An invoice that passes
-                // ywg or tcd never reaches the ywk confirmation.
+                // HasPendingRows or HasFlaggedRows never reaches the HasArchivedRows confirmation.
                 if (service.HasPendingRows(returnId) || service.HasFlaggedRows(returnId))
                 {
                     CustomerForm temp = new CustomerForm(returnId);
@@ -1222,7 +1222,7 @@ public sealed partial class BillingForm : Form
 
         PushRecentCall(caller, name);
 
-        // pov returns 0 when no account matches the number.
+        // GetIdByCode returns 0 when no account matches the number.
         if (accountId != 0)
         {
             NoticeForm notice = new NoticeForm(name + " " + "مسجل عندي بنفس البيانات دي!!");
@@ -1250,7 +1250,7 @@ public sealed partial class BillingForm : Form
                 ItemPickerDialog picker = new ItemPickerDialog(caller, true);
                 picker.ShowDialog();
 
-                // skt is static and is read after the picker closes. A value of 0 or less means
+                // Result is static and is read after the picker closes. A value of 0 or less means
                 // nothing was chosen.
                 int selectedId = ItemPickerDialog.Result;
                 if (selectedId > 0)
@@ -1349,7 +1349,7 @@ public sealed partial class BillingForm : Form
 
         if (service.HasActiveRows(ID) || service.HasClosedRows(ID))
         {
-            // Allowed only for tca or tcc invoices. It records the text passed to tca against the
+            // Allowed only for HasActiveRows or HasClosedRows invoices. It records the text passed to RenameRecord against the
             // invoice.
             service.RenameRecord(ID, "محذوفة");
             MessageBox.Show("تم تسجيل الفاتورة بنجاح");
@@ -1375,7 +1375,7 @@ public sealed partial class BillingForm : Form
         else
         {
             ApprovalService service = new ApprovalService();
-            // Notes accept ywg invoices as well as the two kinds DeleteCustomer allows.
+            // Notes accept HasPendingRows invoices as well as the two kinds DeleteCustomer allows.
             if (service.HasPendingRows(ID) || service.HasActiveRows(ID) || service.HasClosedRows(ID))
             {
                 service.RenameRecord(ID, historyFilterBox.Text.ToString());

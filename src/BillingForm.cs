@@ -536,7 +536,7 @@ public sealed partial class BillingForm : Form
             SelectionDialog dialog = new SelectionDialog(code);
             dialog.ShowDialog();
             int selectedId = SelectionDialog.SelectedPageId;
-            // If the picked id matches none of the accounts, SelectedAccount keeps whatever value
+            // If the picked id matches none of the accounts, Parent keeps whatever value
             // it already had.
             foreach (AccountInfo account in product.Children)
             {

@@ -245,7 +245,7 @@ internal sealed class DocumentStore
 		foreach (Holding item in items)
 		{
 			// The cost is updated before each line's insert runs. The depot passed in is the one
-			// returned by GetDepotId, not item.WarehouseId itself.
+			// returned by GetLevel, not item.WarehouseId itself.
 			this.PostStockMovement(item, lookup.GetLevel(item.WarehouseId));
 			if (item.HasLot)
 			{
@@ -324,7 +324,7 @@ internal sealed class DocumentStore
 		unitFactor = records.GetAmount(item.UnitId);
 		// The line's cost is per unit of its own unit; this turns it into cost per base unit. For
 		// example, a Cost of 12 with a factor of 2 gives 6.0. A factor of 0 gives Infinity, or NaN
-		// when Cost is 0, and that value is what gets passed to SetCost.
+		// when Cost is 0, and that value is what gets passed to SaveRate.
 		unitCost = Math.Round(item.Cost / unitFactor, 6);
 		if (currentCost == 0.0)
 		{
@@ -719,7 +719,7 @@ internal sealed class DocumentStore
 
 	/// <summary>
 	/// The match covers every field except the depot. The stored line is moved from its stored
-	/// DepotId to the incoming DepotId, with its lot taken from the stored line. Neither depot's
+	/// WarehouseId to the incoming WarehouseId, with its lot taken from the stored line. Neither depot's
 	/// cost is recalculated here.
 	/// </summary>
 	private void UpdateChangedDepots(int documentId)

@@ -69,12 +69,6 @@ public sealed class EntryDialog : Form
 		Close();
 	}
 
-	private void CancelButtonClick(object sender, EventArgs e)
-	{
-		adf = -1d;
-		Close();
-	}
-
 	protected override void Dispose(bool disposing)
 	{
 		if (disposing && components != null)
@@ -140,6 +134,7 @@ public sealed class EntryDialog : Form
 		okButton.Text = "موافق";
 		okButton.UseVisualStyleBackColor = true;
 		okButton.Click += OkButtonClick;
+		cancelButton.DialogResult = DialogResult.Cancel;
 		cancelButton.Font = new Font("Tahoma", 11.0f);
 		cancelButton.Location = new Point(20, 200);
 		cancelButton.Name = "cancelButton";
@@ -147,7 +142,6 @@ public sealed class EntryDialog : Form
 		cancelButton.TabIndex = 6;
 		cancelButton.Text = "إلغاء";
 		cancelButton.UseVisualStyleBackColor = true;
-		cancelButton.Click += CancelButtonClick;
 		base.AcceptButton = okButton;
 		base.CancelButton = cancelButton;
 		base.AutoScaleDimensions = new SizeF(6.0f, 13.0f);

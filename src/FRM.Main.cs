@@ -405,13 +405,13 @@ public sealed class MainForm6 : Form
 
     /// <summary>
     /// Hides menu items the edition options or runtime flags do not allow. The only Visible = true
-    /// assignments are in the klh block, for items no other block hides, so the blocks can be
+    /// assignments are in the ShowWebsite block, for items no other block hides, so the blocks can be
     /// reordered without changing the result. Separators are hidden together with their neighbours,
     /// so check the item order in InitializeComponent when changing a block.
     /// </summary>
     private void ApplyEditionSettings()
     {
-        // Labels has 5 entries when kkr > 0 and 4 otherwise. Code that indexes it must allow for
+        // Labels has 5 entries when Copies > 0 and 4 otherwise. Code that indexes it must allow for
         // both lengths.
         if (ConfigLoader.Options.Copies > 0)
             RuntimeFlags.Labels = new string[] { ResourceStrings.Lookup(507420588), ResourceStrings.Lookup(507420611), ResourceStrings.Lookup(507420668), ResourceStrings.Lookup(507420649), ResourceStrings.Lookup(507035631) };
@@ -495,7 +495,7 @@ public sealed class MainForm6 : Form
             this.menuItem141.Visible = false;
             this.separator58.Visible = false;
         }
-        // Same effect as a single test of !HasItems() && !kkv.
+        // Same effect as a single test of !HasItems() && !ShowHeaderLine.
         if (!RuntimeFlags.HasItems())
         {
             if (!ConfigLoader.Options.ShowHeaderLine)
@@ -530,7 +530,7 @@ public sealed class MainForm6 : Form
             this.menuItem170.Visible = false;
             this.separator63.Visible = false;
         }
-        // Records the level-zero result for the test at 546, which hides the same group as kka ==
+        // Records the level-zero result for the test further down, which hides the same group as MarginTop ==
         // 1.
         bool flag = false;
         if (RuntimeFlags.IsLevelZero())
@@ -592,7 +592,7 @@ public sealed class MainForm6 : Form
             this.separator37.Visible = false;
             this.menuItem69.Visible = false;
         }
-        // menuItem84 stays visible only when klj, klk and kll are all true.
+        // menuItem84 stays visible only when ShowLogoRight, ShowTitle and ShowSubtitle are all true.
         if (!(ConfigLoader.Options.ShowLogoRight && ConfigLoader.Options.ShowTitle) || !ConfigLoader.Options.ShowSubtitle)
         {
             this.menuItem84.Visible = false;
@@ -685,7 +685,7 @@ public sealed class MainForm6 : Form
             this.menuItem38.Visible = false;
             this.menuItem102.Visible = false;
             this.separator65.Visible = false;
-            // These shortcut keys are assigned only when klh is set.
+            // These shortcut keys are assigned only when ShowWebsite is set.
             this.menuItem181.ShortcutKeys = Keys.Control | Keys.S;
             this.menuItem182.ShortcutKeys = Keys.Control | Keys.A;
         }
@@ -974,7 +974,7 @@ public sealed class MainForm6 : Form
                 AccountLookup accountLookup = new AccountLookup();
                 int num = accountLookup.GetNextNumber();
                 // Only counts above 1 are compared with the limit, so 0 or 1 always passes even
-                // when kka is 0. With kka = 3, a count of 3 passes and 4 ends the program.
+                // when MarginTop is 0. With MarginTop = 3, a count of 3 passes and 4 ends the program.
                 if (num > 1)
                 {
                     if (num > ConfigLoader.Options.MarginTop)
@@ -985,7 +985,7 @@ public sealed class MainForm6 : Form
                 }
                 RecordRepository5 recordRepository = new RecordRepository5();
                 int num2 = recordRepository.GetRecordCount();
-                // Same rule against kkb: counts of 0 and 1 always pass.
+                // Same rule against MarginBottom: counts of 0 and 1 always pass.
                 if (num2 > 1)
                 {
                     if (num2 > ConfigLoader.Options.MarginBottom)
@@ -994,7 +994,7 @@ public sealed class MainForm6 : Form
                         ForceExit();
                     }
                 }
-                // When kjj is off, a StartupForm dialog is shown instead of the seven count checks
+                // When ShowLogo is off, a StartupForm dialog is shown instead of the seven count checks
                 // in the else branch.
                 if (!ConfigLoader.Options.ShowLogo)
                 {
@@ -1010,7 +1010,7 @@ public sealed class MainForm6 : Form
                     ReportDataService2 reportDataService = new ReportDataService2();
                     DocumentStore documentStore = new DocumentStore();
                     // The program ends if any count is above its limit: 50 for every count except
-                    // the two limited to 10 (uxb and tfh). Values exactly at a limit pass, for
+                    // the two limited to 10 (itemSearch and totalsCalculator). Values exactly at a limit pass, for
                     // example 50 and 10. Because && short-circuits, the counts after the first one
                     // over its limit are not read.
                     if (!(priceCalculator.ReadFirstInt() <= 50 && itemSearch.CountRecords() <= 10 && saleRepository.ReadStoredNumber() <= 50 && totalsCalculator.CountRecords() <= 10 && reportRepository.FetchFirstInt() <= 50 && reportDataService.ReadCount() <= 50) || documentStore.FetchCount() > 50)
@@ -1037,7 +1037,7 @@ public sealed class MainForm6 : Form
                     else
                     {
                         // On this path two message boxes can appear in a row: this one, and the
-                        // one inside ShowStoreSetup when the record count is below kkt.
+                        // one inside ShowStoreSetup when the record count is below Alignment.
                         MessageBox.Show(ResourceStrings.Lookup(507420078));
                         if (entryRepository.CountRecords() < ConfigLoader.Options.Alignment)
                         {
@@ -1104,7 +1104,7 @@ public sealed class MainForm6 : Form
                 // Settings must be loaded before ApplyPermissions and the reads below. Lines 966
                 // and 975 both use AppState.Settings.
                 AppState.Settings = appState.LoadSettings(EntryRepository.GetCurrentLevel());
-                // The level label appears only when kks is 2 or more. With a single level there is
+                // The level label appears only when Orientation is 2 or more. With a single level there is
                 // nothing to tell apart.
                 if (ConfigLoader.Options.Orientation < 2)
                 {
@@ -1115,7 +1115,7 @@ public sealed class MainForm6 : Form
                     ItemRepository2 itemRepository = new ItemRepository2();
                     this.levelStatusLabel.Text = ResourceStrings.Lookup(507004307) + itemRepository.GetById(EntryRepository.GetCurrentLevel()).Name + ResourceStrings.Lookup(507004307);
                 }
-                // Same rule for the title label, using kkt.
+                // Same rule for the title label, using Alignment.
                 if (ConfigLoader.Options.Alignment < 2)
                 {
                     this.titleStatusLabel.Visible = false;
@@ -1452,7 +1452,7 @@ public sealed class MainForm6 : Form
     /// </summary>
     private void UpdateSessionMenu()
     {
-        // When kkj is off, only the welcome label is changed. Every session item keeps the Enabled
+        // When ShowBranch is off, only the welcome label is changed. Every session item keeps the Enabled
         // state it already had.
         if (!ConfigLoader.Options.ShowBranch)
         {
@@ -1508,7 +1508,7 @@ public sealed class MainForm6 : Form
     }
 
     /// <summary>
-    /// Shows the running total for the open session after rzk succeeds. An empty rzi() ends the
+    /// Shows the running total for the open session after CheckSecondaryPassphrase succeeds. An empty GetPassphrase() ends the
     /// handler without any message. Any other failed result shows an error.
     /// </summary>
     private void menuItem5_Click(object sender, EventArgs e)
@@ -1557,7 +1557,7 @@ public sealed class MainForm6 : Form
 
     /// <summary>
     /// Closes the open session and prints its report. Order: prompt, check for empty input,
-    /// pending-record question, compare the input with the session item's isz, report,
+    /// pending-record question, compare the input with the session item's Address, report,
     /// BeginSession, entry editors, refresh the menu, close the matching child.
     /// </summary>
     private void menuItem6_Click(object sender, EventArgs e)
@@ -1580,7 +1580,7 @@ public sealed class MainForm6 : Form
                 return;
             }
             ItemRepository itemRepository = new ItemRepository();
-            // The value entered must equal isz of the session's item. Otherwise only the error
+            // The value entered must equal Address of the session's item. Otherwise only the error
             // message is shown and the session stays open.
             if (checker.GetPassphrase() == itemRepository.Find(sessionLog.FetchSessionNumber()).Address)
             {
@@ -1712,7 +1712,7 @@ public sealed class MainForm6 : Form
 
     /// <summary>
     /// Closes a pending session that is not the current one. The entry loaded at 1516 is both the
-    /// record checked and the item whose isz is compared with the input.
+    /// record checked and the item whose Address is compared with the input.
     /// </summary>
     private void menuItem11_Click(object sender, EventArgs e)
     {
@@ -1816,7 +1816,7 @@ public sealed class MainForm6 : Form
     {
         if (AppState.Settings.Option85)
         {
-            // When ujs is set, the current category's editor opens first.
+            // When Option95 is set, the current category's editor opens first.
             if (AppState.Settings.Option95)
             {
                 new EntryEditorForm(sessionId, false, EntryRepository.GetCurrentCategoryId()) { StartPosition = FormStartPosition.CenterScreen, FormBorderStyle = FormBorderStyle.FixedDialog }.ShowDialog();
@@ -2304,7 +2304,7 @@ public sealed class MainForm6 : Form
     }
 
     /// <summary>
-    /// Requires the ujv setting, and the value entered must equal ujw before balances are
+    /// Requires the Option98 setting, and the value entered must equal Text19 before balances are
     /// recalculated. Empty input ends the handler without a message.
     /// </summary>
     private void menuItem149_Click(object sender, EventArgs e)

@@ -68,7 +68,7 @@ public sealed partial class ItemLookupForm : Form
             {
                 SaleRepository3 sales = new SaleRepository3();
                 int saleId;
-                if (ConfigLoader.Options.UseSaleIdDirectly)
+                if (ConfigLoader.Options.isPrintAfterSave)
                     saleId = id;
                 else
                     saleId = sales.GetNumberWithRetry(id);

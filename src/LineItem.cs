@@ -155,6 +155,4 @@ public struct LineItem
     public string LotCode;
 
     public int IssueId;
-
-    public int ArticleId;
 }

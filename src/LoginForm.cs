@@ -52,12 +52,6 @@ public sealed class LoginForm : Form
 		}
 	}
 
-	private void CancelButtonClick(object sender, EventArgs e)
-	{
-		ItemGateway.SetMode(0);
-		Close();
-	}
-
 	protected override void Dispose(bool disposing)
 	{
 		if (disposing && components != null)
@@ -107,13 +101,13 @@ public sealed class LoginForm : Form
 		okButton.TabIndex = 4;
 		okButton.Text = "دخول";
 		okButton.Click += new EventHandler(OkButtonClick);
+		cancelButton.DialogResult = DialogResult.Cancel;
 		cancelButton.Font = new Font("Tahoma", 11.0f);
 		cancelButton.Location = new Point(60, 100);
 		cancelButton.Name = "cancelButton";
 		cancelButton.Size = new Size(90, 30);
 		cancelButton.TabIndex = 5;
 		cancelButton.Text = "خروج";
-		cancelButton.Click += new EventHandler(CancelButtonClick);
 		base.AcceptButton = okButton;
 		base.CancelButton = cancelButton;
 		base.ClientSize = new Size(330, 150);

@@ -316,7 +316,7 @@ public sealed class LookupForm : Form
                 // matches item.Sequence.
                 cb_unit_id.Text = item.Sequence.ToString();
             }
-            if (item.IsPrinted && ConfigLoader.Options.LockPrintedQuantity)
+            if (item.IsPrinted && ConfigLoader.Options.FixedLotQuantity)
             {
                 txt_quantity.Text = ResourceStrings.Lookup(507014028);
                 txt_quantity.ReadOnly = true;

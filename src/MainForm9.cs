@@ -204,8 +204,8 @@ public sealed class MainForm9 : Form
     }
 
     /// <summary>
-    /// Requires itemIdTextBox to hold an integer. The branch list comes from GetItem and the codes
-    /// from a separate GetItemEntries call.
+    /// Requires itemIdTextBox to hold an integer. The branch list and the codes come from two
+    /// separate LoadProduct calls.
     /// </summary>
     private void LoadItemDetails()
     {

@@ -154,7 +154,7 @@ public sealed class MenuForm : Form
     private void btnDownPayment_Click(object sender, EventArgs e)
     {
         // The invoice is locked for the whole time whichever dialog is open. ShowDialog blocks, so
-        // EndDownPayment and UnlockInvoice run only after that dialog closes.
+        // ActivateRecord and ReopenRecord run only after that dialog closes.
         this.Visible = false;
 
         ApprovalService service = new ApprovalService();
@@ -210,7 +210,7 @@ public sealed class MenuForm : Form
             else
             {
                 ApprovalService service = new ApprovalService();
-                // CanReturn refuses once the invoice has been fully paid, so no reversal is
+                // HasClosedRows refuses once the invoice has been fully paid, so no reversal is
                 // attempted then.
                 if (service.HasClosedRows(invoiceId))
                 {

@@ -21,11 +21,6 @@ public sealed class NoticeForm : Form
 		messageLabel.Text = message;
 	}
 
-	private void CloseButtonClick(object sender, EventArgs e)
-	{
-		Close();
-	}
-
 	protected override void Dispose(bool disposing)
 	{
 		if (disposing && components != null)
@@ -54,7 +49,6 @@ public sealed class NoticeForm : Form
 		closeButton.TabIndex = 1;
 		closeButton.Text = "موافق";
 		closeButton.UseVisualStyleBackColor = true;
-		closeButton.Click += CloseButtonClick;
 		base.AcceptButton = closeButton;
 		base.AutoScaleDimensions = new SizeF(6.0f, 13.0f);
 		base.AutoScaleMode = AutoScaleMode.Font;

@@ -59,7 +59,7 @@ public sealed partial class OrderEntryForm : Form
             double quantity = 0;
             double.TryParse(quantityTextBox.Text.ToString(), out quantity);
 
-            if (AppState.Settings.RoundToBaseUnit)
+            if (AppState.Settings.RoundToUnit)
             {
                 int baseUnit = calculator.GetIntValueById(clientId);
                 if (baseUnit.ToString() != currencyCombo2.Text.ToString())

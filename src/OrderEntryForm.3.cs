@@ -34,7 +34,7 @@ public sealed partial class OrderEntryForm : Form
 			else
 			{
 				SaleRepository3 repository = new SaleRepository3();
-				// With ShowWebsite on and the note field enabled, partners flagged by yxg need a note
+				// With ShowWebsite on and the note field enabled, partners flagged IsTaxable need a note
 				// number for which HasMatchingRecord finds nothing on this order. Non-numeric text
 				// parses as 0.
 				if (ConfigLoader.Options.ShowWebsite && this.notesTextBox.Enabled == true)
@@ -873,7 +873,7 @@ public sealed partial class OrderEntryForm : Form
 			}
 			this.quantityTextBox.Focus();
 
-			// qzb may rewrite text. The result goes to currencyCombo2 unless it equals resource
+			// ResolveProductCode may rewrite text. The result goes to currencyCombo2 unless it equals resource
 			// 507010920.
 			if (text != ResourceStrings.Lookup(507010920))
 				this.currencyCombo2.Text = text;

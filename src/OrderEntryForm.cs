@@ -741,7 +741,7 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 				this.unitCombo.Items.Add(unit.Name);
 				this.currencyCombo2.Items.Add(unit.ItemId);
 			}
-			// The unit is fixed when UnitMode is 0 or there is a single unit, and the first unit
+			// The unit is fixed when Count is 0 or there is a single unit, and the first unit
 			// is selected. Otherwise the item's default unit is selected by matching its id text.
 			if (item.Count == 0 || this.unitCombo.Items.Count == 1)
 			{
@@ -759,7 +759,7 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 			this.lotCombo2.Items.Clear();
 			if (this.lotCombo2.Enabled == true)
 			{
-				// With FilterLotsByUnit, lots come from FetchItems and RebuildLotList later
+				// With FilterLotsByUnit, lots come from LoadPriceTiers and RebuildLotList later
 				// filters them by unit as well as currency.
 				if (ConfigLoader.Options.FilterLotsByUnit == true)
 					this.lotLines = calculator.LoadPriceTiers(item.Id, new bool[0]);

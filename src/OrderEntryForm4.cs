@@ -1040,10 +1040,10 @@ public sealed class OrderEntryForm4 : Form
             this.unitIdComboBox.Text = item.Sequence.ToString();
         }
 
-        // Expiry input is allowed only for items flagged IsPrinted. With FixedQuantityForExpiry
+        // Expiry input is allowed only for items flagged IsPrinted. With FixedLotQuantity
         // set, the quantity is preset and locked as well.
         this.expiryTextBox.Enabled = item.IsPrinted;
-        if (item.IsPrinted && ConfigLoader.Options.FixedQuantityForExpiry)
+        if (item.IsPrinted && ConfigLoader.Options.FixedLotQuantity)
         {
             this.quantityTextBox.Text = ResourceStrings.Lookup(507014028);
             this.quantityTextBox.Enabled = false;
@@ -1169,7 +1169,7 @@ public sealed class OrderEntryForm4 : Form
             this.quantityTextBox.ResetText();
             this.expiryTextBox.ResetText();
 
-            if (this.expiryTextBox.Enabled && ConfigLoader.Options.FixedQuantityForExpiry)
+            if (this.expiryTextBox.Enabled && ConfigLoader.Options.FixedLotQuantity)
             {
                 this.quantityTextBox.Text = ResourceStrings.Lookup(507014028);
                 this.quantityTextBox.Enabled = false;

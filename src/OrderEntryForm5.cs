@@ -418,9 +418,9 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
                 cbo_UnitId.Text = item.Sequence.ToString();
             }
             txt_Batch.Enabled = item.IsPrinted;
-            // For such products with AutoQuantity on, the quantity is fixed to the resource value
+            // For such products with FixedLotQuantity on, the quantity is fixed to the resource value
             // and locked.
-            if (item.IsPrinted && ConfigLoader.Options.AutoQuantity)
+            if (item.IsPrinted && ConfigLoader.Options.FixedLotQuantity)
             {
                 txt_Quantity.Text = ResourceStrings.Lookup(507014028);
                 txt_Quantity.Enabled = false;
@@ -2441,7 +2441,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
         txt_Batch.Text = ItemLookupForm.SelectedNote;
         linkedId = ItemLookupForm.SelectedExtra;
         txt_Quantity.Focus();
-        if (ConfigLoader.Options.AutoQuantity)
+        if (ConfigLoader.Options.FixedLotQuantity)
             CalculateLineTotal();
         // The static picks are reset after use, so a cancelled pick next time leaves
         // SelectedItemId at 0 and returns early instead of reusing this one.

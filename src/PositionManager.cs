@@ -1484,7 +1484,7 @@ internal sealed class PositionManager
     /// <summary>
     /// Fills three tables of one DataSet and binds each to the report table of the same name. It
     /// then shows the viewer without waiting for it to close. The second query embeds the two
-    /// values from uxb as text.
+    /// values from GetBalanceDifference as text.
     /// </summary>
     public void ShowReport(Int32 documentId, Int32 accountId)
     {

@@ -386,7 +386,7 @@ sealed class InvoiceStore
 
         oDataConn.myReader.Close();
         ItemSearch ogen = new ItemSearch();
-        // Both amounts are replaced with the values from GetVoucherDate, keyed on branch and
+        // Both amounts are replaced with the values from GetBalanceDifference, keyed on branch and
         // voucher number. The stored amount is used only for ActAmount.
         ogen.GetBalanceDifference(cpact.BranchId, cpact.ActVoucherNo, out cpact.actBaseamt, out cpact.actGold);
         return cpact;
@@ -735,7 +735,7 @@ sealed class ReceiptStore
 
         oDataConn.myReader.Close();
         ItemSearch ogen = new ItemSearch();
-        // The amounts are overwritten from GetVoucherDate using ActVoucherNo, which equals actCode
+        // The amounts are overwritten from GetBalanceDifference using ActVoucherNo, which equals actCode
         // here.
         ogen.GetBalanceDifference(cpact.BranchId, cpact.ActVoucherNo, out cpact.actBaseamt, out cpact.actGold);
         return cpact;

@@ -200,15 +200,15 @@ public sealed partial class ReceiptPrintForm : Form
         y += 77;
         rightToLeft.Alignment = StringAlignment.Near;
         rightToLeft.LineAlignment = StringAlignment.Near;
-        if (AppState.Settings.ReceiptFooter.ToString().Length != 0)
+        if (AppState.Settings.FooterText.ToString().Length != 0)
         {
             e.Graphics.DrawLine(pen, 285, y, 0, y);
             y += 5;
             // The division is between integers, so it truncates before becoming a float: 39
             // characters give 1 and 45 give 2. A 45-character footer with one newline (two lines)
             // gets 2 + 2 = 4 bands × 32 = 128 units.
-            float footerHeight = AppState.Settings.ReceiptFooter.ToString().Length / 20;
-            footerHeight += AppState.Settings.ReceiptFooter.Split(new char[] { '\n' }).Length;
+            float footerHeight = AppState.Settings.FooterText.ToString().Length / 20;
+            footerHeight += AppState.Settings.FooterText.Split(new char[] { '\n' }).Length;
             if (footerHeight < 1F)
             {
                 footerHeight = 1F;
@@ -216,7 +216,7 @@ public sealed partial class ReceiptPrintForm : Form
             footerHeight *= 32F;
             // The footer wraps inside a box 245 wide starting at x 0.
             RectangleF footerBounds = new RectangleF(0F, y, 245F, footerHeight);
-            e.Graphics.DrawString(AppState.Settings.ReceiptFooter, bold6, Brushes.Black, footerBounds, rightToLeft);
+            e.Graphics.DrawString(AppState.Settings.FooterText, bold6, Brushes.Black, footerBounds, rightToLeft);
             y += (int) footerHeight;
         }
         e.Graphics.DrawLine(pen, 285, y, 0, y);

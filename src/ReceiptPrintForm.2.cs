@@ -669,7 +669,7 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form
             y += (int)lines;
             // The width row follows the item row and adds 22 more. It is skipped when the setting
             // hides it or when Width is zero or negative.
-            if (!AppState.Settings.HideItemWidth && lineItems[i].Width > 0)
+            if (!AppState.Settings.HideLineDiscounts && lineItems[i].Width > 0)
             {
                 e.Graphics.DrawString(ResourceStrings.Lookup(507060962) + Math.Round(lineItems[i].Width, 2).ToString(),
                     Fsmall,
@@ -1256,9 +1256,9 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form
             FormatRight);
         y += 24;
 
-        // ShowNumberAsText and the barcode are exclusive. With the setting on, the number prints
+        // PrintNumberAsText and the barcode are exclusive. With the setting on, the number prints
         // as small text and no barcode is drawn.
-        if (AppState.Settings.ShowNumberAsText)
+        if (AppState.Settings.PrintNumberAsText)
         {
             e.Graphics.DrawString(ResourceStrings.Lookup(507064135) +
                 sale.Number.ToString(),
@@ -1291,7 +1291,7 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form
         }
 
         // الباركود
-        if (!AppState.Settings.ShowNumberAsText)
+        if (!AppState.Settings.PrintNumberAsText)
         {
             string barcodeText = sale.Number.ToString();
             // The barcode rectangle is only 16 units tall, and its caption starts 16 units lower.

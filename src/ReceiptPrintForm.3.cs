@@ -401,7 +401,7 @@ public sealed partial class ReceiptPrintForm : Form
 
             // A discount row of 19 units is added only when discounts are not hidden and the
             // item's discount is positive.
-            if (AppState.Settings.HideDiscounts == false)
+            if (AppState.Settings.HideLineDiscounts == false)
             {
                 if (lineItems[i].Discount > 0)
                 {
@@ -677,7 +677,7 @@ public sealed partial class ReceiptPrintForm : Form
         // This pulls the footer up into the trailing gap that the last printed row left below
         // itself.
         y -= 15;
-        if (AppState.Settings.PrintInvoiceNumberText)
+        if (AppState.Settings.PrintNumberAsText)
         {
             e.Graphics.DrawString(ResourceStrings.Lookup(507064135) + sale.Id.ToString(), fontTiny, Brushes.Black, 280f, Convert.ToSingle(y), rtlFormat);
             y += 12;
@@ -712,8 +712,8 @@ public sealed partial class ReceiptPrintForm : Form
             y += 2;
         }
         // The barcode and the invoice-number text at 619 are exclusive. Exactly one of them
-        // prints, depending on PrintInvoiceNumberText.
-        if (AppState.Settings.PrintInvoiceNumberText == false)
+        // prints, depending on PrintNumberAsText.
+        if (AppState.Settings.PrintNumberAsText == false)
         {
             string invoiceNumber = sale.Id.ToString(); // رقم الفاتورة
 

@@ -388,7 +388,7 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form
 			yaxis = yaxis + 22;
 		}
 		// The text form uses the 12-unit step that the barcode path also uses for its caption.
-		if (AppState.Settings.PrintBarcodeAsText)
+		if (AppState.Settings.PrintNumberAsText)
 		{
 			ev.Graphics.DrawString(ResourceStrings.Decode(507064135) + sale.Number.ToString(), font_No, Brushes.Black, 280, yaxis, rg);
 			yaxis = yaxis + 12;

@@ -565,7 +565,7 @@ public sealed partial class ReceiptPrintForm : Form
             y += 12;
         }
 
-        if (AppState.Settings.ReceiptFooter.ToString().Length != 0)
+        if (AppState.Settings.FooterText.ToString().Length != 0)
         {
             // The footer rules use a thinner 1-unit pen, and pen stays thin for any later use.
             pen = new Pen(Color.Black, 1f);
@@ -575,14 +575,14 @@ public sealed partial class ReceiptPrintForm : Form
             // Length / 40 is integer division done before the conversion to float, so 79
             // characters still count as one line. Example: a 90-character footer with no newline
             // gives 2 + 1 = 3 lines, which is 60 units.
-            float footerHeight = AppState.Settings.ReceiptFooter.ToString().Length / 40;
-            footerHeight += AppState.Settings.ReceiptFooter.Split(new char[] { '\n' }).Length;
+            float footerHeight = AppState.Settings.FooterText.ToString().Length / 40;
+            footerHeight += AppState.Settings.FooterText.Split(new char[] { '\n' }).Length;
             if (footerHeight < 1f)
                 footerHeight = 1f;
             footerHeight *= 20f;
             RectangleF footerRect = new RectangleF(0f, y, 285f, footerHeight);
             rightFormat.Alignment = StringAlignment.Center;
-            e.Graphics.DrawString(AppState.Settings.ReceiptFooter, footerFont, Brushes.Black, footerRect, rightFormat);
+            e.Graphics.DrawString(AppState.Settings.FooterText, footerFont, Brushes.Black, footerRect, rightFormat);
             y += (int)footerHeight;
             y += 4;
             e.Graphics.DrawLine(pen, 1, y, 285, y);

@@ -319,7 +319,7 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form {
             y += (int)rowHeight;
             // A discount row is added only when Width is positive and item discounts are not
             // hidden in the settings.
-            if (!AppState.Settings.HideItemDiscount) {
+            if (!AppState.Settings.HideLineDiscounts) {
                 if (lineItems[index].Width > 0) {
                     e.Graphics.DrawString(ResourceStrings.Lookup(507060962) + System.Math.Round(lineItems[index].Width, 2).ToString(), itemFont, System.Drawing.Brushes.Black, 5, y, leftToRight);
                     y += 19;
@@ -528,11 +528,11 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form {
 
         // Number-only mode prints the number as text here and suppresses the barcode at the
         // bottom.
-        if (AppState.Settings.PrintNumberOnly) {
+        if (AppState.Settings.PrintNumberAsText) {
             e.Graphics.DrawString(ResourceStrings.Lookup(507064135) + sale.Number.ToString(), tinyFont, System.Drawing.Brushes.Black, 280, y, rightToLeft);
             y += 12;
         }
-        if (AppState.Settings.ReceiptFooter.ToString().Length != 0) {
+        if (AppState.Settings.FooterText.ToString().Length != 0) {
             // From here on, rules are drawn 1 unit wide instead of 2.
             pen = new System.Drawing.Pen(System.Drawing.Color.Black, 1);
             y += 8;
@@ -541,20 +541,20 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form {
             // The division is integer division before the float conversion, so 79 characters count
             // as 1 wrapped line, not 1.975. Line breaks are then added: 79 characters over 2 lines
             // gives (1 + 2) × 20 = 60 units of height.
-            float footerHeight = AppState.Settings.ReceiptFooter.ToString().Length / 40;
-            footerHeight += AppState.Settings.ReceiptFooter.Split('\n').Length;
+            float footerHeight = AppState.Settings.FooterText.ToString().Length / 40;
+            footerHeight += AppState.Settings.FooterText.Split('\n').Length;
             if (footerHeight < 1) footerHeight = 1;
             footerHeight *= 20;
             System.Drawing.RectangleF footerArea = new System.Drawing.RectangleF(0, y, 285, footerHeight);
             // This changes the shared right-to-left format, so any later use of it is centred too.
             rightToLeft.Alignment = System.Drawing.StringAlignment.Center;
-            e.Graphics.DrawString(AppState.Settings.ReceiptFooter, footerFont, System.Drawing.Brushes.Black, footerArea, rightToLeft);
+            e.Graphics.DrawString(AppState.Settings.FooterText, footerFont, System.Drawing.Brushes.Black, footerArea, rightToLeft);
             y += (int)footerHeight;
             y += 4;
             e.Graphics.DrawLine(pen, 1, y, 285, y);
             y += 2;
         }
-        if (!AppState.Settings.PrintNumberOnly) {
+        if (!AppState.Settings.PrintNumberAsText) {
             string number = sale.Number.ToString();
             System.Drawing.RectangleF barcodeArea = new System.Drawing.RectangleF(3, y, 280, 16);
             System.Drawing.Image barcodeImage;

@@ -65,7 +65,7 @@ sealed class ReceiptService
         {
             BookingSaver saver = new BookingSaver();
 
-            // Total must be set before blp. When ShippingId is 17 it takes Balance, and for any other value it
+            // Total must be set before PrintSlip. When ShippingId is 17 it takes Balance, and for any other value it
             // takes Paid.
             if (record.ShippingId == 17)
                 record.Total = record.Balance;
@@ -369,7 +369,7 @@ sealed class ReceiptService
 
         record.OrderId = int.Parse(db.myr[ResourceStrings.Decode(506993176)].ToString());
         record.OrderDate = DateTime.Parse(db.myr[ResourceStrings.Decode(507007819)].ToString());
-        // CustomerId is read from the same column as OrderId. That is why tfh can take either one.
+        // CustomerId is read from the same column as OrderId. That is why CalculateBalance can take either one.
         record.CustomerId = int.Parse(db.myr[ResourceStrings.Decode(506993176)].ToString());
         record.Status = int.Parse(db.myr[ResourceStrings.Decode(507038224)].ToString());
         record.Priority = int.Parse(db.myr[ResourceStrings.Decode(507038209)].ToString());

@@ -567,8 +567,8 @@ internal sealed class RecordDataGateway : SaleRepository3
             db.Reader.Close();
             if (recordRet.SaleId != 0)
             {
-                // Non-deferred records go through GetNumberById first, and SaleDate is copied from
-                // the loaded header. The deferred branch uses SaleId directly and leaves SaleDate
+                // Non-deferred records go through GetNumberById first, and Date is copied from
+                // the loaded header. The deferred branch uses SaleId directly and leaves Date
                 // unset.
                 recordRet.Items = LoadSale(GetNumberById(recordRet.SaleId), out recordRet.Detail);
                 recordRet.Date = recordRet.Detail.OrderDate;

@@ -185,8 +185,6 @@ public struct ReportOptions
 
     public bool Online;
 
-    public bool ShowArticleId;
-
     public bool UseTwoDepartments;
 
     public bool UseUnits;
@@ -199,11 +197,7 @@ public struct ReportOptions
 
     public bool FixedLotQuantity;
 
-    public bool FixedQuantityForExpiry;
-
     public bool MultiBranch;
-
-    public bool AutoQuantity;
 
     public bool UseItemRate;
 
@@ -291,11 +285,7 @@ public struct ReportOptions
 
     public bool ShowSubItems;
 
-    public bool UseSaleIdDirectly;
-
     public int CurrencyType;
-
-    public bool LockPrintedQuantity;
 
     public bool showtel;
 
@@ -410,8 +400,6 @@ public struct ReportOptions
     public bool PrintItemizedReceipt;
 
     public bool AutoCalculateTotal;
-
-    public bool MandatoryMandoubName;
 
     public int PrivilegeLevel;
 

@@ -57,7 +57,7 @@ internal sealed class ReportRepository
     }
 
     /// <summary>
-    /// Its result becomes EntryId right after each insert, filtered by the current EntryRepository
+    /// Its result becomes Id right after each insert, filtered by the current EntryRepository
     /// id. It returns 0 when the value does not parse.
     /// </summary>
     private int GetLastEntryId()
@@ -77,7 +77,7 @@ internal sealed class ReportRepository
 
 
     /// <summary>
-    /// EntryId 0 marks a new entry. Type 34 takes the payment path, which splits the amount against
+    /// Id 0 marks a new entry. Type 34 takes the payment path, which splits the amount against
     /// the customer's balance. Other types are inserted with the fixed split, and existing entries
     /// are updated in place.
     /// </summary>
@@ -327,7 +327,7 @@ internal sealed class ReportRepository
         db.Parameter.Value = pdn.Notes;
         db.Command.Parameters.Add(db.Parameter);
         db.NewIntParameter();
-        // EntryId selects the row to update; the customer id is rewritten from pdn as well.
+        // Id selects the row to update; the customer id is rewritten from pdn as well.
         db.Parameter.ParameterName = ResourceStrings.Lookup(507232071);
         db.Parameter.Value = pdn.Id;
         db.Command.Parameters.Add(db.Parameter);

@@ -254,8 +254,6 @@ internal struct ReportSettings
     /// </summary>
     public string FooterText;
 
-    public string ReceiptFooter;
-
     public bool PrintNumberAsText;
 
     public bool InvoiceOnlyReturns;
@@ -275,12 +273,6 @@ internal struct ReportSettings
     public bool RequireInvoice;
 
     public bool AutoProcessEnabled;
-
-    public bool ShowNumberAsText;
-
-    public bool PrintInvoiceNumberText;
-
-    public bool PrintNumberOnly;
 
     public int SaleMode;
 
@@ -322,8 +314,6 @@ internal struct ReportSettings
 
     public string Password;
 
-    public bool RoundToBaseUnit;
-
     public bool ShowDateColumn;
 
     public bool ShowProductId;
@@ -336,15 +326,7 @@ internal struct ReportSettings
 
     public int PrinterMode;
 
-    public bool HideItemWidth;
-
-    public bool HideDiscounts;
-
-    public bool PrintBarcodeAsText;
-
     public bool HideLineDiscounts;
-
-    public bool HideItemDiscount;
 
     public bool UseDetailedQuery;
 
@@ -359,8 +341,6 @@ internal struct ReportSettings
     public bool UseAlternateReport;
 
     public bool ShowBalance;
-
-    public bool CompactReceiptOnline;
 
     public bool CapacityByName;
 

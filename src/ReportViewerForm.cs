@@ -23,8 +23,8 @@ public class ReportViewerForm : Form
     }
 
     /// <summary>
-    /// printDirect sends the report to the printer as the window opens. titleParts, when given, make
-    /// the window's title (for example a bill's number).
+    /// printDirect is not read: every caller passes false. titleParts, when given, make the window's
+    /// title (for example a bill's number).
     /// </summary>
     public ReportViewerForm(ReportDocument report, bool printDirect, string[] titleParts)
     {
@@ -34,7 +34,5 @@ public class ReportViewerForm : Form
         Controls.Add(reportViewer);
         Text = titleParts.Length > 0 ? string.Join(" ", titleParts) : report.GetType().Name;
         WindowState = FormWindowState.Maximized;
-        if (printDirect)
-            Load += delegate { report.PrintToPrinter(1, false, 0, 0); };
     }
 }

@@ -133,11 +133,10 @@ public static string[] Labels;
 		private static bool canRefresh = ConfigLoader.Options.AllowRefresh;
 
 		/// <summary>
-		/// Captions the screens put on their columns and labels. Nothing assigns them here, so they
-		/// stay null until set.
+		/// Captions the screens put on their columns and labels. Nothing assigns them, so they stay
+		/// null.
 		/// </summary>
 		public static string hit;
-		public static string PhoneLabel;
 		public static string LotCaption;
 		public static string PlaceHeaderText;
 		public static string NoteCaption;

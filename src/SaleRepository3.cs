@@ -148,8 +148,8 @@ class SaleRepository3
     public int SaveSale(HeaderRecord fInfo, LineItem[] items, int sm)
     {
         bool retype=false;
-        // A SaleNumber of 0 marks a sale that has not been stored yet. Any other value is treated
-        // as an update. fInfo is passed by ref so the SaleId and SaleNumber set there are the ones
+        // A Number of 0 marks a sale that has not been stored yet. Any other value is treated
+        // as an update. fInfo is passed by ref so the OrderId and Number set there are the ones
         // used below.
         if (fInfo.Number==0)
         {
@@ -170,7 +170,7 @@ class SaleRepository3
             saver.PrintInvoice(fInfo.CustomerCode == 0 && retype, fInfo, items);
         }
         // After an insert this may differ from the number taken at first, because EnsureCounter
-        // can move it. For sale type 27 it equals the SaleId.
+        // can move it. For sale type 27 it equals the OrderId.
         return fInfo.Number;
     }
     public int GetNumberById(int seliD)
@@ -222,8 +222,8 @@ class SaleRepository3
     }
     private void InsertSale(ref HeaderRecord fInfo, LineItem[] items)
     {
-        // Sale type 27 is inserted with SaleNumber 0, and line 293 replaces that with the new
-        // SaleId.
+        // Sale type 27 is inserted with Number 0, and line 293 replaces that with the new
+        // OrderId.
         if (fInfo.SaleType != 27)
         {
             fInfo.Number = NextNumber();
@@ -329,10 +329,10 @@ class SaleRepository3
         dbcon.cmd.Parameters.Add(dbcon.para);
         dbcon.cmd.CommandText = cmd_text;
         dbcon.cmd.ExecuteNonQuery();
-        // Must run after the insert executes: the new SaleId is read back by the current entry id,
+        // Must run after the insert executes: the new OrderId is read back by the current entry id,
         // not returned by the insert itself.
         fInfo.OrderId = ReadSequenceForUser();
-        // Sale type 27 takes no counter number. Its SaleNumber becomes its SaleId. Every other
+        // Sale type 27 takes no counter number. Its Number becomes its OrderId. Every other
         // type gets NextNumber first and then EnsureCounter, which moves it past any number
         // already in use.
         if (fInfo.SaleType != 27)
@@ -665,7 +665,7 @@ class SaleRepository3
     {
         dbcon.cmd.Parameters.Clear();
         string cmd_text = ResourceStrings.Lookup(507045167);
-        if (ConfigLoader.Options.ShowArticleId)
+        if (ConfigLoader.Options.TracItemsInInvoice)
             cmd_text += ResourceStrings.Lookup(507329965);
         else
             cmd_text += ResourceStrings.Lookup(507329567);
@@ -690,8 +690,8 @@ class SaleRepository3
             items[sel].ProductId = int.Parse(dbcon.reader[ResourceStrings.Lookup(506987535)].ToString());
             // This flag must match the branch on line 589. Reading a column the query did not
             // select throws IndexOutOfRangeException.
-            if (ConfigLoader.Options.ShowArticleId)
-                items[sel].ArticleId = int.Parse(dbcon.reader[ResourceStrings.Lookup(507044861)].ToString());
+            if (ConfigLoader.Options.TracItemsInInvoice)
+                items[sel].itemRecordID = int.Parse(dbcon.reader[ResourceStrings.Lookup(507044861)].ToString());
             items[sel].OtherRevenueId = int.Parse(dbcon.reader[ResourceStrings.Lookup(506987598)].ToString());
             items[sel].UnitId = int.Parse(dbcon.reader[ResourceStrings.Lookup(507018587)].ToString());
             items[sel].PackCount = int.Parse(dbcon.reader[ResourceStrings.Lookup(507018922)].ToString());
@@ -831,7 +831,7 @@ class SaleRepository3
     {
         dbcon.cmd.Parameters.Clear();
         string cmd_text = ResourceStrings.Lookup(507376900);
-        if (ConfigLoader.Options.ShowArticleId)
+        if (ConfigLoader.Options.TracItemsInInvoice)
             cmd_text += ResourceStrings.Lookup(507376965);
         else
             cmd_text += ResourceStrings.Lookup(507329567);

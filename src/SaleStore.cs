@@ -723,7 +723,7 @@ internal sealed class SaleStore
             }
             tempItems[temp].Quantity = double.Parse(dbe.dr[ResourceStrings.Lookup(507010856)].ToString());
             tempItems[temp].ItemName = dbe.dr[ResourceStrings.Lookup(507018572)].ToString();
-            // storeID is read only when store tracking is on, because that column is selected only
+            // StoreId is read only when store tracking is on, because that column is selected only
             // then.
             if (ConfigLoader.Options.TrackStores)
                 tempItems[temp].StoreId = int.Parse(dbe.dr[ResourceStrings.Lookup(507018587)].ToString());
@@ -1040,7 +1040,7 @@ internal sealed class SaleStore
     {
         dbe.cmd.Parameters.Clear();
         string sqlQuery = ResourceStrings.Lookup(507370398);
-        // The store column is added in both places only when store tracking is on, and storeID is
+        // The store column is added in both places only when store tracking is on, and StoreId is
         // read under the same flag below.
         if (ConfigLoader.Options.TrackStores)
             sqlQuery += ResourceStrings.Lookup(507345135);
@@ -1126,7 +1126,7 @@ internal sealed class SaleStore
             {
                 reportDoc = new SimpleReport();
             }
-            else if ((RuntimeFlags.IsOnline() && !AppState.Settings.CompactReceiptOnline) || !RuntimeFlags.IsOffline())
+            else if ((RuntimeFlags.IsOnline() && !AppState.Settings.UseCustomerDetails) || !RuntimeFlags.IsOffline())
             {
                 if (AppState.Settings.Option09)
                     reportDoc = new ReportDocumentFour2();

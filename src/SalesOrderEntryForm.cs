@@ -1813,8 +1813,8 @@ public sealed class SalesOrderEntryForm : Form
         }
         else
         {
-            this.itemsGridView.Columns[this.phoneColumn.Name].HeaderText = RuntimeFlags.PhoneLabel;
-            this.phoneLabel.Text = RuntimeFlags.PhoneLabel;
+            this.itemsGridView.Columns[this.phoneColumn.Name].HeaderText = RuntimeFlags.hit;
+            this.phoneLabel.Text = RuntimeFlags.hit;
 
             // In online mode the phone is limited to 7 characters, the length the phone Enter,
             // TextChanged and Leave handlers format to.
@@ -2028,9 +2028,9 @@ public sealed class SalesOrderEntryForm : Form
 
             itemPrices = calculator.LoadNonZeroPriceTiers(item.Id);
 
-            // Items that take a phone are entered one piece per line when MandatoryMandoubName is
+            // Items that take a phone are entered one piece per line when FixedLotQuantity is
             // set.
-            if (item.IsPrinted && ConfigLoader.Options.MandatoryMandoubName)
+            if (item.IsPrinted && ConfigLoader.Options.FixedLotQuantity)
             {
                 this.quantityTextBox.Text = "1";
                 this.quantityTextBox.Enabled = false;
@@ -2545,7 +2545,7 @@ public sealed class SalesOrderEntryForm : Form
                 if (telAsked)
                     if (this.phoneTextBox.Text == this.itemsGridView.Rows[i].Cells[this.phoneColumn.Name].Value.ToString())
                     {
-                        MessageBox.Show("لا يمكن بيع نفس " + RuntimeFlags.PhoneLabel + " مرتين للزبون نفسه في الفاتورة نفسها, يرجى تصحيح هذا الأمر");
+                        MessageBox.Show("لا يمكن بيع نفس " + RuntimeFlags.hit + " مرتين للزبون نفسه في الفاتورة نفسها, يرجى تصحيح هذا الأمر");
                         return true;
                     }
             }
@@ -2556,13 +2556,13 @@ public sealed class SalesOrderEntryForm : Form
                 {
                     if (!calculator.HasRateLevel(rows, this.selectedItemNumber, this.documentNumber))
                     {
-                        MessageBox.Show("لا يمكن بيع نفس " + RuntimeFlags.PhoneLabel + " مرتين للزبون نفسه في الفاتورة نفسها, يرجى تصحيح هذا الأمر");
+                        MessageBox.Show("لا يمكن بيع نفس " + RuntimeFlags.hit + " مرتين للزبون نفسه في الفاتورة نفسها, يرجى تصحيح هذا الأمر");
                         return true;
                     }
                 }
                 else
                 {
-                    MessageBox.Show("لا يمكن بيع نفس " + RuntimeFlags.PhoneLabel + " مرتين للزبون نفسه في الفاتورة نفسها, يرجى تصحيح هذا الأمر");
+                    MessageBox.Show("لا يمكن بيع نفس " + RuntimeFlags.hit + " مرتين للزبون نفسه في الفاتورة نفسها, يرجى تصحيح هذا الأمر");
                     return true;
                 }
             }
@@ -2571,7 +2571,7 @@ public sealed class SalesOrderEntryForm : Form
         {
             if (!RuntimeFlags.IsValidYearMonth(this.phoneTextBox.Text))
             {
-                MessageBox.Show("لا يمكن بيع نفس " + RuntimeFlags.PhoneLabel + " مرتين للزبون نفسه في الفاتورة نفسها, يرجى تصحيح هذا الأمر");
+                MessageBox.Show("لا يمكن بيع نفس " + RuntimeFlags.hit + " مرتين للزبون نفسه في الفاتورة نفسها, يرجى تصحيح هذا الأمر");
                 return true;
             }
         }
@@ -3432,7 +3432,7 @@ public sealed class SalesOrderEntryForm : Form
             {
                 ItemInfo thisItem = calculator.LoadProduct(preExistentItems[i].ItemId);
 
-                MessageBox.Show("الرجاء التحقق من " + RuntimeFlags.PhoneLabel + "\n" + thisItem.Name + "\n" + additionalMessage);
+                MessageBox.Show("الرجاء التحقق من " + RuntimeFlags.hit + "\n" + thisItem.Name + "\n" + additionalMessage);
 
                 return false;
             }

@@ -229,7 +229,7 @@ public sealed class ServerSetupForm : System.Windows.Forms.Form
             else
             {
                 // The lookup opens the custom connection string and runs a scalar query built by
-                // joining text around LookupUser. Its result is used as the server name. A null
+                // joining text around Logo. Its result is used as the server name. A null
                 // result throws in ToString and ends here with false.
                 try
                 {

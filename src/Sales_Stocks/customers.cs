@@ -31,7 +31,7 @@ namespace Sales_Stocks
             return r;
         }
 
-        static void Split(double balance, out double credit, out double debit)
+        internal static void Split(double balance, out double credit, out double debit)
         {
             credit = balance > 0 ? Math.Abs(balance) : 0;
             debit = balance < 0 ? Math.Abs(balance) : 0;
@@ -99,8 +99,7 @@ namespace Sales_Stocks
             object o = cn.cmd1.ExecuteScalar();
             double b = 0;
             if (o != null) double.TryParse(o.ToString(), out b);
-            s.credit = b > 0 ? b : 0;
-            s.debit = b < 0 ? -b : 0;
+            customers.Split(b, out s.credit, out s.debit);
         }
     }
 }

@@ -86,7 +86,6 @@ namespace Sales_Stocks
                 int.TryParse(cn.rd["unitstype"].ToString(), out it.unitstype);
                 int.TryParse(cn.rd["dunitid"].ToString(), out it.dunitid);
                 bool.TryParse(cn.rd["expiring"].ToString(), out it.expiring);
-                it.available = true;
             }
             cn.rd.Close();
             if (it.itemcode == 0) return it;
@@ -190,10 +189,8 @@ namespace Sales_Stocks
             while (cn.rd.Read())
             {
                 SaleBill_Item x = new SaleBill_Item();
-                x.compoundid = itemcode;
                 x.expirecode = int.Parse(cn.rd["expirecode"].ToString());
-                x.expiredate = cn.rd["expiredate"].ToString();
-                x.str_expiredate = x.expiredate;
+                x.str_expiredate = cn.rd["expiredate"].ToString();
                 r.Add(x);
             }
             cn.rd.Close();
@@ -298,7 +295,6 @@ namespace Sales_Stocks
     /// </summary>
     public struct unit
     {
-        public int unitid;
         public string unitname;
         public double quantity;
         public int classid;
@@ -317,7 +313,7 @@ namespace Sales_Stocks
         con cn = new con();
 
         /// <summary>
-        /// The unit, or a unit with id 0 when there is none.
+        /// The unit; an unknown id gives an empty unit (quantity 0, classid 0).
         /// </summary>
         public unit getunit(int unitid)
         {
@@ -326,11 +322,10 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Clear();
             cn.pa_int();
             cn.pa.ParameterName = "@unitid"; cn.pa.Value = unitid; cn.cmd1.Parameters.Add(cn.pa);
-            cn.cmd1.CommandText = "SELECT unitid, unitname, quantity, classid FROM units WHERE (unitid = @unitid)";
+            cn.cmd1.CommandText = "SELECT unitname, quantity, classid FROM units WHERE (unitid = @unitid)";
             cn.rd = cn.cmd1.ExecuteReader();
             if (cn.rd.Read())
             {
-                u.unitid = int.Parse(cn.rd["unitid"].ToString());
                 u.unitname = cn.rd["unitname"].ToString();
                 double.TryParse(cn.rd["quantity"].ToString(), out u.quantity);
                 int.TryParse(cn.rd["classid"].ToString(), out u.classid);

@@ -24,7 +24,6 @@ namespace CrystalDecisions.CrystalReports.Engine
         {
             get
             {
-                if (index < 0) throw new ArgumentOutOfRangeException("index");
                 while (list.Count <= index) list.Add(new Section());
                 return list[index];
             }

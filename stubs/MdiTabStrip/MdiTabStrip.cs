@@ -231,8 +231,6 @@ namespace MdiTabStrip
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (tabBounds.Count != tabs.Count)
-                LayoutTabs();
             e.Graphics.Clear(BackColor);
             Form active = ActiveChild;
             TextFormatFlags flags = TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis;

@@ -192,15 +192,13 @@ namespace SqlServer
             }
         }
 
-        static string NameOf(Tok t) => t.Text;
-
         void Statement(List<Tok> st, List<Outcome> outcomes)
         {
             var f = st[0];
             if (f.Is("USE"))
             {
                 if (st.Count < 2) throw new SqlError(102, "Incorrect syntax near 'USE'.");
-                string db = NameOf(st[1]);
+                string db = st[1].Text;
                 if (!server.Exists(db)) throw new SqlError(911, "Database '" + db + "' does not exist. Make sure that the name is entered correctly.");
                 string old = Database;
                 Database = db;
@@ -210,7 +208,7 @@ namespace SqlServer
             }
             if (f.Is("CREATE") && st.Count >= 3 && st[1].Is("DATABASE"))
             {
-                server.Create(NameOf(st[2]));
+                server.Create(st[2].Text);
                 outcomes.Add(new RowCount { Command = 0xC6 });
                 return;
             }
@@ -224,7 +222,7 @@ namespace SqlServer
             {
                 ushort cmd = (ushort)(f.Is("INSERT") ? 0xC3 : f.Is("DELETE") ? 0xC4 : f.Is("UPDATE") ? 0xC5 : 0xC1);
                 if (SkipRows && cmd != 0xC1) return;
-                if (f.Is("DELETE")) st = FixUpdateFrom(st);
+                if (f.Is("DELETE")) st = FixDeleteFrom(st);
                 Run(TSql.Join(TSql.TranslateExpr(st, IsTextName)), outcomes, cmd);
                 return;
             }
@@ -232,9 +230,9 @@ namespace SqlServer
         }
 
         /// <summary>DELETE x FROM x JOIN ...: SQLite wants DELETE FROM x WHERE rowid IN (...).</summary>
-        static List<Tok> FixUpdateFrom(List<Tok> st)
+        static List<Tok> FixDeleteFrom(List<Tok> st)
         {
-            if (st[0].Is("DELETE") && st.Count > 3 && st[1].IsName && !st[1].Is("FROM") && st[2].Is("FROM"))
+            if (st.Count > 3 && st[1].IsName && !st[1].Is("FROM") && st[2].Is("FROM"))
             {
                 // DELETE t FROM t INNER JOIN ... WHERE ... -> DELETE FROM t WHERE rowid IN (SELECT t.rowid FROM ...)
                 var target = st[1];
@@ -444,7 +442,7 @@ namespace SqlServer
                     case ColType.Decimal: return Math.Round(Convert.ToDecimal(v, inv), col.Scale, MidpointRounding.AwayFromZero);
                     case ColType.Money: return Math.Round(Convert.ToDecimal(v, inv), 4, MidpointRounding.AwayFromZero);
                     case ColType.DateTime:
-                        return Functions.ToDate(v) ?? (object)null;
+                        return Functions.ToDate(v);
                     case ColType.VarBinary: return v is byte[] ? v : System.Text.Encoding.UTF8.GetBytes(Text(v));
                     default: return Text(v);
                 }

@@ -30,8 +30,6 @@ namespace SqlServer
                 default: return Text;
             }
         }
-
-        public override string ToString() => Emit();
     }
 
     public static class TSql
@@ -303,7 +301,7 @@ namespace SqlServer
                         int close = Match(t, i + 1);
                         int comma = FindAtDepth(t, i + 2, close, ",");
                         if (comma < 0) throw new SqlError(102, "Incorrect syntax near 'CONVERT'.");
-                        string type = string.Concat(t.GetRange(i + 2, comma - i - 2).Select(x => x.Kind == TokKind.QIdent ? x.Text : x.Text));
+                        string type = string.Concat(t.GetRange(i + 2, comma - i - 2).Select(x => x.Text));
                         t.RemoveRange(i, comma - i);
                         t.InsertRange(i, new[] { W("tsql_convert"), O("("), S(type.ToLowerInvariant()) });
                         i++;

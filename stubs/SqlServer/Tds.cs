@@ -13,7 +13,6 @@ namespace SqlServer
     public sealed class TdsConnection
     {
         const byte SqlBatch = 0x01, Rpc = 0x03, Reply = 0x04, Attention = 0x06, Login7 = 0x10, PreLogin = 0x12;
-        static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
 
         readonly TcpClient client;
         readonly Stream stream;
@@ -22,7 +21,6 @@ namespace SqlServer
         string loginDatabase = "master";
         int packetSize = 4096;
         byte packetId;
-        uint tdsVersion = 0x74000004;
 
         public TdsConnection(TcpClient client, Server server)
         {
@@ -182,7 +180,7 @@ namespace SqlServer
             string database = Ucs(msg, 68);
             int sspiLen = BitConverter.ToUInt16(msg, 80);
             // answer with the TDS version the client asked for (7.1 .. 7.4), bytes high first
-            tdsVersion = clientVersion >= 0x74000004 ? 0x74000004u : clientVersion;
+            uint tdsVersion = clientVersion >= 0x74000004 ? 0x74000004u : clientVersion;
             var w = new TokenWriter();
             if (sspiLen > 0 || (flags2 & 0x80) != 0)
             {
@@ -205,7 +203,7 @@ namespace SqlServer
             int newSize = requested >= 512 && requested <= 32767 ? requested : 4096;
 
             w.EnvChange(1, database, "master");
-            w.EnvChangeBytes(7, Collation, new byte[0]);
+            w.EnvChangeBytes(7, TokenWriter.Collation, new byte[0]);
             w.EnvChange(2, "us_english", "");
             w.LoginAck(tdsVersion, "Microsoft SQL Server", new byte[] { 12, 0, 0x07, 0xD0 });
             w.EnvChange(4, newSize.ToString(CultureInfo.InvariantCulture), "4096");
@@ -341,7 +339,6 @@ namespace SqlServer
         public byte U8() => b[Pos++];
         public int U16() { int v = BitConverter.ToUInt16(b, Pos); Pos += 2; return v; }
         public int I32() { int v = BitConverter.ToInt32(b, Pos); Pos += 4; return v; }
-        public uint U32() { uint v = BitConverter.ToUInt32(b, Pos); Pos += 4; return v; }
         public ulong U64() { ulong v = BitConverter.ToUInt64(b, Pos); Pos += 8; return v; }
         public byte[] Bytes(int n) { var r = new byte[n]; Buffer.BlockCopy(b, Pos, r, 0, n); Pos += n; return r; }
         public string Ucs(int chars) { var s = Encoding.Unicode.GetString(b, Pos, chars * 2); Pos += chars * 2; return s; }
@@ -352,7 +349,7 @@ namespace SqlServer
     {
         public byte Type;
         public int MaxLen;
-        public byte Precision, Scale;
+        public byte Scale;
 
         static readonly Dictionary<byte, int> Fixed = new Dictionary<byte, int>
         {
@@ -368,11 +365,7 @@ namespace SqlServer
                 case 0x24: case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F:
                     t.MaxLen = r.U8(); break;
                 case 0x6A: case 0x6C:
-                    t.MaxLen = r.U8(); t.Precision = r.U8(); t.Scale = r.U8(); break;
-                case 0x28:
-                    break;
-                case 0x29: case 0x2A: case 0x2B:
-                    t.Scale = r.U8(); break;
+                    t.MaxLen = r.U8(); r.U8(); t.Scale = r.U8(); break;   // length, precision, scale
                 case 0xA5: case 0xAD:
                     t.MaxLen = r.U16(); break;
                 case 0xA7: case 0xAF: case 0xE7: case 0xEF:
@@ -381,9 +374,6 @@ namespace SqlServer
                     t.MaxLen = r.I32(); break;
                 case 0x23: case 0x63:
                     t.MaxLen = r.I32(); r.Bytes(5); break;
-                case 0xF1:
-                    if (r.U8() != 0) { r.Ucs(r.U8()); r.Ucs(r.U8()); r.Ucs(r.U16()); }
-                    t.MaxLen = 0xFFFF; break;
                 default:
                     throw new NotSupportedException("The SQL Server stand-in does not take parameters of TDS type 0x" + t.Type.ToString("X2"));
             }
@@ -391,7 +381,7 @@ namespace SqlServer
         }
 
         bool IsChar => Type == 0xA7 || Type == 0xAF || Type == 0x23;
-        bool IsNChar => Type == 0xE7 || Type == 0xEF || Type == 0x63 || Type == 0xF1;
+        bool IsNChar => Type == 0xE7 || Type == 0xEF || Type == 0x63;
 
         public object ReadValue(Reader r)
         {
@@ -399,8 +389,8 @@ namespace SqlServer
             switch (Type)
             {
                 case 0x1F: return null;
-                case 0xA5: case 0xAD: case 0xA7: case 0xAF: case 0xE7: case 0xEF: case 0xF1:
-                    if (MaxLen == 0xFFFF || Type == 0xF1)
+                case 0xA5: case 0xAD: case 0xA7: case 0xAF: case 0xE7: case 0xEF:
+                    if (MaxLen == 0xFFFF)
                     {
                         ulong total = r.U64();
                         if (total == 0xFFFFFFFFFFFFFFFF) return null;
@@ -468,22 +458,8 @@ namespace SqlServer
                         return data[0] == 1 ? d : -d;
                     }
                 case 0x24: return new Guid(data).ToString().ToUpperInvariant();
-                case 0x28: return DateFrom(data, 0);
-                case 0x29: return new DateTime(1900, 1, 1) + TimeFrom(data, data.Length);
-                case 0x2A: return DateFrom(data, data.Length - 3) + TimeFrom(data, data.Length - 3);
-                case 0x2B: return DateFrom(data, data.Length - 5) + TimeFrom(data, data.Length - 5);
             }
             return null;
-        }
-
-        static DateTime DateFrom(byte[] d, int at) => new DateTime(1, 1, 1).AddDays(d[at] | (d[at + 1] << 8) | (d[at + 2] << 16));
-
-        TimeSpan TimeFrom(byte[] d, int len)
-        {
-            ulong v = 0;
-            for (int i = len - 1; i >= 0; i--) v = (v << 8) | d[i];
-            double seconds = v / Math.Pow(10, Scale);
-            return TimeSpan.FromTicks((long)Math.Round(seconds * TimeSpan.TicksPerSecond));
         }
     }
 
@@ -491,7 +467,7 @@ namespace SqlServer
     public sealed class TokenWriter
     {
         readonly MemoryStream ms = new MemoryStream();
-        static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
+        public static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
 
         public byte[] ToArray() => ms.ToArray();
         public void Byte(byte b) => ms.WriteByte(b);

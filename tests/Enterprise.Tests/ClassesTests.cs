@@ -18,13 +18,6 @@ public class ClassesTests
         this.server = server;
     }
 
-    static void Run(string sql)
-    {
-        ReportDataCommand db = new ReportDataCommand();
-        db.myp.CommandText = sql;
-        db.myp.ExecuteNonQuery();
-    }
-
     /// <summary>Answers the next modal dialog of type T from inside its message loop.</summary>
     static void WhenShown<T>(Action<T> answer) where T : Form
     {
@@ -48,10 +41,10 @@ public class ClassesTests
     public void GroupCombosListActiveGroupsByNameAndPrintOneById()
     {
         server.UseStandIn();
-        Run("DELETE FROM ItemGroups");
-        Run("INSERT INTO ItemGroups (GroupID, GroupName, GroupCode, IsActive) VALUES (1, N'zeta', N'26', 1)");
-        Run("INSERT INTO ItemGroups (GroupID, GroupName, GroupCode, IsActive) VALUES (2, N'alpha', N'1', 0)");
-        Run("INSERT INTO ItemGroups (GroupID, GroupName, GroupCode, IsActive) VALUES (3, N'beta', N'2', 1)");
+        server.Run("DELETE FROM ItemGroups");
+        server.Run("INSERT INTO ItemGroups (GroupID, GroupName, GroupCode, IsActive) VALUES (1, N'zeta', N'26', 1)");
+        server.Run("INSERT INTO ItemGroups (GroupID, GroupName, GroupCode, IsActive) VALUES (2, N'alpha', N'1', 0)");
+        server.Run("INSERT INTO ItemGroups (GroupID, GroupName, GroupCode, IsActive) VALUES (3, N'beta', N'2', 1)");
         GroupRepository groups = new GroupRepository();
 
         GroupInfo[] all = groups.GetGroups(new bool[0]);
@@ -66,7 +59,7 @@ public class ClassesTests
     public void PartyIsSavedRefusedTwiceDeletedAndRestored()
     {
         server.UseStandIn();
-        Run("DELETE FROM Parties");
+        server.Run("DELETE FROM Parties");
         CredentialReader parties = new CredentialReader();
         Customer party = new Customer { Name = "Salem", City = "Cairo", Level = 1, Priority = 4, StartDate = DateTime.Today, EndDate = DateTime.Today };
         Assert.True(parties.IsUnique(party));
@@ -130,12 +123,11 @@ public class ClassesTests
     public void StockReminderListsRowsAtOrBelowReorderLevelInChosenWarehouses()
     {
         server.UseStandIn();
-        Run("CREATE TABLE IF NOT EXISTS barcode (fld_ItemID int, fld_ItemName nvarchar(250), fld_CategoryID int, fld_BrandID int, fld_GroupID int, fld_WarehouseID int, fld_Quantity float, fld_ReorderLevel float, fld_isService bit)");
-        Run("DELETE FROM barcode");
-        Run("INSERT INTO barcode VALUES (1, N'tea', 3, 0, 0, 1, 2, 5, 0)");
-        Run("INSERT INTO barcode VALUES (2, N'sugar', 3, 0, 0, 2, 9, 5, 0)");
-        Run("INSERT INTO barcode VALUES (3, N'rice', 3, 0, 0, 2, 4, 5, 0)");
-        Run("INSERT INTO barcode VALUES (4, N'delivery', 3, 0, 0, 2, 0, 5, 1)");
+        server.Run("DELETE FROM barcode");
+        server.Run("INSERT INTO barcode VALUES (1, N'tea', 3, 0, 0, 1, 2, 5, 0)");
+        server.Run("INSERT INTO barcode VALUES (2, N'sugar', 3, 0, 0, 2, 9, 5, 0)");
+        server.Run("INSERT INTO barcode VALUES (3, N'rice', 3, 0, 0, 2, 4, 5, 0)");
+        server.Run("INSERT INTO barcode VALUES (4, N'delivery', 3, 0, 0, 2, 0, 5, 1)");
         ReportBuilder3 reminder = new ReportBuilder3();
 
         System.Data.DataTable low = reminder.BuildReport(out double total, 1, 3, 0, false, true, false, new[] { 2 }).Tables[0];
@@ -152,12 +144,11 @@ public class ClassesTests
     public void SubGroupsCarryTheirGroupAndOnlyActiveOnesAreListed()
     {
         server.UseStandIn();
-        Run("CREATE TABLE IF NOT EXISTS SubGroups (SubGroupID int, SubGroupName nvarchar(250), SubGroupType int, SubGroupCode nvarchar(50), IsActive bit, GroupID int)");
-        Run("DELETE FROM ItemGroups");
-        Run("DELETE FROM SubGroups");
-        Run("INSERT INTO ItemGroups (GroupID, GroupName, GroupCode, IsActive) VALUES (7, N'drinks', N'7', 1)");
-        Run("INSERT INTO SubGroups VALUES (70, N'juice', 1, N'J', 1, 7)");
-        Run("INSERT INTO SubGroups VALUES (71, N'soda', 1, N'S', 0, 7)");
+        server.Run("DELETE FROM ItemGroups");
+        server.Run("DELETE FROM SubGroups");
+        server.Run("INSERT INTO ItemGroups (GroupID, GroupName, GroupCode, IsActive) VALUES (7, N'drinks', N'7', 1)");
+        server.Run("INSERT INTO SubGroups VALUES (70, N'juice', 1, N'J', 1, 7)");
+        server.Run("INSERT INTO SubGroups VALUES (71, N'soda', 1, N'S', 0, 7)");
         GroupCatalog catalog = new GroupCatalog();
 
         GroupItemInfo[] subGroups = catalog.GetGroupItems(7);
@@ -172,7 +163,7 @@ public class ClassesTests
     public void SafePickerReturnsTheChosenSafeOrMinusOne()
     {
         server.UseStandIn();
-        Run("DELETE FROM Parties");
+        server.Run("DELETE FROM Parties");
         CredentialReader parties = new CredentialReader();
         parties.Save(new Customer { Name = "main safe", Level = 1, Priority = EntryRepository.GetCurrentLevel(), StartDate = DateTime.Today, EndDate = DateTime.Today });
         int id = parties.GetCustomers(EntryRepository.GetCurrentLevel(), 1)[0].Id;

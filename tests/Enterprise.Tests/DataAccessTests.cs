@@ -23,11 +23,7 @@ public class DataAccessTests
         server.UseStandIn();
         DataAccessLayer favourites = new DataAccessLayer();
         Assert.False(favourites.RecordExists(501, 77));
-        ReportDataCommand db = new ReportDataCommand();
-        db.myp.CommandText = "INSERT INTO tb_Products (PRId, PRName) VALUES (@id, @name)";
-        db.myy(); db.mys.ParameterName = "@id"; db.mys.Value = 501; db.myp.Parameters.Add(db.mys);
-        db.myv(); db.mys.ParameterName = "@name"; db.mys.Value = "شاي"; db.myp.Parameters.Add(db.mys);
-        db.myp.ExecuteNonQuery();
+        server.Run("INSERT INTO tb_Products (PRId, PRName) VALUES (501, N'شاي')");
 
         favourites.SaveRecord(501, 77);
         Assert.True(favourites.RecordExists(501, 77));

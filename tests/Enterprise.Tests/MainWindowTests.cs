@@ -70,12 +70,7 @@ public class MainWindowTests
         ServerSetupForm.IsWindowsAuth = false;
         // this machine's entry (level 1), which MainForm_Load selects on the skipped-machine-check
         // path; Login in restricted mode signs in user 1
-        ReportDataCommand db = new ReportDataCommand();
-        db.myp.CommandText = "INSERT INTO Prc_StandardProcessesMaster (ProcessName, ProcessCode, T_UserID, Custom_ID, Edit_UserID, ProcessDate, PROCESSDATALONG) VALUES (@name, @code, 1, 1, 1, 1, @closed)";
-        db.myv(); db.mys.ParameterName = "@name"; db.mys.Value = "POS 1"; db.myp.Parameters.Add(db.mys);
-        db.myv(); db.mys.ParameterName = "@code"; db.mys.Value = "1"; db.myp.Parameters.Add(db.mys);
-        db.myv(); db.mys.ParameterName = "@closed"; db.mys.Value = "False"; db.myp.Parameters.Add(db.mys);
-        db.myp.ExecuteNonQuery();
+        server.Run("INSERT INTO Prc_StandardProcessesMaster (ProcessName, ProcessCode, T_UserID, Custom_ID, Edit_UserID, ProcessDate, PROCESSDATALONG) VALUES (N'POS 1', N'1', 1, 1, 1, 1, 0)");
         try
         {
             EntryRepository.SelectCurrent(1);

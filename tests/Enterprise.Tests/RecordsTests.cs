@@ -14,19 +14,12 @@ public class RecordsTests
         this.server = server;
     }
 
-    static void Run(string sql)
-    {
-        ReportDataCommand db = new ReportDataCommand();
-        db.myp.CommandText = sql;
-        db.myp.ExecuteNonQuery();
-    }
-
     [Fact]
     public void EmployeeTotalsNetTheAdvanceAgainstTheDeduction()
     {
         server.UseStandIn();
-        Run("INSERT INTO othistory (othours, otpesos, isactive, EmployeeID) VALUES (7.5, 312.756, 0, 41)");
-        Run("INSERT INTO cashadvances (advance, deduction, EmployeeID, isactive) VALUES ('150.50', '40.25', 41, 0)");
+        server.Run("INSERT INTO othistory (othours, otpesos, isactive, EmployeeID) VALUES (7.5, 312.756, 0, 41)");
+        server.Run("INSERT INTO cashadvances (advance, deduction, EmployeeID, isactive) VALUES ('150.50', '40.25', 41, 0)");
 
         // ReportDataService4 and RecordEditorForm (LoadWithTotals) fill the employee's totals so.
         BalanceResult employee = new BalanceResult();
@@ -43,10 +36,10 @@ public class RecordsTests
     public void BarrelTotalCountsTheYardsBarcodesOfThatBarrel()
     {
         server.UseStandIn();
-        Run("INSERT INTO Barcodes (Vehicle, BirdYardNo, BarrelNo, BarcodeAlias) VALUES ('A', 12, 1, 'x1')");
-        Run("INSERT INTO Barcodes (Vehicle, BirdYardNo, BarrelNo, BarcodeAlias) VALUES ('A', 12, 1, 'x2')");
-        Run("INSERT INTO Barcodes (Vehicle, BirdYardNo, BarrelNo, BarcodeAlias) VALUES ('A', 12, 2, 'x3')");
-        Run("INSERT INTO Barcodes (Vehicle, BirdYardNo, BarrelNo, BarcodeAlias) VALUES ('B', 13, 1, 'x4')");
+        server.Run("INSERT INTO Barcodes (Vehicle, BirdYardNo, BarrelNo, BarcodeAlias) VALUES ('A', 12, 1, 'x1')");
+        server.Run("INSERT INTO Barcodes (Vehicle, BirdYardNo, BarrelNo, BarcodeAlias) VALUES ('A', 12, 1, 'x2')");
+        server.Run("INSERT INTO Barcodes (Vehicle, BirdYardNo, BarrelNo, BarcodeAlias) VALUES ('A', 12, 2, 'x3')");
+        server.Run("INSERT INTO Barcodes (Vehicle, BirdYardNo, BarrelNo, BarcodeAlias) VALUES ('B', 13, 1, 'x4')");
 
         // ReceiptPrintForm prints this figure for the sale's branch and number.
         Assert.Equal(2, BalanceCalculator.CalculateTotal(12, 1));

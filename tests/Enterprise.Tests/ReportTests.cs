@@ -59,10 +59,10 @@ public class ReportTests
     {
         db.UseStandIn();
         int before = ReportLauncher.CountRecordsNextMonth();
+        db.Run("INSERT INTO BenefitsType (BenefitsTypeID, IsParaOff) VALUES (71, 0), (72, 1)");
         using (var connection = new SqlConnection(db.ConnectionString))
         {
             connection.Open();
-            new SqlCommand("INSERT INTO BenefitsType (BenefitsTypeID, IsParaOff) VALUES (71, 0), (72, 1)", connection).ExecuteNonQuery();
             var insert = new SqlCommand("INSERT INTO EmployeeBenefits (EmployeeID, BenefitsTypeID, EndDate) VALUES (1, 71, @far), (2, 71, @near), (3, 72, @far)", connection);
             insert.Parameters.AddWithValue("@far", DateTime.Today.AddMonths(3));
             insert.Parameters.AddWithValue("@near", DateTime.Today.AddDays(-1));

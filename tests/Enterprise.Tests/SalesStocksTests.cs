@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -19,17 +18,8 @@ public class SalesStocksTests
     {
         this.db = db;
         db.UseSalesStocks();
-        Exec("DELETE FROM branchs WHERE branchid = 1");
-        Exec("INSERT INTO branchs (branchid, branchname) VALUES (1, N'الفرع الرئيسى')");
-    }
-
-    void Exec(string sql)
-    {
-        using (var c = new SqlConnection(db.ConnectionString))
-        {
-            c.Open();
-            new SqlCommand(sql, c).ExecuteNonQuery();
-        }
+        db.Run("DELETE FROM branchs WHERE branchid = 1");
+        db.Run("INSERT INTO branchs (branchid, branchname) VALUES (1, N'الفرع الرئيسى')");
     }
 
     static T Field<T>(object o, string name) =>
@@ -78,7 +68,7 @@ public class SalesStocksTests
         stocks.Sendstock(new stock { stockname = "مخزن بلا حركة", branchid = 1, notes = "" });
         int moved = stocks.GetAllstocks().Single(s => s.stockname == "مخزن بحركة").stockid;
         int unmoved = stocks.GetAllstocks().Single(s => s.stockname == "مخزن بلا حركة").stockid;
-        Exec("INSERT INTO orderDetail (orderid, stockid) VALUES (1, " + moved + ")");
+        db.Run("INSERT INTO orderDetail (orderid, stockid) VALUES (1, " + moved + ")");
         Assert.False(stocks.Astock(new stock { stockname = "مخزن بحركة" }));
 
         stocks.Deletestock(moved);

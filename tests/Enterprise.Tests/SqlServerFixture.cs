@@ -85,6 +85,16 @@ public sealed class SqlServerFixture : IDisposable
         ConfigLoader.Options.Footer = ConnectionString;
     }
 
+    /// <summary>Runs a statement on the program database.</summary>
+    public void Run(string sql)
+    {
+        using (var connection = new SqlConnection(ConnectionString))
+        {
+            connection.Open();
+            new SqlCommand(sql, connection).ExecuteNonQuery();
+        }
+    }
+
     /// <summary>Points the Sales_Stocks code at this server as its connection dialog leaves it.</summary>
     public void UseSalesStocks()
     {
