@@ -50,9 +50,9 @@ internal sealed class AltReportQueryBuilder {
         if (detailed) {
             sql = ResourceStrings.Lookup(507020357);
             if (includeExtra) sql += ResourceStrings.Lookup(507000502); else sql += ResourceStrings.Lookup(507000487);
-            // rate is concatenated into the SQL text as the default string form of the double,
-            // shaped by the current culture, and is not sent as a parameter.
-            sql = string.Concat(new object[]{sql, ResourceStrings.Lookup(507000542), rate, ResourceStrings.Lookup(507020429)});
+            // rate is concatenated into the SQL text as the string form of the double in the
+            // invariant culture, and is not sent as a parameter.
+            sql = string.Concat(new object[]{sql, ResourceStrings.Lookup(507000542), rate.ToString(System.Globalization.CultureInfo.InvariantCulture), ResourceStrings.Lookup(507020429)});
             sql += ResourceStrings.Lookup(507020082);
             sql += ResourceStrings.Lookup(507020164);
             sql += ResourceStrings.Lookup(507020258);
@@ -74,7 +74,7 @@ internal sealed class AltReportQueryBuilder {
         } else {
             sql = ResourceStrings.Lookup(507020357);
             if (includeExtra) sql += ResourceStrings.Lookup(507000502); else sql += ResourceStrings.Lookup(507000487);
-            sql = string.Concat(new object[]{sql, ResourceStrings.Lookup(507000542), rate, ResourceStrings.Lookup(507023268)});
+            sql = string.Concat(new object[]{sql, ResourceStrings.Lookup(507000542), rate.ToString(System.Globalization.CultureInfo.InvariantCulture), ResourceStrings.Lookup(507023268)});
             sql += ResourceStrings.Lookup(507020082);
             sql += ResourceStrings.Lookup(507020164);
             sql += ResourceStrings.Lookup(507020258);
