@@ -66,6 +66,7 @@ internal sealed class AppState {
     /// The id is appended to the statement text, and the bytes are sent as a binary parameter.
     /// </summary>
     private void WriteLogo (int id, byte[] data) {
+        this.db.Command.Parameters.Clear ();
         string sql = ResourceStrings.Lookup (507301843) + id;
         this.db.Command.CommandText = sql;
         this.db.NewBinaryParameter ();
