@@ -1410,8 +1410,6 @@ public sealed partial class BillingForm : Form
             serverAddress = "unknown";
             OpenCustomer(caller);
         }
-
-        serverAddress = "unknown";
     }
 
     private void ClearRecentCalls(object sender, EventArgs e)
