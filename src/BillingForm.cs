@@ -693,7 +693,8 @@ public sealed partial class BillingForm : Form
             if (itemInfo.UnitCount == 0 || unitNameBox.Items.Count == 1)
             {
                 unitNameBox.Enabled = false;
-                unitCodeBox.SelectedIndex = 0;
+                if (unitCodeBox.Items.Count > 0)
+                    unitCodeBox.SelectedIndex = 0;
             }
             else
             {
