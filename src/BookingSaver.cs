@@ -116,6 +116,7 @@ public sealed class BookingSaver : Form
             // that stream for its whole lifetime.
             MemoryStream ms = new MemoryStream(imageBytes, true);
             ms.Write(imageBytes, 0, imageBytes.Length);
+            ms.Position = 0;
             Image image = Image.FromStream(ms, true);
             // The logo is also set as the form's background. PrintInvoice clears it again once
             // printing returns.
@@ -282,7 +283,7 @@ public sealed class BookingSaver : Form
         }
         // These checks compare the printed text with "0", so a zero value skips the line. The
         // figure shown is Total - Discount + Subtotal. For example, Total 95, Discount 10 and
-        // Subtotal 5 print 100.
+        // Subtotal 5 print 90.
         if (bill.Discount.ToString() != "0" || bill.Subtotal.ToString() != "0")
         {
             rowCounter += 20;
@@ -647,6 +648,7 @@ public sealed class BookingSaver : Form
         {
             MemoryStream ms = new MemoryStream(imageBytes, true);
             ms.Write(imageBytes, 0, imageBytes.Length);
+            ms.Position = 0;
             Image image = Image.FromStream(ms, true);
             this.BackgroundImage = image;
             e.Graphics.DrawImage(image, 60, 5, 165, 120);
