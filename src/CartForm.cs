@@ -114,8 +114,8 @@ public sealed class CartForm : Form
        double num1 = double.Parse(gridLines.Rows[selectedRow].Cells[ResourceStrings.Lookup(507017170)].Value.ToString()) - 1.0;
        cell1.Value = (object) num1;
        DataGridViewCell cell2 = gridLines.Rows[selectedRow].Cells[ResourceStrings.Lookup(507016767)];
-       // Total becomes the new quantity times price. Quantity 3 to 2 at price 10 gives 20.
-       num1 = double.Parse(gridLines.Rows[selectedRow].Cells[ResourceStrings.Lookup(507017170)].Value.ToString()) * double.Parse(gridLines.Rows[selectedRow].Cells[ResourceStrings.Lookup(507016720)].Value.ToString());
+       // Total becomes price less discount percent, times the new quantity. Quantity 3 to 2 at price 10 with no discount gives 20.
+       num1 = Math.Round(double.Parse(gridLines.Rows[selectedRow].Cells[ResourceStrings.Lookup(507016720)].Value.ToString()) * (1.0 - double.Parse(gridLines.Rows[selectedRow].Cells[ResourceStrings.Lookup(507016704)].Value.ToString()) / 100.0) * double.Parse(gridLines.Rows[selectedRow].Cells[ResourceStrings.Lookup(507017170)].Value.ToString()), 2);
        string str2 = num1.ToString();
        cell2.Value = (object) str2;
        double num2 = double.Parse(gridLines.Rows[selectedRow].Cells[colTaxRate.Name].Value.ToString());
