@@ -136,16 +136,22 @@ internal sealed class CategoryRepository
         data.Reader = data.Command.ExecuteReader();
         CategoryRow row;
         row = default(CategoryRow);
-        data.Reader.Read();
-        // Every field goes through ToString. A database null becomes an empty string, which makes
-        // int.Parse throw. bool.Parse only accepts "True" or "False", in any case.
-        row.Id = int.Parse(data.Reader[ResourceStrings.Lookup(506988597)].ToString());
-        row.Name = data.Reader[ResourceStrings.Lookup(507002917)].ToString();
-        row.Type = int.Parse(data.Reader[ResourceStrings.Lookup(507440428)].ToString());
-        row.Level = int.Parse(data.Reader[ResourceStrings.Lookup(507440477)].ToString());
-        row.Count = int.Parse(data.Reader[ResourceStrings.Lookup(507073736)].ToString());
-        row.IsActive = bool.Parse(data.Reader[ResourceStrings.Lookup(507002982)].ToString());
-        data.Reader.Close();
+        try
+        {
+            data.Reader.Read();
+            // Every field goes through ToString. A database null becomes an empty string, which makes
+            // int.Parse throw. bool.Parse only accepts "True" or "False", in any case.
+            row.Id = int.Parse(data.Reader[ResourceStrings.Lookup(506988597)].ToString());
+            row.Name = data.Reader[ResourceStrings.Lookup(507002917)].ToString();
+            row.Type = int.Parse(data.Reader[ResourceStrings.Lookup(507440428)].ToString());
+            row.Level = int.Parse(data.Reader[ResourceStrings.Lookup(507440477)].ToString());
+            row.Count = int.Parse(data.Reader[ResourceStrings.Lookup(507073736)].ToString());
+            row.IsActive = bool.Parse(data.Reader[ResourceStrings.Lookup(507002982)].ToString());
+        }
+        finally
+        {
+            data.Reader.Close();
+        }
         return row;
     }
 
