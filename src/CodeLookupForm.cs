@@ -190,12 +190,12 @@ public sealed class CodeLookupForm : Form
 		try
 		{
 			// A failed parse (for example a DataRowView seen before ValueMember is set) sets val
-			// to 0. A null SelectedValue throws instead, and the catch keeps the previous val.
+			// to 0. A null SelectedValue throws instead, and the catch also sets val to 0.
 			int.TryParse(cbExTypeList.SelectedValue.ToString(), out val);
 		}
 		catch
 		{
-
+			val = 0;
 		}
 		// Only rbPart mode reacts here. A cleared or zero selection falls back to the full list.
 		if (0 != val && -1 != cbExTypeList.SelectedIndex && rbPart.Checked)
@@ -477,7 +477,7 @@ public sealed class CodeLookupForm : Form
 	private void grdResult_CellClick(object sender, DataGridViewCellEventArgs e)
 	{
 		// Row -1 is the header row.
-		if (!(-1 == e.RowIndex))
+		if (!(-1 == e.RowIndex) && e.ColumnIndex >= 0)
 		{
 			if (grdResult.Columns[e.ColumnIndex].Name == "Clmn")
 			{
