@@ -217,12 +217,12 @@ public sealed class ColorMappingForm : Form {
         }
     }
     void OnSecondaryColorClick(object sender, EventArgs e) {
-        colorDialog.ShowDialog();
-        secondaryColorBox.BackColor = colorDialog.Color;
+        if (colorDialog.ShowDialog() == DialogResult.OK)
+            secondaryColorBox.BackColor = colorDialog.Color;
     }
     void OnPrimaryColorClick(object sender, EventArgs e) {
-        colorDialog.ShowDialog();
-        primaryColorBox.BackColor = colorDialog.Color;
+        if (colorDialog.ShowDialog() == DialogResult.OK)
+            primaryColorBox.BackColor = colorDialog.Color;
     }
     void OnNewClick(object sender, EventArgs e) {
         BeginEdit();
