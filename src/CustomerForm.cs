@@ -406,8 +406,10 @@ public sealed class CustomerForm : Form
         // automatically.
         if (customer.Children.Length == 0)
         {
+            ShowCustomer(customer);
             txtCustomerId.Text = customerId.ToString();
             ChooseAccount();
+            return;
         }
         else if (customer.Children.Length > 1)
         {
@@ -742,7 +744,7 @@ public sealed class CustomerForm : Form
 
     private void dgvDescription_CellClick(object sender, DataGridViewCellEventArgs e)
     {
-        if (e.RowIndex == -1) return;
+        if (e.RowIndex == -1 || e.ColumnIndex == -1) return;
         if (dgvDescription.Columns[e.ColumnIndex].Name == ResourceStrings.Lookup(507018415))
         {
             string name = dgvDescription.Rows[e.RowIndex].Cells[ResourceStrings.Lookup(507017214)].Value.ToString();
@@ -853,6 +855,9 @@ public sealed class CustomerForm : Form
                 // capped at 100 first.
                 double taxAmount = Math.Round(subtotal / 100 * percent, 2);
                 txtTaxAmt.Text = taxAmount.ToString();
+                double discount = 0;
+                double.TryParse(txtDiscAmt.Text.ToString(), out discount);
+                txtInvAmt.Text = Math.Round((subtotal - discount + taxAmount), 2).ToString();
                 // Keeps the caret at the end after the capped value is written.
                 txtTaxPer.SelectionStart = txtTaxPer.Text.Length;
             }
