@@ -360,7 +360,8 @@ public sealed class DetailDialog : Form
             if (item.Count == 0 || cmbUnit.Items.Count == 1)
             {
                 cmbUnit.Enabled = false;
-                cmbUnitId.SelectedIndex = 0;
+                if (cmbUnitId.Items.Count > 0)
+                    cmbUnitId.SelectedIndex = 0;
             }
             else
             {
@@ -957,27 +958,32 @@ public sealed class DetailDialog : Form
     private void OpenSerialPort()
     {
         serialPort1 = RuntimeFlags.SerialPort;
-        // The port object is shared through RuntimeFlags. Dispose never closes it, and the handler
-        // is attached only when the port was found closed.
+        // The port object is shared through RuntimeFlags. Dispose never closes it; the handler
+        // is attached here and removed again in Dispose.
         if (!serialPort1.IsOpen)
         {
             if (RuntimeFlags.Initialized)
                 serialPort1.Open();
-            serialPort1.DataReceived += new SerialDataReceivedEventHandler(serialPort1_DataReceived);
         }
+        serialPort1.DataReceived += new SerialDataReceivedEventHandler(serialPort1_DataReceived);
     }
 
     private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
     {
         // Partial reads pile up across events. The buffer is resolved and cleared only once the
         // terminator arrives, after the trailing two characters are cut off.
-        serialBuffer += serialPort1.ReadExisting();
-        if (serialBuffer.EndsWith(ResourceStrings.Lookup(507013562)))
+        string data = serialPort1.ReadExisting();
+        if (IsDisposed || !IsHandleCreated) return;
+        BeginInvoke((MethodInvoker)delegate
         {
-            serialBuffer = serialBuffer.Substring(0, serialBuffer.Length - 2);
-            SelectByCode(serialBuffer);
-            serialBuffer = string.Empty;
-        }
+            serialBuffer += data;
+            if (serialBuffer.EndsWith(ResourceStrings.Lookup(507013562)))
+            {
+                serialBuffer = serialBuffer.Substring(0, serialBuffer.Length - 2);
+                SelectByCode(serialBuffer);
+                serialBuffer = string.Empty;
+            }
+        });
     }
 
     private void cmbCategory_SelectedIndexChanged(object sender, EventArgs e)
@@ -1104,6 +1110,8 @@ public sealed class DetailDialog : Form
 
     protected override void Dispose(bool disposing)
     {
+        if (disposing && serialPort1 != null)
+            serialPort1.DataReceived -= new SerialDataReceivedEventHandler(serialPort1_DataReceived);
         if (disposing && components != null)
         {
             components.Dispose();
