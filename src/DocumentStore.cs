@@ -1242,8 +1242,8 @@ internal sealed class DocumentStore
 		// before each query.
 		this.data.Command.Parameters.Clear();
 		sql = ResourceStrings.Lookup(507342796);
-		// The balances are put into the query text using the current culture's number format.
-		sql = sql + ResourceStrings.Lookup(507342483) + previousBalance + ResourceStrings.Lookup(507046767) + currentBalance + ResourceStrings.Lookup(507342103);
+		// The balances are put into the query text using the invariant culture's number format.
+		sql = sql + ResourceStrings.Lookup(507342483) + previousBalance.ToString(System.Globalization.CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507046767) + currentBalance.ToString(System.Globalization.CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507342103);
 		sql = sql + ResourceStrings.Lookup(507333134) + documentId + ResourceStrings.Lookup(507000367);
 		this.data.Command.CommandText = sql;
 		this.data.Adapter.SelectCommand = this.data.Command;
