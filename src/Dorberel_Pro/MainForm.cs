@@ -50,6 +50,7 @@ namespace Dorberel_Pro
         #region "Accounts"
         private void LoadAccounts(string[] filters)
         {
+            comboAccounts.DataSource = null;
             comboAccounts.Items.Clear();
             TotalsCalculator calculator = new TotalsCalculator();
             DataSet accountsData = calculator.ExportAll();
@@ -107,10 +108,11 @@ namespace Dorberel_Pro
         }
         private void ComboAccounts_SelectedIndexChanged(object sender, EventArgs e)
         {
+            selectedAccountId = 0;
             try
             {
                 // With no selection, SelectedValue is null and the exception is swallowed, so
-                // selectedAccountId keeps its previous value.
+                // selectedAccountId stays 0.
                 int.TryParse(comboAccounts.SelectedValue.ToString(), out selectedAccountId);
             }
             catch{}
