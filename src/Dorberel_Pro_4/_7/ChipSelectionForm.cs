@@ -31,6 +31,7 @@ namespace Dorberel_Pro_4._7
         private Button b_500;
         private Label lbl_Warning;
         private double Invoice_Amount = 0;
+        private List<double> chipValues = new List<double>();
         System.ComponentModel.IContainer components = null;
         /// <summary>
         /// Result is reset to -1 here because the form has no control box, and any close other than
@@ -80,6 +81,7 @@ namespace Dorberel_Pro_4._7
                     lst_AmountReceived.Items.Add(buttonTitle);
                 }
 
+                chipValues.Add(valCash);
                 double txt = 0;
                 double.TryParse(tb_Amount_Paid.Text.ToString(), out txt);
 
@@ -133,12 +135,11 @@ namespace Dorberel_Pro_4._7
             if (lst_AmountReceived.SelectedIndex != -1)
                 {
                                
-                string CCur = lst_AmountReceived.Text.ToString();
-                double iiCurr = 0;
-                double.TryParse(CCur, out iiCurr);
+                double iiCurr = chipValues[lst_AmountReceived.SelectedIndex];
                 double Received = 0;
                 double.TryParse(tb_Amount_Paid.Text.ToString(), out Received);
                 tb_Amount_Paid.Text = Math.Round(Received - iiCurr ,2).ToString();
+                chipValues.RemoveAt(lst_AmountReceived.SelectedIndex);
                 lst_AmountReceived.Items.RemoveAt(lst_AmountReceived.SelectedIndex);
                 if (lst_AmountReceived.Items.Count == 0)
                     {
