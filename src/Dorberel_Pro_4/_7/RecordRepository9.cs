@@ -224,6 +224,8 @@ namespace Dorberel_Pro_4._7
 
 	        // The result of Read is not checked, so the code must exist. Otherwise reading a
 	        // column throws InvalidOperationException.
+	        try
+	        {
 	        dataCommand.Reader.Read();
 	        entry.Code = int.Parse(dataCommand.Reader[ResourceStrings.Lookup(507153930)].ToString());
 	        entry.Name = dataCommand.Reader[ResourceStrings.Lookup(507153191)].ToString();
@@ -231,8 +233,11 @@ namespace Dorberel_Pro_4._7
 	        // bool.Parse accepts "True" or "False". A null flag column reads as an empty string
 	        // and throws.
 	        entry.IsArchived = bool.Parse(dataCommand.Reader[ResourceStrings.Lookup(507002982)].ToString());
-
+	        }
+	        finally
+	        {
 	        dataCommand.Reader.Close();
+	        }
 
 	        return entry;
         }
