@@ -113,7 +113,7 @@ private void LoadEntry()
 		this.idComboBox.Text = entry.PaymentTermId.ToString();
 		this.debitTextBox.Text = entry.Paid.ToString();
 		this.creditTextBox.Text = entry.Remaining.ToString();
-		this.amountTextBox.Text = entry.Tax.ToString();
+		this.amountTextBox.Text = entry.ActAmount.ToString();
 		this.noteTextBox.Text = entry.Note;
 		this.numberTextBox.Text = entry.CustomerId.ToString();
 		// Sets the opposite type so the toggle below flips it back to the stored type and
