@@ -242,7 +242,7 @@ public sealed partial class EntryForm : System.Windows.Forms.Form
             else
             {
                 incoming = o.GetTotalAmount(tg.AccountId);
-                if (incoming < db)
+                if (incoming < tg.Amount)
                 {
                     MessageBox.Show(ResourceStrings.Lookup(507263041));
                     amountTextBox.Focus();
