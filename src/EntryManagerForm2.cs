@@ -188,6 +188,8 @@ public sealed class EntryManagerForm2 : System.Windows.Forms.Form
         editPanel.Enabled = false;
         subGroupRadioButton.Checked = false;
         mainGroupRadioButton.Checked = false;
+        subGroupRadioButton.Enabled = true;
+        mainGroupRadioButton.Enabled = true;
         parentComboBox.SelectedIndex = -1;
         // This text marks a new group. SaveGroup compares against the same lookup to send Id 0, so
         // both must stay identical.
