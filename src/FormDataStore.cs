@@ -39,9 +39,9 @@ internal sealed class FormDataStore
         command.myp.Parameters.Add(command.mys);
         command.myp.CommandText = sql;
         command.myp.ExecuteNonQuery();
-        if (data.Logo.Length == 0)
+        if (data.Logo == null || data.Logo.Length == 0)
         {
-            if (data.IsActive) SaveLogo(data);
+            if (data.IsActive && data.Logo != null) SaveLogo(data);
         }
         else
         {
@@ -66,7 +66,11 @@ internal sealed class FormDataStore
         string sql = ResourceStrings.Lookup(507357254);
         command.myp.CommandText = sql;
         command.myr = command.myp.ExecuteReader();
-        command.myr.Read();
+        if (!command.myr.Read())
+        {
+            command.myr.Close();
+            return new FormData();
+        }
         FormData record = new FormData();
         record.Name = command.myr[ResourceStrings.Lookup(507357286)].ToString();
         record.Address = command.myr[ResourceStrings.Lookup(507010199)].ToString();
