@@ -298,7 +298,7 @@ public sealed class ItemEditForm : Form
             this.Close();
         else if (e.KeyCode == Keys.F4)
         {
-            saveDzd();
+            save_Click(sender, EventArgs.Empty);
         }
         else if (e.KeyData.ToString() == Keys.Return.ToString())
         {
