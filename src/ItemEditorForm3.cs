@@ -322,7 +322,7 @@ public sealed class ItemEditorForm3 : Form
     private void OnInvoicesGridCellClick(object sender, DataGridViewCellEventArgs e)
     {
         // Row -1 is the header. Only the select button column loads a document.
-        if (!(e.RowIndex == -1))
+        if (!(e.RowIndex == -1 || e.ColumnIndex == -1))
         {
             if (invoicesGrid.Columns[e.ColumnIndex].Name == ResourceStrings.Lookup(507093739))
             {
