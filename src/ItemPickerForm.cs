@@ -323,10 +323,11 @@ public sealed class ItemPickerForm : Form
 	{
 		if (this.lstCategoryNames.SelectedIndex != -1)
 		{
-			// Same order as in OnRemoveGroupClick: the ids list is cut while the names selection
-			// still points at the chosen row.
-			this.lstCategoryIds.Items.RemoveAt(this.lstCategoryNames.SelectedIndex);
-			this.lstCategoryNames.Items.RemoveAt(this.lstCategoryNames.SelectedIndex);
+			// The row is kept first: removing the selected id fires OnCategoryIdListSelectedIndexChanged,
+			// which clears the names selection.
+			int selected = this.lstCategoryNames.SelectedIndex;
+			this.lstCategoryIds.Items.RemoveAt(selected);
+			this.lstCategoryNames.Items.RemoveAt(selected);
 		}
 	}
 
