@@ -126,22 +126,29 @@ internal sealed class ItemRepository
         // a value type.
         ItemRecord item = default(ItemRecord);
 
-        // Only the first returned row is read into the result.
-        Objconnsql.Reader.Read();
-        item.Id = int.Parse(Objconnsql.Reader[ResourceStrings.Decode(507205891)].ToString());
-        item.Name = Objconnsql.Reader[ResourceStrings.Decode(507097024)].ToString();
-        item.CategoryId = int.Parse(Objconnsql.Reader[ResourceStrings.Decode(507349189)].ToString());
-        item.Code = Objconnsql.Reader[ResourceStrings.Decode(507349234)].ToString();
-        item.Unit = Objconnsql.Reader[ResourceStrings.Decode(507349221)].ToString();
-        item.Description = Objconnsql.Reader[ResourceStrings.Decode(507007886)].ToString();
-        // bool.Parse takes the text form of the column, such as "True" or "False", in any letter
-        // case.
-        item.IsActive = bool.Parse(Objconnsql.Reader[ResourceStrings.Decode(507002982)].ToString());
+        try
+        {
+            // Only the first returned row is read into the result.
+            if (!Objconnsql.Reader.Read())
+                return item;
+            item.Id = int.Parse(Objconnsql.Reader[ResourceStrings.Decode(507205891)].ToString());
+            item.Name = Objconnsql.Reader[ResourceStrings.Decode(507097024)].ToString();
+            item.CategoryId = int.Parse(Objconnsql.Reader[ResourceStrings.Decode(507349189)].ToString());
+            item.Code = Objconnsql.Reader[ResourceStrings.Decode(507349234)].ToString();
+            item.Unit = Objconnsql.Reader[ResourceStrings.Decode(507349221)].ToString();
+            item.Description = Objconnsql.Reader[ResourceStrings.Decode(507007886)].ToString();
+            // bool.Parse takes the text form of the column, such as "True" or "False", in any letter
+            // case.
+            item.IsActive = bool.Parse(Objconnsql.Reader[ResourceStrings.Decode(507002982)].ToString());
 
 
-        // An open reader keeps the connection busy, so it is closed before the shared command runs
-        // another query.
-        Objconnsql.Reader.Close();
+        }
+        finally
+        {
+            // An open reader keeps the connection busy, so it is closed before the shared command runs
+            // another query.
+            Objconnsql.Reader.Close();
+        }
 
 
         return item;
