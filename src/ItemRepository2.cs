@@ -180,7 +180,7 @@ internal sealed class ItemRepository2
     }
 
     /// <summary>
-    /// Writes false to the same flag column that DeleteIfUnreferenced sets to true. GetActiveItems
+    /// Writes true to the same flag column that DeleteIfUnreferenced sets to true. GetActiveItems
     /// selects rows where this column is false.
     /// </summary>
     public void Deactivate(int idd)
@@ -189,7 +189,7 @@ internal sealed class ItemRepository2
         string cmdText = ResourceStrings.Decode(507151894);
         dataCommand.NewBoolParameter();
         dataCommand.Parameter.ParameterName = ResourceStrings.Decode(507030077);
-        dataCommand.Parameter.Value = false;
+        dataCommand.Parameter.Value = true;
         dataCommand.Command.Parameters.Add(dataCommand.Parameter);
         dataCommand.NewIntParameter();
         dataCommand.Parameter.ParameterName = ResourceStrings.Decode(507152155);
@@ -216,14 +216,20 @@ internal sealed class ItemRepository2
 
         ItemRecord2 result = new ItemRecord2();
 
-        dataCommand.Reader.Read();
-        result.Id = int.Parse(dataCommand.Reader[ResourceStrings.Decode(507007774)].ToString());
-        result.Name = dataCommand.Reader[ResourceStrings.Decode(507010106)].ToString();
-        result.Notes = dataCommand.Reader[ResourceStrings.Decode(507007886)].ToString();
-        // The flag column must read as True or False. A null reads as an empty string, and
-        // bool.Parse throws on it.
-        result.IsInactive = bool.Parse(dataCommand.Reader[ResourceStrings.Decode(507002982)].ToString());
-        dataCommand.Reader.Close();
+        try
+        {
+            dataCommand.Reader.Read();
+            result.Id = int.Parse(dataCommand.Reader[ResourceStrings.Decode(507007774)].ToString());
+            result.Name = dataCommand.Reader[ResourceStrings.Decode(507010106)].ToString();
+            result.Notes = dataCommand.Reader[ResourceStrings.Decode(507007886)].ToString();
+            // The flag column must read as True or False. A null reads as an empty string, and
+            // bool.Parse throws on it.
+            result.IsInactive = bool.Parse(dataCommand.Reader[ResourceStrings.Decode(507002982)].ToString());
+        }
+        finally
+        {
+            dataCommand.Reader.Close();
+        }
         return result;
     }
 
