@@ -128,19 +128,22 @@ public sealed class ItemSearch {
 		Con.Cmd.Parameters.Add(Con.PA);
 		Con.Dr = Con.Cmd.ExecuteReader();
 		AmountTotals Record = new AmountTotals();
-		Con.Dr.Read();
-		Record.Id = int.Parse(Con.Dr [ResourceStrings.Lookup(507207729)].ToString ());
-		Record.Name = Con.Dr [ResourceStrings.Lookup(507011883)].ToString ();
-		Record.Address = Con.Dr [ResourceStrings.Lookup(507139794)].ToString ();
-		Record.Code = Con.Dr [ResourceStrings.Lookup(507080886)].ToString ();
-		Record.Phone = Con.Dr [ResourceStrings.Lookup(507139773)].ToString ();
-		Record.Email = Con.Dr [ResourceStrings.Lookup(507003013)].ToString ();
-		Record.City = Con.Dr [ResourceStrings.Lookup(507139716)].ToString ();
-		Record.Country = Con.Dr [ResourceStrings.Lookup(507007886)].ToString ();
-		// bool.Parse accepts only "True" or "False" text, which is what a boolean column gives
-		// through ToString.
-		Record.IsActive = bool.Parse(Con.Dr [ResourceStrings.Lookup(507002982)].ToString());
-		Con.Dr.Close();
+		try {
+			Con.Dr.Read();
+			Record.Id = int.Parse(Con.Dr [ResourceStrings.Lookup(507207729)].ToString ());
+			Record.Name = Con.Dr [ResourceStrings.Lookup(507011883)].ToString ();
+			Record.Address = Con.Dr [ResourceStrings.Lookup(507139794)].ToString ();
+			Record.Code = Con.Dr [ResourceStrings.Lookup(507080886)].ToString ();
+			Record.Phone = Con.Dr [ResourceStrings.Lookup(507139773)].ToString ();
+			Record.Email = Con.Dr [ResourceStrings.Lookup(507003013)].ToString ();
+			Record.City = Con.Dr [ResourceStrings.Lookup(507139716)].ToString ();
+			Record.Country = Con.Dr [ResourceStrings.Lookup(507007886)].ToString ();
+			// bool.Parse accepts only "True" or "False" text, which is what a boolean column gives
+			// through ToString.
+			Record.IsActive = bool.Parse(Con.Dr [ResourceStrings.Lookup(507002982)].ToString());
+		} finally {
+			Con.Dr.Close();
+		}
 		return Record;
 	}
 	public AmountTotals LoadRecordWithTotals(int id) {
