@@ -289,6 +289,7 @@ public sealed partial class LedgerEntryForm : Form
 					// entryId is 0 for a new entry.
 					row.CustomerId = entryId;
 					row.Sequence = entryType;
+					row.Tax = tota0;
 					// Outgoing amounts go to Remaining and incoming amounts go to Paid. The other
 					// field keeps its default.
 					if (row.Sequence == typeOut)
