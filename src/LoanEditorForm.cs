@@ -175,10 +175,10 @@ public sealed class LoanEditorForm : Form
         txtRentAmt.Text = Math.Round(rentTotal - double.Parse(txtConsumptionAmt.Text), 2).ToString();
         txtAdditions.Text = vi.Credit.ToString();
         txtDeductions.Text = vi.Balance.ToString();
-        lblMonthlyAmt.Text = Math.Round(double.Parse(txtRentAmt.Text) / vi.Rate, 2).ToString();
+        if (vi.Rate != 0) lblMonthlyAmt.Text = Math.Round(double.Parse(txtRentAmt.Text) / vi.Rate, 2).ToString();
         fnDateTimePicker1.Value = vi.StartDate;
         // This inverts the end-date rule as days / 30 / rate. For example, 180 / 30 / 3 = 2.
-        lblMonths.Text = Math.Round((vi.EndDate - vi.StartDate).TotalDays / 30 / vi.Rate, 0).ToString();
+        if (vi.Rate != 0) lblMonths.Text = Math.Round((vi.EndDate - vi.StartDate).TotalDays / 30 / vi.Rate, 0).ToString();
         txtMonthRate.Text = vi.Rate.ToString();
         if (vi.Rate < 1) cbMonthly.Checked = true;
         // Keep this after the cbMonthly assignment. Checking that box sets the rate to 0 and
