@@ -218,6 +218,7 @@ public sealed class LookupForm : Form
     {
         if (cb_store_id.SelectedIndex != -1)
         {
+            cb_store_code.SelectedIndex = cb_store_id.SelectedIndex;
             
         }
     }
@@ -307,7 +308,8 @@ public sealed class LookupForm : Form
             if (item.Count == 0 || cb_quantities.Items.Count == 1)
             {
                 cb_quantities.Enabled = false;
-                cb_unit_id.SelectedIndex = 0;
+                if (cb_unit_id.Items.Count > 0)
+                    cb_unit_id.SelectedIndex = 0;
             }
             else
             {
