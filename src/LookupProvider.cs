@@ -132,14 +132,20 @@ sealed class LookupProvider
         dataCommand.Reader = dataCommand.Command.ExecuteReader();
         LookupItem page;
         page = new LookupItem();
-        dataCommand.Reader.Read();
-        // Values are parsed from ToString, so a null id or flag column makes Parse throw. A bit
-        // column converts to "True" or "False", which bool.Parse accepts.
-        page.Id = int.Parse(dataCommand.Reader[ResourceStrings.Lookup(507039542)].ToString());
-        page.Name = dataCommand.Reader[ResourceStrings.Lookup(507035785)].ToString();
-        page.Code = dataCommand.Reader[ResourceStrings.Lookup(507007886)].ToString();
-        page.IsActive = bool.Parse(dataCommand.Reader[ResourceStrings.Lookup(507002982)].ToString());
-        dataCommand.Reader.Close();
+        try
+        {
+            dataCommand.Reader.Read();
+            // Values are parsed from ToString, so a null id or flag column makes Parse throw. A bit
+            // column converts to "True" or "False", which bool.Parse accepts.
+            page.Id = int.Parse(dataCommand.Reader[ResourceStrings.Lookup(507039542)].ToString());
+            page.Name = dataCommand.Reader[ResourceStrings.Lookup(507035785)].ToString();
+            page.Code = dataCommand.Reader[ResourceStrings.Lookup(507007886)].ToString();
+            page.IsActive = bool.Parse(dataCommand.Reader[ResourceStrings.Lookup(507002982)].ToString());
+        }
+        finally
+        {
+            dataCommand.Reader.Close();
+        }
         return page;
     }
 
