@@ -184,8 +184,8 @@ public sealed class MainForm11 : Form
         // cleared.
         byGroupsRadio.Checked = true;
         // Checking fires allAccountsCheck_CheckedChanged, which disables the account combo and
-        // clears its selection.
-        allAccountsCheck.Checked = true;
+        // clears its selection. On a basic level the box stays hidden and unchecked.
+        allAccountsCheck.Checked = !RuntimeFlags.IsBasicLevel();
 
         byCategoriesRadio.Checked = true;
         allRadio.Checked = true;
