@@ -356,12 +356,12 @@ void Form16_Resize(object sender, EventArgs e)
     {
         try
         {
-            // With no selection SelectedValue is null, ToString throws, and the catch leaves
-            // m_clientId at its previous value. A non-numeric value sets it to 0.
+            // With no selection SelectedValue is null, ToString throws, and the catch sets
+            // m_clientId to 0. A non-numeric value sets it to 0.
             int.TryParse(comboBox1.SelectedValue.ToString(), out m_clientId);
         }
         catch
-        {}
+        { m_clientId = 0; }
         if (m_clientId !=0)
             if (!(comboBox1.SelectedIndex == -1))
         {            
@@ -380,7 +380,7 @@ void Form16_Resize(object sender, EventArgs e)
             }
             else
             {
-                comboBox2.Enabled = true;                
+                comboBox2.Enabled = !RuntimeFlags.IsOffline();
             }
         }        
     }
