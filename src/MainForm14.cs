@@ -288,7 +288,7 @@ public sealed class MainForm14 : Form
     private void dt_CellClick(object sender, DataGridViewCellEventArgs e)
     {
         // Header clicks report row -1 and are ignored.
-        if (e.RowIndex != -1)
+        if (e.RowIndex != -1 && e.ColumnIndex != -1)
         {
             if (dt.Columns[e.ColumnIndex].Name.ToString() == "btn")
             {
