@@ -266,7 +266,8 @@ public sealed class MainForm16 : Form
                 if (cls.Count == 0 || cmb_ProdUnit.Items.Count == 1)
                 {
                     cmb_ProdUnit.Enabled = false;
-                    comboBox8.SelectedIndex = 0;
+                    if (comboBox8.Items.Count > 0)
+                        comboBox8.SelectedIndex = 0;
                 }
                 else
                 {
@@ -423,7 +424,7 @@ public sealed class MainForm16 : Form
                     if (Param())
                     {
                         grid3.Rows.Add();
-                        grid3.Rows[n].Cells[0].Value = txt_ProdNo.Text.ToString();
+                        grid3.Rows[n].Cells[0].Value = txt_Prod.Text.ToString();
                         grid3.Rows[n].Cells[1].Value = comboBox8.Text.ToString();
                         grid3.Rows[n].Cells[2].Value = lbl_prodname.Text.ToString();
                         grid3.Rows[n].Cells[3].Value = txt_Qty.Text.ToString();
@@ -589,7 +590,8 @@ public sealed class MainForm16 : Form
                 if (cls.Count == 0 || cmb_ProdUnit.Items.Count == 1)
                 {
                     cmb_ProdUnit.Enabled = false;
-                    comboBox8.SelectedIndex = 0;
+                    if (comboBox8.Items.Count > 0)
+                        comboBox8.SelectedIndex = 0;
                 }
                 else
                 {
