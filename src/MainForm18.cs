@@ -225,7 +225,7 @@ public sealed class MainForm18 : Form
     {
         // Clicks on the header row (index -1) are ignored, and only the Details1 button column
         // loads an invoice.
-        if (e.RowIndex == -1) { return; }
+        if (e.RowIndex == -1 || e.ColumnIndex < 0) { return; }
         if (itemList.Columns[e.ColumnIndex].Name == "Details1")
         {
             String itemId = itemList.Rows[e.RowIndex].Cells["invID"].Value.ToString();
@@ -486,6 +486,7 @@ public sealed class MainForm18 : Form
     /// </summary>
     private void TextBox_search_item_TxtChngd(object sender, EventArgs e)
     {
+        if (!IsAsciiDigits(itemcode.Text)) { return; }
         (itemList.DataSource as DataTable).DefaultView.RowFilter = ResourceStrings.Lookup(507454082) + itemcode.Text;
         if (itemList.RowCount > 0)
         {
@@ -495,6 +496,15 @@ public sealed class MainForm18 : Form
             Fill_In_Data_Grid();
         }
 
+    }
+    private static bool IsAsciiDigits(string text)
+    {
+        if (string.IsNullOrEmpty(text)) return false;
+        foreach (char c in text)
+        {
+            if (c < '0' || c > '9') return false;
+        }
+        return true;
     }
     private void ActivateListView_fill(object sender, EventArgs e)
     {
