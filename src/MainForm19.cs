@@ -1117,7 +1117,7 @@ public sealed class MainForm19 : System.Windows.Forms.Form {
         // 
         this.colDetailTotal.DataPropertyName = "ValueOfPackage";
         dataGridViewCellStyle14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-        dataGridViewCellStyle14.Format = "(N2)";
+        dataGridViewCellStyle14.Format = "N2";
         this.colDetailTotal.DefaultCellStyle = dataGridViewCellStyle14;
         this.colDetailTotal.HeaderText = "اجمالي الفاتورة";
         this.colDetailTotal.Name = "ValueOfPackage";
