@@ -165,7 +165,7 @@ public sealed class MainForm2 : Form
     private void Grid_CellClick(object sender, DataGridViewCellEventArgs e)
     {
         // Row -1 is the header row.
-        if (e.RowIndex != -1)
+        if ((e.RowIndex != -1) && (e.ColumnIndex != -1))
         {
             if (this.grid.Columns[e.ColumnIndex].Name.ToString() == ResourceStrings.Lookup(507011661))
             {
