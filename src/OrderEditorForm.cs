@@ -371,7 +371,7 @@ public sealed class OrderEditorForm : System.Windows.Forms.Form
     }
     /// <summary>
     /// Returns true without any lookup when negative stock is allowed. Otherwise each grouped entry
-    /// is compared with the quantity reported for the store id in destinationStoreIdTextBox. The
+    /// is compared with the quantity reported for the store id in newStoreIdCombo. The
     /// first shortfall shows that entry's barcode and stops the check.
     /// </summary>
     private bool HasEnoughStock()
@@ -382,8 +382,8 @@ public sealed class OrderEditorForm : System.Windows.Forms.Form
         pItems = this.GetGroupedItems();
         PriceCalculator calculator = new PriceCalculator();
         Int32 tID;
-        // If the hidden id box is empty or holds no number, tID stays 0.
-        int.TryParse(destinationStoreIdTextBox.Text, out tID);
+        // If the hidden id combo is empty or holds no number, tID stays 0.
+        int.TryParse(newStoreIdCombo.Text, out tID);
         foreach (ScheduleDetail pItem in pItems)
         {
             Int32 store;
@@ -428,7 +428,7 @@ public sealed class OrderEditorForm : System.Windows.Forms.Form
                         // on) merge unless either side is flagged free. If either is free, they
                         // merge only when their unit text matches, because Unit is filled only for
                         // free rows.
-                        if ((!(returnItems[x].IsFree || (bool)itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016811)].Value) || (returnItems[x].Unit == itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016830)].Value.ToString())))
+                        if ((!(returnItems[x].IsFree || (bool)itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016811)].Value) || (returnItems[x].Unit == Convert.ToString(itemsGrid.Rows[i].Cells[ResourceStrings.Lookup(507016830)].Value))))
                         {
                             // Quantities are summed in base units: GetAmount for the item times
                             // the row quantity. For example, a factor of 12 with a quantity of 3
