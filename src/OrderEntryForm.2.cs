@@ -244,7 +244,7 @@ public sealed partial class OrderEntryForm : Form
 
                     double lineTotal = 0;
                     double.TryParse(discountAmountTextBox.Text.ToString(), out lineTotal);
-                    grandTotalTextBox2.Text = ((grandTotal - oldDiscount + lineTotal)).ToString();
+                    grandTotalTextBox2.Text = ((grandTotal + lineTotal)).ToString();
 
                     RefreshTotals();
                 }
