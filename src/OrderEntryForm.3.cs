@@ -933,26 +933,31 @@ public sealed partial class OrderEntryForm : Form
 	private void OpenScanner()
 	{
 		this.serialPort = RuntimeFlags.SerialPort;
-		// The handler is attached only while the port is closed. When RuntimeFlags.Initialized is
-		// false it is attached without the port being opened.
+		// The port is opened only when RuntimeFlags.Initialized is set. The handler is attached for
+		// this form and removed when it closes.
 		if (this.serialPort.IsOpen == false)
 		{
 			if (RuntimeFlags.Initialized)
 				this.serialPort.Open();
-			this.serialPort.DataReceived += this.OnScannerData;
 		}
+		this.serialPort.DataReceived += this.OnScannerData;
+		this.FormClosed += (s, a) => this.serialPort.DataReceived -= this.OnScannerData;
 	}
 	private void OnScannerData(object sender, SerialDataReceivedEventArgs e)
 	{
-		this.statusText += this.serialPort.ReadExisting();
-		// Data arrives in pieces and is gathered until the terminator. Two characters are cut, so
-		// the terminator must be two characters long.
-		if (this.statusText.EndsWith(ResourceStrings.Lookup(507013562)) == true)
+		string received = this.serialPort.ReadExisting();
+		this.BeginInvoke((MethodInvoker)delegate
 		{
-			this.statusText = this.statusText.Substring(0, this.statusText.Length - 2);
-			this.LookupItemCode(this.statusText);
-			this.statusText = string.Empty;
-		}
+			this.statusText += received;
+			// Data arrives in pieces and is gathered until the terminator. Two characters are cut, so
+			// the terminator must be two characters long.
+			if (this.statusText.EndsWith(ResourceStrings.Lookup(507013562)) == true)
+			{
+				this.statusText = this.statusText.Substring(0, this.statusText.Length - 2);
+				this.LookupItemCode(this.statusText);
+				this.statusText = string.Empty;
+			}
+		});
 	}
 	private void SyncCategoryIndex(object sender, EventArgs e)
 	{
