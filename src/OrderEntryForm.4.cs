@@ -173,12 +173,12 @@ public sealed partial class OrderEntryForm : Form
 
     private void OnAddItemsClick(object bu, EventArgs by)
     {
-        // Execution continues after the message, so loaded lines are appended to the rows already
-        // in the grid.
+        // When the grid already holds rows, the message is shown and no lines are loaded.
         if (itemsGrid.Rows.Count > 0)
         {
             MessageBox.Show(ResourceStrings.Lookup(507316844));
             clientPicker.Focus();
+            return;
         }
         ActivationChecker checker = new ActivationChecker();
         checker.RequestPassphrase(new bool[] { true });
