@@ -1141,7 +1141,7 @@ public sealed partial class OrderEntryForm2 : Form
     }
 
     /// <summary>
-    /// The handler is attached only when the shared port was not yet open. The port is opened only
+    /// The handler is attached for this form and removed when it closes. The port is opened only
     /// once RuntimeFlags reports it initialized.
     /// </summary>
     private void OpenScanner()
@@ -1151,8 +1151,9 @@ public sealed partial class OrderEntryForm2 : Form
         if (!serialPort.IsOpen)
         {
             if (RuntimeFlags.Initialized) serialPort.Open();
-            serialPort.DataReceived += new SerialDataReceivedEventHandler(SerialPort_DataReceived);
         }
+        serialPort.DataReceived += new SerialDataReceivedEventHandler(SerialPort_DataReceived);
+        FormClosed += (s, a) => serialPort.DataReceived -= SerialPort_DataReceived;
     }
 
     /// <summary>
@@ -1161,14 +1162,18 @@ public sealed partial class OrderEntryForm2 : Form
     /// </summary>
     private void SerialPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
     {
-        serialBuffer += serialPort.ReadExisting();
-
-        if (serialBuffer.EndsWith("; "))
+        string data = serialPort.ReadExisting();
+        BeginInvoke((MethodInvoker)delegate
         {
-            serialBuffer = serialBuffer.Substring(0, serialBuffer.Length - 2);
-            FindByBarcode(serialBuffer);
-            serialBuffer = string.Empty;
-        }
+            serialBuffer += data;
+
+            if (serialBuffer.EndsWith("; "))
+            {
+                serialBuffer = serialBuffer.Substring(0, serialBuffer.Length - 2);
+                FindByBarcode(serialBuffer);
+                serialBuffer = string.Empty;
+            }
+        });
     }
     private void CategoryComboBox_SelectedIndexChanged(object sender, EventArgs e)
     {
