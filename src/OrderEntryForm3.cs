@@ -517,7 +517,8 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
             if (item.Count == 0 || unitCombo.Items.Count == 1)
             {
                 unitCombo.Enabled = false;
-                unitIdCombo.SelectedIndex = 0;
+                if (unitIdCombo.Items.Count > 0)
+                    unitIdCombo.SelectedIndex = 0;
             }
             else
             {
@@ -667,8 +668,8 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
             ShowOriginalPrice();
 
             // The customer's last price is only applied when one was loaded, that is, when the
-            // label is not a single space.
-            if (finalPriceCheckBox.Checked && lastQuantityLabel.Text != " ")
+            // label is not a single space and the last quantity is not zero.
+            if (finalPriceCheckBox.Checked && lastQuantityLabel.Text != " " && !customerPrice.Cost.Equals(0))
             {
                 if (customerPrice.UnitId.ToString() == unitIdCombo.Text)
                 {
@@ -1896,6 +1897,25 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
                 return false;
             }
         }
+        foreach (LineItem line in SummarizeLines())
+        {
+            bool isSaved = false;
+            foreach (LineItem savedLine in savedLines)
+            {
+                if (savedLine.ProductId == line.ProductId && savedLine.SupplierId == line.SupplierId && (!(savedLine.TaxId != 0 || line.IsActive) || savedLine.Name == line.Name))
+                    isSaved = true;
+            }
+            if (!isSaved)
+            {
+                int key = calculator.GetLinkedKey(line.ProductId, line.Name);
+                double available = calculator.GetWeightedRate(line.ProductId, line.SupplierId, key);
+                if (available < line.Cost)
+                {
+                    MessageBox.Show(ResourceStrings.Lookup(507016135) + line.Barcode + ResourceStrings.Lookup(507015772));
+                    return false;
+                }
+            }
+        }
         return true;
     }
     private double SumGridQuantity(int lineProductId, int priceListId, int variationKey, string variationName)
@@ -2214,28 +2234,32 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
     {
         serialPort = RuntimeFlags.SerialPort;
 
-        // The handler is attached only when the shared port is not already open, and the port is
-        // opened only once the flags are initialized.
+        // The shared port is opened only when it is not already open and the flags are
+        // initialized. The handler is attached for this form and removed when it is disposed.
         if (!serialPort.IsOpen)
         {
             if (RuntimeFlags.Initialized)
                 serialPort.Open();
-            serialPort.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(OnScannerData);
         }
+        serialPort.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(OnScannerData);
     }
 
     private void OnScannerData(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
     {
-        serialBuffer = serialBuffer + serialPort.ReadExisting();
-        if (serialBuffer.EndsWith(((char)(13)).ToString()))
+        string data = serialPort.ReadExisting();
+        BeginInvoke((MethodInvoker)delegate
         {
-            // Data arrives in pieces, so it is collected until a carriage return ends it. The last
-            // two characters, the carriage return and the one before it, are then dropped before
-            // lookup.
-            serialBuffer = serialBuffer.Substring(0, serialBuffer.Length - 2);
-            ProcessCode(serialBuffer);
-            serialBuffer = String.Empty;
-        }
+            serialBuffer = serialBuffer + data;
+            if (serialBuffer.EndsWith(((char)(13)).ToString()))
+            {
+                // Data arrives in pieces, so it is collected until a carriage return ends it. The last
+                // two characters, the carriage return and the one before it, are then dropped before
+                // lookup.
+                serialBuffer = serialBuffer.Substring(0, serialBuffer.Length - 2);
+                ProcessCode(serialBuffer);
+                serialBuffer = String.Empty;
+            }
+        });
     }
     private void OnCategoryChanged(object sender, System.EventArgs e)
     {
@@ -2465,6 +2489,10 @@ public sealed class OrderEntryForm3 : System.Windows.Forms.Form
 
     protected override void Dispose(bool disposing)
     {
+        if (disposing && serialPort != null)
+        {
+            serialPort.DataReceived -= new System.IO.Ports.SerialDataReceivedEventHandler(OnScannerData);
+        }
         if (disposing && components != null)
         {
             components.Dispose();
