@@ -977,7 +977,7 @@ public sealed class OrderEntryForm4 : Form
     private void productsGrid_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
     {
         // avoid header.
-        if (e.RowIndex != -1)
+        if (e.RowIndex != -1 && e.ColumnIndex != -1)
         {
             // Only the select button column starts editing. The header row (-1) is excluded above.
             if (this.productsGrid.Columns[e.ColumnIndex].Name == ResourceStrings.Lookup(506988581))
@@ -1026,12 +1026,13 @@ public sealed class OrderEntryForm4 : Form
             this.unitComboBox.Items.Add(detail.Name);
             this.unitIdComboBox.Items.Add(detail.ItemId);
         }
-        // With zero or one unit the selector is locked and the first entry is chosen. That
-        // selection fires the mirror handlers and fills in the price.
+        // With zero or one unit the selector is locked and the first entry, if any, is chosen.
+        // That selection fires the mirror handlers and fills in the price.
         if (item.Count == 0 || this.unitComboBox.Items.Count == 1)
         {
             this.unitComboBox.Enabled = false;
-            this.unitIdComboBox.SelectedIndex = 0;
+            if (this.unitIdComboBox.Items.Count > 0)
+                this.unitIdComboBox.SelectedIndex = 0;
         }
         else
         {
@@ -1419,7 +1420,7 @@ public sealed class OrderEntryForm4 : Form
     private void entriesGrid_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
     {
         // avoid header.
-        if (e.RowIndex != -1)
+        if (e.RowIndex != -1 && e.ColumnIndex != -1)
         {
             if (this.entriesGrid.Columns[e.ColumnIndex].Name == ResourceStrings.Lookup(507018415))
             {
