@@ -133,6 +133,10 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
         {
             components.Dispose();
         }
+        if (disposing && serialPort != null)
+        {
+            serialPort.DataReceived -= new SerialDataReceivedEventHandler(serialPort_DataReceived);
+        }
         base.Dispose(disposing);
     }
 
@@ -928,7 +932,7 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
     /// </summary>
     private void dg_Details_CellClick(object sender, DataGridViewCellEventArgs e)
     {
-        if (e.RowIndex == -1) return;
+        if (e.RowIndex == -1 || e.ColumnIndex == -1) return;
         DataGridViewRow gridRow = dg_Details.Rows[e.RowIndex];
         if (dg_Details.Columns[e.ColumnIndex].Name == ResourceStrings.Lookup(506988581))
         {
@@ -2043,9 +2047,9 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
     }
 
     /// <summary>
-    /// The port object is shared through RuntimeFlags. The DataReceived handler is attached only
-    /// when the port was not already open, and the port is opened only after RuntimeFlags is
-    /// initialized.
+    /// The port object is shared through RuntimeFlags. The DataReceived handler is attached for
+    /// each form and removed when the form is disposed, and the port is opened only after
+    /// RuntimeFlags is initialized.
     /// </summary>
     private void OpenSerialPort()
     {
@@ -2054,8 +2058,8 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
         {
             if (RuntimeFlags.Initialized)
                 serialPort.Open();
-            serialPort.DataReceived += new SerialDataReceivedEventHandler(serialPort_DataReceived);
         }
+        serialPort.DataReceived += new SerialDataReceivedEventHandler(serialPort_DataReceived);
     }
 
     /// <summary>
@@ -2068,7 +2072,8 @@ public sealed class OrderEntryForm5 : System.Windows.Forms.Form
         if (serialBuffer.EndsWith(ResourceStrings.Lookup(507013562)))
         {
             serialBuffer = serialBuffer.Substring(0, serialBuffer.Length - 2);
-            FindByBarcode(serialBuffer);
+            string code = serialBuffer;
+            BeginInvoke(new MethodInvoker(delegate { FindByBarcode(code); }));
             serialBuffer = string.Empty;
         }
     }
