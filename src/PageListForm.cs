@@ -195,8 +195,8 @@ public sealed class PageListForm : System.Windows.Forms.Form
 
     private void UnitUomItems_Resize(object sender, EventArgs e)
     {
-        // Integer centring, e.g. width 947 and panel 396 give Left (947 - 396) / 2 = 275.
-        this.Panel2.Left = (this.Width - this.Panel2.Width) / 2;
+        // Integer centring, e.g. width 947 and panel 688 give Left (947 - 688) / 2 = 129.
+        this.Panel1.Left = (this.Width - this.Panel1.Width) / 2;
         this.Label5.Left = (this.Width - this.Label5.Width) / 2;
         // Repaints so the gradient is redrawn at the new size.
         this.Invalidate();
