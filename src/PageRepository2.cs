@@ -107,10 +107,16 @@ internal sealed class PageRepository2
         PageRecord result;
         result = default(PageRecord);
         // When no row matches, the column reads below throw rather than returning an empty record.
-        data.Reader.Read();
-        result.Id = int.Parse(data.Reader[ResourceStrings.Lookup(507206446)].ToString());
-        result.Name = data.Reader[ResourceStrings.Lookup(507206490)].ToString();
-        data.Reader.Close();
+        try
+        {
+            data.Reader.Read();
+            result.Id = int.Parse(data.Reader[ResourceStrings.Lookup(507206446)].ToString());
+            result.Name = data.Reader[ResourceStrings.Lookup(507206490)].ToString();
+        }
+        finally
+        {
+            data.Reader.Close();
+        }
         return result;
     }
     //0007 قراءة جميمع عناصر القاعدة
