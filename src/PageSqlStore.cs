@@ -131,15 +131,20 @@ internal sealed class PageSqlStore
         Document col_data = new Document();
 
 
-        data_cmd.myr.Read();
+        try
+        {
+            data_cmd.myr.Read();
 
-        // The id must match a stored row; each column of that first row is parsed as an integer.
-        col_data.Id = int.Parse(data_cmd.myr[ResourceStrings.Lookup(507153941)].ToString());
-        col_data.Type = int.Parse(data_cmd.myr[ResourceStrings.Lookup(507153930)].ToString());
-        col_data.Number = int.Parse(data_cmd.myr[ResourceStrings.Lookup(507153978)].ToString());
-        col_data.Status = int.Parse(data_cmd.myr[ResourceStrings.Lookup(507007774)].ToString());
-
-        data_cmd.myr.Close();
+            // The id must match a stored row; each column of that first row is parsed as an integer.
+            col_data.Id = int.Parse(data_cmd.myr[ResourceStrings.Lookup(507153941)].ToString());
+            col_data.Type = int.Parse(data_cmd.myr[ResourceStrings.Lookup(507153930)].ToString());
+            col_data.Number = int.Parse(data_cmd.myr[ResourceStrings.Lookup(507153978)].ToString());
+            col_data.Status = int.Parse(data_cmd.myr[ResourceStrings.Lookup(507007774)].ToString());
+        }
+        finally
+        {
+            data_cmd.myr.Close();
+        }
 
         return col_data;
     }
