@@ -1529,7 +1529,7 @@ internal sealed class PositionManager
         search.GetBalanceDifference(accountId, documentId, out first, out second);
         data.myp.Parameters.Clear();
         msg = ResourceStrings.Lookup(507350584);
-        msg = msg + ResourceStrings.Lookup(507350730) + first + ResourceStrings.Lookup(507046767) + second + ResourceStrings.Lookup(507350316);
+        msg = msg + ResourceStrings.Lookup(507350730) + first.ToString(System.Globalization.CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507046767) + second.ToString(System.Globalization.CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507350316);
         msg = msg + ResourceStrings.Lookup(507333134) + documentId + ResourceStrings.Lookup(507000367);
         data.myp.CommandText = msg;
         data.myt.SelectCommand = data.myp;
