@@ -2180,7 +2180,7 @@ internal sealed class PriceCalculator
     {
         cl.MyCommand.Parameters.Clear();
         string sqlCommand = ResourceStrings.Lookup(507433562);
-        cl.GetIntParameter();
+        cl.GetFloatParameter();
         cl.MyParameter.ParameterName = ResourceStrings.Lookup(507433613);
         cl.MyParameter.Value = price;
         cl.MyCommand.Parameters.Add(cl.MyParameter);
