@@ -121,6 +121,7 @@ public sealed class ProductListForm : Form {
 		nameTextBox.ResetText();
 		emailTextBox.ResetText();
 		balanceTextBox.ResetText();
+		balanceTextBox.Enabled = true;
 	}
 
 	void OnNewClick(object sender, EventArgs e) {
