@@ -52,9 +52,9 @@ internal sealed class ProductQuery
             // Percentage mode appends a multiplier, so a rate of 15 gives 1 + 15 / 100 = 1.15.
             // Otherwise the rate is appended as given, so 15 stays 15.
             if ( blnSalesPriceCategoryOrItemWise )
-                strSQL = strSQL + ResourceStrings.Lookup( 507135579 ) + (1 + dblRate / 100);
+                strSQL = strSQL + ResourceStrings.Lookup( 507135579 ) + (1 + dblRate / 100).ToString( System.Globalization.CultureInfo.InvariantCulture );
             else
-                strSQL = strSQL + ResourceStrings.Lookup( 507018548 ) + dblRate;
+                strSQL = strSQL + ResourceStrings.Lookup( 507018548 ) + dblRate.ToString( System.Globalization.CultureInfo.InvariantCulture );
             strSQL = strSQL + ResourceStrings.Lookup( 507135552 );
         }
         else
@@ -122,9 +122,9 @@ internal sealed class ProductQuery
             strSQL += ResourceStrings.Lookup( 507135332 );
         // Same rate rule as SelectProducts: 10 gives a multiplier of 1.1, or the plain amount 10.
         if ( blnSalesPriceCategoryOrItemWise )
-            strSQL = strSQL + ResourceStrings.Lookup( 507135579 ) + (1 + dblRate / 100);
+            strSQL = strSQL + ResourceStrings.Lookup( 507135579 ) + (1 + dblRate / 100).ToString( System.Globalization.CultureInfo.InvariantCulture );
         else
-            strSQL = strSQL + ResourceStrings.Lookup( 507018548 ) + dblRate;
+            strSQL = strSQL + ResourceStrings.Lookup( 507018548 ) + dblRate.ToString( System.Globalization.CultureInfo.InvariantCulture );
 
         strSQL += ResourceStrings.Lookup( 507134004 );
         strSQL += ResourceStrings.Lookup( 507134514 );
