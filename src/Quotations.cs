@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 
 /// <summary>
 /// Sales invoice data access. Every method shares the one command in oDataConn, so each one clears
@@ -394,8 +395,8 @@ sealed class InvoiceStore
 
     /// <summary>
     /// Amounts are refreshed first and then placed straight into the query text. A double is
-    /// concatenated using current-culture formatting, so 1234.5 appears as "1234,5" where the
-    /// decimal separator is a comma.
+    /// concatenated using invariant-culture formatting, so 1234.5 appears as "1234.5" whatever the
+    /// current culture.
     /// </summary>
     public void PrintReport(Batch cpact)
     {
@@ -411,7 +412,7 @@ sealed class InvoiceStore
 
         ItemSearch ogen = new ItemSearch();
         ogen.GetBalanceDifference(cpact.BranchId, cpact.ActVoucherNo, out cpact.actBaseamt, out cpact.actGold);
-        string strsql = ResourceStrings.Lookup(507045167) + cpact.actBaseamt + ResourceStrings.Lookup(507046767) + cpact.actGold + ResourceStrings.Lookup(507344828);
+        string strsql = ResourceStrings.Lookup(507045167) + cpact.actBaseamt.ToString(CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507046767) + cpact.actGold.ToString(CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507344828);
         strsql = strsql + ResourceStrings.Lookup(507333466) + strField + ResourceStrings.Lookup(507344436);
         strsql = strsql + ResourceStrings.Lookup(507344624) + cpact.ActVoucherNo + ResourceStrings.Lookup(507000367);
 
@@ -756,7 +757,7 @@ sealed class ReceiptStore
         ItemSearch ogen = new ItemSearch();
         // Keyed on actCode, where the invoice version uses ActVoucherNo.
         ogen.GetBalanceDifference(cpact.BranchId, cpact.actCode, out cpact.actBaseamt, out cpact.actGold);
-        string strsql = ResourceStrings.Lookup(507045167) + cpact.actBaseamt + ResourceStrings.Lookup(507046767) + cpact.actGold + ResourceStrings.Lookup(507333826);
+        string strsql = ResourceStrings.Lookup(507045167) + cpact.actBaseamt.ToString(CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507046767) + cpact.actGold.ToString(CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507333826);
         strsql = strsql + ResourceStrings.Lookup(507333466) + strField + ResourceStrings.Lookup(507333488);
         strsql = strsql + ResourceStrings.Lookup(507333134) + cpact.actCode + ResourceStrings.Lookup(507000367);
 
