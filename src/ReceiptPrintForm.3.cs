@@ -76,6 +76,7 @@ public sealed partial class ReceiptPrintForm : Form
             byte[] logoBytes = AppState.Logo;
             System.IO.MemoryStream logoStream = new System.IO.MemoryStream(logoBytes, true);
             logoStream.Write(logoBytes, 0, logoBytes.Length);
+            logoStream.Position = 0;
             System.Drawing.Image logoImage = System.Drawing.Image.FromStream(logoStream, true);
 
             this.BackgroundImage = logoImage;
@@ -188,12 +189,14 @@ public sealed partial class ReceiptPrintForm : Form
             }
 
             // y moves by 23 on either path. When both phone and email exist, the email is boxed at
-            // the new y, which is where the next section starts.
+            // the new y, and y moves past it unless the trip rows below add their own spacing.
             if (account.Phone.ToString() != string.Empty && account.Email.ToString() != string.Empty)
             {
                 y += 23;
                 e.Graphics.DrawRectangle(pen, 1, y, 282, 19);
                 e.Graphics.DrawString(account.Email.ToString(), fontSmallBold, Brushes.Black, 250f, Convert.ToSingle(y), rtlFormat);
+                if (documentKind != 7 && documentKind != 2)
+                    y += 23;
             }
             else
                 y += 23;
