@@ -335,10 +335,10 @@ public sealed partial class ReceiptPrintForm : Form
             Image barcodeImage;
             BarcodeLib.Barcode barcode = new BarcodeLib.Barcode();
             barcode.Alignment = BarcodeLib.AlignmentPositions.CENTER;
-            int parsed = 0;
+            long parsed = 0;
             // EAN is tried only for an all-digit number of length 8 or 13. Every other number is
             // encoded as Code 39 at half the bar height.
-            if (int.TryParse(number, out parsed) && (number.Length == 8 || number.Length == 13))
+            if (long.TryParse(number, out parsed) && (number.Length == 8 || number.Length == 13))
             {
                 if (number.Length == 8)
                     barcodeImage = barcode.Encode(BarcodeLib.TYPE.EAN8, number.Trim(), Color.Black, Color.White, 150, 50);
