@@ -83,6 +83,7 @@ public sealed partial class ReceiptPrintForm : Form
         {
             MemoryStream logoStream = new MemoryStream(logoBytes, writable: true);
             logoStream.Write(logoBytes, 0, logoBytes.Length);
+            logoStream.Position = 0;
             Image logoImage = Image.FromStream(logoStream, useEmbeddedColorManagement: true);
             BackgroundImage = logoImage;
             e.Graphics.DrawImage(logoImage, 60, y, 165, 120);
@@ -596,12 +597,11 @@ public sealed partial class ReceiptPrintForm : Form
             Image barcodeImage;
             Barcode barcode = new Barcode();
             barcode.Alignment = AlignmentPositions.CENTER;
-            int parsedCode = 0;
-            // EAN-8 or EAN-13 is chosen only when the whole string parses as an int and is 8 or 13
-            // characters long. An int holds at most 10 digits, so a 13-character string passes
-            // only when it has enough leading zeros. Everything else becomes CODE39 at half the
+            long parsedCode = 0;
+            // EAN-8 or EAN-13 is chosen only when the whole string parses as a long and is 8 or 13
+            // characters long. Everything else becomes CODE39 at half the
             // image height. Either image is then scaled into the 280×16 rectangle.
-            if (int.TryParse(code, out parsedCode) && (code.Length == 8 || code.Length == 13))
+            if (long.TryParse(code, out parsedCode) && (code.Length == 8 || code.Length == 13))
             {
                 if (code.Length == 8)
                     barcodeImage = barcode.Encode(TYPE.EAN8, code.Trim(), Color.Black, Color.White, 150, 50);
