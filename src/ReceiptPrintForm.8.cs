@@ -60,6 +60,7 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form {
             // undisposed.
             System.IO.MemoryStream logoStream = new System.IO.MemoryStream(logo, true);
             logoStream.Write(logo, 0, logo.Length);
+            logoStream.Position = 0;
             System.Drawing.Image logoImage = System.Drawing.Image.FromStream(logoStream, true);
             this.BackgroundImage = logoImage;
             // y advances by 121, one unit more than the 120-high logo.
@@ -149,12 +150,13 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form {
             else if (customer.Email.ToString() != string.Empty) {
                 e.Graphics.DrawString(customer.Email.ToString(), boldFont, System.Drawing.Brushes.Black, 125, y, rightToLeft);
             }
-            // When both phone and email exist, the email gets its own boxed row. In both branches
-            // y moves down by exactly 23.
+            // When both phone and email exist, the email gets its own boxed row, and y moves past
+            // it unless the rows for kinds 2 and 7 below add their own spacing.
             if (customer.Phone.ToString() != string.Empty && customer.Email.ToString() != string.Empty) {
                 y += 23;
                 e.Graphics.DrawRectangle(pen, 1, y, 282, 19);
                 e.Graphics.DrawString(customer.Email.ToString(), boldFont, System.Drawing.Brushes.Black, 250, y, rightToLeft);
+                if (documentKind != 7 && documentKind != 2) y += 23;
             }
             else y += 23;
 
