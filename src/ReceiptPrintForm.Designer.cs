@@ -316,8 +316,8 @@ public sealed partial class ReceiptPrintForm : Form
             RectangleF barcodeBounds = new RectangleF(3f, y, 280f, 16f);
             Image barcodeImage;
             BarcodeLib.Barcode barcode = new BarcodeLib.Barcode { Alignment = BarcodeLib.AlignmentPositions.CENTER };
-            int parsed = 0;
-            if (int.TryParse(number, out parsed) && ((number.Length == 8) || (number.Length == 13)))
+            long parsed = 0;
+            if (long.TryParse(number, out parsed) && ((number.Length == 8) || (number.Length == 13)))
             {
                 if (number.Length == 8)
                 {
