@@ -56,6 +56,7 @@ public sealed class RecordBrowserForm : Form
         if (itemComboBox.Items.Count > 0) itemComboBox.SelectedIndex = 0;
 
         itemIdComboBox.Text = EntryRepository.GetCurrentId().ToString();
+        if (itemIdComboBox.SelectedIndex != -1) itemComboBox.SelectedIndex = itemIdComboBox.SelectedIndex;
     }
 
     private void RecordBrowserForm_Paint(Object obj, PaintEventArgs e)
