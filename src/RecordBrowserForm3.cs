@@ -108,8 +108,8 @@ public sealed class RecordBrowserForm3 : Form
         GroupItemInfo[] groups = new GroupCatalog().GetGroups();
         foreach (GroupItemInfo group in groups)
         {
-            comboGroup.Items.Add(group.Code);
-            comboGroupId.Items.Add(group.Type);
+            comboGroup.Items.Add(group.Name);
+            comboGroupId.Items.Add(group.Id);
         }
         comboFilterMode.SelectedIndex = 0;
         if (!ConfigLoader.Options.AdvancedFilter)
