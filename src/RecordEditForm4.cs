@@ -156,8 +156,8 @@ public sealed partial class RecordEditForm4 : System.Windows.Forms.Form
         }
         else if (e.KeyCode == Keys.F4)
         {
-            // F4 saves directly, without the employee check that the continue button makes.
-            SaveTransaction();
+            // F4 saves with the same employee check that the continue button makes.
+            continueButton_Click(sender, EventArgs.Empty);
         }
         else if (e.KeyData.ToString() == Keys.Return.ToString())
         {
