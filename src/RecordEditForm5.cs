@@ -313,7 +313,7 @@ public sealed partial class RecordEditForm5 : Form
         }
         else if (e.KeyCode == Keys.F4)
         {
-            save();
+            buttonSave_Click(sender, EventArgs.Empty);
         }
         else if (e.KeyData.ToString() == Keys.Return.ToString())
         {
