@@ -326,8 +326,8 @@ public sealed class RecordEditForm6 : System.Windows.Forms.Form
 		}
 		else if (e.KeyCode == Keys.F4)
 		{
-			// F4 calls SaveRecord directly, without the checks in SaveButton_Click.
-			SaveRecord();
+			// F4 runs the same checks as the save button before saving.
+			SaveButton_Click(sender, EventArgs.Empty);
 		}
 		else if (e.KeyData.ToString() == Keys.Return.ToString())
 		{
