@@ -158,6 +158,8 @@ public sealed partial class RecordEditorForm : Form
         // compare matches only the bare key, so Shift+Escape does not close the form.
         if (e.KeyData.ToString() == Keys.Escape.ToString())
         {
+            ResultId = 0;
+            ResultName = string.Empty;
             Close();
         }
         else if (e.KeyData.ToString() == Keys.Return.ToString())
