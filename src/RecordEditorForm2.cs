@@ -836,7 +836,7 @@ public sealed partial class RecordEditorForm2 : Form
         idTextBox.Text = ResourceStrings.Lookup(507017431);
         nameTextBox.ResetText(); codeTextBox.ResetText();
         singleLineIdTextBox.ResetText(); priceTextBox.ResetText(); costTextBox.ResetText();
-        discountTextBox.ResetText(); quantityTextBox.ResetText(); lineTaxTextBox.ResetText();
+        discountTextBox.ResetText(); quantityTextBox.ResetText(); lineTaxTextBox.ResetText(); taxTextBox.ResetText();
         unitTextBox.Text = ResourceStrings.Lookup(507048393);
         typeComboBox.SelectedIndex = -1;
         if (RuntimeFlags.IsNotLocked()) { typeComboBox.SelectedIndex = 0; }
