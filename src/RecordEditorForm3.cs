@@ -300,9 +300,9 @@ public sealed class RecordEditorForm3 : Form
 
         else if (e.KeyCode == Keys.F4)
         {
-            // F4 calls update_item directly, so the customer, name and discount checks in
-            // update_Click do not run on this path.
-            update_item();
+            // F4 goes through update_Click, so the customer, name and discount checks run on this
+            // path too.
+            update_Click(sender, e);
         }
 
         else if (e.KeyData.ToString() ==Keys.Return.ToString())
