@@ -103,9 +103,10 @@ public sealed class RecordLookupForm : System.Windows.Forms.Form
 			System.Console.Beep();
 		else
 		{
-			// Reads the hidden RowId column of the row last entered or clicked, not SelectedRows;
-			// int.Parse throws if that cell is empty or not a whole number.
-			int catalogId = int.Parse(dgwSearch.Rows[_rowIndex].Cells["RowId"].Value.ToString());
+			// Reads the hidden RowId column of the row last entered or clicked (the current row after
+			// a header click), not SelectedRows; int.Parse throws if that cell is empty or not a whole number.
+			int rowIndex = _rowIndex >= 0 ? _rowIndex : (dgwSearch.CurrentRow != null ? dgwSearch.CurrentRow.Index : dgwSearch.SelectedRows[0].Index);
+			int catalogId = int.Parse(dgwSearch.Rows[rowIndex].Cells["RowId"].Value.ToString());
 
 			SelectedId = catalogId;
 			this.Close();
@@ -230,8 +231,8 @@ public sealed class RecordLookupForm : System.Windows.Forms.Form
 		}
 		else
 		{
-			// A header click (row -1) falls back to the first row.
-			_rowIndex = 0;
+			// A header click (row -1) may sort, so the current row is read when opening.
+			_rowIndex = -1;
 		}
 	}
 
