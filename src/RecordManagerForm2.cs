@@ -218,6 +218,7 @@ public sealed partial class RecordManagerForm2 : Form
         tx_fax.ResetText();
         tx_telp1.ResetText();
         tx_npwp.ResetText();
+        tx_telp2.ResetText();
         cb_kota.ResetText();
         dt_tgl.Value = DateTime.Now;
         dt_requestdate.Value = DateTime.Now;
