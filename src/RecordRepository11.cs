@@ -121,14 +121,17 @@ internal sealed class RecordRepository11 {
         CatalogEntry2 result = default(CatalogEntry2);
         // If no row matches id, the first column read below throws instead of returning an empty
         // entry.
-        db.Reader.Read();
-        result.Id = int.Parse(db.Reader[ResourceStrings.Decode(507064436)].ToString());
-        result.Name = db.Reader[ResourceStrings.Decode(507065258)].ToString();
-        result.ParentId = int.Parse(db.Reader[ResourceStrings.Decode(507064416)].ToString());
-        // bool.Parse accepts only "True" or "False" text, which is what a bit value's ToString
-        // gives. A null column gives an empty string and throws.
-        result.IsPrimary = bool.Parse(db.Reader[ResourceStrings.Decode(507002982)].ToString());
-        db.Reader.Close();
+        try {
+            db.Reader.Read();
+            result.Id = int.Parse(db.Reader[ResourceStrings.Decode(507064436)].ToString());
+            result.Name = db.Reader[ResourceStrings.Decode(507065258)].ToString();
+            result.ParentId = int.Parse(db.Reader[ResourceStrings.Decode(507064416)].ToString());
+            // bool.Parse accepts only "True" or "False" text, which is what a bit value's ToString
+            // gives. A null column gives an empty string and throws.
+            result.IsPrimary = bool.Parse(db.Reader[ResourceStrings.Decode(507002982)].ToString());
+        } finally {
+            db.Reader.Close();
+        }
         return result;
     }
 
