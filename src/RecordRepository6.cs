@@ -110,7 +110,7 @@ internal sealed class RecordRepository6
 	private void UpdateRecord(ExpenseRecord record)
 	{
 		this.dataCommand.myp.Parameters.Clear();
-		string commandText = "UPDATE Transfers Set HISTNumber=@HISTNumber ,[Date]=@Date WHERE TrNumber=@TrNumber";
+		string commandText = "UPDATE Transfers Set HISTNumber=@HISTNumber ,[Date]=@Date ,TransferTo=@TransferTo ,Notes=@Notes ,SentBy=@SentBy ,SentTime=@SentTime WHERE TrNumber=@TrNumber";
 		this.dataCommand.myy();
 		this.dataCommand.mys.ParameterName = "@HISTNumber";
 		this.dataCommand.mys.Value = record.CustomerId;
@@ -168,6 +168,10 @@ internal sealed class RecordRepository6
 		this.dataCommand.myp.Parameters.Clear();
 		string commandText = "UPDATE Transfers Set ReceivedBy=@ReceivedBy,ReceivedTime=getdate() WHERE TrNumber=@TrNumber";
 		this.dataCommand.myy();
+		this.dataCommand.mys.ParameterName = "@ReceivedBy";
+		this.dataCommand.mys.Value = ItemGateway.GetMode();
+		this.dataCommand.myp.Parameters.Add(this.dataCommand.mys);
+		this.dataCommand.myy();
 		this.dataCommand.mys.ParameterName = "@TrNumber";
 		this.dataCommand.mys.Value = trNumber;
 		this.dataCommand.myp.Parameters.Add(this.dataCommand.mys);
@@ -175,6 +179,10 @@ internal sealed class RecordRepository6
 		this.dataCommand.myp.ExecuteNonQuery();
 		this.dataCommand.myp.Parameters.Clear();
 		commandText = "UPDATE TransfersExtra Set ReceivedBy=@ReceivedBy,ReceivedTime=getdate() WHERE TrNumber=@TrNumber";
+		this.dataCommand.myy();
+		this.dataCommand.mys.ParameterName = "@ReceivedBy";
+		this.dataCommand.mys.Value = ItemGateway.GetMode();
+		this.dataCommand.myp.Parameters.Add(this.dataCommand.mys);
 		this.dataCommand.myy();
 		this.dataCommand.mys.ParameterName = "@TrNumber";
 		this.dataCommand.mys.Value = trNumber;
@@ -382,19 +390,19 @@ internal sealed class RecordRepository6
 			text = string.Concat(new string[]
 			{
 				text,
-				"(Transfers.[Date] >= dateadd(yy, ",
-				firstDate.Year.ToString(),
+				"(Transfers.[Date] >= dateadd(dd, ",
+				(firstDate.Day - 1).ToString(),
 				", dateadd(mm, ",
-				firstDate.Month.ToString(),
-				", dateadd(dd, ",
-				firstDate.Day.ToString(),
-				", '1899/12/31')))) AND (Transfers.[Date] <= dateadd(yy, ",
-				lastDate.Year.ToString(),
+				(firstDate.Month - 1).ToString(),
+				", dateadd(yy, ",
+				(firstDate.Year - 1900).ToString(),
+				", '1900/01/01')))) AND (Transfers.[Date] <= dateadd(dd, ",
+				(lastDate.Day - 1).ToString(),
 				", dateadd(mm, ",
-				lastDate.Month.ToString(),
-				", dateadd(dd, ",
-				lastDate.Day.ToString(),
-				", '1899/12/31'))))"
+				(lastDate.Month - 1).ToString(),
+				", dateadd(yy, ",
+				(lastDate.Year - 1900).ToString(),
+				", '1900/01/01'))))"
 			});
 		}
 		text += " ORDER BY UnitNumber";
