@@ -126,10 +126,12 @@ internal sealed class RecordRepository7
         command.Reader = command.Command.ExecuteReader();
         // Record2 is a struct, so this starts with default field values rather than null.
         Record2 record = default(Record2);
-        command.Reader.Read();
-        record.Id = int.Parse(command.Reader[ResourceStrings.Lookup(507250274)].ToString());
-        record.Name = command.Reader[ResourceStrings.Lookup(507229218)].ToString();
-        record.MakeDefault = bool.Parse(command.Reader[ResourceStrings.Lookup(507002982)].ToString());
+        if (command.Reader.Read())
+        {
+            record.Id = int.Parse(command.Reader[ResourceStrings.Lookup(507250274)].ToString());
+            record.Name = command.Reader[ResourceStrings.Lookup(507229218)].ToString();
+            record.MakeDefault = bool.Parse(command.Reader[ResourceStrings.Lookup(507002982)].ToString());
+        }
         command.Reader.Close();
         return record;
     }
