@@ -259,6 +259,8 @@ sealed partial class RecordSearchForm2
         // modDateColumn
         // 
         this.modDateColumn.DataPropertyName = "mod_date";
+        dataGridViewCellStyle1.Format = "dd/MM/yyyy";
+        this.modDateColumn.DefaultCellStyle = dataGridViewCellStyle1;
         this.modDateColumn.HeaderText = "تاريخ التعديل";
         this.modDateColumn.Name = "mod_date";
         this.modDateColumn.ReadOnly = true;
@@ -274,8 +276,6 @@ sealed partial class RecordSearchForm2
         // invHeaderNetTotal
         // 
         this.invHeaderNetTotal.DataPropertyName = "noitems";
-        dataGridViewCellStyle1.Format = "dd/MM/yyyy";
-        this.invHeaderNetTotal.DefaultCellStyle = dataGridViewCellStyle1;
         this.invHeaderNetTotal.HeaderText = "عدد تعديلات الاصناف";
         this.invHeaderNetTotal.Name = "noitems";
         this.invHeaderNetTotal.ReadOnly = true;
