@@ -553,7 +553,7 @@ partial class RecordSearchForm3 {
         // 
         // unscheduledSequenceColumn
         // 
-        this.unscheduledSequenceColumn.DataPropertyName = "day_time";
+        this.unscheduledSequenceColumn.DataPropertyName = "cc_name_ar";
         this.unscheduledSequenceColumn.HeaderText = "تسلسل الحصة";
         this.unscheduledSequenceColumn.Name = "unscheduledSequenceColumn";
         this.unscheduledSequenceColumn.ReadOnly = true;
