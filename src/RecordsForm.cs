@@ -101,7 +101,7 @@ public sealed class RecordsForm : Form
 
 	private void dgvRecords_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
 	{
-		if (!(e.RowIndex == -1))
+		if (!(e.RowIndex == -1) && !(e.ColumnIndex == -1))
 		{
 			int id = 0;
 			// If the cell does not parse, id stays 0 and the row is treated as protected.
