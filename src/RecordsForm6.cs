@@ -796,6 +796,8 @@ public sealed class RecordsForm6 : System.Windows.Forms.Form
             if (newButton.Visible)
             {
 
+                ResetForm();
+
                 BeginEdit();
 
             }
