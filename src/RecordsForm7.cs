@@ -293,7 +293,7 @@ public sealed partial class RecordsForm7 : System.Windows.Forms.Form
     private void dgvServicesReport_CellClick(object sender, DataGridViewCellEventArgs e)
     {
         // Row index -1 is the header row.
-        if (e.RowIndex != -1)
+        if (e.RowIndex != -1 && e.ColumnIndex != -1)
         {
             if (dgvServicesReport.Columns[e.ColumnIndex].Name.ToString() == "View1")
             {
