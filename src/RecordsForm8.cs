@@ -253,6 +253,7 @@ public sealed partial class RecordsForm8 : Form
 		countryTextBox.ResetText();
 		// The default on reset is non-taxable, overriding the designer's checked state.
 		nonTaxableRadioButton.Checked = true;
+		taxablePanel.Enabled = true;
 	}
 
 	private void newButton_Click(object source, EventArgs e)
