@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using CrystalDecisions.CrystalReports.Engine;
 using dorberel_express.Desktop;
 
@@ -49,7 +50,7 @@ internal sealed class ReportBuilder2
 		{
 			query=ResourceStrings.Lookup(507000433);
 			if (excel) query+=ResourceStrings.Lookup(507000502); else query+=ResourceStrings.Lookup(507000487);
-			query+=ResourceStrings.Lookup(507000542) + passWeight + ResourceStrings.Lookup(507000561);
+			query+=ResourceStrings.Lookup(507000542) + passWeight.ToString(CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507000561);
 			if (!summary) query+=ResourceStrings.Lookup(507000089); else query+=ResourceStrings.Lookup(507000116);
 			query+=ResourceStrings.Lookup(507000099);
 			query+=ResourceStrings.Lookup(507000144);
@@ -68,7 +69,7 @@ internal sealed class ReportBuilder2
 				query+=ResourceStrings.Lookup(506999299);
 				query+=ResourceStrings.Lookup(507000433);
 				if (excel) query+=ResourceStrings.Lookup(507000502); else query+=ResourceStrings.Lookup(507000487);
-				query+=ResourceStrings.Lookup(507000542) + weightDifference + ResourceStrings.Lookup(506999345);
+				query+=ResourceStrings.Lookup(507000542) + weightDifference.ToString(CultureInfo.InvariantCulture) + ResourceStrings.Lookup(506999345);
 				query+=ResourceStrings.Lookup(506999430);
 				query+=ResourceStrings.Lookup(506999532);
 				if (excel) query+=ResourceStrings.Lookup(507000296);
@@ -86,7 +87,7 @@ internal sealed class ReportBuilder2
 		{
 			query=ResourceStrings.Lookup(507000433);
 			if (excel) query+=ResourceStrings.Lookup(507000502); else query+=ResourceStrings.Lookup(507000487);
-			query+=ResourceStrings.Lookup(507000542) + passWeight + ResourceStrings.Lookup(507000561);
+			query+=ResourceStrings.Lookup(507000542) + passWeight.ToString(CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507000561);
 			if (!summary) query+=ResourceStrings.Lookup(507000089); else query+=ResourceStrings.Lookup(507000116);
 			query+=ResourceStrings.Lookup(507000099);
 			query+=ResourceStrings.Lookup(506999147);
@@ -105,7 +106,7 @@ internal sealed class ReportBuilder2
 				query+=ResourceStrings.Lookup(506999299);
 				query+=ResourceStrings.Lookup(507000433);
 				if (excel) query+=ResourceStrings.Lookup(507000502); else query+=ResourceStrings.Lookup(507000487);
-				query+=ResourceStrings.Lookup(507000542) + weightDifference + ResourceStrings.Lookup(506999345);
+				query+=ResourceStrings.Lookup(507000542) + weightDifference.ToString(CultureInfo.InvariantCulture) + ResourceStrings.Lookup(506999345);
 				query+=ResourceStrings.Lookup(506999026);
 				query+=ResourceStrings.Lookup(506999532);
 				if (excel) query+=ResourceStrings.Lookup(507000296);
@@ -168,7 +169,7 @@ internal sealed class ReportBuilder2
 		if (supplier)
 		{
 			query=ResourceStrings.Lookup(507002478);
-			query+=ResourceStrings.Lookup(507000542) + weightDif + ResourceStrings.Lookup(507000561);
+			query+=ResourceStrings.Lookup(507000542) + weightDif.ToString(CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507000561);
 			if (!summaryOnly) query+=ResourceStrings.Lookup(507000089); else query+=ResourceStrings.Lookup(507000116);
 			query+=ResourceStrings.Lookup(507002590);
 			query+=ResourceStrings.Lookup(507002571);
@@ -184,7 +185,7 @@ internal sealed class ReportBuilder2
 			{
 				query+=ResourceStrings.Lookup(506999299);
 				query+=ResourceStrings.Lookup(507002478);
-				query+=ResourceStrings.Lookup(507000542) + totalPassWeight + ResourceStrings.Lookup(507002276);
+				query+=ResourceStrings.Lookup(507000542) + totalPassWeight.ToString(CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507002276);
 				query+=ResourceStrings.Lookup(507001919);
 				query+=ResourceStrings.Lookup(506999532);
 				query+=ResourceStrings.Lookup(506999809);
@@ -199,7 +200,7 @@ internal sealed class ReportBuilder2
 		else
 		{
 			query=ResourceStrings.Lookup(507002032);
-			query+=ResourceStrings.Lookup(507000542) + weightDif + ResourceStrings.Lookup(507000561);
+			query+=ResourceStrings.Lookup(507000542) + weightDif.ToString(CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507000561);
 			if (!summaryOnly) query+=ResourceStrings.Lookup(507000089); else query+=ResourceStrings.Lookup(507000116);
 			query+=ResourceStrings.Lookup(507002590);
 			query+=ResourceStrings.Lookup(507002080);
@@ -215,7 +216,7 @@ internal sealed class ReportBuilder2
 			{
 				query+=ResourceStrings.Lookup(506999299);
 				query+=ResourceStrings.Lookup(507002032);
-				query+=ResourceStrings.Lookup(507000542) + totalPassWeight + ResourceStrings.Lookup(507001365);
+				query+=ResourceStrings.Lookup(507000542) + totalPassWeight.ToString(CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507001365);
 				query+=ResourceStrings.Lookup(507001452);
 				query+=ResourceStrings.Lookup(506999532);
 				query+=ResourceStrings.Lookup(506999809);
@@ -252,7 +253,7 @@ internal sealed class ReportBuilder2
 		
 		query="SELECT '";
 		if (summaryOnly) query+="2"; else query+="1";
-		query+="',"+Math.Round(weightDif,2)+","+Math.Round(totalPassWeight,2)+ResourceStrings.Lookup(507000852);
+		query+="',"+Math.Round(weightDif,2).ToString(CultureInfo.InvariantCulture)+","+Math.Round(totalPassWeight,2).ToString(CultureInfo.InvariantCulture)+ResourceStrings.Lookup(507000852);
 			
 		dataCommand.myp.CommandText=query;
 		dataCommand.myt.SelectCommand=dataCommand.myp;
