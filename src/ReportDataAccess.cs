@@ -86,7 +86,8 @@ internal sealed class ReportDataAccess
         m.cmd.CommandText = cm;
         m.read = m.cmd.ExecuteReader();
         HeaderRecord bb = new HeaderRecord();
-
+        try
+        {
         m.read.Read();
         bb.CustomerId =  int.Parse(m.read[ResourceStrings.Lookup(506993176)].ToString());
         bb.PaymentMethod = int.Parse(m.read[ResourceStrings.Lookup(507038224)].ToString());
@@ -102,8 +103,12 @@ internal sealed class ReportDataAccess
         bb.Received = double.Parse( m.read[ResourceStrings.Lookup(507038243)].ToString());
         bb.VatTotal = double.Parse(m.read[ResourceStrings.Lookup(507038289)].ToString());
         bb.GrandTotal = double.Parse(m.read[ResourceStrings.Lookup(507012012)].ToString());
-        // The reader is closed so the shared command can run again in later calls.
-        m.read.Close();
+        }
+        finally
+        {
+            // The reader is closed so the shared command can run again in later calls.
+            m.read.Close();
+        }
         return bb;
     }
 
