@@ -922,10 +922,10 @@ internal sealed class ReportDataAccess3
         else
         {
             CaseArr = GetDateRangeCounts(BranchNo, from, to);
-            // Exactly two entries are read as a from/to pair of case numbers. Any other length is
-            // written out as a list. The all-branches path of GetDateRangeCounts can return any
-            // length.
-            if (CaseArr.Length == 2)
+            // Exactly two entries from a single branch are read as a from/to pair of case numbers.
+            // Otherwise the entries are written out as a list. The all-branches path of
+            // GetDateRangeCounts can return any length.
+            if (CaseArr.Length == 2 && BranchNo != 0)
             {
                 RngAID = ResourceStrings.Lookup(507182477) + CaseArr[0] + ResourceStrings.Lookup(507009537) + CaseArr[1];
                 CTA = CaseArr[0];
@@ -935,9 +935,9 @@ internal sealed class ReportDataAccess3
             {
                 string CAr = string.Empty;
 
-                // The list is only built for more than two entries. With zero or one entry, CAr
-                // stays empty and the selection lists no cases.
-                if (CaseArr.Length > 2)
+                // The list is built for one or more entries. With zero entries, CAr stays empty and
+                // the selection lists no cases.
+                if (CaseArr.Length > 0)
                 {
                     foreach (int ct in CaseArr) { CAr += ct + ResourceStrings.Lookup(506989385); }
                     // Remove drops exactly one trailing character, so this relies on the separator
@@ -1119,7 +1119,7 @@ internal sealed class ReportDataAccess3
 
             // Case bounds are only shown when the range resolved to a pair, and the list form adds
             // only the dates.
-            if (CaseArr.Length == 2)
+            if (CaseArr.Length == 2 && BranchNo != 0)
             {
                 Tt += ResourceStrings.Lookup(507008510);
                 Tt += ResourceStrings.Lookup(507182432);
@@ -1194,7 +1194,7 @@ internal sealed class ReportDataAccess3
         else
         {
             CaseArr = GetDateRangeCounts(BranchNo, from, to);
-            if (CaseArr.Length == 2)
+            if (CaseArr.Length == 2 && BranchNo != 0)
             {
                 RngAID = ResourceStrings.Lookup(507182477) + CaseArr[0] + ResourceStrings.Lookup(507009537) + CaseArr[1];
                 CTA = CaseArr[0];
@@ -1204,7 +1204,7 @@ internal sealed class ReportDataAccess3
             {
                 string CAr = string.Empty;
 
-                if (CaseArr.Length > 2)
+                if (CaseArr.Length > 0)
                 {
                     foreach (int ct in CaseArr) { CAr += ct + ResourceStrings.Lookup(506989385); }
                     CAr = CAr.Remove(CAr.Length - 1);
@@ -1248,7 +1248,7 @@ internal sealed class ReportDataAccess3
             Tt += ResourceStrings.Lookup(507004092);
             Tt += DateFormatter.FormatDate(to);
 
-            if (CaseArr.Length == 2)
+            if (CaseArr.Length == 2 && BranchNo != 0)
             {
                 Tt += ResourceStrings.Lookup(507008510);
                 Tt += ResourceStrings.Lookup(507182432);
@@ -1319,7 +1319,7 @@ internal sealed class ReportDataAccess3
         {
             CaseArr = GetDateRangeCounts(BranchNo, from, to);
 
-            if (CaseArr.Length == 2)
+            if (CaseArr.Length == 2 && BranchNo != 0)
             {
                 RngAID = ResourceStrings.Lookup(507182477) + CaseArr[0] + ResourceStrings.Lookup(507009537) + CaseArr[1];
                 CTA = CaseArr[0];
@@ -1328,7 +1328,7 @@ internal sealed class ReportDataAccess3
             else
             {
                 string CAr = string.Empty;
-                if (CaseArr.Length > 2)
+                if (CaseArr.Length > 0)
                 {
                     foreach (int ct in CaseArr) { CAr += ct + ResourceStrings.Lookup(506989385); }
                     CAr = CAr.Remove(CAr.Length - 1);
@@ -1374,7 +1374,7 @@ internal sealed class ReportDataAccess3
             Tt += DateFormatter.FormatDate(to);
             Tt += ResourceStrings.Lookup(507008510);
 
-            if (CaseArr.Length == 2)
+            if (CaseArr.Length == 2 && BranchNo != 0)
             {
                 Tt += ResourceStrings.Lookup(507182432);
                 Tt += CTA;
