@@ -205,6 +205,8 @@ sealed class ReportDataService2
 		ac.Command.CommandText = tStr;
 		ac.Reader = ac.Command.ExecuteReader();
 		BudgetRecord rTrn = new BudgetRecord();
+		try
+		{
 		ac.Reader.Read();
 		rTrn.Date = DateTime.Parse(ac.Reader[ResourceStrings.Lookup(507007819)].ToString());
 		rTrn.Id = int.Parse(ac.Reader[ResourceStrings.Lookup(507008801)].ToString());
@@ -214,7 +216,11 @@ sealed class ReportDataService2
 		rTrn.Narration = ac.Reader[ResourceStrings.Lookup(507007886)].ToString();
 		rTrn.Amount = double.Parse(ac.Reader[ResourceStrings.Lookup(507007128)].ToString());
 		rTrn.LinkedId = int.Parse(ac.Reader[ResourceStrings.Lookup(507251713)].ToString());
-		ac.Reader.Close();
+		}
+		finally
+		{
+			ac.Reader.Close();
+		}
 		if (rTrn.LinkedId != 0)
 		{
 			PriceCalculator NameSpling = new PriceCalculator();
