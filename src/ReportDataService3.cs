@@ -191,6 +191,7 @@ sealed class ReportDataService3
             result = LookupWithRetry(id);
         }
 
+        retryCount = 0;
         return result;
 
     }
@@ -571,6 +572,9 @@ sealed class ReportDataService3
         HeaderRecord entry;
         entry = new HeaderRecord();
 
+        try
+        {
+
         // The return value of Read is ignored. When no row matches the number, the column reads
         // below throw.
         data.Reader.Read();
@@ -600,7 +604,11 @@ sealed class ReportDataService3
         }
 
 
-        data.Reader.Close();
+        }
+        finally
+        {
+            data.Reader.Close();
+        }
 
         // Credit and cash amounts are recomputed after the reader is closed, not read from the
         // row.
