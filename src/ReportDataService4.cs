@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using CrystalDecisions.CrystalReports.Engine;
 
 
@@ -377,7 +378,7 @@ internal sealed class ReportDataService4
 		}
 		this.data.Command.Parameters.Clear();
 		// debit and credit are written into the SQL text as numbers, not bound as parameters.
-		text = ResourceStrings.Lookup(507335207) + debit + ResourceStrings.Lookup(507335232) + credit + ResourceStrings.Lookup(507335288);
+		text = ResourceStrings.Lookup(507335207) + debit.ToString(CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507335232) + credit.ToString(CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507335288);
 		if (filterByDate)
 		{
 			// Year, month and day go into the text as plain integers, so month and day have no
