@@ -177,7 +177,7 @@ public sealed class ReportForm10 : System.Windows.Forms.Form
         }
 
         // This raises cboStatus_SelectedIndexChanged, which sets cboCompany and pnlData. It must
-        // run before showForm(), which reads both.
+        // run before showForm(), which reads the status code from cboCompany.
         cboStatus.SelectedIndex = 0;
         cboYearNew.Text = EntryRepository.GetCurrentLevel().ToString();
         showForm();
@@ -232,10 +232,10 @@ public sealed class ReportForm10 : System.Windows.Forms.Form
         // A failed parse leaves 0, the code paired with "All".
         int.TryParse(cboCompany.Text, out cstatus);
 
-        // pnlData.Visible tells the query whether the date range applies. Its value comes from the
-        // status choice in cboStatus_SelectedIndexChanged. Binding a new table also drops any
+        // The status code tells the query whether the date range applies, using the same codes that
+        // show pnlData in cboStatus_SelectedIndexChanged. Binding a new table also drops any
         // RowFilter set by btnRefresh_Click.
-        grdShowSP.DataSource = scanDamageOut.GetRecordsBetweenDates(YearOld, cstatus, pnlData.Visible, DTP2.Value, DTP1.Value).Tables[0];
+        grdShowSP.DataSource = scanDamageOut.GetRecordsBetweenDates(YearOld, cstatus, (cstatus == 0 || cstatus == 6 || cstatus == 10 || cstatus == 5), DTP2.Value, DTP1.Value).Tables[0];
         lblCnt1.Text = grdShowSP.Rows.Count.ToString();
 
         lblCnt1.Left = txtNo2.Left + 20;
@@ -550,7 +550,7 @@ public sealed class ReportForm10 : System.Windows.Forms.Form
         // 
         this.box_type.DataPropertyName = "CompanyName";
         this.box_type.HeaderText = "Vendor";
-        this.box_type.Name = "BoxNumber";
+        this.box_type.Name = "box_type";
         this.box_type.ReadOnly = true;
         this.box_type.Width = 90;
         // 
@@ -558,7 +558,7 @@ public sealed class ReportForm10 : System.Windows.Forms.Form
         // 
         this.box_no.DataPropertyName = "BoxNumber";
         this.box_no.HeaderText = "Box #";
-        this.box_no.Name = "Bin_Location";
+        this.box_no.Name = "BoxNumber";
         this.box_no.ReadOnly = true;
         this.box_no.Width = 90;
         // 
@@ -598,7 +598,7 @@ public sealed class ReportForm10 : System.Windows.Forms.Form
         dataGridViewCellStyle4.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
         this.last_dat.DefaultCellStyle = dataGridViewCellStyle4;
         this.last_dat.HeaderText = "Days Old";
-        this.last_dat.Name = "last_dat";
+        this.last_dat.Name = "Bin_Location";
         this.last_dat.ReadOnly = true;
         this.last_dat.Width = 180;
         // 
