@@ -1089,7 +1089,7 @@ public sealed class ReportForm12 : Form
         this.lblinstall.Size = new Size(47, 13);
         this.lblinstall.TabIndex = 172;
         this.lblinstall.Text = ResourceStrings.Lookup(507010069);
-        this.lblinstall.Visible = false;
+        this.lblinstall.Visible = true;
         // 
         // cmbPBranch
         // 
@@ -1114,7 +1114,7 @@ public sealed class ReportForm12 : Form
         this.cmbBranch.RightToLeft = RightToLeft.Yes;
         this.cmbBranch.Size = new Size(171, 21);
         this.cmbBranch.TabIndex = 170;
-        this.cmbBranch.Visible = false;
+        this.cmbBranch.Visible = true;
         this.cmbBranch.SelectedIndexChanged += new EventHandler(this.cmbBranch_SelectedIndexChanged);
         // 
         // chkComm
