@@ -288,7 +288,7 @@ public sealed class ReportForm16 : Form
         this.label3.Size = new System.Drawing.Size(47, 13);
         this.label3.TabIndex = 172;
         this.label3.Text = ResourceStrings.Lookup(507010069);
-        this.label3.Visible = false;
+        this.label3.Visible = true;
         // 
         // cmbCatToPeriod
         // 
@@ -313,7 +313,7 @@ public sealed class ReportForm16 : Form
         this.cmbCat.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
         this.cmbCat.Size = new System.Drawing.Size(171, 21);
         this.cmbCat.TabIndex = 170;
-        this.cmbCat.Visible = false;
+        this.cmbCat.Visible = true;
         this.cmbCat.SelectedIndexChanged += new System.EventHandler(this.cmbCat_SelectedIndexChanged);
         // 
         // chbDetail
