@@ -171,16 +171,16 @@ public sealed class ReportForm18 : Form
         if (invoiceDatesRadioButton.Checked)
         {
             title = title + "فواتير البيع من ";
-            title = title + fromDatePicker.Value.ToString("YYYY/MM/DD 00:00:00");
+            title = title + fromDatePicker.Value.ToString("yyyy/MM/dd 00:00:00");
             title = title + " إلى ";
-            title = title + toDatePicker.Value.ToString("YYYY/MM/DD 00:00:00");
+            title = title + toDatePicker.Value.ToString("yyyy/MM/dd 00:00:00");
         }
         else
         {
             title = title + "تواريخ البيع من ";
-            title = title + fromDatePicker.Value.ToString("YYYY/MM/DD 00:00:00");
+            title = title + fromDatePicker.Value.ToString("yyyy/MM/dd 00:00:00");
             title = title + " إلى ";
-            title = title + toDatePicker.Value.ToString("YYYY/MM/DD 00:00:00");
+            title = title + toDatePicker.Value.ToString("yyyy/MM/dd 00:00:00");
         }
         profit = 0.0d;
         service = new ReportService();
@@ -226,9 +226,9 @@ public sealed class ReportForm18 : Form
         // buttons and summary box are ignored.
         string title = string.Empty;
         title = title + "فواتير البيع من ";
-        title = title + fromDatePicker.Value.ToString("YYYY/MM/DD 00:00:00");
+        title = title + fromDatePicker.Value.ToString("yyyy/MM/dd 00:00:00");
         title = title + " إلى ";
-        title = title + toDatePicker.Value.ToString("YYYY/MM/DD 00:00:00");
+        title = title + toDatePicker.Value.ToString("yyyy/MM/dd 00:00:00");
         double profit = 0.0d;
         ReportService service = new ReportService();
         resultsGrid.DataSource = service.LoadPeriodTotalsByGroup(false, fromDatePicker.Value, toDatePicker.Value, title, false, out profit, new bool[1] { true }).Tables[0];
