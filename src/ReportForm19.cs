@@ -77,6 +77,11 @@ public sealed class ReportForm19 : Form
     /// </summary>
     private int show_report = 0;
 
+    /// <summary>
+    /// Row of the printed listing at which the next page starts.
+    /// </summary>
+    private int printRow = 0;
+
     private IContainer components = null;
 
     public ReportForm19()
@@ -323,14 +328,17 @@ public sealed class ReportForm19 : Form
             MessageBox.Show("حدد النوع");
         }
         else if (print != 0)
+        {
+            printRow = 0;
             printDocument1.Print();
+        }
     }
 
     private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
     {
 
-        // Everything is drawn on one page. HasMorePages ends false, so a long listing is not
-        // continued on a second page.
+        // Rows that do not fit above the bottom margin are continued on the next page, which
+        // starts again with the header. HasMorePages ends false once every row is drawn.
         e.HasMorePages = true;
         StringFormat Farmat = new StringFormat(0, 1);
         Farmat.Alignment = StringAlignment.Near;
@@ -415,7 +423,7 @@ public sealed class ReportForm19 : Form
         yAxisContentsDIY = yAxisContentsDIY + 8;
         e.Graphics.DrawString(ResourceStrings.Lookup(507035426), font_10b, Brushes.Black, 285, yAxisContentsDIY, Farmat);
         int ss = dtsarter.Rows.Count;
-        for (int i = 0; i < ss; i++)
+        for (int i = printRow; i < ss; i++)
         {
             // With the filter on, only rows whose Recipient equals the chosen name exactly are
             // printed.
@@ -423,6 +431,13 @@ public sealed class ReportForm19 : Form
             {
                 if (dtsarter.Rows[i]["Recipient"].ToString() != cmbComponent.Text.ToString())
                     continue;
+            }
+
+            if (i > printRow && yAxisContentsDIY + 21 * 6 + 10 > e.MarginBounds.Bottom)
+            {
+                printRow = i;
+                e.HasMorePages = true;
+                return;
             }
 
             if (i != 0)
