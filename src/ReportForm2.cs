@@ -185,9 +185,8 @@ public sealed class ReportForm2 : Form
         groupCode = 0;
         int.TryParse(comboBoxGroupCode.Text.ToString(), out groupCode);
         builder = new ReportQueryBuilder4();
-        // The end value is passed with its time of day as picked. Only the start is cut to
-        // midnight.
-        builder.ShowCategoryReport(groupCode, dateTimeStart.Value.Date, dateTimeEnd.Value, checkBoxDateRange.Checked, reportType, comboBoxReportType.SelectedIndex, comboBoxGroup.Text);
+        // The start is cut to midnight and the end is passed as the last second of its day.
+        builder.ShowCategoryReport(groupCode, dateTimeStart.Value.Date, dateTimeEnd.Value.Date.AddDays(1).AddSeconds(-1), checkBoxDateRange.Checked, reportType, comboBoxReportType.SelectedIndex, comboBoxGroup.Text);
     }
 
     private void comboBoxReportType_SelectedIndexChanged(object sender, EventArgs e)
