@@ -34,6 +34,7 @@ public sealed class ReportForm4 : Form
     private System.Windows.Forms.CheckBox directPrintCheckBox;
     private System.Drawing.Printing.PrintDocument printDocument;
     private System.ComponentModel.IContainer components = null;
+    private int printRowIndex = 0;
 
     public ReportForm4()
     {
@@ -210,6 +211,7 @@ public sealed class ReportForm4 : Form
         if (directPrintCheckBox.Checked)
         {
             // PrintPage reads the controls and queries the data again itself.
+            printRowIndex = 0;
             printDocument.Print();
         }
         else
@@ -221,8 +223,8 @@ public sealed class ReportForm4 : Form
 
     private void printDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
     {
-        // The whole summary is drawn on one page, and HasMorePages is set to false once drawing
-        // ends.
+        // Rows that do not fit continue on further pages, and HasMorePages is set to false once
+        // drawing ends.
         e.HasMorePages = true;
 
         StringFormat drawFormatLeft = new StringFormat(StringFormatFlags.NoClip, 1);
@@ -290,8 +292,13 @@ public sealed class ReportForm4 : Form
 
         // Each row takes 21 units, so 10 rows use 210.
         int xCount = dt.Rows.Count;
-        for (int i = 0; i < xCount; i++)
+        for (int i = printRowIndex; i < xCount; i++)
         {
+            if (i > printRowIndex && aa + 21 > e.MarginBounds.Bottom)
+            {
+                printRowIndex = i;
+                return;
+            }
 
             // These column names are the same ones the grid columns bind to. The table must
             // contain them, or the indexer throws.
@@ -308,6 +315,7 @@ public sealed class ReportForm4 : Form
 
         e.Graphics.DrawString(DateTime.Now.ToString(), font_1, System.Drawing.Brushes.Black, (float)280, aa, drawFormatLeft);
 
+        printRowIndex = 0;
         e.HasMorePages = false;
     }
 
