@@ -113,8 +113,8 @@ public sealed class ReportForm8 : Form
         // them by index.
         foreach (GroupItemInfo group in groups)
         {
-            groupNameComboBox.Items.Add(group.Code);
-            groupIdComboBox.Items.Add(group.Type);
+            groupNameComboBox.Items.Add(group.Name);
+            groupIdComboBox.Items.Add(group.Id);
         }
     }
     private void LoadReport(bool[] printFlags)
