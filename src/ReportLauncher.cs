@@ -64,13 +64,9 @@ internal sealed class ReportLauncher
 			"LEFT outer join CityLocalization as City on City.CityID=Employee.CitizenshipID " +
 			" WHERE ") + filter + ResourceStrings.lsu(507259240);
 
-		if (RuntimeFlags.hkd()) sql += " ORDER BY Employee.EmployeeName ";
-		else sql += " ORDER BY Employee.EmployeeEName ";
-		sql += " COLLATE SQL_Latin1_General_CP1_CI_AS";
-
 		//filter - for Employees
-		sql += (" " +
-				"SELECT EmployeeGroup.EmployeeGroupID " +
+		sql += (" AND Employee.EmployeeID IN (" +
+				"SELECT EmployeeGroup.EmployeeID " +
 				"FROM EmployeeGroup " +
 				"INNER JOIN UserGroup ON UserGroup.UserGroupID=EmployeeGroup.UserGroupID " +
 				"WHERE UserID=@UserID ");
@@ -82,9 +78,8 @@ internal sealed class ReportLauncher
 		}
 		if (byUnit && ids.Length != 0)//unit
 		{
-			if (fromMonth) sql += " and ";
-			else sql += " WHERE ";
-			sql += "UnitID IN ";
+			sql += " and ";
+			sql += "UnitID IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -94,9 +89,8 @@ internal sealed class ReportLauncher
 		}
 		if (byPayrollUnit && ids.Length != 0)//payroll unit
 		{
-			if (fromMonth) sql += " and ";
-			else sql += " WHERE ";
-			sql += "UnitID IN ";
+			sql += " and ";
+			sql += "UnitID IN (";
 			for (int i = ids[ids.Length - 1]; i < ids.Length - 1; i++)
 			{
 				sql = sql + ids[i].ToString() + ",";
@@ -106,19 +100,18 @@ internal sealed class ReportLauncher
 
 			sql += " AND EmployeeID IN (SELECT EmployeeID FROM EmployeeWorkExp as WorkExp_ " +
 				"WHERE WorkExp_.EmployeeID=Employee.EmployeeID " +
-				"AND StartDate=(SELECT MAX(StartDate) FROM EmployeeWorkExp WHERE EmployeeID=WorkExp_.EmployeeID AND PayrollUnitID IN ";
+				"AND StartDate=(SELECT MAX(StartDate) FROM EmployeeWorkExp WHERE EmployeeID=WorkExp_.EmployeeID AND PayrollUnitID IN (";
 			for (int i = 0; i < ids[ids.Length - 1]; i++)
 			{
 				sql = sql + ids[i].ToString() + ",";
 			}
 			sql = sql.Remove(sql.Length - 1);
-			sql += ") ";
+			sql += "))) ";
 		}
 		if (byEmployeeNo && ids.Length != 0)//employee no
 		{
-			if (fromMonth) sql += " and ";
-			else sql += " WHERE ";
-			sql += "EmployeeNo IN ";
+			sql += " and ";
+			sql += "EmployeeNo IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -126,6 +119,11 @@ internal sealed class ReportLauncher
 			sql = sql.Remove(sql.Length - 1);
 			sql += ") ";
 		}
+		sql += ") ";
+
+		if (RuntimeFlags.hkd()) sql += " ORDER BY Employee.EmployeeName ";
+		else sql += " ORDER BY Employee.EmployeeEName ";
+		sql += " COLLATE SQL_Latin1_General_CP1_CI_AS";
 
 		command.myy();
 		command.mys.ParameterName = "@UserID";
@@ -156,7 +154,7 @@ internal sealed class ReportLauncher
 		sql = " SELECT Unit.UnitNo,Unit.UnitName FROM Unit ";
 		if (byUnit && ids.Length != 0)//unit
 		{
-			sql += " WHERE UnitID IN ";
+			sql += " WHERE UnitID IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -166,7 +164,7 @@ internal sealed class ReportLauncher
 		}
 		if (byPayrollUnit && ids.Length != 0)//payroll unit
 		{
-			sql += " WHERE UnitID IN ";
+			sql += " WHERE UnitID IN (";
 			for (int i = ids[ids.Length - 1]; i < ids.Length - 1; i++)
 			{
 				sql = sql + ids[i].ToString() + ",";
@@ -176,7 +174,7 @@ internal sealed class ReportLauncher
 		}
 		if (byEmployeeNo && ids.Length != 0)//employee no
 		{
-			sql += " WHERE PayrollUnitID IN ";
+			sql += " WHERE PayrollUnitID IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -193,7 +191,7 @@ internal sealed class ReportLauncher
 		sql = " SELECT PayrollUnit.PayrollUnitNo,PayrollUnit.PayrollUnitName FROM PayrollUnit ";
 		if (byEmployeeNo && ids.Length != 0)//employee no
 		{
-			sql += " WHERE PayrollUnitID IN ";
+			sql += " WHERE PayrollUnitID IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -203,7 +201,7 @@ internal sealed class ReportLauncher
 		}
 		if (byPayrollUnit && ids.Length != 0)//payroll unit
 		{
-			sql += " WHERE PayrollUnitID IN ";
+			sql += " WHERE PayrollUnitID IN (";
 			for (int i = 0; i < ids[ids.Length - 1]; i++)
 			{
 				sql = sql + ids[i].ToString() + ",";
@@ -213,7 +211,7 @@ internal sealed class ReportLauncher
 		}
 		if (byUnit && ids.Length != 0)//unit
 		{
-			sql += " WHERE PayrollUnitID IN ";
+			sql += " WHERE PayrollUnitID IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -283,7 +281,7 @@ internal sealed class ReportLauncher
 		if (byUnit && ids.Length != 0)//unit
 		{
 			sql += " and ";
-			sql += "UnitID IN ";
+			sql += "UnitID IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -294,7 +292,7 @@ internal sealed class ReportLauncher
 		if (byPayrollUnit && ids.Length != 0)//payroll unit
 		{
 			sql += " and ";
-			sql += "UnitID IN ";
+			sql += "UnitID IN (";
 			for (int i = ids[ids.Length - 1]; i < ids.Length - 1; i++)
 			{
 				sql = sql + ids[i].ToString() + ",";
@@ -304,18 +302,18 @@ internal sealed class ReportLauncher
 
 			sql += " AND EmployeeID IN (SELECT EmployeeID FROM EmployeeWorkExp as WorkExp_ " +
 				"WHERE WorkExp_.EmployeeID=Employee.EmployeeID " +
-				"AND StartDate=(SELECT MAX(StartDate) FROM EmployeeWorkExp WHERE EmployeeID=WorkExp_.EmployeeID AND PayrollUnitID IN ";
+				"AND StartDate=(SELECT MAX(StartDate) FROM EmployeeWorkExp WHERE EmployeeID=WorkExp_.EmployeeID AND PayrollUnitID IN (";
 			for (int i = 0; i < ids[ids.Length - 1]; i++)
 			{
 				sql = sql + ids[i].ToString() + ",";
 			}
 			sql = sql.Remove(sql.Length - 1);
-			sql += ") ";
+			sql += "))) ";
 		}
 		if (byEmployeeNo && ids.Length != 0)//employee no
 		{
 			sql += " and ";
-			sql += "EmployeeNo IN ";
+			sql += "EmployeeNo IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -353,7 +351,7 @@ internal sealed class ReportLauncher
 		sql = " SELECT Unit.UnitNo,Unit.UnitName FROM Unit ";
 		if (byUnit && ids.Length != 0)//unit
 		{
-			sql += " WHERE UnitID IN ";
+			sql += " WHERE UnitID IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -363,7 +361,7 @@ internal sealed class ReportLauncher
 		}
 		if (byPayrollUnit && ids.Length != 0)//payroll unit
 		{
-			sql += " WHERE UnitID IN ";
+			sql += " WHERE UnitID IN (";
 			for (int i = ids[ids.Length - 1]; i < ids.Length - 1; i++)
 			{
 				sql = sql + ids[i].ToString() + ",";
@@ -373,7 +371,7 @@ internal sealed class ReportLauncher
 		}
 		if (byEmployeeNo && ids.Length != 0)//employee no
 		{
-			sql += " WHERE PayrollUnitID IN ";
+			sql += " WHERE PayrollUnitID IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -390,7 +388,7 @@ internal sealed class ReportLauncher
 		sql = " SELECT PayrollUnit.PayrollUnitNo,PayrollUnit.PayrollUnitName FROM PayrollUnit ";
 		if (byEmployeeNo && ids.Length != 0)//employee no
 		{
-			sql += " WHERE PayrollUnitID IN ";
+			sql += " WHERE PayrollUnitID IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -400,7 +398,7 @@ internal sealed class ReportLauncher
 		}
 		if (byPayrollUnit && ids.Length != 0)//payroll unit
 		{
-			sql += " WHERE PayrollUnitID IN ";
+			sql += " WHERE PayrollUnitID IN (";
 			for (int i = 0; i < ids[ids.Length - 1]; i++)
 			{
 				sql = sql + ids[i].ToString() + ",";
@@ -410,7 +408,7 @@ internal sealed class ReportLauncher
 		}
 		if (byUnit && ids.Length != 0)//unit
 		{
-			sql += " WHERE PayrollUnitID IN ";
+			sql += " WHERE PayrollUnitID IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -481,10 +479,6 @@ internal sealed class ReportLauncher
 			"WHERE Employee.Terminated='0' " +
 			" and ") + filter;
 
-		if (RuntimeFlags.hkd()) sql += " ORDER BY Employee.EmployeeName ";
-		else sql += " ORDER BY Employee.EmployeeEName ";
-		sql += " COLLATE SQL_Latin1_General_CP1_CI_AS";
-
 		//filter - by benefit type
 		sql += " and Employee.EmployeeID IN (SELECT EmployeeID FROM EmployeeBenefits " +
 			"WHERE Employee.EmployeeID=EmployeeBenefits.EmployeeID ";
@@ -498,7 +492,7 @@ internal sealed class ReportLauncher
 		sql += (" and Employee.EmployeeID IN " +
 			"(SELECT EmployeeID FROM EmployeeGroup " +
 			"WHERE UserGroupID IN " +
-			"(SELECT UserGroupID FROM UserGroup WHERE UserID=@UserID)) ");
+			"(SELECT UserGroupID FROM UserGroup WHERE UserID=@UserID) ");
 		//add start date 
 		if (fromMonth)
 		{
@@ -506,9 +500,8 @@ internal sealed class ReportLauncher
 		}
 		if (byUnit && ids.Length != 0)//unit
 		{
-			if (fromMonth) sql += " and ";
-			else sql += " WHERE ";
-			sql += "UnitID IN ";
+			sql += " and ";
+			sql += "UnitID IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -518,9 +511,8 @@ internal sealed class ReportLauncher
 		}
 		if (byPayrollUnit && ids.Length != 0)//payroll unit
 		{
-			if (fromMonth) sql += " and ";
-			else sql += " WHERE ";
-			sql += "UnitID IN ";
+			sql += " and ";
+			sql += "UnitID IN (";
 			for (int i = ids[ids.Length - 1]; i < ids.Length - 1; i++)
 			{
 				sql = sql + ids[i].ToString() + ",";
@@ -530,19 +522,18 @@ internal sealed class ReportLauncher
 
 			sql += " AND EmployeeID IN (SELECT EmployeeID FROM EmployeeWorkExp as WorkExp_ " +
 				"WHERE WorkExp_.EmployeeID=Employee.EmployeeID " +
-				"AND StartDate=(SELECT MAX(StartDate) FROM EmployeeWorkExp WHERE EmployeeID=WorkExp_.EmployeeID AND PayrollUnitID IN ";
+				"AND StartDate=(SELECT MAX(StartDate) FROM EmployeeWorkExp WHERE EmployeeID=WorkExp_.EmployeeID AND PayrollUnitID IN (";
 			for (int i = 0; i < ids[ids.Length - 1]; i++)
 			{
 				sql = sql + ids[i].ToString() + ",";
 			}
 			sql = sql.Remove(sql.Length - 1);
-			sql += ") ";
+			sql += "))) ";
 		}
 		if (byEmployeeNo && ids.Length != 0)//employee no
 		{
-			if (fromMonth) sql += " and ";
-			else sql += " WHERE ";
-			sql += "EmployeeNo IN ";
+			sql += " and ";
+			sql += "EmployeeNo IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -550,6 +541,11 @@ internal sealed class ReportLauncher
 			sql = sql.Remove(sql.Length - 1);
 			sql += ") ";
 		}
+		sql += ") ";
+
+		if (RuntimeFlags.hkd()) sql += " ORDER BY Employee.EmployeeName ";
+		else sql += " ORDER BY Employee.EmployeeEName ";
+		sql += " COLLATE SQL_Latin1_General_CP1_CI_AS";
 
 		command.myp.CommandText = sql;
 		command.myt.SelectCommand = command.myp;
@@ -575,7 +571,7 @@ internal sealed class ReportLauncher
 		sql = " SELECT Unit.UnitNo,Unit.UnitName FROM Unit ";
 		if (byUnit && ids.Length != 0)//unit
 		{
-			sql += " WHERE UnitID IN ";
+			sql += " WHERE UnitID IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -585,7 +581,7 @@ internal sealed class ReportLauncher
 		}
 		if (byPayrollUnit && ids.Length != 0)//payroll unit
 		{
-			sql += " WHERE UnitID IN ";
+			sql += " WHERE UnitID IN (";
 			for (int i = ids[ids.Length - 1]; i < ids.Length - 1; i++)
 			{
 				sql = sql + ids[i].ToString() + ",";
@@ -595,7 +591,7 @@ internal sealed class ReportLauncher
 		}
 		if (byEmployeeNo && ids.Length != 0)//employee no
 		{
-			sql += " WHERE PayrollUnitID IN ";
+			sql += " WHERE PayrollUnitID IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -612,7 +608,7 @@ internal sealed class ReportLauncher
 		sql = " SELECT PayrollUnit.PayrollUnitNo,PayrollUnit.PayrollUnitName FROM PayrollUnit ";
 		if (byEmployeeNo && ids.Length != 0)//employee no
 		{
-			sql += " WHERE PayrollUnitID IN ";
+			sql += " WHERE PayrollUnitID IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -622,7 +618,7 @@ internal sealed class ReportLauncher
 		}
 		if (byPayrollUnit && ids.Length != 0)//payroll unit
 		{
-			sql += " WHERE PayrollUnitID IN ";
+			sql += " WHERE PayrollUnitID IN (";
 			for (int i = 0; i < ids[ids.Length - 1]; i++)
 			{
 				sql = sql + ids[i].ToString() + ",";
@@ -632,7 +628,7 @@ internal sealed class ReportLauncher
 		}
 		if (byUnit && ids.Length != 0)//unit
 		{
-			sql += " WHERE PayrollUnitID IN ";
+			sql += " WHERE PayrollUnitID IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -712,7 +708,7 @@ internal sealed class ReportLauncher
 		if (byUnit && ids.Length != 0)//unit
 		{
 			sql += " and ";
-			sql += "UnitID IN ";
+			sql += "UnitID IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -723,7 +719,7 @@ internal sealed class ReportLauncher
 		if (byPayrollUnit && ids.Length != 0)//payroll unit
 		{
 			sql += " and ";
-			sql += "UnitID IN ";
+			sql += "UnitID IN (";
 			for (int i = ids[ids.Length - 1]; i < ids.Length - 1; i++)
 			{
 				sql = sql + ids[i].ToString() + ",";
@@ -733,18 +729,18 @@ internal sealed class ReportLauncher
 
 			sql += " AND EmployeeID IN (SELECT EmployeeID FROM EmployeeWorkExp as WorkExp_ " +
 				"WHERE WorkExp_.EmployeeID=Employee.EmployeeID " +
-				"AND StartDate=(SELECT MAX(StartDate) FROM EmployeeWorkExp WHERE EmployeeID=WorkExp_.EmployeeID AND PayrollUnitID IN ";
+				"AND StartDate=(SELECT MAX(StartDate) FROM EmployeeWorkExp WHERE EmployeeID=WorkExp_.EmployeeID AND PayrollUnitID IN (";
 			for (int i = 0; i < ids[ids.Length - 1]; i++)
 			{
 				sql = sql + ids[i].ToString() + ",";
 			}
 			sql = sql.Remove(sql.Length - 1);
-			sql += ") ";
+			sql += "))) ";
 		}
 		if (byEmployeeNo && ids.Length != 0)//employee no
 		{
 			sql += " and ";
-			sql += "EmployeeNo IN ";
+			sql += "EmployeeNo IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -777,7 +773,7 @@ internal sealed class ReportLauncher
 		sql = " SELECT Unit.UnitNo,Unit.UnitName FROM Unit ";
 		if (byUnit && ids.Length != 0)//unit
 		{
-			sql += " WHERE UnitID IN ";
+			sql += " WHERE UnitID IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -787,7 +783,7 @@ internal sealed class ReportLauncher
 		}
 		if (byPayrollUnit && ids.Length != 0)//payroll unit
 		{
-			sql += " WHERE UnitID IN ";
+			sql += " WHERE UnitID IN (";
 			for (int i = ids[ids.Length - 1]; i < ids.Length - 1; i++)
 			{
 				sql = sql + ids[i].ToString() + ",";
@@ -797,7 +793,7 @@ internal sealed class ReportLauncher
 		}
 		if (byEmployeeNo && ids.Length != 0)//employee no
 		{
-			sql += " WHERE PayrollUnitID IN ";
+			sql += " WHERE PayrollUnitID IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -814,7 +810,7 @@ internal sealed class ReportLauncher
 		sql = " SELECT PayrollUnit.PayrollUnitNo,PayrollUnit.PayrollUnitName FROM PayrollUnit ";
 		if (byEmployeeNo && ids.Length != 0)//employee no
 		{
-			sql += " WHERE PayrollUnitID IN ";
+			sql += " WHERE PayrollUnitID IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
@@ -824,7 +820,7 @@ internal sealed class ReportLauncher
 		}
 		if (byPayrollUnit && ids.Length != 0)//payroll unit
 		{
-			sql += " WHERE PayrollUnitID IN ";
+			sql += " WHERE PayrollUnitID IN (";
 			for (int i = 0; i < ids[ids.Length - 1]; i++)
 			{
 				sql = sql + ids[i].ToString() + ",";
@@ -834,7 +830,7 @@ internal sealed class ReportLauncher
 		}
 		if (byUnit && ids.Length != 0)//unit
 		{
-			sql += " WHERE PayrollUnitID IN ";
+			sql += " WHERE PayrollUnitID IN (";
 			foreach (int i in ids)
 			{
 				sql = sql + i.ToString() + ",";
