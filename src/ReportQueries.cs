@@ -1069,15 +1069,21 @@ internal sealed class ReportQueries
         db.Command.CommandText = commandText;
         db.Reader = db.Command.ExecuteReader();
         double amt = 0.0;
-        db.Reader.Read();
-        // Each column is read without a guard, so a missing column or an empty result throws here.
-        // A DBNull column gives an empty string and therefore 0.
-        double.TryParse(db.Reader[ResourceStrings.Lookup(507012093)].ToString(), out amt);
-        double.TryParse(db.Reader[ResourceStrings.Lookup(506986765)].ToString(), out firstShare);
-        double.TryParse(db.Reader[ResourceStrings.Lookup(507020664)].ToString(), out secondShare);
-        double.TryParse(db.Reader[ResourceStrings.Lookup(507049547)].ToString(), out thirdShare);
-        double.TryParse(db.Reader[ResourceStrings.Lookup(507046138)].ToString(), out fourthShare);
-        db.Reader.Close();
+        try
+        {
+            db.Reader.Read();
+            // Each column is read without a guard, so a missing column or an empty result throws here.
+            // A DBNull column gives an empty string and therefore 0.
+            double.TryParse(db.Reader[ResourceStrings.Lookup(507012093)].ToString(), out amt);
+            double.TryParse(db.Reader[ResourceStrings.Lookup(506986765)].ToString(), out firstShare);
+            double.TryParse(db.Reader[ResourceStrings.Lookup(507020664)].ToString(), out secondShare);
+            double.TryParse(db.Reader[ResourceStrings.Lookup(507049547)].ToString(), out thirdShare);
+            double.TryParse(db.Reader[ResourceStrings.Lookup(507046138)].ToString(), out fourthShare);
+        }
+        finally
+        {
+            db.Reader.Close();
+        }
         return amt;
     }
 
@@ -1703,9 +1709,9 @@ internal sealed class ReportQueries
             int[] array = dataAccess.GetDateRangeCounts(storeId, fromDate, toDate);
             string text3 = string.Empty;
             string text4 = string.Empty;
-            // Exactly two ids are written as a pair into both the caption text and the filter. For
-            // example, {40, 55} puts 40 and then 55 into each.
-            if (array.Length == 2)
+            // Exactly two ids for one store are written as a pair into both the caption text and the
+            // filter. For example, {40, 55} puts 40 and then 55 into each.
+            if (array.Length == 2 && storeId != 0)
             {
                 text4 = ResourceStrings.Lookup(507182432);
                 text4 = text4 + array[0];
@@ -1715,11 +1721,10 @@ internal sealed class ReportQueries
             }
             else
             {
-                // Any other length is written as a list. Only more than two ids fill it, so zero
-                // or one id leaves the list empty. For example, {4, 5, 9} becomes "4", separator,
-                // "5", separator, "9".
+                // Otherwise the ids are written as a list, which stays empty with zero ids. For
+                // example, {4, 5, 9} becomes "4", separator, "5", separator, "9".
                 string str = string.Empty;
-                if (array.Length > 2)
+                if (array.Length > 0)
                 {
                     foreach (int num in array)
                     {
@@ -1738,7 +1743,7 @@ internal sealed class ReportQueries
                 text2 += text4;
                 // For a pair, the caption also gets the labels that dataAccess returns for both
                 // ids.
-                if (array.Length == 2)
+                if (array.Length == 2 && storeId != 0)
                 {
                     text2 += Environment.NewLine;
                     text2 += ResourceStrings.Lookup(507182534);
@@ -1813,15 +1818,15 @@ internal sealed class ReportQueries
         }
         text2 += ResourceStrings.Lookup(507237588);
         // In the stock branch, date text and the id filter are added only when useDates is set. In
-        // the other branch, the date filter, its parameters and the header dates are always added,
-        // whatever useDates holds.
+        // the other branch, the date filter, its parameters and the header dates are likewise added
+        // only when useDates is set.
         if (ConfigLoader.Options.UseStockTables)
         {
             ReportDataAccess3 dataAccess = new ReportDataAccess3();
             int[] array = dataAccess.GetDateRangeCounts(storeId, fromDate, toDate);
             string commandText = string.Empty;
             string text3 = string.Empty;
-            if (array.Length == 2)
+            if (array.Length == 2 && storeId != 0)
             {
                 text3 = ResourceStrings.Lookup(507182432);
                 text3 = text3 + array[0];
@@ -1832,7 +1837,7 @@ internal sealed class ReportQueries
             else
             {
                 string str = string.Empty;
-                if (array.Length > 2)
+                if (array.Length > 0)
                 {
                     foreach (int num in array)
                     {
@@ -1856,7 +1861,7 @@ internal sealed class ReportQueries
                 // The header repeats the formatted dates and then the id text from
                 // GetDateRangeCounts.
                 text2 += text3;
-                if (array.Length == 2)
+                if (array.Length == 2 && storeId != 0)
                 {
                     text2 += ResourceStrings.Lookup(507008510);
                     text2 += ResourceStrings.Lookup(507182534);
@@ -1867,7 +1872,7 @@ internal sealed class ReportQueries
                 text = ResourceStrings.Lookup(507237601) + commandText;
             }
         }
-        else
+        else if (useDates)
         {
             text = ResourceStrings.Lookup(507020712);
             db.NewDateParameter();
