@@ -14,6 +14,14 @@ sealed class ReportQueries2 {
         reportData.myp.Parameters.Clear();
         string query = ResourceStrings.Lookup(507223008);
         reportData.myp.CommandText = query;
+        reportData.myz();
+        reportData.mys.ParameterName = ResourceStrings.Lookup(507010019);
+        reportData.mys.Value = from;
+        reportData.myp.Parameters.Add(reportData.mys);
+        reportData.myz();
+        reportData.mys.ParameterName = ResourceStrings.Lookup(507010025);
+        reportData.mys.Value = to;
+        reportData.myp.Parameters.Add(reportData.mys);
         double result = 0;
         // ToString and TryParse both use the current culture, so decimal separators round-trip. An
         // empty or non-numeric scalar, such as a database null, leaves the result at 0.
@@ -166,7 +174,7 @@ sealed class ReportQueries2 {
         double total = 0;
         double result = 0;
 
-        launcher.QueryReportData(out total, out result, EntryRepository.GetCurrentLevel(), 0, true, false, DateTime.Now, false, false, new int[0]);
+        launcher.QueryReportData(out total, out result, EntryRepository.GetCurrentLevel(), 0, true, false, date, false, false, new int[0]);
         return result;
 
     }
