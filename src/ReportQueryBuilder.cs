@@ -58,9 +58,9 @@ internal sealed class ReportQueryBuilder {
             // The three includeExtra choices in this branch follow the same flag, and changing one
             // alone changes the shape of the statement.
             if (includeExtra) sql += ResourceStrings.Lookup(507000502); else sql += ResourceStrings.Lookup(507000487);
-            // rate goes into the SQL text in the default string form of a double, so it follows
-            // the current culture's number format rather than being a parameter.
-            sql = string.Concat(new object[]{sql, ResourceStrings.Lookup(507000542), rate, ResourceStrings.Lookup(507024984)});
+            // rate goes into the SQL text in the invariant culture's number format rather than
+            // being a parameter.
+            sql = string.Concat(new object[]{sql, ResourceStrings.Lookup(507000542), rate.ToString(System.Globalization.CultureInfo.InvariantCulture), ResourceStrings.Lookup(507024984)});
             sql += ResourceStrings.Lookup(507025088);
             sql += ResourceStrings.Lookup(507024681);
             sql += ResourceStrings.Lookup(507024873);
@@ -76,7 +76,7 @@ internal sealed class ReportQueryBuilder {
         } else {
             sql = ResourceStrings.Lookup(507024902);
             if (includeExtra) sql += ResourceStrings.Lookup(507000502); else sql += ResourceStrings.Lookup(507000487);
-            sql = string.Concat(new object[]{sql, ResourceStrings.Lookup(507000542), rate, ResourceStrings.Lookup(507024009)});
+            sql = string.Concat(new object[]{sql, ResourceStrings.Lookup(507000542), rate.ToString(System.Globalization.CultureInfo.InvariantCulture), ResourceStrings.Lookup(507024009)});
             sql += ResourceStrings.Lookup(507025088);
             sql += ResourceStrings.Lookup(507024681);
             sql += ResourceStrings.Lookup(507023709);
@@ -185,7 +185,7 @@ internal sealed class ReportQueryBuilder {
         this.GetReportTotals(categoryId, storeId, branchId, code, fromDate, toDate, useDateRange, ownerId, filterByOwner, out sumFirst, out sumSecond);
         // The sums are rounded and written into the SQL text. Math.Round rounds halves to even by
         // default, so 0.125 becomes 0.12.
-        sql = string.Concat(new object[]{ResourceStrings.Lookup(507026563), System.Math.Round(sumFirst, 2), ResourceStrings.Lookup(507001318), System.Math.Round(sumSecond, 2), ResourceStrings.Lookup(507000852)});
+        sql = string.Concat(new object[]{ResourceStrings.Lookup(507026563), System.Math.Round(sumFirst, 2).ToString(System.Globalization.CultureInfo.InvariantCulture), ResourceStrings.Lookup(507001318), System.Math.Round(sumSecond, 2).ToString(System.Globalization.CultureInfo.InvariantCulture), ResourceStrings.Lookup(507000852)});
         this.data.Command.CommandText = sql;
         this.data.Adapter.SelectCommand = this.data.Command;
         // The date parameters added by GetReportTotals are still attached to the command at this
@@ -287,7 +287,7 @@ internal sealed class ReportQueryBuilder {
         // The reader must be closed before the same command runs again, since a connection allows
         // one open reader unless multiple active result sets are enabled.
         this.data.Reader.Close();
-        if (storeId == 0 && branchId == 0) {
+        if (storeId <= 0 && branchId <= 0) {
             sql = ResourceStrings.Lookup(507026308);
             // This query gets condition only, so its sums ignore the store, branch and code
             // filters.
