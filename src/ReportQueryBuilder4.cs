@@ -56,6 +56,11 @@ internal sealed class ReportQueryBuilder4
 		ResourceStrings.Lookup(507158100)
 	};
 
+	private static string SqlText(string value)
+	{
+		return value == null ? null : value.Replace("'", "''");
+	}
+
 	public DataSet GetFilteredDataSet(int filterId, DateTime fromDate, DateTime toDate, bool useDateRange, int kind)
 	{
 		this.dataCommand.Command.Parameters.Clear();
@@ -115,9 +120,9 @@ internal sealed class ReportQueryBuilder4
 		}
 		string text2 = ResourceStrings.Lookup(507126014);
 		text2 += ResourceStrings.Lookup(507004003);
-		text2 += reportName;
+		text2 += SqlText(reportName);
 		text2 += ResourceStrings.Lookup(507004003);
-		text2 += title;
+		text2 += SqlText(title);
 		if (useDateRange)
 		{
 			text2 += ResourceStrings.Lookup(507004003);
@@ -239,6 +244,7 @@ internal sealed class ReportQueryBuilder4
 
 	public void ShowBranchReport(int filterId, DateTime fromDate, DateTime toDate, bool useDateRange, int kind, int sortIndex, string title)
 	{
+		title = SqlText(title);
 		this.dataCommand.Command.Parameters.Clear();
 		string text = string.Empty;
 		if (useDateRange)
@@ -360,7 +366,7 @@ internal sealed class ReportQueryBuilder4
 		int[] array = dataAccess.GetDateRangeCounts(filterId, fromDate, toDate);
 		string text3 = string.Empty;
 		string text4 = string.Empty;
-		if (array.Length == 2)
+		if (array.Length == 2 && filterId != 0)
 		{
 			text4 = ResourceStrings.Lookup(507182432);
 			text4 += array[0];
@@ -371,7 +377,7 @@ internal sealed class ReportQueryBuilder4
 		else
 		{
 			string text5 = string.Empty;
-			if (array.Length > 2)
+			if (array.Length > 0)
 			{
 				int[] array2 = array;
 				for (int i = 0; i < array2.Length; i++)
@@ -387,7 +393,7 @@ internal sealed class ReportQueryBuilder4
 		if (useDateRange)
 		{
 			text2 += text4;
-			if (array.Length == 2)
+			if (array.Length == 2 && filterId != 0)
 			{
 				text2 += Environment.NewLine;
 				text2 += ResourceStrings.Lookup(507182534);
@@ -423,6 +429,7 @@ internal sealed class ReportQueryBuilder4
 
 	public void ShowPeriodReport(int filterId, DateTime fromDate, DateTime toDate, bool useDateRange, int sortIndex, string title)
 	{
+		title = SqlText(title);
 		this.dataCommand.Command.Parameters.Clear();
 		string text = string.Empty;
 		string text2 = string.Empty;
@@ -430,7 +437,7 @@ internal sealed class ReportQueryBuilder4
 		int[] array = dataAccess.GetDateRangeCounts(filterId, fromDate, toDate);
 		string text3 = string.Empty;
 		string text4 = string.Empty;
-		if (array.Length == 2)
+		if (array.Length == 2 && filterId != 0)
 		{
 			text4 = ResourceStrings.Lookup(507182432);
 			text4 += array[0];
@@ -441,7 +448,7 @@ internal sealed class ReportQueryBuilder4
 		else
 		{
 			string text5 = string.Empty;
-			if (array.Length > 2)
+			if (array.Length > 0)
 			{
 				int[] array2 = array;
 				for (int i = 0; i < array2.Length; i++)
@@ -457,7 +464,7 @@ internal sealed class ReportQueryBuilder4
 		if (useDateRange)
 		{
 			text2 += text4;
-			if (array.Length == 2)
+			if (array.Length == 2 && filterId != 0)
 			{
 				text2 += Environment.NewLine;
 				text2 += ResourceStrings.Lookup(507182534);
@@ -560,6 +567,7 @@ internal sealed class ReportQueryBuilder4
 
 	public void ShowCategoryReport(int filterId, DateTime fromDate, DateTime toDate, bool useDateRange, int kind, int layout, string title)
 	{
+		title = SqlText(title);
 		this.dataCommand.Command.Parameters.Clear();
 		CrystalDecisions.CrystalReports.Engine.ReportClass reportClass = new ReportDocumentSix();
 		string text = string.Empty;
@@ -735,7 +743,7 @@ internal sealed class ReportQueryBuilder4
 			{
 				text2 += ResourceStrings.Lookup(507000487);
 			}
-			text2 = text2 + ResourceStrings.Lookup(507000542) + rate + ResourceStrings.Lookup(507178959);
+			text2 = text2 + ResourceStrings.Lookup(507000542) + rate.ToString(System.Globalization.CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507178959);
 			text2 += ResourceStrings.Lookup(507178613);
 			text2 += ResourceStrings.Lookup(507178692);
 			text2 += ResourceStrings.Lookup(507178275);
@@ -768,7 +776,7 @@ internal sealed class ReportQueryBuilder4
 			{
 				text2 += ResourceStrings.Lookup(507000487);
 			}
-			text2 = text2 + ResourceStrings.Lookup(507000542) + rate + ResourceStrings.Lookup(507177820);
+			text2 = text2 + ResourceStrings.Lookup(507000542) + rate.ToString(System.Globalization.CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507177820);
 			text2 += ResourceStrings.Lookup(507178613);
 			text2 += ResourceStrings.Lookup(507178692);
 			text2 += ResourceStrings.Lookup(507178275);
@@ -799,6 +807,7 @@ internal sealed class ReportQueryBuilder4
 
 	public void ShowExtendedReport(string title, int filterId, int groupId, int kind, string codeFilter, DateTime fromDate, DateTime toDate, bool useDateRange, int branchId, bool filterByBranch, bool summaryMode, bool includeExtra)
 	{
+		title = SqlText(title);
 		this.dataCommand.Command.Parameters.Clear();
 		string text = string.Empty;
 		if (useDateRange)
@@ -940,7 +949,7 @@ internal sealed class ReportQueryBuilder4
 		double num4 = 0.0;
 		double num5 = 0.0;
 		this.CalculateTotals(filterId, groupId, kind, codeFilter, fromDate, toDate, useDateRange, branchId, filterByBranch, out num, out num2, out num4, out num5, out num3);
-		text2 = ResourceStrings.Lookup(507026563) + Math.Round(num4, 2) + ResourceStrings.Lookup(507001318) + Math.Round(num5, 2) + ResourceStrings.Lookup(507000852);
+		text2 = ResourceStrings.Lookup(507026563) + Math.Round(num4, 2).ToString(System.Globalization.CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507001318) + Math.Round(num5, 2).ToString(System.Globalization.CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507000852);
 		this.dataCommand.Command.CommandText = text2;
 		this.dataCommand.Adapter.SelectCommand = this.dataCommand.Command;
 		this.dataCommand.Adapter.Fill(dataSet, ResourceStrings.Lookup(507000857));
@@ -1226,6 +1235,7 @@ internal sealed class ReportQueryBuilder4
 
 	public void ShowFlaggedReport(string title, bool byBranch, int filterId, int groupId, int kind, string codeFilter, DateTime fromDate, DateTime toDate, bool useDateRange, int branchId, int mode, bool detailed)
 	{
+		title = SqlText(title);
 		this.dataCommand.Command.Parameters.Clear();
 		string text = ResourceStrings.Lookup(507155078);
 		text += ResourceStrings.Lookup(507004003);
