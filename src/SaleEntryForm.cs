@@ -226,7 +226,8 @@ public sealed partial class SaleEntryForm : Form
                 cbItemName.Enabled = false;
                 // Setting the index fires cbItemId_SelectedIndexChanged, which fills the price
                 // from the first detail.
-                cbItemId.SelectedIndex = 0;
+                if (cbItemId.Items.Count > 0)
+                    cbItemId.SelectedIndex = 0;
             }
             else
             {
@@ -486,6 +487,9 @@ public sealed partial class SaleEntryForm : Form
                 // For example, gross 200 at rate 15 gives a debit of 30.
                 double C = Math.Round((gross / 100) * rate, 2);
                 txtDebit.Text = C.ToString();
+                double credit = 0;
+                double.TryParse(txtCredit.Text.ToString(), out credit);
+                txtBalance.Text = Math.Round((gross - credit + C), 2).ToString();
                 // The text may have been replaced, so the caret is moved back to the end.
                 txtDebitRate.SelectionStart = txtDebitRate.Text.Length;
             }
@@ -573,6 +577,9 @@ public sealed partial class SaleEntryForm : Form
                 }
                 double C = Math.Round((gross / 100) * rate, 2);
                 txtCredit.Text = C.ToString();
+                double debit = 0;
+                double.TryParse(txtDebit.Text.ToString(), out debit);
+                txtBalance.Text = Math.Round((gross - C + debit), 2).ToString();
                 txtCreditRate.SelectionStart = txtCreditRate.Text.Length;
             }
             else
