@@ -633,6 +633,8 @@ class SaleRepository3
         dbcon.cmd.CommandText = cmd_text;
         dbcon.reader = dbcon.cmd.ExecuteReader();
         HeaderRecord Fac = new HeaderRecord();
+        try
+        {
         // The result of Read() is ignored. With no matching row, the indexers below throw. A
         // DBNull column becomes an empty string and makes Parse throw FormatException. DateTime
         // and double parsing use the current culture.
@@ -654,8 +656,12 @@ class SaleRepository3
         Fac.Total = double.Parse(dbcon.reader[ResourceStrings.Lookup(507005153)].ToString());
         Fac.HasContract = bool.Parse(dbcon.reader[ResourceStrings.Lookup(507329972)].ToString());
         Fac.UsesTax = bool.Parse(dbcon.reader[ResourceStrings.Lookup(507100438)].ToString ());
+        }
+        finally
+        {
         // Closed before LoadSaleLines because that method reuses the same command and reader.
         dbcon.reader.Close();
+        }
         // The out value is only assigned once every column has parsed. Any parse failure
         // propagates before this line.
         fInfo = Fac;
@@ -999,8 +1005,8 @@ class SaleRepository3
             {
                 TotalsCalculator y2 = new TotalsCalculator();
                 y2.CalculateBalance(bal, v, out tas, out beda);
-                v1 = tas.ToString();
-                v2 = beda.ToString();
+                v1 = tas.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                v2 = beda.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             else
             {
@@ -1011,8 +1017,8 @@ class SaleRepository3
             // adds one of its own.
             dbcon.cmd.Parameters.Clear();
             cmd_text = ResourceStrings.Lookup(507379601);
-            // v1 and v2 go into the query as text. Computed values come from double.ToString(),
-            // which follows the current culture's number format.
+            // v1 and v2 go into the query as text. Computed values come from double.ToString()
+            // with the invariant culture's number format.
             cmd_text = cmd_text + ResourceStrings.Lookup(507379316) + v1 + ResourceStrings.Lookup(507046767) + v2 + ResourceStrings.Lookup(507046809);
             if (ConfigLoader.Options.LookupByNumber)
                 cmd_text += ResourceStrings.Lookup(507379364);
