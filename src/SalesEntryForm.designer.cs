@@ -236,7 +236,8 @@ public sealed partial class SalesEntryForm : Form
 			if (item.Count == 0 || unitComboBox.Items.Count == 1)
 			{
 				unitComboBox.Enabled = false;
-				unitIdComboBox.SelectedIndex = 0;
+				if (unitIdComboBox.Items.Count > 0)
+					unitIdComboBox.SelectedIndex = 0;
 			}
 			else
 			{
@@ -367,6 +368,7 @@ public sealed partial class SalesEntryForm : Form
 
 	void AddCurrentLine()
 	{
+		if (!ValidateLineInput()) return;
 		if (batchTextBox.Enabled == true && IsBatchInvalid())
 		{
 			batchTextBox.Focus();
@@ -1299,6 +1301,26 @@ public sealed partial class SalesEntryForm : Form
 				return false;
 			}
 		}
+		foreach (Holding line in GetGroupedQuantities())
+		{
+			int batchKey = calculator.GetLinkedKey(line.ItemId, line.Name);
+			bool wasSaved = false;
+			foreach (Holding old in savedLines)
+			{
+				if (old.ItemId == line.ItemId && old.UnitId == line.UnitId && old.CategoryId == batchKey && (!ConfigLoader.Options.ShowEmail || old.WarehouseId == line.WarehouseId))
+					wasSaved = true;
+			}
+			if (wasSaved)
+				continue;
+			double available = 0;
+			if (!ConfigLoader.Options.ShowEmail) available = calculator.GetWeightedRate(line.ItemId, line.UnitId, batchKey);
+			else available = calculator.GetWeightedRateWithDepth(line.ItemId, line.UnitId, batchKey, line.WarehouseId);
+			if (available < line.Cost)
+			{
+				MessageBox.Show(ResourceStrings.Lookup(507349292) + line.Barcode + ResourceStrings.Lookup(507015772));
+				return false;
+			}
+		}
 		return true;
 	}
 
@@ -1591,19 +1613,24 @@ public sealed partial class SalesEntryForm : Form
 		{
 			if (RuntimeFlags.Initialized)
 				scannerPort.Open();
-			scannerPort.DataReceived += ScannerPort_DataReceived;
 		}
+		scannerPort.DataReceived += ScannerPort_DataReceived;
+		FormClosed += (s, a) => scannerPort.DataReceived -= ScannerPort_DataReceived;
 	}
 
 	private void ScannerPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
 	{
-		scannerBuffer += scannerPort.ReadExisting();
-		if (scannerBuffer.EndsWith(ResourceStrings.Lookup(507013562)))
+		string data = scannerPort.ReadExisting();
+		BeginInvoke((MethodInvoker)delegate
 		{
-			scannerBuffer = scannerBuffer.Substring(0, scannerBuffer.Length - 2);
-			SelectItemByCode(scannerBuffer);
-			scannerBuffer = string.Empty;
-		}
+			scannerBuffer += data;
+			if (scannerBuffer.EndsWith(ResourceStrings.Lookup(507013562)))
+			{
+				scannerBuffer = scannerBuffer.Substring(0, scannerBuffer.Length - 2);
+				SelectItemByCode(scannerBuffer);
+				scannerBuffer = string.Empty;
+			}
+		});
 	}
 
 	void CategoryComboBox_SelectedIndexChanged(object sender, EventArgs e)
