@@ -501,7 +501,7 @@ public sealed class SalesForm : Form {
         if (RuntimeFlags.IsReadOnly()) {
             int count = dgvLines.Rows.Count;
             for (int i = 0; i < count; i++) {
-                if (txtTracking.Text == dgvLines.Rows[i].Cells[colTracking.Name].Value.ToString()) {
+                if (txtTracking.Text == Convert.ToString(dgvLines.Rows[i].Cells[colTracking.Name].Value)) {
                     MessageBox.Show(ResourceStrings.Lookup(506991522) + RuntimeFlags.hit + ResourceStrings.Lookup(507089861));
                     return true;
                 }
@@ -1144,6 +1144,9 @@ public sealed class SalesForm : Form {
     }
 
     protected override void Dispose(bool disposing) {
+        if (disposing && serialPort != null) {
+            serialPort.DataReceived -= new SerialDataReceivedEventHandler(serialPort_DataReceived);
+        }
         if (disposing && components != null) {
             components.Dispose();
         }
