@@ -2016,7 +2016,8 @@ public sealed class SalesOrderEntryForm : Form
             if (item.Count == 0 || this.schemeComboBox.Items.Count == 1)
             {
                 this.schemeComboBox.Enabled = false;
-                this.schemeNumberComboBox.SelectedIndex = 0;
+                if (this.schemeNumberComboBox.Items.Count > 0)
+                    this.schemeNumberComboBox.SelectedIndex = 0;
             }
             else
             {
@@ -2288,7 +2289,7 @@ public sealed class SalesOrderEntryForm : Form
     {
         if (!this.ValidateLine()) return;
 
-        // A rejected phone leaves the line out, but FinishLine still clears the entry fields.
+        // A rejected phone leaves the line out and keeps the entry fields for correction.
         if (this.phoneTextBox.Enabled && this.IsPhoneRejected())
         {
             this.phoneTextBox.Focus();
@@ -2296,9 +2297,9 @@ public sealed class SalesOrderEntryForm : Form
         else
         {
             this.InsertLine();
-        }
 
-        this.FinishLine();
+            this.FinishLine();
+        }
     }
 
     private void InsertLine()
@@ -3514,7 +3515,7 @@ public sealed class SalesOrderEntryForm : Form
                     {
                         // A row counts when categoryNumber is 0 and the row carries no phone, or
                         // when its phone equals the given one.
-                        if (!(categoryNumber != 0 || (bool)this.itemsGridView.Rows[row].Cells[this.hasPhoneColumn.Name].Value) || phone == this.itemsGridView.Rows[row].Cells[this.phoneColumn.Name].Value.ToString())
+                        if (!(categoryNumber != 0 || (bool)this.itemsGridView.Rows[row].Cells[this.hasPhoneColumn.Name].Value) || phone == Convert.ToString(this.itemsGridView.Rows[row].Cells[this.phoneColumn.Name].Value))
                         {
                             itemUnits += repository.GetAmount(Int32.Parse(this.itemsGridView.Rows[row].Cells[this.schemeNumberColumn.Name].Value.ToString())) * Double.Parse(this.itemsGridView.Rows[row].Cells[this.quantityColumn.Name].Value.ToString());
                         }
@@ -3535,6 +3536,7 @@ public sealed class SalesOrderEntryForm : Form
 
         this.agentNumberComboBox.SelectedIndex = -1;
         this.totalTextBox.ResetText();
+        this.rateTotalTextBox.ResetText();
         this.paymentTextBox.ResetText();
         this.discountTextBox.ResetText();
         this.remarksTextBox.ResetText();
@@ -3925,16 +3927,21 @@ public sealed class SalesOrderEntryForm : Form
     /// </summary>
     private void portI_DataReceived(object sender, SerialDataReceivedEventArgs e)
     {
-        buffer += portI.ReadExisting();
+        string data = portI.ReadExisting();
 
-        if (buffer.EndsWith(Environment.NewLine))
+        this.BeginInvoke((MethodInvoker)delegate
         {
-            buffer = buffer.Substring(0, buffer.Length - 2);
+            buffer += data;
 
-            this.SelectByCode(buffer);
+            if (buffer.EndsWith(Environment.NewLine))
+            {
+                buffer = buffer.Substring(0, buffer.Length - 2);
 
-            buffer = string.Empty;
-        }
+                this.SelectByCode(buffer);
+
+                buffer = string.Empty;
+            }
+        });
     }
 
     private void secondGroupComboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -4239,6 +4246,10 @@ public sealed class SalesOrderEntryForm : Form
         if (disposing && components != null)
         {
             components.Dispose();
+        }
+        if (disposing && portI != null)
+        {
+            portI.DataReceived -= new SerialDataReceivedEventHandler(this.portI_DataReceived);
         }
         base.Dispose(disposing);
     }
