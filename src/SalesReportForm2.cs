@@ -371,11 +371,12 @@ public sealed class SalesReportForm2 : Form
         try
         {
             // When nothing is selected, SelectedValue is null and ToString throws. The catch then
-            // leaves selectedClientId unchanged.
+            // resets selectedClientId to 0.
             int.TryParse(this.clientComboBox.SelectedValue.ToString(), out this.selectedClientId);
         }
         catch
         {
+            this.selectedClientId = 0;
         }
     }
     private void clientCheckBox_CheckStateChanged(object sender, EventArgs e)
