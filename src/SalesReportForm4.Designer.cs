@@ -316,7 +316,7 @@ public sealed class SalesReportForm4 : Form {
     }
 
     private void ResultsGrid_CellClick(object sender, DataGridViewCellEventArgs e) {
-        if (e.RowIndex != -1) {
+        if (e.RowIndex != -1 && e.ColumnIndex >= 0) {
             if (resultsGrid.Columns[e.ColumnIndex].Name == "print") {
                 int recordId = int.Parse(resultsGrid.Rows[e.RowIndex].Cells["id"].Value.ToString());
                 int studentId = int.Parse(resultsGrid.Rows[e.RowIndex].Cells["studentid"].Value.ToString());
