@@ -237,7 +237,7 @@ public sealed class SalesReportForm6 : Form
     private void resultsGrid_CellClick(object sender, DataGridViewCellEventArgs e)
     {
         // Row -1 is the header row.
-        if (e.RowIndex != -1)
+        if (e.RowIndex != -1 && e.ColumnIndex >= 0)
         {
             if (resultsGrid.Columns[e.ColumnIndex].Name.ToString() == ResourceStrings.Lookup(507012394))
             {
