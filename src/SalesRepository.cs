@@ -42,9 +42,11 @@ internal sealed class SalesRepository
             converted = (quantity * records.GetAmount(unitId)) / (rate.Rate * records.GetAmount(rate.UnitId));
         }
 
+        if (double.IsNaN(converted) || double.IsInfinity(converted)) converted = 0;
+
         db.Command.Parameters.Clear();
-        sql = string.Concat(ResourceStrings.Lookup(507148145), converted, ResourceStrings.Lookup(507148196));
-        sql = string.Concat(sql, ResourceStrings.Lookup(507147779), converted, ResourceStrings.Lookup(507147888));
+        sql = string.Concat(ResourceStrings.Lookup(507148145), converted.ToString(System.Globalization.CultureInfo.InvariantCulture), ResourceStrings.Lookup(507148196));
+        sql = string.Concat(sql, ResourceStrings.Lookup(507147779), converted.ToString(System.Globalization.CultureInfo.InvariantCulture), ResourceStrings.Lookup(507147888));
         sql += ResourceStrings.Lookup(507147887);
         sql = string.Concat(sql, ResourceStrings.Lookup(507147546), saleId, ResourceStrings.Lookup(507147623), itemId);
         db.Command.CommandText = sql;
@@ -315,10 +317,12 @@ internal sealed class SalesRepository
         db.Reader = db.Command.ExecuteReader();
         SaleRecord sale;
         sale = new SaleRecord();
-        db.Reader.Read();
-        sale.Id = int.Parse(db.Reader[ResourceStrings.Lookup(507085369)].ToString());
-        sale.Date = DateTime.Parse(db.Reader[ResourceStrings.Lookup(507007819)].ToString());
-        sale.Note = db.Reader[ResourceStrings.Lookup(507007886)].ToString();
+        if (db.Reader.Read())
+        {
+            sale.Id = int.Parse(db.Reader[ResourceStrings.Lookup(507085369)].ToString());
+            sale.Date = DateTime.Parse(db.Reader[ResourceStrings.Lookup(507007819)].ToString());
+            sale.Note = db.Reader[ResourceStrings.Lookup(507007886)].ToString();
+        }
         db.Reader.Close();
 
         #region sand_تفاصيل سند
