@@ -557,6 +557,7 @@ namespace Sales_Stocks
         }
         private void saves()
         {
+            addep_Leave(null, EventArgs.Empty); subep_Leave(null, EventArgs.Empty); addu_Leave(null, EventArgs.Empty); subu_Leave(null, EventArgs.Empty);
             // required is read again from Requested here. The value set in the constructor is not
             // the one the checks below use.
             double.TryParse(Requested.Text.ToString(), out required);
@@ -705,8 +706,8 @@ namespace Sales_Stocks
         }
 
         /// <summary>
-        /// Returns true at once for a new order (orderid 0). For an existing order, it takes
-        /// PayingOrder.Bank1paid off the balance of each box the stored order used. If that box is
+        /// Returns true at once for a new order (orderid 0). For an existing order, it takes the
+        /// amount the stored order put in each box off that box's balance. If that box is
         /// picked again now, the newly typed amount is added back. No result may go below zero.
         /// Example: balance 50, earlier 80 and new typed 20 give -10, which stops the save.
         /// </summary>
@@ -760,7 +761,7 @@ namespace Sales_Stocks
                 if (order.Bank2id.ToString() == bankid.Text)
                 {
                     double bb = banks.GetBankBalance(int.Parse(bankid.Text));
-                    if (bb - PayingOrder.Bank1paid + paid1 < 0)
+                    if (bb - order.Bank2Paid + paid1 < 0)
                     {
                         MessageBox.Show("لا يمكن تنفيذ هذه العملية ، حتى لا يكون رصيد الخزينة 1 بالسالب");
                         return false;
@@ -769,7 +770,7 @@ namespace Sales_Stocks
                 else if (order.Bank2id.ToString() == bank2id.Text)
                 {
                     double bb = banks.GetBankBalance(int.Parse(bank2id.Text));
-                    if (bb - PayingOrder.Bank1paid + paid2 < 0)
+                    if (bb - order.Bank2Paid + paid2 < 0)
                     {
                         MessageBox.Show("لا يمكن تنفيذ هذه العملية ، حتى لا يكون رصيد الخزينة 2 بالسالب");
                         return false;
@@ -778,7 +779,7 @@ namespace Sales_Stocks
                 else
                 {
                     double bb = banks.GetBankBalance(order.Bank2id);
-                    if (bb - PayingOrder.Bank1paid < 0)
+                    if (bb - order.Bank2Paid < 0)
                     {
                         MessageBox.Show("لا يمكن تنفيذ هذه العملية ، حتى لا يكون رصيد الخزينة "+ banks.GetBank(order.Bank2id).bankname +" بالسالب");
                         return false;
