@@ -205,12 +205,12 @@ namespace Sales_Stocks
             cmd = cmd + ", (SELECT sum(debit) ";
             cmd = cmd + "  FROM orders WHERE processid <>0  ) AS debit_moves";
             // On this path, customer movements count bank2debit together with credit on the credit
-            // side. bank2debit also decides which end column receives the balance.
+            // side, and so it counts in the end balance and decides which end column receives it.
             cmd = cmd + ", (SELECT  sum(credit+bank2debit) ";
             cmd = cmd + "  FROM orders WHERE processid <>0 ) AS crdit_moves";
-            cmd = cmd + ", (SELECT case when( sum(debit)>sum(credit+bank2debit)) then sum(debit)-sum(credit) else 0 end ";
+            cmd = cmd + ", (SELECT case when( sum(debit)>sum(credit+bank2debit)) then sum(debit)-sum(credit+bank2debit) else 0 end ";
             cmd = cmd + "  FROM orders) AS end_debit";
-            cmd = cmd + ", (SELECT  case when (sum(credit+bank2debit) >sum(debit) ) then sum(credit)-sum(debit) else 0 end ";
+            cmd = cmd + ", (SELECT  case when (sum(credit+bank2debit) >sum(debit) ) then sum(credit+bank2debit)-sum(debit) else 0 end ";
             cmd = cmd + "  FROM orders  ) AS end_credit";
             cmd = cmd + " union all SELECT  'الميزانية' as menu , 'أصول' as item ,'المخزون' as account,sum(start_debit),sum(start_credit),sum(credit_moves),sum(debit_moves),sum(end_debit),sum(end_credit) from (";
             cmd = cmd + "  SELECT 'المخزون' as account";
@@ -325,8 +325,8 @@ namespace Sales_Stocks
             }
             cmd = cmd + " UNION ALL ";
             // expensing has no fixed WHERE clause, so the branch filter opens it with where. The
-            // period filter that follows starts with and, so this text relies on a non-zero
-            // brachid whenever peroid is true. incoming below follows the same rule.
+            // period filter that follows starts with and after a branch filter, and opens the
+            // clause with where otherwise. incoming below follows the same rule.
             cmd = cmd + " SELECT   'قائمة الدخل' as menu , 'مصروفات' as item ,'مصروفات' AS acccount, 0  as start_debit, 0 as start_credit ,sum(amount)  AS debit_moves,0 AS credit_moves,sum(amount) as end_debit,0 as end_credit ";
             cmd = cmd + " FROM  expensing  ";
             if (brachid != 0)
@@ -335,7 +335,7 @@ namespace Sales_Stocks
             }
             if (peroid)
             {
-                cmd = cmd + " and expensing.edate between @d1 and @d2 ";
+                cmd = cmd + (brachid != 0 ? " and" : " where") + " expensing.edate between @d1 and @d2 ";
             }
             cmd = cmd + " ";
             cmd = cmd + " UNION ALL ";
@@ -348,7 +348,7 @@ namespace Sales_Stocks
             }
             if (peroid)
             {
-                cmd = cmd + " and incoming.edate between @d1 and @d2 ";
+                cmd = cmd + (brachid != 0 ? " and" : " where") + " incoming.edate between @d1 and @d2 ";
             }
             // The totals row sums all seven numeric columns over everything above it, with empty
             // menu and item. Any row added later must come before this line to be included in the
