@@ -190,6 +190,7 @@ namespace Sales_Stocks
         /// </summary>
         void EditImage(int branchid, byte[] x)
         {
+            cn.cmd1.Parameters.Clear();
             string s = "UPDATE branchs SET logo=@photo   where branchid=" + branchid;
             cn.cmd1.CommandText = s;
 
