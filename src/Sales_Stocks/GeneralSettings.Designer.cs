@@ -147,6 +147,8 @@ namespace Sales_Stocks
                 this.sheekDesginID.SelectedIndex = sets.sheekDesginID;
                 this.sheek_footer.Text = sets.sheekFooter;
                 this.sheekHeader.Text = sets.sheekHeader;
+                if (sets.sheekHeaderfontSize != 0)
+                    this.sheekHeaderfontSize.Value = (decimal)sets.sheekHeaderfontSize;
                 if (sets.sheekFooterfontSize != 0)
                     this.sheekFooterfontSize.Value = (decimal)sets.sheekFooterfontSize;
                 this.printAdditionalControlSheek.Checked = sets.printAdditionalControlSheek;
@@ -156,6 +158,7 @@ namespace Sales_Stocks
                 {
                     System.IO.MemoryStream memo = new System.IO.MemoryStream(logo, true);
                     memo.Write(logo, 0, logo.Length);
+                    memo.Position = 0;
 
                     System.Drawing.Image p1 = System.Drawing.Image.FromStream(memo, true);
                     PictureBox1.Image = p1;
