@@ -17,7 +17,7 @@ namespace Sales_Stocks
             // The where clause is built in filter first and copied to filter2, because filter is
             // then reused for the select text.
             if (groupid > 0) { filter += " where groupcode =" + groupid; }
-            if (departid > 0) { filter += " where groupcode in (select groupcode from groups where departid =" + departid + ")"; }
+            if (departid > 0) { filter += (filter == "" ? " where" : " and") + " groupcode in (select groupcode from groups where departid =" + departid + ")"; }
             filter2 = filter;
             // Only the first search string is used, wrapped in % so it matches anywhere in the
             // item name.
@@ -76,7 +76,7 @@ namespace Sales_Stocks
             string filter = "";
             string filter2 = "";
             if (groupid > 0) { filter += " where groupcode =" + groupid; }
-            if (departid > 0) { filter += " where groupcode in (select groupcode from groups where departid =" + departid + ")"; }
+            if (departid > 0) { filter += (filter == "" ? " where" : " and") + " groupcode in (select groupcode from groups where departid =" + departid + ")"; }
             filter2 = filter;
             if (searchitem.Length > 0)
             {
