@@ -844,7 +844,7 @@ namespace Sales_Stocks
                 cn.cmd1.Parameters.Clear();
                 string sql = "select bill_order_NoTxt from orders where billno=" + billno;
                 cn.cmd1.CommandText = sql;
-                sql = cn.cmd1.ExecuteScalar().ToString();
+                sql = Convert.ToString(cn.cmd1.ExecuteScalar());
                 // Reuses billno to hold the bill_order_NoTxt value. If parsing fails, the value
                 // becomes 0 and the method returns false.
                 int.TryParse(sql, out billno);
