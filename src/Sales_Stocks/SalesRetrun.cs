@@ -483,7 +483,12 @@ namespace Sales_Stocks
             cn.rd = cn.cmd1.ExecuteReader();
             CustProcess b;
             b = default(CustProcess);
-            cn.rd.Read();
+            if (!cn.rd.Read())
+            {
+                cn.rd.Close();
+                bill = b;
+                return new SaleBill_Item[0];
+            }
             b.orderid = int.Parse(cn.rd["orderid"].ToString());
             b.edate = DateTime.Parse(cn.rd["edate"].ToString());
             b.processid = int.Parse(cn.rd["processid"].ToString());
