@@ -62,7 +62,7 @@ namespace Sales_Stocks
             {
                 if (s.StartsWith(module_name))
                 {
-                    string[] spl = s.Split(':');
+                    string[] spl = s.Split(new char[] { ':' }, 2);
                     if (spl.Length == 2)
                     {
                         string q = spl[1];
@@ -96,8 +96,8 @@ namespace Sales_Stocks
         }
 
         /// <summary>
-        /// Unlike the other helpers, this keeps the last matching entry and splits only at the
-        /// first colon. Example: "HDDSerials:A,B" gives {"A","B"}. A missing key gives an empty
+        /// Unlike the other helpers, this keeps the last matching entry; like get_edition_string,
+        /// it splits only at the first colon. Example: "HDDSerials:A,B" gives {"A","B"}. A missing key gives an empty
         /// array.
         /// </summary>
         string[] get_edition_string_arry(string module_name)
