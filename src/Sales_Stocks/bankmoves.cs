@@ -564,7 +564,7 @@ namespace Sales_Stocks
             }
             x += " GROUP BY orders.processid, orders.edate, banks_3.bankname, processes.process HAVING (SUM(orders.credit) > 0) ";
             x += " UNION ALL SELECT 0 AS processno, banks_3.bankname, orders.edate, processes.process,sum( orders.bank2debit) AS inamount, 0 AS outamount, 0 as balance,orders.processid ,'" + c + "' as notes";
-            x += " FROM ((orders INNER JOIN banks banks_3 ON orders.BankID = banks_3.bankid) INNER JOIN processes ON orders.processid = processes.proessid)  ";
+            x += " FROM ((orders INNER JOIN banks banks_3 ON orders.Bank2ID = banks_3.bankid) INNER JOIN processes ON orders.processid = processes.proessid)  ";
             x += "  WHERE orders.processid = 5  and orders.bank2id= " + bankid;
             if (peroid)
             {
@@ -854,7 +854,7 @@ namespace Sales_Stocks
             }
             x += " GROUP BY orders.processid, orders.edate, banks_3.bankname, processes.process HAVING (SUM(orders.credit) > 0) ";
             x += " UNION ALL SELECT 0 AS processno, banks_3.bankname, orders.edate, processes.process,sum( orders.bank2debit) AS inamount, 0 AS outamount, orders.processid ,'" + c + "' as notes";
-            x += " FROM ((orders INNER JOIN banks banks_3 ON orders.BankID = banks_3.bankid) INNER JOIN processes ON orders.processid = processes.proessid)  ";
+            x += " FROM ((orders INNER JOIN banks banks_3 ON orders.Bank2ID = banks_3.bankid) INNER JOIN processes ON orders.processid = processes.proessid)  ";
             x += "  WHERE orders.processid = 5  and orders.bank2id= " + bankid;
             if (peroid)
             {
