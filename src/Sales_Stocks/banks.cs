@@ -189,8 +189,7 @@ namespace Sales_Stocks
             cn.cmd1.ExecuteNonQuery();
         }
         /// <summary>
-        /// Read() is not checked, so if the id is unknown, reading the columns throws while the
-        /// reader is still open.
+        /// If the id is unknown, the reader is closed and an empty Bank is returned.
         /// </summary>
         public Bank GetBank(int x)
         {
@@ -203,7 +202,7 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = sql;
             cn.rd = cn.cmd1.ExecuteReader();
-            cn.rd.Read();
+            if (!cn.rd.Read()) { cn.rd.Close(); return e; }
 
             e.bankid = int.Parse(cn.rd["bankid"].ToString());
             e.bankname = cn.rd["bankname"].ToString();
@@ -351,10 +350,9 @@ namespace Sales_Stocks
             Bank e = new Bank();
             cn.cmd1.Parameters.Clear();
             String sql = "SELECT banks.bankid, banks.bankname, derivedtbl_1.inamount FROM (banks LEFT OUTER JOIN (SELECT bankid, inamount ";
-            // Here the bankid filter sits in the ON clause rather than in a WHERE, and the outer
-            // join is a LEFT JOIN, so the query returns every bank and only the inamount column is
-            // limited by bankid. Read() then takes only the first row returned.
-            sql += " FROM banksmoves WHERE (processid = 0)) derivedtbl_1 ON banks.bankid = derivedtbl_1.bankid and banks.bankid=" + bankid + ") ";
+            // The bankid filter sits in the WHERE clause, so only that bank's row comes back; the
+            // LEFT JOIN keeps it even when it has no opening row.
+            sql += " FROM banksmoves WHERE (processid = 0)) derivedtbl_1 ON banks.bankid = derivedtbl_1.bankid) where banks.bankid=" + bankid + " ";
             cn.cmd1.CommandText = sql;
             cn.rd = cn.cmd1.ExecuteReader();
             cn.rd.Read();
@@ -542,6 +540,8 @@ namespace Sales_Stocks
             // literal.
             sql += " SELECT bankid, SUM(inamount)as debit, SUM(outamount) AS credit FROM banksmoves where processid <> 0" +
                 "GROUP BY bankid ";
+            sql += " union all SELECT inbankid AS bankid, SUM(amount) AS debit, 0 as credit FROM bankstransfers where recieved=1 GROUP BY inbankid ";
+            sql += " union all SELECT outbankid AS bankid, 0 as debit, SUM(amount) AS credit FROM bankstransfers where recieved=1 GROUP BY outbankid ";
             // Without brackets, AND binds tighter than OR, but there is no other condition here,
             // so the OR acts as a plain filter; add brackets before adding any extra condition, as
             // GetBankBalanceInDate does.
