@@ -337,7 +337,7 @@ namespace Sales_Stocks
             cn.cmd1.ExecuteNonQuery();
 
             cn.cmd1.Parameters.Clear();
-            xx = "delete from  custsdatalogs where orderid=@orderid";
+            xx = "delete from  custsdatalogs where orderid=@orderid and orderid<>0";
             cn.pa_int();
             cn.pa.ParameterName = "@orderid"; cn.pa.Value = orderid; cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = xx;
@@ -434,9 +434,8 @@ namespace Sales_Stocks
 
             cn.cmd1.Parameters.Clear();
             // The amounts and ids are concatenated straight into the SQL text. The double values
-            // are formatted with the current culture, so a comma decimal separator would change
-            // the query.
-            string xx = "SELECT " + i.credit + " AS precredit, " + i.debit + " AS predebit,customers.custname";
+            // are formatted with the invariant culture.
+            string xx = "SELECT " + i.credit.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AS precredit, " + i.debit.ToString(System.Globalization.CultureInfo.InvariantCulture) + " AS predebit,customers.custname";
             // In the cars system, the bill's checknote is appended to the customer name, separated
             // by "##".
             if (Versions.ProgramVersion.CarsSystem&&i.checkbillno>0) xx += "+'##'+(select checknote from orders where bill_order_NoTxt="+i.checkbillno+")";
