@@ -631,9 +631,8 @@ namespace Sales_Stocks
                 ReportViewerForm frm = new ReportViewerForm(rpt, false);
                 frm.Show();
             }
-            // This total filters only by expense item, category and period. The branch and car
-            // filters are not applied, so it can differ from the sum of the grouped rows when
-            // those filters are set.
+            // This total applies the same expense item, category, period, branch and car filters
+            // as the grouped rows.
             cn.cmd1.Parameters.Clear();
             sql = "SELECT sum( expensing.amount) FROM ((expensing INNER JOIN expenses ON expensing.expenseid = expenses.expenseid ";
             if (expenseITem)
@@ -642,10 +641,9 @@ namespace Sales_Stocks
             if (depart)
                 sql += " and expenses.expenselistid=" + id;
 
-            sql += ")";
+            sql += ")" + (where.StartsWith(" and ") ? " where " + where.Substring(5) : where);
             if (peroid)
             {
-                sql += " where expensing.edate between @d1 and @d2 ";
                 cn.pa_date();
                 cn.pa.ParameterName = "@d1";
                 cn.pa.Value = str;
