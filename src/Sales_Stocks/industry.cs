@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 
 
 namespace Sales_Stocks
@@ -56,10 +57,10 @@ namespace Sales_Stocks
                 cefficient = rq * u.GetUnitQ(runitid) / (cd.quantity * u.GetUnitQ(cd.unitid));
             }
             cn.cmd1.Parameters.Clear();
-            // The coefficient is concatenated into the SQL text as a double. The statement
-            // therefore relies on the current culture writing the decimal point as '.'.
-            sql = "SELECT units.unitname, items.itemname,round( compounditems.quantity*" + cefficient + ",3) as quantity, compounditems.itemcompoundid, compounditems.unitid, compounditems.itemcode ";
-            sql += " ,round( itemsnetprice.netprice * units.quantity * compounditems.quantity*" + cefficient + ",3) AS cost ";
+            // The coefficient is concatenated into the SQL text as a double, written with the
+            // invariant culture so the decimal point is always '.'.
+            sql = "SELECT units.unitname, items.itemname,round( compounditems.quantity*" + cefficient.ToString(CultureInfo.InvariantCulture) + ",3) as quantity, compounditems.itemcompoundid, compounditems.unitid, compounditems.itemcode ";
+            sql += " ,round( itemsnetprice.netprice * units.quantity * compounditems.quantity*" + cefficient.ToString(CultureInfo.InvariantCulture) + ",3) AS cost ";
             sql += " FROM ((units INNER JOIN compounditems ON units.unitid = compounditems.unitid) INNER JOIN items ON compounditems.itemcode = items.itemcode) ";
             // The inner join on itemsnetprice for this branch drops any component that has no net
             // price row in branchid. Such components are missing from the returned list, not shown
@@ -146,7 +147,7 @@ namespace Sales_Stocks
             if (double.IsNaN(cefficient)) cefficient = 0;
 
             cn.cmd1.Parameters.Clear();
-            sql = "SELECT  items.itemname,round( compounditems.quantity *" + cefficient + ",3) as quantity, units.unitname,compounditems.itemcompoundid, compounditems.unitid, compounditems.itemcode ";
+            sql = "SELECT  items.itemname,round( compounditems.quantity *" + cefficient.ToString(CultureInfo.InvariantCulture) + ",3) as quantity, units.unitname,compounditems.itemcompoundid, compounditems.unitid, compounditems.itemcode ";
             sql += " FROM ((units INNER JOIN compounditems ON units.unitid = compounditems.unitid) INNER JOIN items ON compounditems.itemcode = items.itemcode) ";
             sql += " WHERE compounditems.compoundid =" + compoundid;
             cn.cmd1.CommandText = sql;
@@ -214,7 +215,7 @@ namespace Sales_Stocks
                 string sql = "insert into taswyaDetail (Processno,itemcode,stockid,outquantity,inquantity,unitid,price,netprice,expirecode)values";
                 // This is the product row: it increases stock in instockid by rq, with outquantity
                 // set to 0.
-                sql += "(" + Taswya.Processno + "," + itemcode + "," + instockid + ",0," + rq + "," + runitid + "," + cost + "," + cost + ",0)";
+                sql += "(" + Taswya.Processno + "," + itemcode + "," + instockid + ",0," + rq.ToString(CultureInfo.InvariantCulture) + "," + runitid + "," + cost.ToString(CultureInfo.InvariantCulture) + "," + cost.ToString(CultureInfo.InvariantCulture) + ",0)";
                 cn.cmd1.CommandText = sql;
                 cn.cmd1.ExecuteNonQuery();
 
@@ -222,7 +223,7 @@ namespace Sales_Stocks
                 // This is the compound row: it decreases stock in outstockid by rq, with
                 // inquantity set to 0. The compound code is stored in the itemcode column, and
                 // GetIndustryProcess tells the two rows apart by which quantity is nonzero.
-                sql += "(" + Taswya.Processno + "," + compoundid + "," + outstockid + "," + rq + ",0," + runitid + "," + cost + "," + cost + ",0)";
+                sql += "(" + Taswya.Processno + "," + compoundid + "," + outstockid + "," + rq.ToString(CultureInfo.InvariantCulture) + ",0," + runitid + "," + cost.ToString(CultureInfo.InvariantCulture) + "," + cost.ToString(CultureInfo.InvariantCulture) + ",0)";
                 cn.cmd1.CommandText = sql;
                 cn.cmd1.ExecuteNonQuery();
                 stocks s = new stocks();
@@ -238,12 +239,12 @@ namespace Sales_Stocks
                 Undo_old_Industry_Process_items(Taswya.Processno);
                 cn.cmd1.Parameters.Clear();
                 string sql = "insert into taswyaDetail (Processno,itemcode,stockid,outquantity,inquantity,unitid,price,netprice,expirecode)values";
-                sql += "(" + Taswya.Processno + "," + itemcode + "," + instockid + ",0," + rq + "," + runitid + "," + cost + "," + cost + ",0)";
+                sql += "(" + Taswya.Processno + "," + itemcode + "," + instockid + ",0," + rq.ToString(CultureInfo.InvariantCulture) + "," + runitid + "," + cost.ToString(CultureInfo.InvariantCulture) + "," + cost.ToString(CultureInfo.InvariantCulture) + ",0)";
                 cn.cmd1.CommandText = sql;
                 cn.cmd1.ExecuteNonQuery();
 
                 sql = "insert into taswyaDetail (Processno,itemcode,stockid,outquantity,inquantity,unitid,price,netprice,expirecode)values";
-                sql += "(" + Taswya.Processno + "," + compoundid + "," + outstockid + "," + rq + ",0," + runitid + "," + cost + "," + cost + ",0)";
+                sql += "(" + Taswya.Processno + "," + compoundid + "," + outstockid + "," + rq.ToString(CultureInfo.InvariantCulture) + ",0," + runitid + "," + cost.ToString(CultureInfo.InvariantCulture) + "," + cost.ToString(CultureInfo.InvariantCulture) + ",0)";
                 cn.cmd1.CommandText = sql;
                 cn.cmd1.ExecuteNonQuery();
             }
@@ -433,7 +434,7 @@ namespace Sales_Stocks
             }
 
             cn.cmd1.Parameters.Clear();
-            sql = "SELECT units.unitname, items.itemname,round( compounditems.quantity*" + cefficient + ",3) as quantity, compounditems.itemcompoundid, compounditems.unitid, compounditems.itemcode ";
+            sql = "SELECT units.unitname, items.itemname,round( compounditems.quantity*" + cefficient.ToString(CultureInfo.InvariantCulture) + ",3) as quantity, compounditems.itemcompoundid, compounditems.unitid, compounditems.itemcode ";
             sql += " FROM ((units INNER JOIN compounditems ON units.unitid = compounditems.unitid) INNER JOIN items ON compounditems.itemcode = items.itemcode) ";
             sql += " WHERE compounditems.compoundid =" + Taswya.compoundid;
             DataSet ds = new DataSet();
@@ -453,9 +454,9 @@ namespace Sales_Stocks
             string outstk = stock.Getstock(Taswya.outstockid).stockname;
             cn.cmd1.Parameters.Clear();
             // rq and cost are concatenated into the SQL text, while the display names are passed
-            // as parameters. The number format therefore depends on the current culture.
+            // as parameters. The text of rq follows the current culture; cost uses the invariant culture.
             sql = "select *,@uname as uname,'" + Taswya.rq + "' as q,@itmname as itmname,";
-            sql += "@inst as inst,@outstk as outstk," + Taswya.cost + " as cost from  taswya where Processno=" + processno;
+            sql += "@inst as inst,@outstk as outstk," + Taswya.cost.ToString(CultureInfo.InvariantCulture) + " as cost from  taswya where Processno=" + processno;
             cn.pa_Varchar();
             cn.pa.ParameterName = "@uname";
             cn.pa.Value = uname;
