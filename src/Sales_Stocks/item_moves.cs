@@ -1981,14 +1981,14 @@ namespace Sales_Stocks
                 else
                 {
                     string shhh = "";
-                    if(sh.Length >2)
+                    if(sh.Length >0)
                     {
                         foreach (int s in sh)
                             shhh += s + ",";
                         shhh = shhh.Remove(shhh.Length - 1);
                     }
                     shh2 = " شفتات : " + shhh ;
-                    shh = " in (" + shhh + ")";
+                    shh = " in (" + (shhh == "" ? "null" : shhh) + ")";
                 }
 
                 if (peroid)
@@ -2040,7 +2040,7 @@ namespace Sales_Stocks
             // is true.
             if (group)
             {
-                wer += " and orders.customerid in (select  customerid from customers where cust_groupid=" + groupid + ")";
+                wer += " and orders.customerid in (select  custid from customers where cust_groupid=" + groupid + ")";
 
             }
             else if (cust)
@@ -2103,14 +2103,14 @@ namespace Sales_Stocks
                 else
                 {
                     string shhh = "";
-                    if (sh.Length > 2)
+                    if (sh.Length > 0)
                     {
                         foreach (int s in sh)
                             shhh += s + ",";
                         shhh = shhh.Remove(shhh.Length - 1);
                     }
                     shh2 = " شفتات : " + shhh;
-                    shh = " in (" + shhh + ")";
+                    shh = " in (" + (shhh == "" ? "null" : shhh) + ")";
                 }
 
                 if (peroid)
@@ -2161,7 +2161,7 @@ namespace Sales_Stocks
                 wer += " and orders.branchid =" + branchid;
             if (group)
             {
-                wer += " and orders.customerid in (select  customerid from customers where cust_groupid=" + groupid + ")";
+                wer += " and orders.customerid in (select  custid from customers where cust_groupid=" + groupid + ")";
                 title += "\n";
                 title += " مجموعة عملاء : " + cutit; 
 
