@@ -1291,7 +1291,7 @@ namespace Sales_Stocks
             int istt = GetCustlastProcess_orderid(custid, 30, fileid);
             cn.cmd1.Parameters.Clear();
             cn.cmd1.CommandText = "select notes from orders where orderid=" + istt;
-            return cn.cmd1.ExecuteScalar().ToString();
+            return Convert.ToString(cn.cmd1.ExecuteScalar());
 
         }
         /// <summary>
