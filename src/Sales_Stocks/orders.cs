@@ -142,8 +142,8 @@ namespace Sales_Stocks
             foreach (int y in x)
             {
                 cn.cmd1.Parameters.Clear();
-                mq = "insert into orders (billno,custid,deliveryaddressid,processid,edate,servicecost,substracted,added,debit,credit,bank2debit,notes,empid,stationid,OrderType,orderStatus,tableno,branchid,checknote,orderdate,ordertime,worthdate,Total_VAT)";
-                mq +=" select billno,custid,deliveryaddressid,processid,edate,servicecost,substracted,added,debit,credit,bank2debit,notes,empid,stationid,OrderType,orderStatus,tableno,branchid,checknote,orderdate,ordertime,worthdate,Total_VAT from orders where orderid=" + y;
+                mq = "insert into orders (billno,custid,deliveryaddressid,processid,edate,servicecost,substracted,added,debit,credit,bank2debit,notes,empid,stationid,OrderType,orderStatus,tableno,branchid,checknote,orderdate,ordertime,worthdate,Total_VAT,shiftsn,miterid,DeliverierID,mndobid,bankid,Bank2id,CardID,newPoints,usedPoints,DiscountForPoints,sequenceid)";
+                mq +=" select billno,custid,deliveryaddressid,processid,edate,servicecost,substracted,added,debit,credit,bank2debit,notes,empid,stationid,OrderType,orderStatus,tableno,branchid,checknote,orderdate,ordertime,worthdate,Total_VAT,shiftsn,miterid,DeliverierID,mndobid,bankid,Bank2id,CardID,newPoints,usedPoints,DiscountForPoints,sequenceid from orders where orderid=" + y;
                 cn.cmd1.CommandText = mq;
                 cn.cmd1.ExecuteNonQuery();
                 cn.cmd1.Parameters.Clear();
@@ -169,6 +169,10 @@ namespace Sales_Stocks
                 cn.cmd1.ExecuteNonQuery();
                 cn.cmd1.Parameters.Clear();
                 mq = "update notificationslogs set orderid=" + i + " where orderid=" + y;
+                cn.cmd1.CommandText = mq;
+                cn.cmd1.ExecuteNonQuery();
+                cn.cmd1.Parameters.Clear();
+                mq = "update ordersequences set orderid=" + i + " where orderid=" + y;
                 cn.cmd1.CommandText = mq;
                 cn.cmd1.ExecuteNonQuery();
                 cn.cmd1.Parameters.Clear();
@@ -992,6 +996,7 @@ namespace Sales_Stocks
         }
         public tableorderAccs[] Follow_Tables()
         {
+            cn.cmd1.Parameters.Clear();
             tableorderAccs[] Tableorders = { };
             string mq = "SELECT tables.tablename, tables.[tableid], orders.OrderID,orders.OrderDate,orders.OrderTime, orders.debit FROM ((tables INNER JOIN ";
             mq += " orders ON tables.[tableid] = orders.tableno) INNER JOIN sections ON tables.sectionid = sections.sectionid) ";
@@ -1092,8 +1097,8 @@ namespace Sales_Stocks
         }
         /// <summary>
         /// True only when the order exists, a hall order is fully paid, and its shift is not
-        /// closed. If the order is missing, shift stays 0, and the shiftslog lookup for 0 must
-        /// return a row, or reading "closed" throws.
+        /// closed. If the order is missing, shift stays 0. When the shiftslog lookup returns no
+        /// row, the shift is treated as not closed.
         /// </summary>
         public bool availdorderid(int orderno)
         {
@@ -1128,8 +1133,7 @@ namespace Sales_Stocks
             cn.cmd1.Parameters.Add(cn.pa);
             cn.cmd1.CommandText = mq;
             cn.rd = cn.cmd1.ExecuteReader();
-            cn.rd.Read();
-            if (bool.Parse(cn.rd["closed"].ToString()))
+            if (cn.rd.Read() && bool.Parse(cn.rd["closed"].ToString()))
             {
                 x = false;
             }
