@@ -1256,10 +1256,10 @@ namespace Sales_Stocks
             System.Drawing.Image img;
             ooo = new BarcodeLib.Barcode();
             ooo.Alignment = BarcodeLib.AlignmentPositions.CENTER;
-            int w = 0;
-            // Codes that pass int.TryParse and have 8 or 13 characters take the EAN paths. Every
+            long w = 0;
+            // Codes that pass long.TryParse and have 8 or 13 characters take the EAN paths. Every
             // other code is encoded as CODE128.
-            if (int.TryParse(zebra_bone.stock.ToString(), out w) && (zebra_bone.stock.ToString().Length == 8 || zebra_bone.stock.ToString().Length == 13))
+            if (long.TryParse(zebra_bone.stock.ToString(), out w) && (zebra_bone.stock.ToString().Length == 8 || zebra_bone.stock.ToString().Length == 13))
             {
                 if (zebra_bone.stock.ToString().Length == 8)
                     img = ooo.Encode(BarcodeLib.TYPE.EAN8, zebra_bone.stock.ToString().Trim(), Color.Black, Color.White, 150, 25);
@@ -1375,8 +1375,8 @@ namespace Sales_Stocks
             System.Drawing.Image img;
             ooo = new BarcodeLib.Barcode();
             ooo.Alignment = BarcodeLib.AlignmentPositions.CENTER;
-            int w = 0;
-            if (int.TryParse(zebra_bone.stock.ToString(), out w) && (zebra_bone.stock.ToString().Length == 8 || zebra_bone.stock.ToString().Length == 13))
+            long w = 0;
+            if (long.TryParse(zebra_bone.stock.ToString(), out w) && (zebra_bone.stock.ToString().Length == 8 || zebra_bone.stock.ToString().Length == 13))
             {
                 if (zebra_bone.stock.ToString().Length == 8)
                     img = ooo.Encode(BarcodeLib.TYPE.EAN8, zebra_bone.stock.ToString().Trim(), Color.Black, Color.White, 150, 50);
@@ -1445,9 +1445,9 @@ namespace Sales_Stocks
             System.Drawing.Image img;
             ooo = new BarcodeLib.Barcode();
             ooo.Alignment = BarcodeLib.AlignmentPositions.CENTER;
-            // This layout has no TryParse test: any code of 8 or 13 characters takes the EAN
-            // paths.
-            if (zebra_bone.stock.ToString().Length == 8 || zebra_bone.stock.ToString().Length == 13)
+            // Numeric codes of 8 or 13 characters take the EAN paths.
+            long w = 0;
+            if (long.TryParse(zebra_bone.stock.ToString(), out w) && (zebra_bone.stock.ToString().Length == 8 || zebra_bone.stock.ToString().Length == 13))
             {
                 if (zebra_bone.stock.ToString().Length == 8)
                     img = ooo.Encode(BarcodeLib.TYPE.EAN8, zebra_bone.stock.ToString().Trim(), Color.Black, Color.White, 150, 25);
