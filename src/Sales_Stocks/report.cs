@@ -288,13 +288,11 @@ namespace Sales_Stocks
                 cn.cmd1.CommandText = q;
                 q = cn.cmd1.ExecuteScalar().ToString();
                 int.TryParse(q, out shifts[1]);
-                // When no shift opens inside the range, the min can exceed the max. The swap keeps
-                // the pair ordered.
+                // When no shift opens inside the range, the min can exceed the max; then no serial
+                // is returned.
                 if (shifts[0] > shifts[1])
                 {
-                    int t = shifts[0];
-                    shifts[0] = shifts[1];
-                    shifts[1] = t;
+                    return new int[0];
                 }
                 // A missing min parses to 0, so the range collapses to the max alone rather than
                 // starting at serial 0.
@@ -344,9 +342,7 @@ namespace Sales_Stocks
                 int.TryParse(q, out shifts1[1]);
                 if (shifts1[0] > shifts1[1])
                 {
-                    int t = shifts1[0];
-                    shifts1[0] = shifts1[1];
-                    shifts1[1] = t;
+                    continue;
                 }
                 if (shifts1[0] == 0) shifts1[0] = shifts1[1];
 
@@ -434,10 +430,10 @@ namespace Sales_Stocks
                 // The net figure removes add-ons and tax from debit: debit + substracted - added -
                 // servicecost + discountforpoints - Total_VAT. Example: 100 + 5 - 2 - 10 + 3 - 14
                 // = 82.
-                q = "select sum(debit+substracted-added-servicecost+discountforpoints-Total_VAT) from orders where (OrderType<>@oo)  and ordertype <>" + 0 + " and (shiftsn " + sd + ")  ";
+                q = "select sum(debit+substracted-added-servicecost+discountforpoints-Total_VAT) from orders where (OrderType" + (t == 4 ? "=" : "<>") + "@oo)  and ordertype <>" + 0 + " and (shiftsn " + sd + ")  ";
 
-                // @oo is bound to 4, so this clause drops type 4 orders. Together with the literal
-                // clause, both type 0 and type 4 are excluded.
+                // @oo is bound to 4, so for t of -1 this clause drops type 4 orders, and for t of 4
+                // it keeps only them. The literal clause always excludes type 0.
                 cn.pa_int(); cn.pa.ParameterName = "@oo"; cn.pa.Value = 4; cn.cmd1.Parameters.Add(cn.pa);
             }
             else if (t == 0)
@@ -643,9 +639,10 @@ namespace Sales_Stocks
 
 
             cn.cmd1.Parameters.Clear();
-            // The count and average ignore zero-debit orders and type 0 orders. They also ignore
-            // branchid, so they cover every branch in the shift set.
+            // The count and average ignore zero-debit orders and type 0 orders. They are limited
+            // to branchid when it is not 0.
             q = "SELECT Count(*)as sc FROM orders where ( shiftsn  " + sd + "  ) and debit<>0 and ordertype <>" + 0 + "";
+            if (branchid != 0) q += " and orders.branchid=" + branchid;
             cn.cmd1.CommandText = q;
 
             double.TryParse(cn.cmd1.ExecuteScalar().ToString(), out sal);
@@ -659,6 +656,7 @@ namespace Sales_Stocks
 
             cn.cmd1.Parameters.Clear();
             q = "SELECT Avg(debit)as sc FROM orders where (shiftsn  " + sd + " ) and debit<>0 and ordertype <>" + 0 + "";
+            if (branchid != 0) q += " and orders.branchid=" + branchid;
             cn.cmd1.CommandText = q;
 
             double.TryParse(cn.cmd1.ExecuteScalar().ToString(), out sal);
@@ -926,15 +924,15 @@ namespace Sales_Stocks
                 {
 
                     string s = "";
-                    // For a length of 0 or 1, s stays empty or is never filled from the list,
-                    // which yields " in ()".
-                    if (shiftslist.Length > 2)
+                    // For a length of 0, s stays empty, which yields " in (null)" and matches no
+                    // shift.
+                    if (shiftslist.Length > 0)
                     {
                         foreach (int i in shiftslist) s += i + ",";
                         // Drops the trailing comma: "3,5,9," becomes "3,5,9".
                         s = s.Remove(s.Length - 1);
                     }
-                    sts = " in (" + s + ")";
+                    sts = " in (" + (s == "" ? "null" : s) + ")";
                 }
             }
             cn.cmd1.Parameters.Clear();
@@ -1061,9 +1059,8 @@ namespace Sales_Stocks
             else
             {
                 q = "SELECT items.groupcode, items.itemname, SUM(orderDetail.inquantity ) AS q, SUM(orderDetail.price * orderDetail.inquantity) AS c, items.itemcode,";
-                // In the per-unit variant, q uses inquantity but qq sums outquantity. The two
-                // columns therefore differ for the same row.
-                q += " items.dunitid, units.unitname, SUM(orderDetail.outquantity ) AS qq FROM ((((((groups INNER JOIN items ON groups.groupcode = items.groupcode) ";
+                // In the per-unit variant, both q and qq sum inquantity.
+                q += " items.dunitid, units.unitname, SUM(orderDetail.inquantity ) AS qq FROM ((((((groups INNER JOIN items ON groups.groupcode = items.groupcode) ";
                 q += " INNER JOIN departs ON groups.departid = departs.departid) INNER JOIN compoundsdata ON items.itemcode = compoundsdata.itemcode) INNER JOIN ";
                 q += " (orders INNER JOIN orderDetail ON orders.OrderID = orderDetail.orderid) ON compoundsdata.compoundid = orderDetail.compoundid) INNER JOIN ";
                 q+= " units ON orderDetail.unitid = units.unitid) ) WHERE (orders.shiftsn " + sts + ")";
@@ -1209,12 +1206,12 @@ namespace Sales_Stocks
                 {
 
                     string s = "";
-                    if (shiftslist.Length > 2)
+                    if (shiftslist.Length > 0)
                     {
                         foreach (int i in shiftslist) s += i + ",";
                         s = s.Remove(s.Length - 1);
                     }
-                    sts = " in (" + s + ")";
+                    sts = " in (" + (s == "" ? "null" : s) + ")";
                 }
             }
             string q = "";
@@ -1313,12 +1310,12 @@ namespace Sales_Stocks
                 {
 
                     string s = "";
-                    if (shiftslist.Length > 2)
+                    if (shiftslist.Length > 0)
                     {
                         foreach (int i in shiftslist) s += i + ",";
                         s = s.Remove(s.Length - 1);
                     }
-                    sts = " in (" + s + ")";
+                    sts = " in (" + (s == "" ? "null" : s) + ")";
                 }
             }
             string q = "";
@@ -1424,7 +1421,7 @@ namespace Sales_Stocks
             string q = "SELECT orders.* ,custname,tel1,tel2,tel3,delivery_customers.notes as custnotes,Delivery_address.address,bulidno,floor,flat,mark,Delivery_address.notes as adressnote,areaname,tablename,sectionname,ordertypes.ordertype as order_type,branchname,employees.empname as deliveryman,miter.empname as MiterMAn ,statusname ";
             // Employees with id 0 are excluded through the join condition, so a zero id leaves the
             // name null rather than matching a row.
-            q += " FROM  orders  left JOIN employees ON employees.empid = orders.DeliverierID and orders.DeliverierID <>0 left JOIN employees miter ON miter.empid = orders.DeliverierID and orders.miterid <>0 INNER JOIN ";
+            q += " FROM  orders  left JOIN employees ON employees.empid = orders.DeliverierID and orders.DeliverierID <>0 left JOIN employees miter ON miter.empid = orders.miterid and orders.miterid <>0 INNER JOIN ";
             q += " ordertypes ON orders.OrderType = ordertypes.ordertypeid left join Delivery_customers on delivery_customers.custid=orders.custid left join Delivery_address on Delivery_address.addresscode=orders.deliveryaddressid";
             q += " left JOIN areas on areas.areacode=area  left JOIN tables ON orders.tableno = tables.tableid left join sections on sections.sectionid=tables.sectionid inner join branchs on branchs.branchid=orders.branchid inner JOIN orderstatus on orderstatus.statuscode=orders.orderstatus WHERE (orders.orderid = " + OrderID + ")";
 
