@@ -468,16 +468,16 @@ namespace Sales_Stocks
             // The blank columns give the same column names as GetSaleStatic, so both results can
             // share one layout.
             comm = "SELECT items.itemname,'' as expiredate,'' as q,'' as unitname,'' as tot,''as cost,''as adds,''as subs,''as earn,'' as stockname,'' as countall ,'' as percnt ";
-                comm += " FROM items LEFT OUTER JOIN (SELECT DISTINCT orderDetail.compoundid FROM orderDetail INNER JOIN ";
-                // The left join followed by s.compoundid IS NULL keeps only items that matched no
-                // order line. The match is on itemcode against compoundid, as written.
-                comm += " orders ON orderDetail.orderid = orders.OrderID "+r+") AS s ON items.itemcode = s.compoundid INNER JOIN (SELECT itemcode ";
+                comm += " FROM items LEFT OUTER JOIN (SELECT DISTINCT compoundsdata.itemcode FROM orderDetail INNER JOIN compoundsdata ON orderDetail.compoundid = compoundsdata.compoundid INNER JOIN ";
+                // The left join followed by s.itemcode IS NULL keeps only items that matched no
+                // order line. The match is on itemcode, reached from each line through compoundsdata.
+                comm += " orders ON orderDetail.orderid = orders.OrderID "+r+") AS s ON items.itemcode = s.itemcode INNER JOIN (SELECT itemcode ";
                 // The balance is q summed over all five stock tables. Items whose balance is zero
                 // are dropped by the HAVING.
                 comm += " FROM (SELECT q, itemcode, expirecode, stockid FROM instock UNION ALL SELECT q, itemcode, expirecode, stockid FROM outstock UNION ALL ";
                 comm += " SELECT q, itemcode, expirecode, stockid FROM taswyastock UNION ALL SELECT q, itemcode, expirecode, stockid FROM transinstock ";
                 comm += " UNION ALL SELECT q, itemcode, expirecode, stockid FROM transoutstock) AS jard GROUP BY itemcode HAVING (SUM(q) <> 0))";
-                comm += " AS derivedtbl_1 ON derivedtbl_1.itemcode = items.itemcode WHERE (s.compoundid IS NULL)";
+                comm += " AS derivedtbl_1 ON derivedtbl_1.itemcode = items.itemcode WHERE (s.itemcode IS NULL)";
             
            
             cn.cmd1.CommandText = comm;
