@@ -80,13 +80,12 @@ namespace Sales_Stocks
                             return ds;
                         }
                         // The two bounds come from separate queries, so they can arrive reversed;
-                        // swapping keeps the BETWEEN range valid. For example, se 40 and ee 35
-                        // become 35 to 40.
+                        // that means no shift opened within the period, so the empty DataSet is
+                        // returned with a zero total.
                         if (se > ee)
                         {
-                            int m = se;
-                            se = ee;
-                            ee = m;
+                            sumshifts = 0;
+                            return ds;
                         }
                         // A zero start with a non-zero end means no shift opened on or after d1;
                         // the range then shrinks to the single latest shift opened by d2.
@@ -320,15 +319,15 @@ namespace Sales_Stocks
             else
             {
                 string hold="";
-                // With one or no serials, hold stays empty and the clause becomes "in ()".
-                if (s.Length > 2)
+                // With no serials, hold stays empty and the clause becomes "in (null)", which matches no shift.
+                if (s.Length > 0)
                 {
                     foreach (int iid in s)
                         hold += iid + ",";
                     hold = hold.Remove(hold.Length - 1);
                 }
                 shifts = " شفتات : " + hold;
-                where =" in (" + hold + ")";
+                where =" in (" + (hold == "" ? "null" : hold) + ")";
             }
             string q = "SELECT employees.empid,employees.empname, sum(orders.debit-orders.servicecost) as tot,sum(orders.servicecost) as ser,sum(orders.debit) as cost,count(*) as co FROM employees";
             // branchid is always filtered here, unlike the area report, so 0 selects only orders
@@ -359,14 +358,14 @@ namespace Sales_Stocks
             else
             {
                 string hold = "";
-                if (s.Length > 2)
+                if (s.Length > 0)
                 {
                     foreach (int iid in s)
                         hold += iid + ",";
                     hold = hold.Remove(hold.Length - 1);
                 }
                
-                where = " orders.shiftsn in (" + hold + ")";
+                where = " orders.shiftsn in (" + (hold == "" ? "null" : hold) + ")";
             }
             string q = "select areas.areaname as ee, round( sum(debit),2)  as tot,count(*) as cc from orders left join delivery_address ";
             q += " on orders.deliveryaddressid=delivery_address.addresscode inner join areas on delivery_address.area=areas.areacode where  orders.branchid=" + branchid + " and  deliverierid=" + deliverierid + " and " + where + " group by areas.areaname ";
@@ -430,14 +429,14 @@ namespace Sales_Stocks
             else
             {
                 string hold = "";
-                if (s.Length > 2)
+                if (s.Length > 0)
                 {
                     foreach (int iid in s)
                         hold += iid + ",";
                     hold = hold.Remove(hold.Length - 1);
                 }
 
-                where = " in (" + hold + ")";
+                where = " in (" + (hold == "" ? "null" : hold) + ")";
             }
 
             // peroid false skips the shift filter, so with branchid 0 every order is counted.
@@ -502,14 +501,14 @@ namespace Sales_Stocks
             else
             {
                 string hold="";
-                if (s.Length > 2)
+                if (s.Length > 0)
                 {
                     foreach (int iid in s)
                         hold += iid + ",";
                     hold = hold.Remove(hold.Length - 1);
                 }
                 shifts = " شفتات : " + hold;
-                where = " in (" + hold + ")";
+                where = " in (" + (hold == "" ? "null" : hold) + ")";
             }
 
             string q = "SELECT employees.empname, sum(orders.debit-orders.added) as tot,sum(orders.added) as ser,sum(orders.debit) as cost,count(*) as co FROM employees";
