@@ -49,7 +49,7 @@ namespace Sales_Stocks
             string ww = " where ordertype <> 0 ";
             if (peroid)
             {
-                ww = "   and orders.edate between @d1 and @d2 ";
+                ww += "   and orders.edate between @d1 and @d2 ";
                 cn.pa_date();
                 cn.pa.ParameterName = "@d1";
                 cn.pa.Value = str;
@@ -373,7 +373,7 @@ namespace Sales_Stocks
 
             report rep = new report();
             // Shifts found in the period drive the filter in place of dates. With exactly two
-            // shifts, the numbers form a range "between a and b". With more than two, they form an
+            // shifts, the numbers form a range "between a and b". With any other count, they form an
             // explicit IN list, such as "in (4,7,9)".
             int[] shifts = rep.GetShiftsInPeroid(branchid, str, end);
             string ssplit = "";
@@ -390,7 +390,7 @@ namespace Sales_Stocks
             else
             {
                 string ss2 = "";
-                if (shifts.Length > 2)
+                if (shifts.Length > 0)
                 {
                     foreach (int sh in shifts)
                         ss2 += sh + ",";
@@ -398,7 +398,7 @@ namespace Sales_Stocks
                     ss2 = ss2.Remove(ss2.Length - 1);
                 }
                 ssplitname = " شفتات : " + ss2;
-                ssplit = @" in (" + ss2 + ")";
+                ssplit = @" in (" + (ss2 == "" ? "null" : ss2) + ")";
             }
             if (peroid)
             {
@@ -460,14 +460,14 @@ namespace Sales_Stocks
             else
             {
                 string ss2 = "";
-                if (shifts.Length > 2)
+                if (shifts.Length > 0)
                 {
                     foreach (int sh in shifts)
                         ss2 += sh + ",";
                     ss2 = ss2.Remove(ss2.Length - 1);
                 }
                 ssplitname = " شفتات : " + ss2;
-                ssplit = @" in (" + ss2 + ")";
+                ssplit = @" in (" + (ss2 == "" ? "null" : ss2) + ")";
             }
             if (peroid)
             {
@@ -722,7 +722,7 @@ namespace Sales_Stocks
             }
             // Totals and counts of orders per customer name, optionally limited to a date range.
             string sql = "select   custname, tot, cc from ( select custname,  round(sum(debit),2)  as tot,count(*) as cc"+
-                " from orders inner join delivery_customers on orders.custid=delivery_customers.custid "+ww+" group by custname )xx order by ee";
+                " from orders inner join delivery_customers on orders.custid=delivery_customers.custid "+ww+" group by custname )xx order by custname";
             cn.cmd1.CommandText = sql;
             cn.da.SelectCommand = cn.cmd1;
             DataSet dsx = new DataSet();
@@ -1176,7 +1176,7 @@ namespace Sales_Stocks
             string sql = "SELECT items.itemname"+
                 ",'' as expiredate,'' as q,'' as unitname,'' as tot,''as cost,''as adds,''as subs,''as earn,'' as stockname,'' as countall ,'' as percnt "+
                         " FROM items LEFT OUTER JOIN " +
-                         "(SELECT DISTINCT orderDetail.compoundid FROM orderDetail INNER JOIN" +
+                         "(SELECT DISTINCT compoundsdata.itemcode AS compoundid FROM orderDetail INNER JOIN compoundsdata ON orderDetail.compoundid = compoundsdata.compoundid INNER JOIN" +
                         " orders ON orderDetail.orderid = orders.OrderID " + ww + ") AS s ON items.itemcode = s.compoundid INNER JOIN (SELECT itemcode" +
                         " FROM (SELECT q, itemcode, expirecode, stockid FROM instock UNION ALL " +
                         "SELECT q, itemcode, expirecode, stockid FROM outstock UNION ALL SELECT q, itemcode, expirecode, stockid FROM taswyastock" +
