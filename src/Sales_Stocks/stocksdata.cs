@@ -176,6 +176,7 @@ namespace Sales_Stocks
             notes.ResetText();
             // Clearing the id list also clears the visible branch list through the index sync.
             branchid.SelectedIndex = -1;
+            branch.Enabled = true;
         }
 
         private void add_Click(object sender, System.EventArgs e)
