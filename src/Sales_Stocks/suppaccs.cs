@@ -244,7 +244,8 @@ namespace Sales_Stocks
             cn.cmd1.CommandText = q;
             cn.rd = cn.cmd1.ExecuteReader();
             SuppProcess aa = new SuppProcess();
-
+            try
+            {
             cn.rd.Read();
             aa.orderid = int.Parse(cn.rd["orderid"].ToString());
             aa.suppid = int.Parse(cn.rd["supplierid"].ToString());
@@ -280,7 +281,11 @@ namespace Sales_Stocks
             aa.credit = double.Parse(cn.rd["credit"].ToString());
             aa.reversebillno = int.Parse(cn.rd["reversebillno"].ToString());
             aa.debit = double.Parse(cn.rd["debit"].ToString());
-            cn.rd.Close();
+            }
+            finally
+            {
+                cn.rd.Close();
+            }
             return aa;
         }
         public DataSet GetLog(int orderid)
