@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 
 namespace Sales_Stocks
 {
@@ -88,9 +89,9 @@ namespace Sales_Stocks
                     cc += ",stockname";
                 else cc += ",'' as stockname";
 
-                // The double is written into the SQL as text with the current culture's format.
+                // The double is written into the SQL as text with the invariant culture's format.
                 // For example, tot 250 over totajaz 1000 gives percnt 25.00.
-                cc += "  ,countall,round(tot / " + totajaz + " * 100,2) as percnt from (select ";
+                cc += "  ,countall,round(tot / " + totajaz.ToString(CultureInfo.InvariantCulture) + " * 100,2) as percnt from (select ";
 
                 if(!Talf)
                     cc += "'عجز' " ;
@@ -132,7 +133,7 @@ namespace Sales_Stocks
 
                     // Surplus shares are measured against the surplus total, not the shortage
                     // total.
-                    cc += "  ,countall,round(tot / " + totzyda + " * 100,2) as percnt from (SELECT  'زيادة'  etype,";
+                    cc += "  ,countall,round(tot / " + totzyda.ToString(CultureInfo.InvariantCulture) + " * 100,2) as percnt from (SELECT  'زيادة'  etype,";
                     cc += " items.itemname, expires.expiredate,ROUND( SUM(taswyaDetail.inquantity ) ,3) AS q, units.unitname, ";
                     cc += " ROUND(SUM(taswyaDetail.inquantity * taswyaDetail.price ),2) AS tot, "; 
                     
@@ -160,7 +161,7 @@ namespace Sales_Stocks
                     cc += ",stockname";
                 else cc += ",'' as stockname";
 
-                cc += "  ,countall,round(tot / " + totajaz + " * 100,2) as percnt from (select ";
+                cc += "  ,countall,round(tot / " + totajaz.ToString(CultureInfo.InvariantCulture) + " * 100,2) as percnt from (select ";
 
                 if(!Talf)
                     cc += "'عجز' " ;
@@ -200,7 +201,7 @@ namespace Sales_Stocks
                         cc += ",stockname";
                     else cc += ",'' as stockname";
 
-                    cc += "  ,countall,round(tot / " + totzyda + " * 100,2) as percnt from (SELECT  'زيادة'  etype,";
+                    cc += "  ,countall,round(tot / " + totzyda.ToString(CultureInfo.InvariantCulture) + " * 100,2) as percnt from (SELECT  'زيادة'  etype,";
                     cc += " items.itemname, expires.expiredate,ROUND( SUM(taswyaDetail.inquantity * units.quantity) / units_1.quantity,3) AS q, units_1.unitname, ";
                     cc += " ROUND(SUM(taswyaDetail.inquantity * taswyaDetail.price ),2) AS tot, "; 
                     
@@ -281,7 +282,7 @@ namespace Sales_Stocks
             if (unitsdetais)
             {
                 cc = "select  groupcode,departid,itemname, expiredate,q, unitname,tot,stockname";
-                cc += "  ,countall,round(tot / " + totajaz + " * 100,2) as percnt from (select ";
+                cc += "  ,countall,round(tot / " + totajaz.ToString(CultureInfo.InvariantCulture) + " * 100,2) as percnt from (select ";
 
                 if (!Talf)
                     cc += "'عجز' ";
@@ -305,7 +306,7 @@ namespace Sales_Stocks
                     cc += " union all ";
 
                     cc += "select  groupcode,departid,itemname, expiredate,q, unitname,tot,stockname";
-                    cc += "  ,countall,round(tot / " + totzyda + " * 100,2) as percnt from (SELECT  'زيادة' as stockname ,";
+                    cc += "  ,countall,round(tot / " + totzyda.ToString(CultureInfo.InvariantCulture) + " * 100,2) as percnt from (SELECT  'زيادة' as stockname ,";
                     cc += " items.itemname,groupcode,departid, expires.expiredate,ROUND( SUM(taswyaDetail.inquantity ) ,3) AS q, units.unitname, ";
                     cc += " ROUND(SUM(taswyaDetail.inquantity * taswyaDetail.price ),2) AS tot, ";
                     cc += " count(*) AS countall";
@@ -323,7 +324,7 @@ namespace Sales_Stocks
             {
                 cc = "select  stockname,groupcode,departid,itemname, expiredate,q, unitname,tot";
 
-                cc += "  ,countall,round(tot / " + totajaz + " * 100,2) as percnt from (select ";
+                cc += "  ,countall,round(tot / " + totajaz.ToString(CultureInfo.InvariantCulture) + " * 100,2) as percnt from (select ";
 
                 if (!Talf)
                     cc += "'عجز' ";
@@ -347,7 +348,7 @@ namespace Sales_Stocks
                 {
                     cc += " union all ";
                     cc += "select  stockname,groupcode,departid,itemname, expiredate,q, unitname,tot";
-                    cc += "  ,countall,round(tot / " + totzyda + " * 100,2) as percnt from (SELECT  'زيادة'  as stockname,";
+                    cc += "  ,countall,round(tot / " + totzyda.ToString(CultureInfo.InvariantCulture) + " * 100,2) as percnt from (SELECT  'زيادة'  as stockname,";
                     cc += " items.itemname,groupcode,departid, expires.expiredate,ROUND( SUM(taswyaDetail.inquantity * units.quantity) / units_1.quantity,3) AS q, units_1.unitname, ";
                     cc += " ROUND(SUM(taswyaDetail.inquantity * taswyaDetail.price ),2) AS tot, ";
                     cc += " count(*) AS countall";
@@ -419,7 +420,7 @@ namespace Sales_Stocks
 
             cn.cmd1.Parameters.Clear();
 
-            // When both departid and groupid are set, two WHERE clauses are appended to the query.
+            // When both departid and groupid are set, the second condition is joined with AND.
             cc = "select * from departs";
             if (departid > 0)
             {
@@ -427,7 +428,7 @@ namespace Sales_Stocks
             }
             if (groupid > 0 && !Versions.ProgramVersion.groups_Separated_from_Departs)
             {
-                cc += " where departid in (select departid from groups where groupcode=" + groupid + ")";
+                cc += (departid > 0 ? " and" : " where") + " departid in (select departid from groups where groupcode=" + groupid + ")";
             }
             cn.cmd1.CommandText = cc;
             cn.da.SelectCommand = cn.cmd1;
@@ -441,7 +442,7 @@ namespace Sales_Stocks
             }
             if (groupid > 0)
             {
-                cc += " where groupcode=" + groupid;
+                cc += (departid > 0 && !Versions.ProgramVersion.groups_Separated_from_Departs ? " and" : " where") + " groupcode=" + groupid;
             }
 
             cn.cmd1.CommandText = cc;
