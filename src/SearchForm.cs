@@ -303,7 +303,7 @@ public sealed class SearchForm : Form
 	private void dgvSearchResults_CellClick(object sender, DataGridViewCellEventArgs e)
 	{
 		//// Click
-		if (e.RowIndex != -1)
+		if (e.RowIndex != -1 && e.ColumnIndex != -1)
 		{
 			// Only the view button column opens details. Header clicks, where RowIndex is -1, are
 			// skipped by the check above.
