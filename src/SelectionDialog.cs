@@ -117,7 +117,7 @@ public sealed class SelectionDialog : Form
 
     private void cancelButton_Click(object sender, EventArgs e)
     {
-        this.SelectCurrentRow();
+        this.Close();
     }
 
     private void SelectionDialog_KeyPress(object sender, KeyPressEventArgs e)
