@@ -351,7 +351,7 @@ public sealed class SettingsForm : Form
                 text12Label.Visible = false;
             }
         }
-        else settingsTabs.TabPages[2].Dispose();
+        else salesTab.Dispose();
         if (ConfigLoader.Options.HideLimitOptions)
         {
             option58Check.Visible = false;
@@ -636,6 +636,7 @@ public sealed class SettingsForm : Form
             // ArgumentOutOfRangeException. A stored 0 is therefore skipped and the designer
             // default of 2 stays.
             if (settings.Count6 != 0) count6Numeric.Value = (Decimal)settings.Count6;
+            if (settings.Count5 != 0) count5Numeric.Value = (Decimal)settings.Count5;
             option92Check.Checked = settings.Option92;
             byte[] logoBytes = AppState.LoadLogo(branchId);
             // A null or empty array means no stored logo, and PhotoBox keeps whatever it already
@@ -644,6 +645,7 @@ public sealed class SettingsForm : Form
             {
                 System.IO.MemoryStream logoStream = new System.IO.MemoryStream(logoBytes, true);
                 logoStream.Write(logoBytes, 0, logoBytes.Length);
+                logoStream.Position = 0;
                 // The stream is left open because an Image made by FromStream needs its stream for
                 // as long as the image is used.
                 Image logo = System.Drawing.Image.FromStream(logoStream, true);
