@@ -51,8 +51,8 @@ public sealed class TotalsCalculator
 		db.objParam.ParameterName = "@name";
 		db.objCmd.Parameters.Add(db.objParam);
 		
-		db.SetParameterID();
-		db.objParam.Value = objdata.Id;
+		db.SetParameterName();
+		db.objParam.Value = objdata.City;
 		db.objParam.ParameterName = "@timeout";
 		db.objCmd.Parameters.Add(db.objParam);
 		
@@ -123,7 +123,7 @@ public sealed class TotalsCalculator
 	public void Delete(int employeeid)
 	{
 		db.objCmd.Parameters.Clear();
-		string sql = "DELETE FROM employee WHERE name=@employeename";
+		string sql = "DELETE FROM employee WHERE id=@employeename";
 		db.objCmd.CommandText = sql;
 		db.SetParameterID();
 		db.objParam.ParameterName = "@employeename";
@@ -139,7 +139,12 @@ public sealed class TotalsCalculator
 		db.objCmd.Parameters.Clear();
 		db.objCmd.CommandText = sql;
 		
-		db.SetParameterName();
+		db.SetParameterBool();
+		db.objParam.ParameterName = "@falsevalue";
+		db.objParam.Value = false;
+		db.objCmd.Parameters.Add(db.objParam);
+		
+		db.SetParameterID();
 		db.objParam.ParameterName = "@employeeid";
 		db.objParam.Value = employeeid;
 		db.objCmd.Parameters.Add(db.objParam);
@@ -360,6 +365,7 @@ public sealed class TotalsCalculator
 		else
 		{
 			sql=sql+"WHERE name LIKE @criteria OR contract LIKE @contract";
+				db.objCmd.Parameters.Clear();
 				db.SetParameterName();
 				db.objParam.ParameterName = "@criteria";
 				db.objParam.Value=("%"+criteria+"%");
@@ -466,7 +472,7 @@ public sealed class TotalsCalculator
 		
 		if(isactive)
 		{
-			sql = sql + "WHERE isactive=false ";
+			sql = sql + " AND isactive=false";
 			int number=0;
 			int.TryParse(criteria, out number);
 			if(number>0)
@@ -544,6 +550,7 @@ public sealed class TotalsCalculator
 		else
 		{
 			sql=sql+"WHERE name LIKE @criteria OR contract LIKE @contract";
+			db.objCmd.Parameters.Clear();
 			db.SetParameterName();
 			db.objParam.ParameterName = "@criteria";
 			db.objParam.Value=("%"+criteria+"%");
@@ -801,8 +808,8 @@ public sealed class TotalsCalculator
 		// Each value is bound through the shared parameter slot. SetParameter* must run before
 		// every Add so each entry gets its own parameter.
 		db.objCmd.Parameters.Clear();
-		string sql = "INSERT INTO employee (isactive, name, address, tel, salary, timein, timeout, contract, isemployee, istemporary)";
-		sql = sql + " VALUES (@isactive, @name, @address, @tel, @salary, @timein, @timeout, @contract, @isemployee, @istemporary)";
+		string sql = "INSERT INTO employee (name, address, tel, salary, timein, isactive, timeout, contract, isemployee, istemporary)";
+		sql = sql + " VALUES (@name, @address, @tel, @salary, @timein, @isactive, @timeout, @contract, @isemployee, @istemporary)";
 
 		db.SetParameterName();
 		db.objParam.Value = objdata.Name;
@@ -881,7 +888,7 @@ public sealed class TotalsCalculator
 	{
 		db.objCmd.Parameters.Clear();
 		string sql = "UPDATE employee ";
-		sql = sql + "SET name=@name, address=@address, tel=@tel, salary=@salary, timein=@timein, timeout=@timeout, contract=@contract, isemployee=@isemployee, istemporary=@istemporary ";
+		sql = sql + "SET name=@name, address=@address, tel=@tel, salary=@salary, timein=@timein, isactive=@isactive, timeout=@timeout, contract=@contract, isemployee=@isemployee, istemporary=@istemporary ";
 		sql = sql + "WHERE id=@employeeid";
 
 		db.SetParameterName();
