@@ -267,7 +267,7 @@ public sealed partial class TransactionForm3 : Form
     {
         branchId = Branch;
         invoiceId = InvID;
-        String[] returns = { "مرتجع", "بيع" };
+        String[] returns = { "بيع", "مرتجع" };
         InvoiceRepository repository = new InvoiceRepository();
         InvoiceHeader realInv;
         InvoiceLine[] realInvItem = repository.LoadInvoice(InvID, out realInv);
