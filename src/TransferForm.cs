@@ -26,13 +26,14 @@ public sealed partial class TransferForm : Form
     private void Market_Load(object sender, EventArgs e)
     {
         // The category picker is hidden here, and selecting index 0 fires SelectedIndexChanged.
-        // That syncs the id list and loads that category's sections. The list must hold at least
-        // one entry or the assignment throws.
+        // That syncs the id list and loads that category's sections. With an empty list nothing
+        // is selected.
         if (!RuntimeFlags.IsActive)
         {
             comboBoxbranchname.Visible = false;
             label11.Visible = false;
-            comboBoxbranchname.SelectedIndex = 0;
+            if (comboBoxbranchname.Items.Count > 0)
+                comboBoxbranchname.SelectedIndex = 0;
         }
     }
 
