@@ -168,7 +168,7 @@ public sealed class TransferListForm : Form
     /// </summary>
     void click_executed_btnDel(object sender, DataGridViewCellEventArgs e)
     {        
-        if (e.RowIndex == -1) return;
+        if (e.RowIndex == -1 || e.ColumnIndex == -1) return;
         if (dgItems.Columns[e.ColumnIndex].Name == del.Name)
         {
             string itemCode = dgItems.Rows[e.RowIndex].Cells[hid.Name].Value.ToString();
@@ -277,7 +277,7 @@ public sealed class TransferListForm : Form
 
     void dgNoFills_CellClick(object sender, DataGridViewCellEventArgs e)
     {
-        if (e.RowIndex == -1) return;
+        if (e.RowIndex == -1 || e.ColumnIndex == -1) return;
         if (dgNoFills.Columns[e.ColumnIndex].Name == del2.Name)
         {
             int x = dgItems.Rows.Count;
