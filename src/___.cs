@@ -246,14 +246,16 @@ internal sealed class AccountLookup
 		this.db.dco.Parameters.Add(this.db.dP);
 		this.db.dco.CommandText = text;
 		this.db.dR = this.db.dco.ExecuteReader();
-		this.db.dR.Read();
 		CatalogItem result = default(CatalogItem);
-		result.AccountId = int.Parse(this.db.dR[ResourceStrings.Lookup(507018922)].ToString());
-		result.AccountName = this.db.dR[ResourceStrings.Lookup(507018306)].ToString();
-		result.AccountType = int.Parse(this.db.dR[ResourceStrings.Lookup(507007774)].ToString());
-		result.Phone = this.db.dR[ResourceStrings.Lookup(507007886)].ToString();
-		// The bit column prints as "True" or "False", which bool.Parse accepts.
-		result.IsActive = bool.Parse(this.db.dR[ResourceStrings.Lookup(507002982)].ToString());
+		if (this.db.dR.Read())
+		{
+			result.AccountId = int.Parse(this.db.dR[ResourceStrings.Lookup(507018922)].ToString());
+			result.AccountName = this.db.dR[ResourceStrings.Lookup(507018306)].ToString();
+			result.AccountType = int.Parse(this.db.dR[ResourceStrings.Lookup(507007774)].ToString());
+			result.Phone = this.db.dR[ResourceStrings.Lookup(507007886)].ToString();
+			// The bit column prints as "True" or "False", which bool.Parse accepts.
+			result.IsActive = bool.Parse(this.db.dR[ResourceStrings.Lookup(507002982)].ToString());
+		}
 		this.db.dR.Close();
 		return result;
 	}
@@ -270,8 +272,11 @@ internal sealed class AccountLookup
 		this.db.dco.Parameters.Add(this.db.dP);
 		this.db.dco.CommandText = text;
 		this.db.dR = this.db.dco.ExecuteReader();
-		this.db.dR.Read();
-		int result = int.Parse(this.db.dR[ResourceStrings.Lookup(507007774)].ToString());
+		int result = 0;
+		if (this.db.dR.Read())
+		{
+			result = int.Parse(this.db.dR[ResourceStrings.Lookup(507007774)].ToString());
+		}
 		this.db.dR.Close();
 		return result;
 	}
