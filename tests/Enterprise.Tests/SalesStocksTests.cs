@@ -103,4 +103,20 @@ public class SalesStocksTests
             Assert.Equal("123", Field<TextBox>(form, "PassForDefinedDiscountInCashier").Text);
         }
     }
+
+    [Fact]
+    public void DeletingAMissingVoucherKeepsTheEarlierDeletionLog()
+    {
+        db.Run("DELETE FROM custsdatalogs");
+        db.Run("INSERT INTO custsdatalogs (orderid, notes) VALUES (0, N'5 تم حذف شيك رقم')");
+
+        new custcashes().DelCheck(987654);
+
+        using (var c = new System.Data.SqlClient.SqlConnection(db.ConnectionString))
+        {
+            c.Open();
+            var count = new System.Data.SqlClient.SqlCommand("SELECT COUNT(*) FROM custsdatalogs WHERE orderid = 0", c);
+            Assert.Equal(2, Convert.ToInt32(count.ExecuteScalar()));
+        }
+    }
 }
