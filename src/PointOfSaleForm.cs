@@ -272,7 +272,8 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
             if (itemUM.Count == 0 || measureCombo.Items.Count == 1)
             {
                 measureCombo.Enabled = false;
-                measureIdCombo.SelectedIndex = 0;
+                if (measureIdCombo.Items.Count > 0)
+                    measureIdCombo.SelectedIndex = 0;
             }
             else
             {
