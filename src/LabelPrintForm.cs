@@ -404,7 +404,8 @@ public sealed class LabelPrintForm : System.Windows.Forms.Form
             if (item.Count == 0 || comboBoxUnitName.Items.Count == 1)
             {
                 comboBoxUnitName.Enabled = false;
-                comboBoxProductPortion.SelectedIndex = 0;
+                if (comboBoxProductPortion.Items.Count > 0)
+                    comboBoxProductPortion.SelectedIndex = 0;
             }
             else
             {
