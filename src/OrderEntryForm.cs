@@ -746,7 +746,8 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 			if (item.Count == 0 || this.unitCombo.Items.Count == 1)
 			{
 				this.unitCombo.Enabled = false;
-				this.currencyCombo2.SelectedIndex = 0;
+				if (this.currencyCombo2.Items.Count > 0)
+					this.currencyCombo2.SelectedIndex = 0;
 			}
 			else
 			{
