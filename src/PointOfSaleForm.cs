@@ -1393,13 +1393,14 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
     void OpenScanner()
     {
         scannerPort = RuntimeFlags.SerialPort;
-        // The handler is attached only when the port is not already open. The port is opened only
-        // once RuntimeFlags.Initialized is set.
+        // The port is opened only once RuntimeFlags.Initialized is set. The handler is attached for
+        // this form and removed when it closes.
         if (!scannerPort.IsOpen)
         {
             if (RuntimeFlags.Initialized) scannerPort.Open();
-            scannerPort.DataReceived += new SerialDataReceivedEventHandler(Scanner_DataReceived);
         }
+        scannerPort.DataReceived += new SerialDataReceivedEventHandler(Scanner_DataReceived);
+        FormClosed += (s, a) => scannerPort.DataReceived -= Scanner_DataReceived;
     }
 
     /// <summary>
@@ -1413,7 +1414,8 @@ public sealed partial class PointOfSaleForm : System.Windows.Forms.Form {
         if (scannerBuffer.EndsWith(ResourceStrings.Lookup(507013562)))
         {
             scannerBuffer = scannerBuffer.Substring(0, scannerBuffer.Length - 2);
-            FindByBarcode(scannerBuffer);
+            string code = scannerBuffer;
+            BeginInvoke(new MethodInvoker(delegate { FindByBarcode(code); }));
             scannerBuffer = string.Empty;
         }
     }
