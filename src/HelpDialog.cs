@@ -2270,8 +2270,8 @@ public sealed class HelpDialog : Form
     }
 
     /// <summary>
-    /// The handler is attached only when the port was not open yet, and the port opens only after
-    /// initialisation.
+    /// The handler is attached for this form and removed when it closes, and the port opens only
+    /// after initialisation.
     /// </summary>
     private void OpenScanner()
     {
@@ -2280,9 +2280,9 @@ public sealed class HelpDialog : Form
         {
             if (RuntimeFlags.Initialized)
                 scannerPort.Open();
-
-            scannerPort.DataReceived += new SerialDataReceivedEventHandler(serialPort1_DataReceived_1);
         }
+        scannerPort.DataReceived += new SerialDataReceivedEventHandler(serialPort1_DataReceived_1);
+        FormClosed += (s, a) => scannerPort.DataReceived -= serialPort1_DataReceived_1;
     }
 
     /// <summary>
@@ -2297,7 +2297,8 @@ public sealed class HelpDialog : Form
             // Exactly two characters are cut, so the terminator looked up above must be two
             // characters long.
             scannerBuffer = scannerBuffer.Substring(0, scannerBuffer.Length - 2);
-            searchForClient(scannerBuffer);
+            string code = scannerBuffer;
+            BeginInvoke(new MethodInvoker(delegate { searchForClient(code); }));
             scannerBuffer = string.Empty;
         }
     }
