@@ -119,4 +119,10 @@ public class SalesStocksTests
             Assert.Equal(2, Convert.ToInt32(count.ExecuteScalar()));
         }
     }
+
+    [Fact]
+    public void MaintenanceNoteOfAFileWithNoMaintenanceOrderIsEmpty()
+    {
+        Assert.Equal("", new machines().getMaintenceNote(1, 987654));
+    }
 }
