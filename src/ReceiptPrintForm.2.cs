@@ -1299,11 +1299,11 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form
             Image barcodeImage;
             Barcode barcode = new Barcode();
             barcode.Alignment = AlignmentPositions.CENTER;
-            int parsedNumber = 0;
-            // The EAN branches need text that both parses as an int and is 8 or 13 characters
+            long parsedNumber = 0;
+            // The EAN branches need text that both parses as a long and is 8 or 13 characters
             // long. Any other text, including text that fails the parse, is encoded as Code 39 at
             // half the image height.
-            if (int.TryParse(barcodeText, out parsedNumber) && (barcodeText.Length == 8 || barcodeText.Length == 13))
+            if (long.TryParse(barcodeText, out parsedNumber) && (barcodeText.Length == 8 || barcodeText.Length == 13))
             {
                 if (barcodeText.Length == 8)
                     barcodeImage = barcode.Encode(TYPE.EAN8, barcodeText.Trim(), Color.Black, Color.White, 150, 50);
