@@ -403,10 +403,10 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form
 			System.Drawing.Image imgBarCode;
 			BarcodeLib.Barcode BarCodeBC = new BarcodeLib.Barcode();
 			BarCodeBC.Alignment = BarcodeLib.AlignmentPositions.CENTER;
-			int BarcodeNumber = 0;
-			// EAN-8 or EAN-13 is used only when the number parses as an int and has 8 or 13
+			long BarcodeNumber = 0;
+			// EAN-8 or EAN-13 is used only when the number parses as a long and has 8 or 13
 			// characters; every other number is encoded as Code 39.
-			if (int.TryParse(strlDepotCode, out BarcodeNumber) && (strlDepotCode.Length == 8 || strlDepotCode.Length == 13))
+			if (long.TryParse(strlDepotCode, out BarcodeNumber) && (strlDepotCode.Length == 8 || strlDepotCode.Length == 13))
 			{
 				if (strlDepotCode.Length == 8)
 					imgBarCode = BarCodeBC.Encode(BarcodeLib.TYPE.EAN8, strlDepotCode.Trim(), Color.Black, Color.White, 150, 50);
