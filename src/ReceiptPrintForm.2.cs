@@ -86,6 +86,7 @@ public sealed partial class ReceiptPrintForm : System.Windows.Forms.Form
             // its lifetime, and this image stays alive as the form's BackgroundImage.
             MemoryStream logoStream = new MemoryStream(logo, true);
             logoStream.Write(logo, 0, logo.Length);
+            logoStream.Position = 0;
             Image logoImage = Image.FromStream(logoStream, true);
             this.BackgroundImage = logoImage;
             // The logo is stretched into a fixed 165 by 120 box whatever its aspect ratio. y then
