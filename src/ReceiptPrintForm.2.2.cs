@@ -178,6 +178,7 @@ public sealed partial class ReceiptPrintForm : Form
             // is never closed here, and the image is also kept as the form's BackgroundImage.
             MemoryStream stream = new MemoryStream(logo, true);
             stream.Write(logo, 0, logo.Length);
+            stream.Position = 0;
             Image image = Image.FromStream(stream, true);
             this.BackgroundImage = image;
             // The logo is scaled into a 165 × 120 box. y then moves down 130, leaving a 10-unit
