@@ -1309,9 +1309,9 @@ public sealed class LabelPrintForm : System.Windows.Forms.Form
         Image imge;
         Barcode b = new Barcode();
         b.Alignment = BarcodeLib.AlignmentPositions.CENTER;
-        // Here the choice rests on length alone, without the numeric test used in the other
-        // layouts.
-        if (productToPrint.Brand.ToString().Length == 8 || productToPrint.Brand.ToString().Length == 13)
+        long validationBarcode = 0;
+        // Numeric codes of 8 or 13 characters take the EAN paths, as in the other layouts.
+        if (long.TryParse(productToPrint.Brand.ToString(), out validationBarcode) && (productToPrint.Brand.ToString().Length == 8 || productToPrint.Brand.ToString().Length == 13))
         {
             if (productToPrint.Brand.ToString().Length == 8)
                 imge = b.Encode(BarcodeLib.TYPE.EAN8, productToPrint.Brand.ToString().Trim(), Color.Black, Color.White, 150, 25);
