@@ -125,4 +125,11 @@ public class SalesStocksTests
     {
         Assert.Equal("", new machines().getMaintenceNote(1, 987654));
     }
+
+    [Fact]
+    public void PriceListFiltersByGroupAndDepartmentTogether()
+    {
+        var data = new Pricing().items_data(1, true, 1, 1, 0, false, false, 0);
+        Assert.Single(data.Tables);
+    }
 }
