@@ -21,11 +21,11 @@ public class LibsBarcodeTests
         db.UseSalesStocks();
     }
 
-    // A code of 8 digits that parses as an int is drawn as EAN-8; 13 digits overflow int and so take
-    // Code 128. Either way the 5x2.5 cm sticker carries bars that read back as the code.
+    // A numeric code of 8 digits is drawn as EAN-8 and one of 13 digits as EAN-13. Either way the
+    // 5x2.5 cm sticker carries bars that read back as the code.
     [Theory]
     [InlineData("96385074", BarcodeFormat.EAN_8)]
-    [InlineData("6291041500213", BarcodeFormat.CODE_128)]
+    [InlineData("6291041500213", BarcodeFormat.EAN_13)]
     public void StickerBarcodeReadsBackAsItsCode(string code, BarcodeFormat format)
     {
         using (print_barcode form = new print_barcode())
