@@ -209,9 +209,9 @@ internal sealed class ReportDataAccess4 {
         return result;
     }
     /// <summary>
-    /// Asks ReportDataAccess3 for an int array over the window. Two elements give a pair condition
-    /// and a label naming both. Any other length gives a list condition and a label holding the
-    /// list.
+    /// Asks ReportDataAccess3 for an int array over the window. Two elements for one group give a
+    /// pair condition and a label naming both. Otherwise a list condition and a label holding the
+    /// list are given.
     /// </summary>
     public DataSet GetPeriodRowsWithLabel(DateTime fromDate, DateTime toDate, int groupId, out string label) {
         ReportDataAccess3 reportData = new ReportDataAccess3();
@@ -219,7 +219,7 @@ internal sealed class ReportDataAccess4 {
         string condition = string.Empty;
         string sql;
         DataSet result;
-        if (counts.Length == 2) {
+        if (counts.Length == 2 && groupId != 0) {
             label = ResourceStrings.Lookup(507182432);
             label = label + counts[0];
             label = label + ResourceStrings.Lookup(507182471);
@@ -229,9 +229,8 @@ internal sealed class ReportDataAccess4 {
             string list = string.Empty;
             // Values are joined with a separator and the last character is cut off, so the
             // separator must be exactly one character: {3, 5, 8} gives three values and two
-            // separators. Only lengths above 2 are joined, so zero or one element leaves the list
-            // empty.
-            if (counts.Length > 2) {
+            // separators. With zero elements the list stays empty.
+            if (counts.Length > 0) {
                 foreach (int value in counts) list = list + value + ResourceStrings.Lookup(506989385);
                 list = list.Remove(list.Length - 1);
             }
@@ -257,11 +256,11 @@ internal sealed class ReportDataAccess4 {
         string condition = string.Empty;
         string sql;
         DataSet result;
-        if (counts.Length == 2) {
+        if (counts.Length == 2 && groupId != 0) {
             condition = ResourceStrings.Lookup(507387285) + counts[0] + ResourceStrings.Lookup(507009537) + counts[1];
         } else {
             string list = string.Empty;
-            if (counts.Length > 2) {
+            if (counts.Length > 0) {
                 foreach (int value in counts) list = list + value + ResourceStrings.Lookup(506989385);
                 list = list.Remove(list.Length - 1);
             }
@@ -304,11 +303,11 @@ internal sealed class ReportDataAccess4 {
         string condition = string.Empty;
         string sql;
         DataSet result;
-        if (counts.Length == 2) {
+        if (counts.Length == 2 && groupId != 0) {
             condition = ResourceStrings.Lookup(507182477) + counts[0] + ResourceStrings.Lookup(507009537) + counts[1];
         } else {
             string list = string.Empty;
-            if (counts.Length > 2) {
+            if (counts.Length > 0) {
                 foreach (int value in counts) list = list + value + ResourceStrings.Lookup(506989385);
                 list = list.Remove(list.Length - 1);
             }
@@ -355,7 +354,7 @@ internal sealed class ReportDataAccess4 {
         string condition = string.Empty;
         string sql;
         DataSet result;
-        if (counts.Length == 2) {
+        if (counts.Length == 2 && groupId != 0) {
             label = ResourceStrings.Lookup(507182432);
             label = label + counts[0];
             label = label + ResourceStrings.Lookup(507182471);
@@ -363,7 +362,7 @@ internal sealed class ReportDataAccess4 {
             condition = ResourceStrings.Lookup(507182477) + counts[0] + ResourceStrings.Lookup(507009537) + counts[1];
         } else {
             string list = string.Empty;
-            if (counts.Length > 2) {
+            if (counts.Length > 0) {
                 foreach (int value in counts) list = list + value + ResourceStrings.Lookup(506989385);
                 list = list.Remove(list.Length - 1);
             }
