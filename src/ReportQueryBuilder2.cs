@@ -50,7 +50,7 @@ internal sealed class ReportQueryBuilder2
         {
             sql = ResourceStrings.Lookup(507024902);
             if (is_bill) sql += ResourceStrings.Lookup(507000502); else sql += ResourceStrings.Lookup(507000487);
-            sql = sql + ResourceStrings.Lookup(507000542) + amount + ResourceStrings.Lookup(507035201);
+            sql = sql + ResourceStrings.Lookup(507000542) + amount.ToString(System.Globalization.CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507035201);
             sql += ResourceStrings.Lookup(507035336);
             sql += ResourceStrings.Lookup(507034960);
             sql += ResourceStrings.Lookup(507034643);
@@ -68,7 +68,7 @@ internal sealed class ReportQueryBuilder2
         {
             sql = ResourceStrings.Lookup(507024902);
             if (is_bill) sql += ResourceStrings.Lookup(507000502); else sql += ResourceStrings.Lookup(507000487);
-            sql = sql + ResourceStrings.Lookup(507000542) + amount + ResourceStrings.Lookup(507034827);
+            sql = sql + ResourceStrings.Lookup(507000542) + amount.ToString(System.Globalization.CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507034827);
             sql += ResourceStrings.Lookup(507035336);
             sql += ResourceStrings.Lookup(507034960);
             sql += ResourceStrings.Lookup(507034526);
@@ -181,7 +181,7 @@ internal sealed class ReportQueryBuilder2
         double debit = 0;
         double credit = 0;
         ComputeTotals(branch, account, curr, note, dates, datee, date_check, rec_pay, r_p_check, out debit, out credit);
-        sql = ResourceStrings.Lookup(507026563) + Math.Round(debit, 2) + ResourceStrings.Lookup(507001318) + Math.Round(credit, 2) + ResourceStrings.Lookup(507000852);
+        sql = ResourceStrings.Lookup(507026563) + Math.Round(debit, 2).ToString(System.Globalization.CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507001318) + Math.Round(credit, 2).ToString(System.Globalization.CultureInfo.InvariantCulture) + ResourceStrings.Lookup(507000852);
         dataCommand.myp.CommandText = sql;
         dataCommand.myt.SelectCommand = dataCommand.myp;
         dataCommand.myt.Fill(Ds, ResourceStrings.Lookup(507000857));
