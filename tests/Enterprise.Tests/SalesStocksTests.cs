@@ -132,4 +132,18 @@ public class SalesStocksTests
         var data = new Pricing().items_data(1, true, 1, 1, 0, false, false, 0);
         Assert.Single(data.Tables);
     }
+
+    [Fact]
+    public void CustomerSalesForAPeriodLeaveOutOrdersOfTypeZero()
+    {
+        db.Run("DELETE FROM delivery_customers WHERE custid = 901");
+        db.Run("DELETE FROM orders WHERE custid = 901");
+        db.Run("INSERT INTO delivery_customers (custid, custname, tel1) VALUES (901, N'عميل الفترة', '1')");
+        db.Run("INSERT INTO orders (custid, ordertype, debit, edate) VALUES (901, 1, 10, '2020-01-05'), (901, 0, 100, '2020-01-05')");
+
+        var table = new statics().GetCustSaleStatic(0, new DateTime(2020, 1, 1), new DateTime(2020, 1, 31), true, 0).Tables[0];
+
+        var row = table.Rows.Cast<System.Data.DataRow>().Single(r => (string)r["custname"] == "عميل الفترة");
+        Assert.Equal(10.0, Convert.ToDouble(row["tot"]));
+    }
 }
