@@ -319,7 +319,7 @@ internal sealed class AppState {
             settings.Text18 = this.FindSetting (SettingKeys[92]);
             int.TryParse (this.FindSetting (SettingKeys[93]), out settings.Count5);
             int.TryParse (this.FindSetting (SettingKeys[94]), out settings.Count6);
-            int.TryParse (this.FindSetting (SettingKeys[95]), out settings.Count7);
+            int.TryParse (this.FindSetting (SettingKeys[95]), out settings.ReceiptLayout);
             bool.TryParse (this.FindSetting (SettingKeys[96]), out settings.Option92);
         }
         if (ConfigLoader.Options.TelephonyEnabled) {
@@ -341,7 +341,7 @@ internal sealed class AppState {
         if (id == EntryRepository.GetCurrentLevel ()) {
             Settings = settings;
             // ResolvePrinterName uses EntryRepository.GetCurrentSortOrder(), not this id.
-            RuntimeFlags.Message = ResolvePrinterName ();
+            RuntimeFlags.ReceiptPrinterName = ResolvePrinterName ();
 
             PrinterName = LoadPrinterName (EntryRepository.GetCurrentLevel ());
             Logo = LoadLogo (EntryRepository.GetCurrentLevel ());

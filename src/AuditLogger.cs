@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 
 /// <summary>
-/// Detailed printing of a saved document straight to the receipt printer (RuntimeFlags.Message),
+/// Detailed printing of a saved document straight to the receipt printer (RuntimeFlags.ReceiptPrinterName),
 /// used instead of the report when UseDetailedPrint or Option05 is set: one text line per header
 /// value, then one line per item (name, quantity, price, quantity times price), then the total.
 /// </summary>
@@ -58,7 +58,7 @@ internal sealed class AuditLogger
 	{
 		pageLines = text;
 		PrintDocument document = new PrintDocument();
-		document.PrinterSettings.PrinterName = RuntimeFlags.Message;
+		document.PrinterSettings.PrinterName = RuntimeFlags.ReceiptPrinterName;
 		document.PrintPage += DrawPage;
 		document.Print();
 	}

@@ -46,7 +46,7 @@ public sealed class BookingSaver : Form
         string note = bill.Note;
         bill.Note = string.Empty;
 
-        pd1.PrinterSettings.PrinterName = RuntimeFlags.Message;
+        pd1.PrinterSettings.PrinterName = RuntimeFlags.ReceiptPrinterName;
         pd1.Print();
 
         bill.Note = note;
@@ -628,7 +628,7 @@ public sealed class BookingSaver : Form
     {
         this.bill = bill;
 
-        pd3.PrinterSettings.PrinterName = RuntimeFlags.Message;
+        pd3.PrinterSettings.PrinterName = RuntimeFlags.ReceiptPrinterName;
         pd3.Print();
         // Clears the logo that pd3_PrintPage put on the form background.
         this.BackgroundImage = null;
@@ -880,10 +880,10 @@ public sealed class BookingSaver : Form
     {
         // PrintInvoice and PrintSlip set pd1 and pd3 again before printing, so only pd2 depends on
         // this handler for its printer.
-        pd2.PrinterSettings.PrinterName = RuntimeFlags.Message;
-        pd1.PrinterSettings.PrinterName = RuntimeFlags.Message;
+        pd2.PrinterSettings.PrinterName = RuntimeFlags.ReceiptPrinterName;
+        pd1.PrinterSettings.PrinterName = RuntimeFlags.ReceiptPrinterName;
 
-        pd3.PrinterSettings.PrinterName = RuntimeFlags.Message;
+        pd3.PrinterSettings.PrinterName = RuntimeFlags.ReceiptPrinterName;
     }
 
 

@@ -6,15 +6,15 @@ using System.Windows.Forms;
 /// <summary>
 /// Closes a sale: shows the invoice's amount (Balance) and takes the addition (Credit), the
 /// discount (Debit) and the amount paid. The caller reads the result from the static fields after
-/// ShowDialog: adf is -1 when the user cancelled, otherwise the amount paid, and ade is the invoice
+/// ShowDialog: PaidAmount is -1 when the user cancelled, otherwise the amount paid, and ResultInvoice is the invoice
 /// with Credit, Debit, Total, Paid and Remaining set (Total = Balance + Credit - Debit, Remaining =
 /// Total - Paid). Text that does not parse counts as 0.
 /// </summary>
 public sealed class EntryDialog : Form
 {
-	public static Invoice ade;
+	public static Invoice ResultInvoice;
 
-	public static double adf = -1d;
+	public static double PaidAmount = -1d;
 
 	private IContainer components = null;
 
@@ -34,8 +34,8 @@ public sealed class EntryDialog : Form
 	public EntryDialog(Invoice invoice)
 	{
 		InitializeComponent();
-		ade = invoice;
-		adf = -1d;
+		ResultInvoice = invoice;
+		PaidAmount = -1d;
 		amountBox.Text = invoice.Balance.ToString();
 		creditBox.Text = invoice.Credit.ToString();
 		debitBox.Text = invoice.Debit.ToString();
@@ -57,14 +57,14 @@ public sealed class EntryDialog : Form
 
 	private void OkButtonClick(object sender, EventArgs e)
 	{
-		Invoice invoice = ade;
+		Invoice invoice = ResultInvoice;
 		invoice.Credit = Parse(creditBox);
 		invoice.Debit = Parse(debitBox);
 		invoice.Total = Parse(totalBox);
 		invoice.Paid = Parse(paidBox);
 		invoice.Remaining = Math.Round(invoice.Total - invoice.Paid, 2);
-		ade = invoice;
-		adf = invoice.Paid;
+		ResultInvoice = invoice;
+		PaidAmount = invoice.Paid;
 		base.DialogResult = DialogResult.OK;
 		Close();
 	}

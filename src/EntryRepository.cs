@@ -37,7 +37,7 @@ internal sealed class EntryRepository
         currentTitle = ldto.Name;
         currentLevel = ldto.Day;
         currentSortOrder = ldto.Sequence;
-        RuntimeFlags.Message = AppState.ResolvePrinterName();
+        RuntimeFlags.ReceiptPrinterName = AppState.ResolvePrinterName();
         currentId = asIDO;
     }
 

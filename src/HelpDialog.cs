@@ -201,7 +201,7 @@ public sealed class HelpDialog : Form
         }
         if (Thread.CurrentThread.CurrentCulture.Name == ResourceStrings.Lookup(507013939)) btnEtar.Text = ResourceStrings.Lookup(507013927);
         btnQuickTable.Visible = ConfigLoader.Options.ShowExchangeRate;
-        printDocumentTables.PrinterSettings.PrinterName = RuntimeFlags.Message;
+        printDocumentTables.PrinterSettings.PrinterName = RuntimeFlags.ReceiptPrinterName;
     }
 
     void menuItemDecrease_Click(object sender, EventArgs e)
@@ -816,7 +816,7 @@ public sealed class HelpDialog : Form
     /// over, and 0 is always accepted. The recursion therefore always ends on a level between 0 and
     /// 3.
     /// </summary>
-    private void fl()
+    private void AdvancePriceLevel()
     {
         if (RuntimeFlags.CanShowMenu())
         {
@@ -827,27 +827,27 @@ public sealed class HelpDialog : Form
             if (priceLevel >= 7) priceLevel = 0;
             if (priceLevel == 1)
             {
-                if (!RuntimeFlags.CanEdit()) fl();
+                if (!RuntimeFlags.CanEdit()) AdvancePriceLevel();
             }
             else if (priceLevel == 2)
             {
-                if (!RuntimeFlags.CanSave()) fl();
+                if (!RuntimeFlags.CanSave()) AdvancePriceLevel();
             }
             else if (priceLevel == 3)
             {
-                if (!RuntimeFlags.CanDelete()) fl();
+                if (!RuntimeFlags.CanDelete()) AdvancePriceLevel();
             }
             else if (priceLevel == 4)
             {
-                fl();
+                AdvancePriceLevel();
             }
             else if (priceLevel == 5)
             {
-                fl();
+                AdvancePriceLevel();
             }
             else if (priceLevel == 6)
             {
-                fl();
+                AdvancePriceLevel();
             }
         }
         else priceLevel = 0;
@@ -857,7 +857,7 @@ public sealed class HelpDialog : Form
 
     private void NextPriceLevel()
     {
-        fl();
+        AdvancePriceLevel();
     }
 
     /// <summary>
@@ -904,7 +904,7 @@ public sealed class HelpDialog : Form
         return result;
     }
 
-    private void fk()
+    private void AddGroupButtons()
     {
         GroupRepository groups = new GroupRepository();
         GroupInfo[] groupSet = groups.GetGroups();
@@ -930,7 +930,7 @@ public sealed class HelpDialog : Form
 
     private void LoadGroups()
     {
-        fk();
+        AddGroupButtons();
     }
 
     void consimerGroupSize()
@@ -1413,12 +1413,12 @@ public sealed class HelpDialog : Form
 
             EntryDialog entry = new EntryDialog(invoice);
             entry.ShowDialog();
-            if (EntryDialog.adf == -1d)
+            if (EntryDialog.PaidAmount == -1d)
             {
                 return;
             }
 
-            invoice = EntryDialog.ade;
+            invoice = EntryDialog.ResultInvoice;
             invoice.IsClosed = true;
             invoice.Day = EntryRepository.GetCurrentLevel();
             invoice.TaxId = SessionLog.GetCurrentId();
@@ -1714,11 +1714,11 @@ public sealed class HelpDialog : Form
 
         EntryDialog entry = new EntryDialog(invoice);
         entry.ShowDialog();
-        if (EntryDialog.adf == -1d)
+        if (EntryDialog.PaidAmount == -1d)
         {
             return;
         }
-        invoice = EntryDialog.ade;
+        invoice = EntryDialog.ResultInvoice;
         // The session id is stored only on closed invoices.
         if (invoice.IsClosed) invoice.TaxId = SessionLog.GetCurrentId();
         invoice.Code = txtPatientsComment.Text.ToString();
@@ -2075,12 +2075,12 @@ public sealed class HelpDialog : Form
         EntryDialog entry = new EntryDialog(editedInvoice);
         entry.ShowDialog();
         // When the dialog leaves adf at -1 the save stops, and the edited invoice comes back in
-        // EntryDialog.ade.
-        if (EntryDialog.adf == -1d)
+        // EntryDialog.ResultInvoice.
+        if (EntryDialog.PaidAmount == -1d)
         {
             return;
         }
-        editedInvoice = EntryDialog.ade;
+        editedInvoice = EntryDialog.ResultInvoice;
         editedInvoice.Code = txtPatientsComment.Text.ToString();
         SaleRepository2 sales = new SaleRepository2();
         int printMode = 0;
@@ -2303,7 +2303,7 @@ public sealed class HelpDialog : Form
         }
     }
 
-    private void fe()
+    private void FillStaffCombos()
     {
         cmbStaffName.Items.Clear();
         cmbStaffId.Items.Clear();
@@ -2319,7 +2319,7 @@ public sealed class HelpDialog : Form
 
     private void LoadStaff()
     {
-        fe();
+        FillStaffCombos();
     }
 
     private void cmbHall_SelectedIndexChanged(object sender, EventArgs e)
@@ -2648,12 +2648,12 @@ public sealed class HelpDialog : Form
         searchVisit.Balance = amount;
         EntryDialog entry = new EntryDialog(searchVisit);
         entry.ShowDialog();
-        if (EntryDialog.adf == -1d)
+        if (EntryDialog.PaidAmount == -1d)
         {
             return;
         }
 
-        searchVisit = EntryDialog.ade;
+        searchVisit = EntryDialog.ResultInvoice;
 
         int pl = 0;
         int.TryParse(txtClient0.Text.ToString(), out pl);
@@ -3191,7 +3191,7 @@ public sealed class HelpDialog : Form
 
     private void lbRecipiantNumber_Click(object sender, EventArgs e)
     {
-        fl();
+        AdvancePriceLevel();
     }
 
     private void cmbStaffId_SelectedIndexChanged(object sender, EventArgs e)

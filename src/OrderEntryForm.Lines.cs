@@ -559,7 +559,7 @@ public sealed partial class OrderEntryForm : Form
         }
     }
 
-    private void OnPartnerChanged(object sender, EventArgs add)
+    private void OnPartnerChanged(object sender, EventArgs e)
     {
         try
         {
@@ -841,21 +841,21 @@ public sealed partial class OrderEntryForm : Form
         if (!finalPriceTextBox.Focused) finalPriceTextBox.Text = Math.Round((unitPrice / 100) * rate, 2).ToString();
     }
 
-    private void OnDiscountAmountChanged(object sender, EventArgs add)
+    private void OnDiscountAmountChanged(object sender, EventArgs e)
     {
 
         if (discountAmountTextBox.Focused)
             RecalculateFromTotal();
     }
 
-    private void OnUnitComboChanged(object sender, EventArgs add)
+    private void OnUnitComboChanged(object sender, EventArgs e)
     {
         // The two unit boxes mirror each other's index. Setting an unchanged SelectedIndex does
         // not raise the event again, which ends the back and forth.
         codeCombo.SelectedIndex = currencyCombo.SelectedIndex;
     }
 
-    private void OnSecondUnitChanged(object sender, EventArgs add)
+    private void OnSecondUnitChanged(object sender, EventArgs e)
     {
         currencyCombo.SelectedIndex = codeCombo.SelectedIndex;
         RebuildLotList();
@@ -863,7 +863,7 @@ public sealed partial class OrderEntryForm : Form
         UpdateTotals();
     }
 
-    private void OnSummaryFieldChanged(object sender, EventArgs add)
+    private void OnSummaryFieldChanged(object sender, EventArgs e)
     {
         UpdateSummary();
     }

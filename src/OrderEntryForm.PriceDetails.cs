@@ -7,7 +7,7 @@ public sealed partial class OrderEntryForm : Form
 {
     #region initialization
 
-    private void SelectPartner(object bu, EventArgs by)
+    private void SelectPartner(object sender, EventArgs e)
     {
         RecordEditorForm editor = new RecordEditorForm(0, false);
         editor.ShowDialog();
@@ -25,7 +25,7 @@ public sealed partial class OrderEntryForm : Form
         }
     }
 
-    private void OnAutoCalcChanged(object bu, EventArgs by)
+    private void OnAutoCalcChanged(object sender, EventArgs e)
     {
         if (autoCalcCheck.Checked)
         {
@@ -66,9 +66,9 @@ public sealed partial class OrderEntryForm : Form
         }
     }
 
-    private void OnCodeKeyDown(object bu, KeyEventArgs by)
+    private void OnCodeKeyDown(object sender, KeyEventArgs e)
     {
-        if (by.KeyCode == Keys.Return)
+        if (e.KeyCode == Keys.Return)
         {
             // On Enter, the quantity is cleared if it equals the address text or is longer than 6
             // characters.
@@ -79,13 +79,13 @@ public sealed partial class OrderEntryForm : Form
         }
     }
 
-    private void OnSelectionChanged(object bu, EventArgs by)
+    private void OnSelectionChanged(object sender, EventArgs e)
     {
         SelectAllAmount();
         if (headerId != 0) RefreshLookupDetails();
     }
 
-    private void OnLookupChanged(object bu, EventArgs by)
+    private void OnLookupChanged(object sender, EventArgs e)
     {
         RefreshLookupDetails();
     }
@@ -145,33 +145,33 @@ public sealed partial class OrderEntryForm : Form
         }
     }
 
-    private void MirrorFromCombo(object bu, EventArgs by)
+    private void MirrorFromCombo(object sender, EventArgs e)
     {
         fromCombo.SelectedIndex = promoTypeCombo.SelectedIndex;
     }
 
-    private void MirrorToCombo(object bu, EventArgs by)
+    private void MirrorToCombo(object sender, EventArgs e)
     {
         promoTypeCombo.SelectedIndex = fromCombo.SelectedIndex;
     }
 
-    private void OnPlaceholderClick(object bu, EventArgs by)
+    private void OnPlaceholderClick(object sender, EventArgs e)
     {
     }
 
-    private void OnNumericKeyPress(object bu, KeyPressEventArgs by)
+    private void OnNumericKeyPress(object sender, KeyPressEventArgs e)
     {
         // Only digits and backspace (char 8) reach the box; every other key is swallowed.
-        if (char.IsDigit(by.KeyChar) || by.KeyChar == 8) by.Handled = false;
-        else by.Handled = true;
+        if (char.IsDigit(e.KeyChar) || e.KeyChar == 8) e.Handled = false;
+        else e.Handled = true;
     }
 
-    private void OnToggleEditMode(object bu, EventArgs by)
+    private void OnToggleEditMode(object sender, EventArgs e)
     {
         ApplyEditMode(!advancedVisible);
     }
 
-    private void OnAddItemsClick(object bu, EventArgs by)
+    private void OnAddItemsClick(object sender, EventArgs e)
     {
         // When the grid already holds rows, the message is shown and no lines are loaded.
         if (itemsGrid.Rows.Count > 0)
@@ -191,13 +191,13 @@ public sealed partial class OrderEntryForm : Form
     }
     #endregion
 
-    private void AddItemsById(int bal)
+    private void AddItemsById(int bookingId)
     {
         BookingStore store = new BookingStore();
-        if (store.RecordExists(bal))
+        if (store.RecordExists(bookingId))
         {
             HeaderRecord header;
-            foreach (LineItem line in store.LoadHeader(bal, out header))
+            foreach (LineItem line in store.LoadHeader(bookingId, out header))
             {
                 int rowIndex = itemsGrid.Rows.Count;
                 itemsGrid.Rows.Add();
@@ -255,12 +255,12 @@ public sealed partial class OrderEntryForm : Form
         }
     }
 
-    private void OnSaveClick(object bu, EventArgs by)
+    private void OnSaveClick(object sender, EventArgs e)
     {
         UpdateSummary();
     }
 
-    private void OnGridCellClick2(object bu, DataGridViewCellEventArgs by)
+    private void OnGridCellClick2(object sender, DataGridViewCellEventArgs e)
     {
 
     }

@@ -451,9 +451,9 @@ public sealed class OrderForm : Form
         {
             rrr.RemoveRecordNotes(mTm.Month);
             ralRepo = mTm;
-            // An empty Code falls back to the printer named by RuntimeFlags.Message.
+            // An empty Code falls back to the printer named by RuntimeFlags.ReceiptPrinterName.
             if (mTm.Code == string.Empty)
-                dgvRAL_printer.PrinterSettings.PrinterName = RuntimeFlags.Message;
+                dgvRAL_printer.PrinterSettings.PrinterName = RuntimeFlags.ReceiptPrinterName;
             else
                 dgvRAL_printer.PrinterSettings.PrinterName = mTm.Code;
             try

@@ -41,7 +41,7 @@ internal static class RawPrinter
     /// Writes count bytes from bytes to printerName as one RAW document. True only when the
     /// printer opened and every byte was written.
     /// </summary>
-    public static bool dri(string printerName, IntPtr bytes, int count)
+    public static bool SendBytes(string printerName, IntPtr bytes, int count)
     {
         IntPtr printer;
         int written = 0;

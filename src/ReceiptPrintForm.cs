@@ -31,29 +31,29 @@ public sealed partial class ReceiptPrintForm : Form {
 
     //Set printer setting
     private void ApplyPrinterNames( object sender, EventArgs e ) {
-        PrintDocumentOne.PrinterSettings.PrinterName = RuntimeFlags.Message;
-        PrintDocumentTen.PrinterSettings.PrinterName = RuntimeFlags.Message;
-        PrintDocumentTwo.PrinterSettings.PrinterName = RuntimeFlags.Message;
-        PrintDocumentSix.PrinterSettings.PrinterName = RuntimeFlags.Message;
-        PrintDocumentNine.PrinterSettings.PrinterName = RuntimeFlags.Message;
-        PrintDocumentEleven.PrinterSettings.PrinterName = RuntimeFlags.Message;
-        PrintDocumentThree.PrinterSettings.PrinterName = RuntimeFlags.Message;
+        PrintDocumentOne.PrinterSettings.PrinterName = RuntimeFlags.ReceiptPrinterName;
+        PrintDocumentTen.PrinterSettings.PrinterName = RuntimeFlags.ReceiptPrinterName;
+        PrintDocumentTwo.PrinterSettings.PrinterName = RuntimeFlags.ReceiptPrinterName;
+        PrintDocumentSix.PrinterSettings.PrinterName = RuntimeFlags.ReceiptPrinterName;
+        PrintDocumentNine.PrinterSettings.PrinterName = RuntimeFlags.ReceiptPrinterName;
+        PrintDocumentEleven.PrinterSettings.PrinterName = RuntimeFlags.ReceiptPrinterName;
+        PrintDocumentThree.PrinterSettings.PrinterName = RuntimeFlags.ReceiptPrinterName;
         PrintDocumentFive.PrinterSettings.PrinterName = AppState.PrinterName;
         PrintDocumentEight.PrinterSettings.PrinterName = AppState.PrinterName;
-        PrintDocumentFour.PrinterSettings.PrinterName = RuntimeFlags.Message;
-        PrintDocumentSeven.PrinterSettings.PrinterName = RuntimeFlags.Message;
+        PrintDocumentFour.PrinterSettings.PrinterName = RuntimeFlags.ReceiptPrinterName;
+        PrintDocumentSeven.PrinterSettings.PrinterName = RuntimeFlags.ReceiptPrinterName;
     }
 
     //Drawer Open
     public static void OpenCashDrawer() {
         // Exactly five bytes are copied to unmanaged memory and sent raw to the
-        // RuntimeFlags.Message printer. The counts on the next lines must match this array's
+        // RuntimeFlags.ReceiptPrinterName printer. The counts on the next lines must match this array's
         // length.
         byte[] byte1 = { 27, 112, 48, 55, 121 };
         IntPtr ptrUnmanagedBytes = new System.IntPtr( 0 );
         ptrUnmanagedBytes = Marshal.AllocCoTaskMem( 5 );
         Marshal.Copy( byte1, 0, ptrUnmanagedBytes, 5 );
-        RawPrinter.dri( RuntimeFlags.Message, ptrUnmanagedBytes, 5 );
+        RawPrinter.SendBytes( RuntimeFlags.ReceiptPrinterName, ptrUnmanagedBytes, 5 );
         Marshal.FreeCoTaskMem( ptrUnmanagedBytes );
     }
 
@@ -68,14 +68,14 @@ public sealed partial class ReceiptPrintForm : Form {
         if( kind == 1 ) {
             if( AppState.Settings.Option58 ) PrintDocumentThree.Print();
             // The main receipt is skipped only when Option57, printExtra and Option71 are all set. Otherwise
-            // Count7 picks the layout.
+            // ReceiptLayout picks the layout.
             if( AppState.Settings.Option57 & printExtra & AppState.Settings.Option71 ) {
             } else {
-                // Count7 picks the layout: 1 uses Six, 2 uses Nine, 3 uses Eleven, and any other
+                // ReceiptLayout picks the layout: 1 uses Six, 2 uses Nine, 3 uses Eleven, and any other
                 // value, including 0, uses Two.
-                if( AppState.Settings.Count7 == 1 ) { PrintDocumentSix.Print(); }
-                else if( AppState.Settings.Count7 == 2 ) { PrintDocumentNine.Print(); }
-                else if( AppState.Settings.Count7 == 3 ) { PrintDocumentEleven.Print(); }
+                if( AppState.Settings.ReceiptLayout == 1 ) { PrintDocumentSix.Print(); }
+                else if( AppState.Settings.ReceiptLayout == 2 ) { PrintDocumentNine.Print(); }
+                else if( AppState.Settings.ReceiptLayout == 3 ) { PrintDocumentEleven.Print(); }
                 else { PrintDocumentTwo.Print(); }
             }
         }
@@ -84,9 +84,9 @@ public sealed partial class ReceiptPrintForm : Form {
             OpenCashDrawer();
         }
         if( kind == 7 || kind == 3 || kind == 5 || kind == 6 ) {
-            if( AppState.Settings.Count7 == 1 ) { PrintDocumentSix.Print(); }
-            else if( AppState.Settings.Count7 == 2 ) { PrintDocumentNine.Print(); }
-            else if( AppState.Settings.Count7 == 3 ) { PrintDocumentEleven.Print(); }
+            if( AppState.Settings.ReceiptLayout == 1 ) { PrintDocumentSix.Print(); }
+            else if( AppState.Settings.ReceiptLayout == 2 ) { PrintDocumentNine.Print(); }
+            else if( AppState.Settings.ReceiptLayout == 3 ) { PrintDocumentEleven.Print(); }
             else { PrintDocumentTwo.Print(); }
         }
         sale.Code = savedCode;
@@ -107,13 +107,13 @@ public sealed partial class ReceiptPrintForm : Form {
                     PrintDocumentTen.PrinterSettings.PrinterName = PrintDocumentOne.PrinterSettings.PrinterName;
                     if( I != 0 ) {
                         recordTitle = records.GetById( I ).Name;
-                        if( AppState.Settings.Count7 == 2 ) { PrintDocumentTen.Print(); } else { PrintDocumentOne.Print(); }
+                        if( AppState.Settings.ReceiptLayout == 2 ) { PrintDocumentTen.Print(); } else { PrintDocumentOne.Print(); }
                     }
                     else {
                         // Id 0 gets a resource title and is skipped entirely when Option72 is set.
                         if( !AppState.Settings.Option72 ) {
                             recordTitle = ResourceStrings.Lookup( 507061488 );
-                            if( AppState.Settings.Count7 == 2 ) { PrintDocumentTen.Print(); } else { PrintDocumentOne.Print(); }
+                            if( AppState.Settings.ReceiptLayout == 2 ) { PrintDocumentTen.Print(); } else { PrintDocumentOne.Print(); }
                         }
                     }
                 }
@@ -145,12 +145,12 @@ public sealed partial class ReceiptPrintForm : Form {
                     PrintDocumentTen.PrinterSettings.PrinterName = PrintDocumentOne.PrinterSettings.PrinterName;
                     if( I != 0 ) {
                         recordTitle = records.GetById( I ).Name;
-                        if( AppState.Settings.Count7 == 2 ) { PrintDocumentTen.Print(); } else { PrintDocumentOne.Print(); }
+                        if( AppState.Settings.ReceiptLayout == 2 ) { PrintDocumentTen.Print(); } else { PrintDocumentOne.Print(); }
                     }
                     else {
                         if( !AppState.Settings.Option72 ) {
                             recordTitle = ResourceStrings.Lookup( 507061488 );
-                            if( AppState.Settings.Count7 == 2 ) { PrintDocumentTen.Print(); } else { PrintDocumentOne.Print(); }
+                            if( AppState.Settings.ReceiptLayout == 2 ) { PrintDocumentTen.Print(); } else { PrintDocumentOne.Print(); }
                         }
                     }
                 }
@@ -161,16 +161,16 @@ public sealed partial class ReceiptPrintForm : Form {
         if( ( kind != 1 && ConfigLoader.Options.ShowAddress && AppState.Settings.Option73 && AppState.PrinterName != string.Empty ) & printExtra || ( ( AppState.Settings.Option73 && AppState.PrinterName != string.Empty ) & printExtra || kind == 2 ) && !ConfigLoader.Options.ShowAddress ) {
             if( AppState.Settings.Option75 ) {
                 isCopy = true;
-                if( AppState.Settings.Count7 == 1 ) {
+                if( AppState.Settings.ReceiptLayout == 1 ) {
                     PrintDocumentSix.PrinterSettings.PrinterName = AppState.PrinterName;
                     PrintDocumentSix.Print();
                     // The second copy is printed only for kind 2 with Option92.
                     if( AppState.Settings.Option92 && kind == 2 ) PrintDocumentSix.Print();
-                } else if( AppState.Settings.Count7 == 2 ) {
+                } else if( AppState.Settings.ReceiptLayout == 2 ) {
                     PrintDocumentNine.PrinterSettings.PrinterName = AppState.PrinterName;
                     PrintDocumentNine.Print();
                     if( AppState.Settings.Option92 && kind == 2 ) PrintDocumentNine.Print();
-                } else if( AppState.Settings.Count7 == 3 ) {
+                } else if( AppState.Settings.ReceiptLayout == 3 ) {
                     PrintDocumentEleven.PrinterSettings.PrinterName = AppState.PrinterName;
                     PrintDocumentEleven.Print();
                     if( AppState.Settings.Option92 && kind == 2 ) PrintDocumentEleven.Print();
@@ -183,7 +183,7 @@ public sealed partial class ReceiptPrintForm : Form {
             }
             else {
                 // Eight and Five already target AppState.PrinterName through ApplyPrinterNames.
-                if( AppState.Settings.Count7 > 0 ) PrintDocumentEight.Print(); else PrintDocumentFive.Print();
+                if( AppState.Settings.ReceiptLayout > 0 ) PrintDocumentEight.Print(); else PrintDocumentFive.Print();
             }
         }
         BackgroundImage = null;

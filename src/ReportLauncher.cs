@@ -121,7 +121,7 @@ internal sealed class ReportLauncher
 		}
 		sql += ") ";
 
-		if (RuntimeFlags.hkd()) sql += " ORDER BY Employee.EmployeeName ";
+		if (RuntimeFlags.UsesArabicNames()) sql += " ORDER BY Employee.EmployeeName ";
 		else sql += " ORDER BY Employee.EmployeeEName ";
 		sql += " COLLATE SQL_Latin1_General_CP1_CI_AS";
 
@@ -543,7 +543,7 @@ internal sealed class ReportLauncher
 		}
 		sql += ") ";
 
-		if (RuntimeFlags.hkd()) sql += " ORDER BY Employee.EmployeeName ";
+		if (RuntimeFlags.UsesArabicNames()) sql += " ORDER BY Employee.EmployeeName ";
 		else sql += " ORDER BY Employee.EmployeeEName ";
 		sql += " COLLATE SQL_Latin1_General_CP1_CI_AS";
 

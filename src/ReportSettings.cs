@@ -210,7 +210,7 @@ internal struct ReportSettings
 
     public int Count6;
 
-    public int Count7;
+    public int ReceiptLayout;
 
     public bool Option92;
 

@@ -117,7 +117,7 @@ public static string[] Labels;
 		private static bool hasItems = ConfigLoader.Options.Orientation > 0;
 		public static bool IsActive = ConfigLoader.Options.Active;
 		private static bool isLocked = ConfigLoader.Options.Locked;
-		public static string Message = string.Empty;
+		public static string ReceiptPrinterName = string.Empty;
 
 		/// <summary>
 		/// True when any of edit, save, delete, export or import is allowed, or when refresh is.
@@ -293,7 +293,7 @@ public static string[] Labels;
 		/// True when names are listed by their local (Arabic) form rather than the English one.
 		/// Read live from Options.
 		/// </summary>
-		public static bool hkd()
+		public static bool UsesArabicNames()
 		{
 			return ConfigLoader.Options.IsArabic;
 		}

@@ -206,7 +206,7 @@ public sealed class SettingsForm : Form
     private CheckBox option11Check;
     private CheckBox option41Check;
     private Label count7Label;
-    private ComboBox count7Combo;
+    private ComboBox receiptLayoutCombo;
     private CheckBox option80Check;
     private CheckBox option12Check;
     private CheckBox option92Check;
@@ -629,7 +629,7 @@ public sealed class SettingsForm : Form
         }
         if (ConfigLoader.Options.ModuleLevel > 0)
         {
-            count7Combo.SelectedIndex = settings.Count7;
+            receiptLayoutCombo.SelectedIndex = settings.ReceiptLayout;
             text17Text.Text = settings.Text17;
             text18Text.Text = settings.Text18;
             // count6Numeric has Minimum 2, and assigning a Value outside Minimum..Maximum throws
@@ -898,7 +898,7 @@ public sealed class SettingsForm : Form
             values[92] = text18Text.Text.ToString();
             values[93] = count5Numeric.Value.ToString();
             values[94] = count6Numeric.Value.ToString();
-            values[95] = count7Combo.SelectedIndex.ToString();
+            values[95] = receiptLayoutCombo.SelectedIndex.ToString();
             values[96] = option92Check.Checked.ToString();
             Image photo = PhotoBox.Image;
             LogoHolder logo;
@@ -1510,7 +1510,7 @@ public sealed class SettingsForm : Form
         option82Check = new CheckBox();
         option81Check = new CheckBox();
         count7Label = new Label();
-        count7Combo = new ComboBox();
+        receiptLayoutCombo = new ComboBox();
         count5Numeric = new NumericUpDown();
         count5Label = new Label();
         text18Label = new Label();
@@ -3447,7 +3447,7 @@ public sealed class SettingsForm : Form
         printTab.Controls.Add(option82Check);
         printTab.Controls.Add(option81Check);
         printTab.Controls.Add(count7Label);
-        printTab.Controls.Add(count7Combo);
+        printTab.Controls.Add(receiptLayoutCombo);
         printTab.Controls.Add(count5Numeric);
         printTab.Controls.Add(count5Label);
         printTab.Controls.Add(text18Label);
@@ -3498,17 +3498,17 @@ public sealed class SettingsForm : Form
         count7Label.Size = new Size(70, 13);
         count7Label.TabIndex = 198;
         count7Label.Text = ResourceStrings.Lookup(507282352);
-        // count7Combo
-        count7Combo.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-        count7Combo.AutoCompleteSource = AutoCompleteSource.ListItems;
-        count7Combo.DropDownStyle = ComboBoxStyle.DropDownList;
-        count7Combo.FormattingEnabled = true;
-        count7Combo.Items.AddRange(new object[] { ResourceStrings.Lookup(507282345), ResourceStrings.Lookup(507282370), ResourceStrings.Lookup(507282431), ResourceStrings.Lookup(507281930) });
-        count7Combo.Location = new Point(655, 269);
-        count7Combo.Name = ResourceStrings.Lookup(507310399);
-        count7Combo.RightToLeft = RightToLeft.Yes;
-        count7Combo.Size = new Size(189, 21);
-        count7Combo.TabIndex = 197;
+        // receiptLayoutCombo
+        receiptLayoutCombo.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+        receiptLayoutCombo.AutoCompleteSource = AutoCompleteSource.ListItems;
+        receiptLayoutCombo.DropDownStyle = ComboBoxStyle.DropDownList;
+        receiptLayoutCombo.FormattingEnabled = true;
+        receiptLayoutCombo.Items.AddRange(new object[] { ResourceStrings.Lookup(507282345), ResourceStrings.Lookup(507282370), ResourceStrings.Lookup(507282431), ResourceStrings.Lookup(507281930) });
+        receiptLayoutCombo.Location = new Point(655, 269);
+        receiptLayoutCombo.Name = ResourceStrings.Lookup(507310399);
+        receiptLayoutCombo.RightToLeft = RightToLeft.Yes;
+        receiptLayoutCombo.Size = new Size(189, 21);
+        receiptLayoutCombo.TabIndex = 197;
         // count5Numeric
         count5Numeric.Location = new Point(710, 177);
         count5Numeric.Maximum = new decimal(new int[] { 20, 0, 0, 0 });

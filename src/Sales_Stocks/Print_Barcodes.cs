@@ -118,7 +118,7 @@ namespace Sales_Stocks
 
 
 
-        public static void xx()
+        public static void ShowExpiryBarcodeReport()
         {
             con cn = new con();
             CrystalDecisions.CrystalReports.Engine.ReportClass docfile;

@@ -102,14 +102,14 @@ public class ClassesTests
             Click(d, "okButton");
         });
         new EntryDialog(invoice).ShowDialog();
-        Assert.Equal(60d, EntryDialog.adf);
-        Assert.Equal(100d, EntryDialog.ade.Total);
-        Assert.Equal(40d, EntryDialog.ade.Remaining);
-        Assert.Equal(15d, EntryDialog.ade.Debit);
+        Assert.Equal(60d, EntryDialog.PaidAmount);
+        Assert.Equal(100d, EntryDialog.ResultInvoice.Total);
+        Assert.Equal(40d, EntryDialog.ResultInvoice.Remaining);
+        Assert.Equal(15d, EntryDialog.ResultInvoice.Debit);
 
         WhenShown<EntryDialog>(d => Click(d, "cancelButton"));
         new EntryDialog(invoice).ShowDialog();
-        Assert.Equal(-1d, EntryDialog.adf);
+        Assert.Equal(-1d, EntryDialog.PaidAmount);
     }
 
     [Fact]
