@@ -47,13 +47,11 @@ public sealed partial class ReceiptPrintForm : Form {
     //Drawer Open
     public static void OpenCashDrawer() {
         // Exactly five bytes are copied to unmanaged memory and sent raw to the
-        // RuntimeFlags.ReceiptPrinterName printer. The counts on the next lines must match this array's
-        // length.
+        // RuntimeFlags.ReceiptPrinterName printer.
         byte[] byte1 = { 27, 112, 48, 55, 121 };
-        IntPtr ptrUnmanagedBytes = new System.IntPtr( 0 );
-        ptrUnmanagedBytes = Marshal.AllocCoTaskMem( 5 );
-        Marshal.Copy( byte1, 0, ptrUnmanagedBytes, 5 );
-        RawPrinter.SendBytes( RuntimeFlags.ReceiptPrinterName, ptrUnmanagedBytes, 5 );
+        IntPtr ptrUnmanagedBytes = Marshal.AllocCoTaskMem( byte1.Length );
+        Marshal.Copy( byte1, 0, ptrUnmanagedBytes, byte1.Length );
+        RawPrinter.SendBytes( RuntimeFlags.ReceiptPrinterName, ptrUnmanagedBytes, byte1.Length );
         Marshal.FreeCoTaskMem( ptrUnmanagedBytes );
     }
 

@@ -11,7 +11,7 @@ public sealed partial class RecordManagerForm2 : Form
         // Each hidden combo holds codes or ids, and its visible partner holds names at the same
         // index. Items must be added to both in lockstep because the handlers sync by
         // SelectedIndex, not by value.
-        cb_kodetipharga.Items.Add((int)0);
+        cb_kodetipharga.Items.Add(0);
         cb_cmb_kodetipharga.Items.Add(string.Empty);
 
         // Codes are added in the order 0, 1, 3, 2, 4, 5, subject to flags, so a code's index is

@@ -16,7 +16,7 @@ public sealed class ReportDocumentEight : ReportClass
 
   public override string ResourceName
   {
-    get { return ((string) (ResourceStrings.Lookup(507495579))); }
+    get { return ResourceStrings.Lookup(507495579); }
     // An assigned value is discarded, so callers cannot point this report at another resource
     // name.
     set { /* do nothing */                   }

@@ -16,7 +16,7 @@ public sealed class ReportDocumentFive3 : ReportClass
 
   public override string ResourceName
   {
-    get { return ((string) (ResourceStrings.Lookup(507496005))); }
+    get { return ResourceStrings.Lookup(507496005); }
     // An assigned value is discarded, so callers cannot point this report at another resource
     // name.
     set { /* do nothing */                        }

@@ -16,7 +16,7 @@ public sealed class ReportDocumentSeven : ReportClass
 
   public override string ResourceName
   {
-    get { return ((string) (ResourceStrings.Lookup(507442730))); }
+    get { return ResourceStrings.Lookup(507442730); }
     // An assigned value is discarded, so the name always comes from the lookup in the getter.
     set { /* do nothing */                }
   }
