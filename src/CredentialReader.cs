@@ -12,7 +12,7 @@ using System.Data.SqlClient;
 internal sealed class CredentialReader
 {
 	/// <summary>
-	/// Text of each party type, indexed by its code 0 to 5. The first commit's texts are hidden
+	/// Text of each party type, indexed by its code 0 to 5. The program's texts are hidden
 	/// strings, so each entry is its code's own digits, as ResourceStrings gives hidden strings.
 	/// </summary>
 	public static string[] PriceLineNames = new string[] { "0", "1", "2", "3", "4", "5" };

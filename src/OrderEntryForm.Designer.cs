@@ -4,11 +4,11 @@ using System.Windows.Forms;
 public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 {
 	/// <summary>
-	/// Builds the controls that the other parts of this form declare and use. No file of the
-	/// first commit held this designer half; the layout and the wiring are taken from what the
-	/// handlers read: addressPanel and contactPanel share one place and are switched by the search
-	/// mode, lotPanel holds totalsPanel above detailPanel, LayoutControls moves emailPanel and
-	/// paymentPanel to the bottom, and the grid columns carry the names LoadOrderLines fills.
+	/// Builds the controls that the other parts of this form declare and use. The layout and the wiring
+	/// are taken from what the handlers read: addressPanel and contactPanel share one place and are
+	/// switched by the search mode, lotPanel holds totalsPanel above detailPanel, LayoutControls moves
+	/// emailPanel and paymentPanel to the bottom, and the grid columns carry the names LoadOrderLines
+	/// fills.
 	/// </summary>
 	private void InitializeComponent()
 	{

@@ -11,7 +11,7 @@ using Xunit;
 using Xunit.Abstractions;
 
 /// <summary>
-/// Behind the licence (PLAN.md), against the SQL Server stand-in: each menu handler of MainForm6 opens
+/// Behind the licence, against the SQL Server stand-in: each menu handler of MainForm6 opens
 /// its screen as an MDI child that the tab strip lists; screens stopping at a hidden statement are recorded.
 /// </summary>
 [Collection(SqlServerFixture.Collection)]
