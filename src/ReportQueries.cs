@@ -20,7 +20,7 @@ internal sealed class ReportQueries
     /// Doubles each single quote so free text can sit inside a quoted SQL literal; for example
     /// "a'b" becomes "a''b". Null comes back as null, and adding null to a string adds nothing.
     /// </summary>
-    private static string EscapeLiteral(string value)
+    internal static string EscapeLiteral(string value)
     {
         return value == null ? value : value.Replace("'", "''");
     }

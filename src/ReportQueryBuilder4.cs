@@ -56,11 +56,6 @@ internal sealed class ReportQueryBuilder4
 		ResourceStrings.Lookup(507158100)
 	};
 
-	private static string SqlText(string value)
-	{
-		return value == null ? null : value.Replace("'", "''");
-	}
-
 	public DataSet GetFilteredDataSet(int filterId, DateTime fromDate, DateTime toDate, bool useDateRange, int kind)
 	{
 		this.dataCommand.Command.Parameters.Clear();
@@ -120,9 +115,9 @@ internal sealed class ReportQueryBuilder4
 		}
 		string text2 = ResourceStrings.Lookup(507126014);
 		text2 += ResourceStrings.Lookup(507004003);
-		text2 += SqlText(reportName);
+		text2 += ReportQueries.EscapeLiteral(reportName);
 		text2 += ResourceStrings.Lookup(507004003);
-		text2 += SqlText(title);
+		text2 += ReportQueries.EscapeLiteral(title);
 		if (useDateRange)
 		{
 			text2 += ResourceStrings.Lookup(507004003);
@@ -244,7 +239,7 @@ internal sealed class ReportQueryBuilder4
 
 	public void ShowBranchReport(int filterId, DateTime fromDate, DateTime toDate, bool useDateRange, int kind, int sortIndex, string title)
 	{
-		title = SqlText(title);
+		title = ReportQueries.EscapeLiteral(title);
 		this.dataCommand.Command.Parameters.Clear();
 		string text = string.Empty;
 		if (useDateRange)
@@ -429,7 +424,7 @@ internal sealed class ReportQueryBuilder4
 
 	public void ShowPeriodReport(int filterId, DateTime fromDate, DateTime toDate, bool useDateRange, int sortIndex, string title)
 	{
-		title = SqlText(title);
+		title = ReportQueries.EscapeLiteral(title);
 		this.dataCommand.Command.Parameters.Clear();
 		string text = string.Empty;
 		string text2 = string.Empty;
@@ -567,7 +562,7 @@ internal sealed class ReportQueryBuilder4
 
 	public void ShowCategoryReport(int filterId, DateTime fromDate, DateTime toDate, bool useDateRange, int kind, int layout, string title)
 	{
-		title = SqlText(title);
+		title = ReportQueries.EscapeLiteral(title);
 		this.dataCommand.Command.Parameters.Clear();
 		CrystalDecisions.CrystalReports.Engine.ReportClass reportClass = new ReportDocumentSix();
 		string text = string.Empty;
@@ -807,7 +802,7 @@ internal sealed class ReportQueryBuilder4
 
 	public void ShowExtendedReport(string title, int filterId, int groupId, int kind, string codeFilter, DateTime fromDate, DateTime toDate, bool useDateRange, int branchId, bool filterByBranch, bool summaryMode, bool includeExtra)
 	{
-		title = SqlText(title);
+		title = ReportQueries.EscapeLiteral(title);
 		this.dataCommand.Command.Parameters.Clear();
 		string text = string.Empty;
 		if (useDateRange)
@@ -1235,7 +1230,7 @@ internal sealed class ReportQueryBuilder4
 
 	public void ShowFlaggedReport(string title, bool byBranch, int filterId, int groupId, int kind, string codeFilter, DateTime fromDate, DateTime toDate, bool useDateRange, int branchId, int mode, bool detailed)
 	{
-		title = SqlText(title);
+		title = ReportQueries.EscapeLiteral(title);
 		this.dataCommand.Command.Parameters.Clear();
 		string text = ResourceStrings.Lookup(507155078);
 		text += ResourceStrings.Lookup(507004003);
