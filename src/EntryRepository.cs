@@ -96,6 +96,11 @@ internal sealed class EntryRepository
         sql.mys.Value = altb.Id;
         sql.myp.Parameters.Add(sql.mys);
 
+        sql.myy();
+        sql.mys.ParameterName = "@Custom_ID";
+        sql.mys.Value = altb.Day;
+        sql.myp.Parameters.Add(sql.mys);
+
         sql.myp.CommandText = ts;
 
         sql.myr = sql.myp.ExecuteReader();

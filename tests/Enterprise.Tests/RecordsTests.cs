@@ -45,4 +45,16 @@ public class RecordsTests
         Assert.Equal(2, BalanceCalculator.CalculateTotal(12, 1));
         Assert.Equal(0, BalanceCalculator.CalculateTotal(12, 3));
     }
+
+    [Fact]
+    public void EntryNameIsTakenByAnActiveRowOfTheSameUserAndLevel()
+    {
+        server.UseStandIn();
+        server.Run("DELETE FROM Prc_StandardProcessesMaster WHERE ProcessName LIKE N'till%'");
+        server.Run("INSERT INTO Prc_StandardProcessesMaster (ProcessName, ProcessCode, IsDeleted, T_UserID, Custom_ID) VALUES (N'till A', N'71', 0, 5, 2)");
+
+        // RecordsForm4 saves a record only when HasNoRecord finds none like it.
+        EntryRepository entries = new EntryRepository();
+        Assert.False(entries.HasNoRecord(new Record3 { Name = "till A", Code = "74", Id = 5, Day = 2 }));
+    }
 }
