@@ -72,14 +72,15 @@ internal sealed class EntryRepository
     }
 
     /// <summary>
-    /// Returns true when no row matches the name or the code. Only the column side is trimmed in
+    /// Returns true when no active row with the same T_UserID (Id) and Custom_ID (Day) matches the
+    /// name or the code. Only the column side is trimmed in
     /// SQL. The values from altb are bound as given, so leading or trailing spaces in them prevent
     /// a match.
     /// </summary>
     public bool HasNoRecord(Record3 altb)
     {
         sql.myp.Parameters.Clear();
-        string ts = "SELECT     ProcessID FROM Prc_StandardProcessesMaster WHERE   (ltrim(rtrim(ProcessName))=@ProcessName) OR (ltrim(rtrim([ProcessCode]))=@ProcessCode)  AND (IsDeleted = 0) and T_UserID=@T_UserID and Custom_ID=@Custom_ID";
+        string ts = "SELECT     ProcessID FROM Prc_StandardProcessesMaster WHERE   ((ltrim(rtrim(ProcessName))=@ProcessName) OR (ltrim(rtrim([ProcessCode]))=@ProcessCode))  AND (IsDeleted = 0) and T_UserID=@T_UserID and Custom_ID=@Custom_ID";
 
         sql.myv();
         sql.mys.ParameterName = "@ProcessName";

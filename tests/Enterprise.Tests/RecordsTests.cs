@@ -47,14 +47,18 @@ public class RecordsTests
     }
 
     [Fact]
-    public void EntryNameIsTakenByAnActiveRowOfTheSameUserAndLevel()
+    public void EntryNameIsTakenOnlyByAnActiveRowOfTheSameUserAndLevel()
     {
         server.UseStandIn();
         server.Run("DELETE FROM Prc_StandardProcessesMaster WHERE ProcessName LIKE N'till%'");
         server.Run("INSERT INTO Prc_StandardProcessesMaster (ProcessName, ProcessCode, IsDeleted, T_UserID, Custom_ID) VALUES (N'till A', N'71', 0, 5, 2)");
+        server.Run("INSERT INTO Prc_StandardProcessesMaster (ProcessName, ProcessCode, IsDeleted, T_UserID, Custom_ID) VALUES (N'till B', N'72', 1, 5, 2)");
+        server.Run("INSERT INTO Prc_StandardProcessesMaster (ProcessName, ProcessCode, IsDeleted, T_UserID, Custom_ID) VALUES (N'till C', N'73', 0, 6, 2)");
 
         // RecordsForm4 saves a record only when HasNoRecord finds none like it.
         EntryRepository entries = new EntryRepository();
         Assert.False(entries.HasNoRecord(new Record3 { Name = "till A", Code = "74", Id = 5, Day = 2 }));
+        Assert.True(entries.HasNoRecord(new Record3 { Name = "till B", Code = "74", Id = 5, Day = 2 }));
+        Assert.True(entries.HasNoRecord(new Record3 { Name = "till C", Code = "74", Id = 5, Day = 2 }));
     }
 }
