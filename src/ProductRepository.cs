@@ -257,7 +257,7 @@ internal sealed class ProductRepository {
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(507360557);
         dataCommand.myp.Parameters.Add(dataCommand.mys);
 
-        dataCommand.myy();
+        dataCommand.mza();
         dataCommand.mys.Value = category.Balance;
         dataCommand.mys.ParameterName = ResourceStrings.Lookup(507360188);
         dataCommand.myp.Parameters.Add(dataCommand.mys);
