@@ -275,7 +275,7 @@ internal sealed class RecordRepository4
 		string query = ResourceStrings.Decode(507174254);
 		this.data.myv();
 		this.AddParameter(507171145, record.Name);
-		this.data.myy();
+		this.data.mza();
 		this.AddParameter(507174233, record.Amount);
 		this.data.myy();
 		this.AddParameter(507174261, record.Quantity);
