@@ -169,6 +169,13 @@ internal sealed class SaleRepository
 
 		db.mza();
 		db.mys.ParameterName = "@tax_add";
+		db.mys.Value = 0;
+		db.myp.Parameters.Add(db.mys);
+
+		db.mza();
+		db.mys.ParameterName = "@tax_withheld";
+		db.mys.Value = 0;
+		db.myp.Parameters.Add(db.mys);
 
 		db.myy();
 		db.mys.ParameterName = "@payment_method";
@@ -321,6 +328,16 @@ internal sealed class SaleRepository
 		db.mza();
 		db.mys.ParameterName = "@total";
 		db.mys.Value = sale.Tax;
+		db.myp.Parameters.Add(db.mys);
+
+		db.mza();
+		db.mys.ParameterName = "@tax_add";
+		db.mys.Value = 0;
+		db.myp.Parameters.Add(db.mys);
+
+		db.mza();
+		db.mys.ParameterName = "@tax_withheld";
+		db.mys.Value = 0;
 		db.myp.Parameters.Add(db.mys);
 
 		db.myy();

@@ -1,5 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
+using System.Reflection;
 using Dorberel_Pro_4._7;
 using Xunit;
 
@@ -46,5 +47,33 @@ public class DataAccessTests
         ReportDataCommand db = new ReportDataCommand();
         db.myp.CommandText = "SELECT FROM WHERE tb_customer_fav";
         Assert.Throws<SqlException>(() => db.myp.ExecuteNonQuery());
+    }
+
+    [Fact]
+    public void SaleHeaderIsInsertedAndUpdated()
+    {
+        server.UseStandIn();
+        SaleRepository sales = new SaleRepository();
+        SaleHeader sale = new SaleHeader { Date = new System.DateTime(2020, 1, 5), Note = "new sale", Tax = 95 };
+        object[] args = { sale, new LineItem[0] };
+        // SaveSale's insert and update steps (it goes on to hidden SQL after them)
+        const BindingFlags step = BindingFlags.Instance | BindingFlags.NonPublic;
+        typeof(SaleRepository).GetMethod("InsertSale", step).Invoke(sales, args);
+        Assert.Equal(1, Count("SELECT COUNT(*) FROM clz_Storage_operation WHERE notes = 'new sale' AND total = 95"));
+
+        sale.Id = Count("SELECT MAX(storage_ID) FROM clz_Storage_operation");
+        sale.Note = "edited sale";
+        args[0] = sale;
+        typeof(SaleRepository).GetMethod("UpdateSale", step).Invoke(sales, args);
+        Assert.Equal(1, Count("SELECT COUNT(*) FROM clz_Storage_operation WHERE notes = 'edited sale'"));
+    }
+
+    int Count(string sql)
+    {
+        using (var c = new SqlConnection(server.ConnectionString))
+        {
+            c.Open();
+            return System.Convert.ToInt32(new SqlCommand(sql, c).ExecuteScalar());
+        }
     }
 }
