@@ -215,11 +215,14 @@ internal sealed class RecordRepository5
         dataCommand.myr = dataCommand.myp.ExecuteReader();
         CategoryInfo m = new CategoryInfo();
         dataCommand.myr.Read();
-        m.Id = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007030)].ToString());
-        m.Name = dataCommand.myr[ResourceStrings.Lookup(507006812)].ToString();
-        m.Type = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007774)].ToString());
-        m.Note = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
-        m.IsActive =bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
+        if (dataCommand.myr.HasRows)
+        {
+            m.Id = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007030)].ToString());
+            m.Name = dataCommand.myr[ResourceStrings.Lookup(507006812)].ToString();
+            m.Type = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007774)].ToString());
+            m.Note = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
+            m.IsActive =bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
+        }
         dataCommand.myr.Close();
         return m;
     }
@@ -361,9 +364,12 @@ internal sealed class RecordRepository5
         dataCommand.myp.CommandText = sql;
         dataCommand.myr = dataCommand.myp.ExecuteReader();
         dataCommand.myr.Read();
-        m.Id = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007030)].ToString());
-        m.Name = dataCommand.myr[ResourceStrings.Lookup(507006812)].ToString();
-        double.TryParse(dataCommand.myr[ResourceStrings.Lookup(507218117)].ToString(), out m.Rate);
+        if (dataCommand.myr.HasRows)
+        {
+            m.Id = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007030)].ToString());
+            m.Name = dataCommand.myr[ResourceStrings.Lookup(507006812)].ToString();
+            double.TryParse(dataCommand.myr[ResourceStrings.Lookup(507218117)].ToString(), out m.Rate);
+        }
         dataCommand.myr.Close();
         return m;
     }
