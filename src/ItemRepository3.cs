@@ -135,20 +135,22 @@ sealed class ItemRepository3
         data.myp.Parameters.Add(data.mys);
         data.myp.CommandText = query;
         data.myr = data.myp.ExecuteReader();
-        // The result of Read is not checked, so an id with no row makes the column reads below
-        // fail.
+        // An id with no row leaves the package at its defaults.
         data.myr.Read();
-        pkg.Id2 = int.Parse(data.myr[ResourceStrings.Lookup(507438948)].ToString());
-        pkg.Code = data.myr[ResourceStrings.Lookup(507439026)].ToString();
-        // int.Parse throws on an empty string, so a null in any of the numeric columns ends the
-        // read.
-        pkg.my_license = int.Parse(data.myr[ResourceStrings.Lookup(507475034)].ToString());
-        pkg.my_user = int.Parse(data.myr[ResourceStrings.Lookup(507360713)].ToString());
-        pkg.my_class = int.Parse(data.myr[ResourceStrings.Lookup(507475022)].ToString());
-        pkg.my_subject = data.myr[ResourceStrings.Lookup(507475059)].ToString();
-        // bool.Parse accepts only "True" or "False" in any case, which is what a boolean column
-        // gives through ToString. A stored 0 or 1 would throw here.
-        pkg.IsActive = bool.Parse(data.myr[ResourceStrings.Lookup(507002982)].ToString());
+        if (data.myr.HasRows)
+        {
+            pkg.Id2 = int.Parse(data.myr[ResourceStrings.Lookup(507438948)].ToString());
+            pkg.Code = data.myr[ResourceStrings.Lookup(507439026)].ToString();
+            // int.Parse throws on an empty string, so a null in any of the numeric columns ends the
+            // read.
+            pkg.my_license = int.Parse(data.myr[ResourceStrings.Lookup(507475034)].ToString());
+            pkg.my_user = int.Parse(data.myr[ResourceStrings.Lookup(507360713)].ToString());
+            pkg.my_class = int.Parse(data.myr[ResourceStrings.Lookup(507475022)].ToString());
+            pkg.my_subject = data.myr[ResourceStrings.Lookup(507475059)].ToString();
+            // bool.Parse accepts only "True" or "False" in any case, which is what a boolean column
+            // gives through ToString. A stored 0 or 1 would throw here.
+            pkg.IsActive = bool.Parse(data.myr[ResourceStrings.Lookup(507002982)].ToString());
+        }
         data.myr.Close();
         return pkg;
     }
