@@ -219,39 +219,45 @@ internal sealed class ReportDataService5
         dataCommand.myp.CommandText = query;
         dataCommand.myr = dataCommand.myp.ExecuteReader();
         Batch result = new Batch();
-        // Requires the account to have a record. With no row, the first column access fails, and
-        // an empty field makes Parse throw. DateTime.Parse and Double.Parse follow the current
-        // culture.
-        dataCommand.myr.Read();
-        result.InvoiceId = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(506993176)].ToString());
-        result.PaymentTermId = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507095193)].ToString());
-        result.InvoiceDate = DateTime.Parse(dataCommand.myr[ResourceStrings.Lookup(507007819)].ToString());
-        result.Sequence = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507106680)].ToString());
-        // CustomerId comes from a column chosen by Sequence: 1 reads one column, 2 another, and 11 or 12 a
-        // third. Any other value copies InvoiceId.
-        if (result.Sequence == 1)
+        try
         {
-            result.CustomerId = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507114613)].ToString());
+            // Requires the account to have a record. With no row, the first column access fails, and
+            // an empty field makes Parse throw. DateTime.Parse and Double.Parse follow the current
+            // culture.
+            dataCommand.myr.Read();
+            result.InvoiceId = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(506993176)].ToString());
+            result.PaymentTermId = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507095193)].ToString());
+            result.InvoiceDate = DateTime.Parse(dataCommand.myr[ResourceStrings.Lookup(507007819)].ToString());
+            result.Sequence = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507106680)].ToString());
+            // CustomerId comes from a column chosen by Sequence: 1 reads one column, 2 another, and 11 or 12 a
+            // third. Any other value copies InvoiceId.
+            if (result.Sequence == 1)
+            {
+                result.CustomerId = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507114613)].ToString());
+            }
+            else if (result.Sequence == 2)
+            {
+                result.CustomerId = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507208758)].ToString());
+            }
+            else if (result.Sequence == 11 || result.Sequence == 12)
+            {
+                result.CustomerId = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(506987903)].ToString());
+            }
+            else
+            {
+                result.CustomerId = result.InvoiceId;
+            }
+            result.Note = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
+            result.Subtotal = Double.Parse(dataCommand.myr[ResourceStrings.Lookup(507038243)].ToString());
+            result.Discount = Double.Parse(dataCommand.myr[ResourceStrings.Lookup(507038289)].ToString());
+            result.Paid = Double.Parse(dataCommand.myr[ResourceStrings.Lookup(506987910)].ToString());
+            result.BranchId = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507336620)].ToString());
+            result.Remaining = Double.Parse(dataCommand.myr[ResourceStrings.Lookup(507012012)].ToString());
         }
-        else if (result.Sequence == 2)
+        finally
         {
-            result.CustomerId = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507208758)].ToString());
+            dataCommand.myr.Close();
         }
-        else if (result.Sequence == 11 || result.Sequence == 12)
-        {
-            result.CustomerId = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(506987903)].ToString());
-        }
-        else
-        {
-            result.CustomerId = result.InvoiceId;
-        }
-        result.Note = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
-        result.Subtotal = Double.Parse(dataCommand.myr[ResourceStrings.Lookup(507038243)].ToString());
-        result.Discount = Double.Parse(dataCommand.myr[ResourceStrings.Lookup(507038289)].ToString());
-        result.Paid = Double.Parse(dataCommand.myr[ResourceStrings.Lookup(506987910)].ToString());
-        result.BranchId = Int32.Parse(dataCommand.myr[ResourceStrings.Lookup(507336620)].ToString());
-        result.Remaining = Double.Parse(dataCommand.myr[ResourceStrings.Lookup(507012012)].ToString());
-        dataCommand.myr.Close();
 
         return result; 
     }
