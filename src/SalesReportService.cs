@@ -291,21 +291,27 @@ internal sealed class SalesReportService
         reportCommand.myr = reportCommand.myp.ExecuteReader();
 
         BalanceResult[] to = new BalanceResult[0];
-        while (reportCommand.myr.Read())
+        try
         {
-            // The array grows by one for each row read, so its length always equals the rows read
-            // so far. With no rows the result is an empty array, never null.
-            Array.Resize<BalanceResult>(ref to, to.Length + 1);
-            // int.Parse and double.Parse throw on a null column, because DBNull.ToString() gives
-            // an empty string. One such row makes the whole call throw.
-            to[to.Length - 1].Id = int.Parse(reportCommand.myr[ResourceStrings.Lookup(507038224)].ToString());
-            to[to.Length - 1].Name = reportCommand.myr[ResourceStrings.Lookup(507010121)].ToString();
-            to[to.Length - 1].Width = double.Parse(reportCommand.myr[ResourceStrings.Lookup(507012093)].ToString());
+            while (reportCommand.myr.Read())
+            {
+                // The array grows by one for each row read, so its length always equals the rows read
+                // so far. With no rows the result is an empty array, never null.
+                Array.Resize<BalanceResult>(ref to, to.Length + 1);
+                // int.Parse and double.Parse throw on a null column, because DBNull.ToString() gives
+                // an empty string. One such row makes the whole call throw.
+                to[to.Length - 1].Id = int.Parse(reportCommand.myr[ResourceStrings.Lookup(507038224)].ToString());
+                to[to.Length - 1].Name = reportCommand.myr[ResourceStrings.Lookup(507010121)].ToString();
+                to[to.Length - 1].Width = double.Parse(reportCommand.myr[ResourceStrings.Lookup(507012093)].ToString());
 
+            }
         }
-        // Closed before returning, so the reader held in myr does not stay open on the shared
-        // command.
-        reportCommand.myr.Close();
+        finally
+        {
+            // Closed before returning, also when a row throws, so the reader held in myr does not
+            // stay open on the shared command.
+            reportCommand.myr.Close();
+        }
         return to;
     }
 
