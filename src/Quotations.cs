@@ -714,27 +714,32 @@ sealed class ReceiptStore
 
         Batch cpact = new Batch();
 
-        oDataConn.myReader.Read();
-        // ActVoucherNo and actCode are read from the same column, so both hold the same value.
-        // CompanyID is not read.
-        cpact.ActVoucherNo = int.Parse(oDataConn.myReader[ResourceStrings.Lookup(506993176)].ToString());
-        cpact.InvoiceDate = DateTime.Parse(oDataConn.myReader[ResourceStrings.Lookup(507007819)].ToString());
-        cpact.actCode = int.Parse(oDataConn.myReader[ResourceStrings.Lookup(506993176)].ToString());
-        cpact.BranchId = int.Parse(oDataConn.myReader[ResourceStrings.Lookup(507095193)].ToString());
-        cpact.Transtype = int.Parse(oDataConn.myReader[ResourceStrings.Lookup(507106680)].ToString());
-        cpact.UserId = oDataConn.myReader[ResourceStrings.Lookup(507007886)].ToString();
-        if (cpact.Transtype == 16)
+        try
         {
-            cpact.ActAmount = double.Parse(oDataConn.myReader[ResourceStrings.Lookup(507012012)].ToString());
+            oDataConn.myReader.Read();
+            // ActVoucherNo and actCode are read from the same column, so both hold the same value.
+            // CompanyID is not read.
+            cpact.ActVoucherNo = int.Parse(oDataConn.myReader[ResourceStrings.Lookup(506993176)].ToString());
+            cpact.InvoiceDate = DateTime.Parse(oDataConn.myReader[ResourceStrings.Lookup(507007819)].ToString());
+            cpact.actCode = int.Parse(oDataConn.myReader[ResourceStrings.Lookup(506993176)].ToString());
+            cpact.BranchId = int.Parse(oDataConn.myReader[ResourceStrings.Lookup(507095193)].ToString());
+            cpact.Transtype = int.Parse(oDataConn.myReader[ResourceStrings.Lookup(507106680)].ToString());
+            cpact.UserId = oDataConn.myReader[ResourceStrings.Lookup(507007886)].ToString();
+            if (cpact.Transtype == 16)
+            {
+                cpact.ActAmount = double.Parse(oDataConn.myReader[ResourceStrings.Lookup(507012012)].ToString());
 
+            }
+            else
+            {
+                cpact.ActAmount = double.Parse(oDataConn.myReader[ResourceStrings.Lookup(506987910)].ToString());
+
+            }
         }
-        else
+        finally
         {
-            cpact.ActAmount = double.Parse(oDataConn.myReader[ResourceStrings.Lookup(506987910)].ToString());
-
+            oDataConn.myReader.Close();
         }
-
-        oDataConn.myReader.Close();
         ItemSearch ogen = new ItemSearch();
         // The amounts are overwritten from GetBalanceDifference using ActVoucherNo, which equals actCode
         // here.
