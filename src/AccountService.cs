@@ -308,9 +308,9 @@ public sealed class AccountService
         report.Database.Tables[ResourceStrings.Lookup(507128078)].SetDataSource(result.Tables[ResourceStrings.Lookup(507128078)]);
         command.myp.Parameters.Clear();
         sql = ResourceStrings.Lookup(507011205);
-        sql = sql + ResourceStrings.Lookup(507128112) + columnText;
+        sql = sql + ResourceStrings.Lookup(507128112) + ReportQueries.EscapeLiteral(columnText);
         sql += ResourceStrings.Lookup(507008510);
-        sql += filterText;
+        sql += ReportQueries.EscapeLiteral(filterText);
         if (searchText != string.Empty)
         {
             sql += ResourceStrings.Lookup(507008510);
@@ -318,7 +318,7 @@ public sealed class AccountService
             else if (matchThird) sql += ResourceStrings.Lookup(507128111);
             else if (matchSecond) sql += ResourceStrings.Lookup(507128180);
             sql += ResourceStrings.Lookup(507008510);
-            sql += searchText;
+            sql += ReportQueries.EscapeLiteral(searchText);
         }
         sql += ResourceStrings.Lookup(507011252);
         command.myp.CommandText = sql;
