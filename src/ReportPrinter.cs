@@ -27,24 +27,24 @@ sealed class ReportPrinter {
 						+ ResourceStrings.Lookup(507137620) + num
 						+ ResourceStrings.Lookup(507137607) + num
 						+ ResourceStrings.Lookup(507137613) + num
-						+ ResourceStrings.Lookup(507137663) + n1.Barcode
+						+ ResourceStrings.Lookup(507137663) + ReportQueries.EscapeLiteral(n1.Barcode)
 						+ ResourceStrings.Lookup(507137645) + n1.Price
-						+ ResourceStrings.Lookup(507137682) + n1.Brand
+						+ ResourceStrings.Lookup(507137682) + ReportQueries.EscapeLiteral(n1.Brand)
 						+ ResourceStrings.Lookup(507137688) + n1.IsService.ToString()
-						+ ResourceStrings.Lookup(507137679) + n1.Name
+						+ ResourceStrings.Lookup(507137679) + ReportQueries.EscapeLiteral(n1.Name)
 						+ ResourceStrings.Lookup(507077770);
 				} else {
 					nlmd = ResourceStrings.Lookup(507137717);
 					nlmd = nlmd + ResourceStrings.Lookup(507137699) + num
-						+ ResourceStrings.Lookup(507137746) + n1.Barcode
+						+ ResourceStrings.Lookup(507137746) + ReportQueries.EscapeLiteral(n1.Barcode)
 						+ ResourceStrings.Lookup(507137752) + num
 						+ ResourceStrings.Lookup(507137738) + n1.Price
 						+ ResourceStrings.Lookup(507137620) + num
-						+ ResourceStrings.Lookup(507137778) + n1.Brand
+						+ ResourceStrings.Lookup(507137778) + ReportQueries.EscapeLiteral(n1.Brand)
 						+ ResourceStrings.Lookup(507137784) + num
 						+ ResourceStrings.Lookup(507137772) + n1.IsService.ToString()
 						+ ResourceStrings.Lookup(507137301) + num
-						+ ResourceStrings.Lookup(507137772) + n1.Name
+						+ ResourceStrings.Lookup(507137772) + ReportQueries.EscapeLiteral(n1.Name)
 						+ ResourceStrings.Lookup(507086956);
 					dataCommand.myp.CommandText = ResourceStrings.Lookup(507137284);
 					nlmd = nlmd + ResourceStrings.Lookup(507137316) + dataCommand.myp.ExecuteScalar().ToString();
