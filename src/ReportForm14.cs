@@ -1239,7 +1239,7 @@ public sealed class ReportForm14 : Form
         this.label16.Size = new Size(47, 13);
         this.label16.TabIndex = 172;
         this.label16.Text = ResourceStrings.Lookup(507010069);
-        this.label16.Visible = false;
+        this.label16.Visible = true;
         // 
         // CB_Branch2
         // 
@@ -1264,7 +1264,7 @@ public sealed class ReportForm14 : Form
         this.CB_branch.RightToLeft = RightToLeft.Yes;
         this.CB_branch.Size = new Size(171, 21);
         this.CB_branch.TabIndex = 170;
-        this.CB_branch.Visible = false;
+        this.CB_branch.Visible = true;
         this.CB_branch.SelectedIndexChanged += new EventHandler(this.CB_branch_SelectedIndexChanged);
         // 
         // checkBox2
