@@ -1148,8 +1148,13 @@ public sealed class MainForm6 : Form
                 Application.Exit();
             }
         }
-        catch
+        catch (Exception ex)
         {
+            // A failed setup leaves the permissions unapplied, so the program ends as when nobody
+            // signed in. Hidden, the window closes without the exit question.
+            MessageBox.Show(ex.Message);
+            this.Visible = false;
+            Application.Exit();
         }
     }
 
