@@ -714,14 +714,14 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 			int itemId = this.clientId;
 
 			// جلب بيانات الصنف
-			this.currentLine = new LineItem();
-			this.extendedLabel.Text = this.currentLine.Price.ToString();
+			this.currentLine = (this.headerId != 0) ? calculator.LoadPriceTier(this.headerId, itemId) : new LineItem();
+			this.extendedLabel.Text = this.currentLine.Cost.ToString();
 
 			// A UnitId of 0 shows the open-unit caption instead of a record name.
 			this.currencyNameLabel.Text = (this.currentLine.UnitId != 0) ? new RecordRepository().GetRecord(this.currentLine.UnitId).Name : "مفتوحة";
-			this.netPriceLabel.Text = this.currentLine.Quantity.ToString();
-			this.discountLabel2.Text = this.currentLine.DiscountPercent.ToString();
-			this.basePriceLabel.Text = this.currentLine.BasePrice.ToString();
+			this.netPriceLabel.Text = this.currentLine.Price.ToString();
+			this.discountLabel2.Text = this.currentLine.WholesalePrice.ToString();
+			this.basePriceLabel.Text = this.currentLine.RetailPrice.ToString();
 			ItemInfo item = calculator.LoadProduct(itemId);
 
 			this.noteLabel2.Text = item.Code;
