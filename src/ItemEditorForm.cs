@@ -89,8 +89,9 @@ public sealed class ItemEditorForm : Form {
 
                 Category item = repository.FindById(id);
 
-                // Disabled entries cannot be edited until they are re-enabled from column 6.
-                if (item.IsDisabled)
+                // The repository reads the stored flag that Activate sets into IsActive, so true
+                // marks a disabled entry. It cannot be edited until it is re-enabled from column 6.
+                if (item.IsActive)
                 {
                     MessageBox.Show(ResourceStrings.Lookup(507153035));
                     return;
@@ -104,14 +105,16 @@ public sealed class ItemEditorForm : Form {
                 txtRemarks.Text = dgvItems.Rows[e.RowIndex].Cells[4].Value.ToString();
                 // Setting the id text selects the matching hidden id item, and its handler then
                 // selects the level name at the same index.
-                cmbLevelId.Text = item.LevelId.ToString();
+                cmbLevelId.Text = item.Type.ToString();
             }
             else if (e.ColumnIndex == 6) //delete
             {
                 int id = int.Parse(dgvItems.Rows[e.RowIndex].Cells[0].Value.ToString());
                 ProductRepository repository = new ProductRepository();
 
-                if (!repository.FindById(id).IsDisabled)
+                // The flag is the disabled mark read above: Activate sets it and so disables an
+                // enabled entry, Deactivate clears it and re-enables a disabled one.
+                if (!repository.FindById(id).IsActive)
                 {
                     DialogResult result = MessageBox.Show(ResourceStrings.Lookup(507153096), ResourceStrings.Lookup(507152667), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (result == DialogResult.Yes)
@@ -156,11 +159,11 @@ public sealed class ItemEditorForm : Form {
             dgvItems.Rows.Add();
             dgvItems.Rows[i].Cells[0].Value = items[i].Id;
             dgvItems.Rows[i].Cells[1].Value = items[i].Name;
-            dgvItems.Rows[i].Cells[2].Value = items[i].Price;
-            dgvItems.Rows[i].Cells[3].Value = items[i].LevelName;
-            dgvItems.Rows[i].Cells[4].Value = items[i].Remarks;
+            dgvItems.Rows[i].Cells[2].Value = items[i].Balance;
+            dgvItems.Rows[i].Cells[3].Value = items[i].Phone;
+            dgvItems.Rows[i].Cells[4].Value = items[i].Email;
 
-            if (items[i].IsDisabled)
+            if (items[i].IsActive)
             {
                 dgvItems.Rows[i].Cells[6].ToolTipText = ResourceStrings.Lookup(507157136);
                 dgvItems.Rows[i].DefaultCellStyle.BackColor = Color.Silver;
@@ -229,12 +232,12 @@ public sealed class ItemEditorForm : Form {
             item.Name = txtName.Text.ToString();
             // numPrice has one decimal place, so for example 12.5m becomes "12.5" and then 12.5.
             // Both conversions use the current culture.
-            item.Price = double.Parse(numPrice.Value.ToString());
-            item.Remarks = txtRemarks.Text.ToString();
+            item.Balance = double.Parse(numPrice.Value.ToString());
+            item.Email = txtRemarks.Text.ToString();
 
             // The hidden id box holds the id that sits at the same index as the selected level
             // name.
-            item.LevelId = int.Parse(cmbLevelId.Text.ToString());
+            item.Type = int.Parse(cmbLevelId.Text.ToString());
 
             ProductRepository repository = new ProductRepository();
             if (repository.IsUnique(item))

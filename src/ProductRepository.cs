@@ -219,8 +219,8 @@ internal sealed class ProductRepository {
     }
 
     /// <summary>
-    /// This is the only lister that reads the remarks column into Phone; the others leave Phone at its
-    /// default.
+    /// This is the only lister that reads the level name column into Phone; the others leave Phone
+    /// at its default.
     /// </summary>
     public Category[] GetAllWithRemarks() {
         Category[] result = new Category[0];
