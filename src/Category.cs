@@ -19,17 +19,7 @@ public struct Category
 
     public bool IsActive;
 
-    public bool IsDisabled;
-
-    public int LevelId;
-
-    public double Price;
-
-    public string Remarks;
-
     public string Title;
-
-    public string LevelName;
 
     public string BranchName;
 }
