@@ -306,6 +306,7 @@ public sealed partial class OrderEntryForm : System.Windows.Forms.Form
 		this.partnerCombo.Name = "partnerCombo";
 		this.partnerCombo.Size = new System.Drawing.Size(130, 22);
 		this.partnerCombo.TabIndex = 7;
+		this.partnerCombo.SelectedIndexChanged += new EventHandler(this.OnPartnerChanged);
 		//
 		// clientTextBox
 		//
