@@ -73,9 +73,8 @@ internal sealed class EntryRepository
 
     /// <summary>
     /// Returns true when no active row with the same T_UserID (Id) and Custom_ID (Day) matches the
-    /// name or the code. Only the column side is trimmed in
-    /// SQL. The values from altb are bound as given, so leading or trailing spaces in them prevent
-    /// a match.
+    /// name or the code. Only the column side is trimmed in SQL. The values from altb are bound as
+    /// given, so leading or trailing spaces in them prevent a match.
     /// </summary>
     public bool HasNoRecord(Record3 altb)
     {

@@ -59,21 +59,12 @@ public class DataAccessTests
         // SaveSale's insert and update steps (it goes on to hidden SQL after them)
         const BindingFlags step = BindingFlags.Instance | BindingFlags.NonPublic;
         typeof(SaleRepository).GetMethod("InsertSale", step).Invoke(sales, args);
-        Assert.Equal(1, Count("SELECT COUNT(*) FROM clz_Storage_operation WHERE notes = 'new sale' AND total = 95"));
+        Assert.Equal(1, server.Scalar("SELECT COUNT(*) FROM clz_Storage_operation WHERE notes = 'new sale' AND total = 95"));
 
-        sale.Id = Count("SELECT MAX(storage_ID) FROM clz_Storage_operation");
+        sale.Id = server.Scalar("SELECT MAX(storage_ID) FROM clz_Storage_operation");
         sale.Note = "edited sale";
         args[0] = sale;
         typeof(SaleRepository).GetMethod("UpdateSale", step).Invoke(sales, args);
-        Assert.Equal(1, Count("SELECT COUNT(*) FROM clz_Storage_operation WHERE notes = 'edited sale'"));
-    }
-
-    int Count(string sql)
-    {
-        using (var c = new SqlConnection(server.ConnectionString))
-        {
-            c.Open();
-            return System.Convert.ToInt32(new SqlCommand(sql, c).ExecuteScalar());
-        }
+        Assert.Equal(1, server.Scalar("SELECT COUNT(*) FROM clz_Storage_operation WHERE notes = 'edited sale'"));
     }
 }

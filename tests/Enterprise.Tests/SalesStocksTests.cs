@@ -112,12 +112,7 @@ public class SalesStocksTests
 
         new custcashes().DelCheck(987654);
 
-        using (var c = new System.Data.SqlClient.SqlConnection(db.ConnectionString))
-        {
-            c.Open();
-            var count = new System.Data.SqlClient.SqlCommand("SELECT COUNT(*) FROM custsdatalogs WHERE orderid = 0", c);
-            Assert.Equal(2, Convert.ToInt32(count.ExecuteScalar()));
-        }
+        Assert.Equal(2, db.Scalar("SELECT COUNT(*) FROM custsdatalogs WHERE orderid = 0"));
     }
 
     [Fact]

@@ -95,6 +95,16 @@ public sealed class SqlServerFixture : IDisposable
         }
     }
 
+    /// <summary>Runs a query on the program database and gives its first value as a number.</summary>
+    public int Scalar(string sql)
+    {
+        using (var connection = new SqlConnection(ConnectionString))
+        {
+            connection.Open();
+            return Convert.ToInt32(new SqlCommand(sql, connection).ExecuteScalar());
+        }
+    }
+
     /// <summary>Points the Sales_Stocks code at this server as its connection dialog leaves it.</summary>
     public void UseSalesStocks()
     {
