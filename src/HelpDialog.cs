@@ -2225,6 +2225,10 @@ public sealed class HelpDialog : Form
             if (af)
             {
                 dgvProducts.Rows.Add();
+                // bq and the quantity handlers parse the discount cells, so a new row starts without
+                // a discount, as the button paths give a product without one.
+                dgvProducts.Rows[row].Cells[columnDiscountRate.Name].Value = ResourceStrings.Lookup(507010920);
+                dgvProducts.Rows[row].Cells[columnDiscountAmount.Name].Value = ResourceStrings.Lookup(507010920);
             }
             #endregion first
 
@@ -3379,6 +3383,7 @@ public sealed class HelpDialog : Form
             if (result == DialogResult.Yes)
             {
                 testTotal.Text = (double.Parse(testTotal.Text.ToString()) - double.Parse(dgvProducts.Rows[selectedRow].Cells[ResourceStrings.Lookup(507016767)].Value.ToString())).ToString();
+                testDiscoungAmount.Text = (double.Parse(testDiscoungAmount.Text.ToString()) - double.Parse(dgvProducts.Rows[selectedRow].Cells[columnDiscountAmount.Name].Value.ToString())).ToString();
                 dgvProducts.Rows.RemoveAt(selectedRow);
                 selectedRow = -1;
             }

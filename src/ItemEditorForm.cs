@@ -67,10 +67,12 @@ public sealed class ItemEditorForm : Form {
         }
 
         // Selecting the current level by its id text also syncs the filter name box through the id
-        // box handler.
+        // box handler, which lists that level's items. All items are listed only when no level was
+        // selected or the level filter is hidden.
         cmbFilterLevelId.Text = EntryRepository.GetCurrentLevel().ToString();
         ResetEditor();
-        LoadGrid(new int[] { });
+        if (cmbFilterLevelId.SelectedIndex == -1 || ConfigLoader.Options.LevelMode == 0)
+            LoadGrid(new int[] { });
 
         WindowState = FormWindowState.Maximized;
     }
@@ -587,6 +589,7 @@ public sealed class ItemEditorForm : Form {
         // numPrice
         // 
         this.numPrice.DecimalPlaces = 1;
+        this.numPrice.Maximum = new decimal(new int[] { 1000000000, 0, 0, 0 });
         this.numPrice.Location = new System.Drawing.Point(19, 34);
         this.numPrice.Name = ResourceStrings.Lookup(507443358);
         this.numPrice.Size = new System.Drawing.Size(73, 20);

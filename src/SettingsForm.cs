@@ -325,8 +325,7 @@ public sealed class SettingsForm : Form
                 text11Label.Visible = false;
                 option78Check.Visible = false;
             }
-            // Hiding fields here also relaxes OnSaveClick, which only demands text in visible
-            // boxes. With no accounts, an empty text3Text is accepted.
+            // With no accounts OnSaveClick also accepts an empty text3Text.
             if (ConfigLoader.Options.AccountCount == 0)
             {
                 option50Check.Visible = false;
@@ -716,40 +715,40 @@ public sealed class SettingsForm : Form
     {
         if (RuntimeFlags.CanCancel())
         {
-            // Each check tests Visible. That reads false for fields hidden in the constructor, and
-            // also while their tab page is not the selected one, so a box on an unselected page is
-            // not checked. text4Text is required only while option54Check is ticked.
-            if (text4Text.Visible && option54Check.Checked && text4Text.Text.ToString() == string.Empty)
+            // Each check tests the option that hides its field in the constructor, not Visible, which
+            // also reads false while the field's tab page is not the selected one. text4Text is
+            // required only while option54Check is ticked.
+            if (ConfigLoader.Options.ShowCardPanel && option54Check.Checked && text4Text.Text.ToString() == string.Empty)
             {
                 MessageBox.Show(ResourceStrings.Lookup(507314063));
                 text4Text.Focus();
                 return;
             }
-            if (text1Text.Visible && text1Text.Text.ToString() == string.Empty)
+            if (text1Text.Text.ToString() == string.Empty)
             {
                 MessageBox.Show(ResourceStrings.Lookup(507314116));
                 text1Text.Focus();
                 return;
             }
-            if (text3Text.Visible && text3Text.Text.ToString() == string.Empty)
+            if (ConfigLoader.Options.AccountCount != 0 && text3Text.Text.ToString() == string.Empty)
             {
                 MessageBox.Show(ResourceStrings.Lookup(507314157));
                 text3Text.Focus();
                 return;
             }
-            if (text14Text.Visible && text14Text.Text.ToString() == string.Empty)
+            if (text14Text.Text.ToString() == string.Empty)
             {
                 MessageBox.Show(ResourceStrings.Lookup(507313698));
                 text14Text.Focus();
                 return;
             }
-            if (text15Text.Visible && text15Text.Text.ToString() == string.Empty)
+            if (text15Text.Text.ToString() == string.Empty)
             {
                 MessageBox.Show(ResourceStrings.Lookup(507313761));
                 text15Text.Focus();
                 return;
             }
-            if (text19Text.Visible && option98Radio.Checked && text19Text.Text == string.Empty)
+            if (option98Radio.Checked && text19Text.Text == string.Empty)
             {
                 MessageBox.Show(ResourceStrings.Lookup(507313856));
                 text19Text.Focus();

@@ -176,4 +176,16 @@ public class ClassesTests
         new SelectionDialog2().ShowDialog();
         Assert.Equal(-1, SelectionDialog2.SelectedId);
     }
+
+    [Fact]
+    public void ItemPriceBoxTakesPricesAbove100()
+    {
+        new ConfigLoader();
+        using (ItemEditorForm form = new ItemEditorForm())
+        {
+            NumericUpDown price = (NumericUpDown)typeof(ItemEditorForm).GetField("numPrice", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+            price.Value = 150.5m;
+            Assert.Equal(150.5m, price.Value);
+        }
+    }
 }
