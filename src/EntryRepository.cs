@@ -72,7 +72,7 @@ internal sealed class EntryRepository
     }
 
     /// <summary>
-    /// Returns true when no active row with the same T_UserID (Id) and Custom_ID (Day) matches the
+    /// Returns true when no active row with the same T_UserID (Year) and Custom_ID (Day) matches the
     /// name or the code. Only the column side is trimmed in SQL. The values from altb are bound as
     /// given, so leading or trailing spaces in them prevent a match.
     /// </summary>
@@ -93,7 +93,7 @@ internal sealed class EntryRepository
 
         sql.myy();
         sql.mys.ParameterName = "@T_UserID";
-        sql.mys.Value = altb.Id;
+        sql.mys.Value = altb.Year;
         sql.myp.Parameters.Add(sql.mys);
 
         sql.myy();
@@ -620,11 +620,11 @@ internal sealed class EntryRepository
         Record3 leL_Prc_StandardProcessesMaster;
         leL_Prc_StandardProcessesMaster = new Record3();
         sql.myr.Read();
-        leL_Prc_StandardProcessesMaster.Id = int.Parse(sql.myr["T_UserID"].ToString());
+        leL_Prc_StandardProcessesMaster.Id = int.Parse(sql.myr["ProcessID"].ToString());
         leL_Prc_StandardProcessesMaster.Month = int.Parse(sql.myr["Edit_UserID"].ToString());
         leL_Prc_StandardProcessesMaster.Day = int.Parse(sql.myr["Custom_ID"].ToString());
         leL_Prc_StandardProcessesMaster.Sequence = int.Parse(sql.myr["ProcessDate"].ToString());
-        leL_Prc_StandardProcessesMaster.Year = int.Parse(sql.myr["ProcessID"].ToString());
+        leL_Prc_StandardProcessesMaster.Year = int.Parse(sql.myr["T_UserID"].ToString());
         leL_Prc_StandardProcessesMaster.Name = sql.myr["ProcessName"].ToString();
         leL_Prc_StandardProcessesMaster.Code = sql.myr["ProcessCode"].ToString();
         // bool.Parse accepts only "True" or "False", ignoring case and surrounding whitespace. A
@@ -650,9 +650,9 @@ internal sealed class EntryRepository
             int ai = als0.Length;
             // The array grows by one per row, so index ai is always the new last slot.
             Array.Resize<Record3>(ref als0, ai + 1);
-            als0[ai].Id = int.Parse(sql.myr["T_UserID"].ToString());
+            als0[ai].Id = int.Parse(sql.myr["ProcessID"].ToString());
             als0[ai].Month = int.Parse(sql.myr["Edit_UserID"].ToString());
-            als0[ai].Year = int.Parse(sql.myr["ProcessID"].ToString());
+            als0[ai].Year = int.Parse(sql.myr["T_UserID"].ToString());
             als0[ai].Day = int.Parse(sql.myr["Custom_ID"].ToString());
             als0[ai].Sequence = int.Parse(sql.myr["ProcessDate"].ToString());
             als0[ai].Name = sql.myr["ProcessName"].ToString();
@@ -666,14 +666,14 @@ internal sealed class EntryRepository
     }
 
     /// <summary>
-    /// Called only from SaveRecord, for records whose Id is 0. ProcessID and Custom_ID are left
-    /// out of the column list.
+    /// Called only from SaveRecord, for records whose Id is 0. ProcessID is left out of the column
+    /// list.
     /// </summary>
     private void InsertRecord(Record3 altb)
     {
         sql.myp.Parameters.Clear();
 
-        string st = "INSERT INTO Prc_StandardProcessesMaster(ProcessName, Edit_UserID, ProcessDate, T_UserID, ProcessCode,PROCESSDATALONG) VALUES(@ProcessName,@Edit_UserID,@ProcessDate, @T_UserID,@ProcessCode,@PROCESSDATALONG)";
+        string st = "INSERT INTO Prc_StandardProcessesMaster(ProcessName, Edit_UserID, ProcessDate, T_UserID, Custom_ID, ProcessCode,PROCESSDATALONG) VALUES(@ProcessName,@Edit_UserID,@ProcessDate, @T_UserID,@Custom_ID,@ProcessCode,@PROCESSDATALONG)";
 
         sql.myv();
         sql.mys.ParameterName = "@ProcessName";
@@ -692,17 +692,22 @@ internal sealed class EntryRepository
 
         sql.myy();
         sql.mys.ParameterName = "@ProcessDate";
-        sql.mys.Value = altb.Year;
+        sql.mys.Value = altb.Sequence;
         sql.myp.Parameters.Add(sql.mys);
 
         sql.myy();
         sql.mys.ParameterName = "@T_UserID";
-        sql.mys.Value = altb.Day;
+        sql.mys.Value = altb.Year;
         sql.myp.Parameters.Add(sql.mys);
 
         sql.myy();
+        sql.mys.ParameterName = "@Custom_ID";
+        sql.mys.Value = altb.Day;
+        sql.myp.Parameters.Add(sql.mys);
+
+        sql.myx();
         sql.mys.ParameterName = "@PROCESSDATALONG";
-        sql.mys.Value = altb.Sequence;
+        sql.mys.Value = altb.IsClosed;
         sql.myp.Parameters.Add(sql.mys);
 
 
@@ -718,7 +723,7 @@ internal sealed class EntryRepository
     {
         sql.myp.Parameters.Clear();
 
-        string st = "UPDATE Prc_StandardProcessesMaster SET  ProcessName =@ProcessName, Edit_UserID =@Edit_UserID, ProcessDate =@ProcessDate, T_UserID =@T_UserID, ProcessCode =@ProcessCode,PROCESSDATALONG=@PROCESSDATALONG WHERE (ProcessID = @ProcessID)";
+        string st = "UPDATE Prc_StandardProcessesMaster SET  ProcessName =@ProcessName, Edit_UserID =@Edit_UserID, ProcessDate =@ProcessDate, T_UserID =@T_UserID, Custom_ID =@Custom_ID, ProcessCode =@ProcessCode,PROCESSDATALONG=@PROCESSDATALONG WHERE (ProcessID = @ProcessID)";
 
         sql.myv();
         sql.mys.ParameterName = "@ProcessName";
@@ -737,18 +742,23 @@ internal sealed class EntryRepository
 
         sql.myy();
         sql.mys.ParameterName = "@ProcessDate";
-        sql.mys.Value = altb.Year;
+        sql.mys.Value = altb.Sequence;
         sql.myp.Parameters.Add(sql.mys);
 
         sql.myy();
         sql.mys.ParameterName = "@T_UserID";
+        sql.mys.Value = altb.Year;
+        sql.myp.Parameters.Add(sql.mys);
+
+        sql.myy();
+        sql.mys.ParameterName = "@Custom_ID";
         sql.mys.Value = altb.Day;
         sql.myp.Parameters.Add(sql.mys);
 
 
-        sql.myy();
+        sql.myx();
         sql.mys.ParameterName = "@PROCESSDATALONG";
-        sql.mys.Value = altb.Sequence;
+        sql.mys.Value = altb.IsClosed;
         sql.myp.Parameters.Add(sql.mys);
 
 

@@ -90,7 +90,7 @@ internal sealed class ProductRepository {
     }
 
     /// <summary>
-    /// The id must match a row, because the Read result is not checked before the columns are read.
+    /// An id that matches no row gives a Category left at its defaults.
     /// </summary>
     public Category FindById(int id) {
         dataCommand.myp.Parameters.Clear();
@@ -106,18 +106,20 @@ internal sealed class ProductRepository {
         Category result;
         result = new Category();
         dataCommand.myr.Read();
-        // DBNull becomes an empty string through ToString, which int.Parse, double.Parse and
-        // bool.Parse all reject, so these columns must not be null.
-        result.Id = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507360713)].ToString());
-        result.Type = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007774)].ToString());
-        result.Name = dataCommand.myr[ResourceStrings.Lookup(507360761)].ToString();
-        // ToString and double.Parse both use the current culture, so the decimal separator stays
-        // consistent across the round trip.
-        result.Balance = double.Parse(dataCommand.myr[ResourceStrings.Lookup(507360279)].ToString());
-        result.Email = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
-        // bool.Parse accepts only the text True or False, ignoring case, so the column must come
-        // back as a boolean rather than 0 or 1.
-        result.IsActive = bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
+        if (dataCommand.myr.HasRows) {
+            // DBNull becomes an empty string through ToString, which int.Parse, double.Parse and
+            // bool.Parse all reject, so these columns must not be null.
+            result.Id = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507360713)].ToString());
+            result.Type = int.Parse(dataCommand.myr[ResourceStrings.Lookup(507007774)].ToString());
+            result.Name = dataCommand.myr[ResourceStrings.Lookup(507360761)].ToString();
+            // ToString and double.Parse both use the current culture, so the decimal separator stays
+            // consistent across the round trip.
+            result.Balance = double.Parse(dataCommand.myr[ResourceStrings.Lookup(507360279)].ToString());
+            result.Email = dataCommand.myr[ResourceStrings.Lookup(507007886)].ToString();
+            // bool.Parse accepts only the text True or False, ignoring case, so the column must come
+            // back as a boolean rather than 0 or 1.
+            result.IsActive = bool.Parse(dataCommand.myr[ResourceStrings.Lookup(507002982)].ToString());
+        }
         dataCommand.myr.Close();
 
         return result;

@@ -130,7 +130,8 @@ internal sealed class RecordRepository4
 		this.data.myp.CommandText = query;
 		this.data.myr = this.data.myp.ExecuteReader();
 		this.data.myr.Read();
-		BalanceInfo record = this.ReadRecord(false);
+		// An id with no row gives a default BalanceInfo.
+		BalanceInfo record = this.data.myr.HasRows ? this.ReadRecord(false) : default(BalanceInfo);
 		this.data.myr.Close();
 		return record;
 	}

@@ -77,13 +77,15 @@ internal sealed class RecordRepository8
 		dataCommand.myr=dataCommand.myp.ExecuteReader();
 		RecordItem myEmployee=new RecordItem();
 		dataCommand.myr.Read();
-		
-		myEmployee.TransactionId=(int.Parse(dataCommand.myr[ResourceStrings.Lookup(507014807)].ToString()));
-		myEmployee.Description=(dataCommand.myr["UserName"].ToString());
-		myEmployee.Type=(int.Parse(dataCommand.myr["DepartmentId"].ToString()));
-		myEmployee.ReferenceId=(int.Parse(dataCommand.myr[ResourceStrings.Lookup(507014754)].ToString()));
-		myEmployee.Timestamp=(DateTime.Parse(dataCommand.myr["PasswordExpiryDate"].ToString()));
-		myEmployee.IsReversed=(bool.Parse(dataCommand.myr["ChangePasswordOnNextLogOn"].ToString()));
+		if (dataCommand.myr.HasRows)
+		{
+			myEmployee.TransactionId=(int.Parse(dataCommand.myr[ResourceStrings.Lookup(507014807)].ToString()));
+			myEmployee.Description=(dataCommand.myr["UserName"].ToString());
+			myEmployee.Type=(int.Parse(dataCommand.myr["DepartmentId"].ToString()));
+			myEmployee.ReferenceId=(int.Parse(dataCommand.myr[ResourceStrings.Lookup(507014754)].ToString()));
+			myEmployee.Timestamp=(DateTime.Parse(dataCommand.myr["PasswordExpiryDate"].ToString()));
+			myEmployee.IsReversed=(bool.Parse(dataCommand.myr["ChangePasswordOnNextLogOn"].ToString()));
+		}
 		dataCommand.myr.Close();
 		return myEmployee;
 	}
@@ -109,7 +111,7 @@ internal sealed class RecordRepository8
 		str=dataCommand.myp.ExecuteScalar().ToString();
 		int tempNo=0;
 		int.TryParse(str,out tempNo);
-		dataCommand.myr.Close();
+		dataCommand.myr?.Close();
 		return tempNo;
 	}
 

@@ -57,8 +57,36 @@ public class RecordsTests
 
         // RecordsForm4 saves a record only when HasNoRecord finds none like it.
         EntryRepository entries = new EntryRepository();
-        Assert.False(entries.HasNoRecord(new Record3 { Name = "till A", Code = "74", Id = 5, Day = 2 }));
-        Assert.True(entries.HasNoRecord(new Record3 { Name = "till B", Code = "74", Id = 5, Day = 2 }));
-        Assert.True(entries.HasNoRecord(new Record3 { Name = "till C", Code = "74", Id = 5, Day = 2 }));
+        Assert.False(entries.HasNoRecord(new Record3 { Name = "till A", Code = "74", Year = 5, Day = 2 }));
+        Assert.True(entries.HasNoRecord(new Record3 { Name = "till B", Code = "74", Year = 5, Day = 2 }));
+        Assert.True(entries.HasNoRecord(new Record3 { Name = "till C", Code = "74", Year = 5, Day = 2 }));
+    }
+
+    [Fact]
+    public void EntryLoadedAndSavedAgainKeepsEveryColumn()
+    {
+        server.UseStandIn();
+        server.Run("DELETE FROM Prc_StandardProcessesMaster WHERE ProcessName = N'till R'");
+        server.Run("INSERT INTO Prc_StandardProcessesMaster (ProcessName, ProcessCode, IsDeleted, T_UserID, Custom_ID, Edit_UserID, ProcessDate, PROCESSDATALONG) VALUES (N'till R', N'81', 0, 3, 4, 5, 6, 1)");
+        int id = server.Scalar("SELECT processid FROM Prc_StandardProcessesMaster WHERE ProcessName = N'till R'");
+
+        // RecordsForm4 loads a record with GetRecord and stores it again with SaveRecord.
+        EntryRepository entries = new EntryRepository();
+        Record3 record = entries.GetRecord(id);
+        Assert.Equal(id, record.Id);
+        entries.SaveRecord(record);
+        Assert.Equal(1, server.Scalar("SELECT COUNT(*) FROM Prc_StandardProcessesMaster WHERE processid = " + id + " AND T_UserID = 3 AND Custom_ID = 4 AND Edit_UserID = 5 AND ProcessDate = 6 AND PROCESSDATALONG = 1"));
+    }
+
+    [Fact]
+    public void EmployeeWithNoRowLoadsEmptyAndTheRepositoryStaysUsable()
+    {
+        server.UseStandIn();
+        server.Run("DELETE FROM Employees WHERE EmpNo = 9901");
+
+        // BalanceCalculator and RecordsForm6 load an employee by number.
+        RecordRepository8 employees = new RecordRepository8();
+        Assert.Equal(0, employees.LoadRecord(9901).TransactionId);
+        Assert.False(employees.RecordExists(9901));
     }
 }
