@@ -389,11 +389,11 @@ internal sealed class ReportDataService5
         }
 
         dataCommand.myp.Parameters.Clear();
-        // The balances are written into the query text in the current culture's number format.
+        // The balances are written into the query text in the invariant number format.
         query = ResourceStrings.Lookup(507331209)
-            + positiveBalance
+            + positiveBalance.ToString(System.Globalization.CultureInfo.InvariantCulture)
             + ResourceStrings.Lookup(507335232)
-            + negativeBalance
+            + negativeBalance.ToString(System.Globalization.CultureInfo.InvariantCulture)
             + ResourceStrings.Lookup(507335288);
         if (useDateRange)
         {

@@ -68,18 +68,16 @@ internal sealed class SaleRepository
 	}
 
 	/// <summary>
-	/// Returns a row count, scoped to the current branch from EntryRepository.GetCurrentId. A
-	/// result that does not parse gives 0.
+	/// Returns the highest storage_ID of the current branch from EntryRepository.GetCurrentId, so
+	/// right after InsertSale it is the new voucher's id. A result that does not parse gives 0.
 	/// </summary>
 	public int ReadLastId()
 	{
 		db.myp.Parameters.Clear();
 
-		string query = "SELECT COUNT(clz_Storage_operation.storage_ID) FROM clz_Storage_operation LEFT OUTER JOIN ";
+		string query = "SELECT MAX(storage_ID) FROM clz_Storage_operation ";
 
-		query += "dbo.clz_Storage_bill ON clz_Storage_operation.storage_ID = dbo.clz_Storage_bill.storage_ID ";
-
-		query += "WHERE (dbo.clz_Storage_bill.store_ID = 0) AND (dbo.clz_Storage_operation.Branch_ID = @Branch_ID) ";
+		query += "WHERE (Branch_ID = @Branch_ID) ";
 
 		db.myp.CommandText = query;
 		db.myy();
@@ -477,7 +475,7 @@ internal sealed class SaleRepository
 	{
 		db.myp.Parameters.Clear();
 		string query = "SELECT storage_ID,store_ID,operation_date,discount,tax,";
-		query += "total,notes FROM clz_Storage_operation ";
+		query += "total,payment_method,notes FROM clz_Storage_operation ";
 		query += "WHERE storage_ID = @storage_ID";
 
 		db.myy();
@@ -497,10 +495,10 @@ internal sealed class SaleRepository
 		header.Date = DateTime.Parse(db.myr["operation_date"].ToString());
 		header.CustomerId = int.Parse(db.myr["store_ID"].ToString());
 		header.BranchId = int.Parse(db.myr["store_ID"].ToString());
-		header.Count = int.Parse(db.myr["discount"].ToString());
+		header.Count = int.Parse(db.myr["payment_method"].ToString());
 		header.Note = db.myr["notes"].ToString();
-		header.Amount = double.Parse(db.myr["tax"].ToString());
-		header.Discount = double.Parse(db.myr["total"].ToString());
+		header.Amount = double.Parse(db.myr["discount"].ToString());
+		header.Discount = double.Parse(db.myr["tax"].ToString());
 		header.Tax = double.Parse(db.myr["total"].ToString());
 		db.myr.Close();
 

@@ -842,7 +842,7 @@ internal sealed class SalesReportService
             RecordRepository5 repository = new RecordRepository5();
             // The record is looked up only for a positive recordId, the same test used by the data
             // condition.
-            sq = sq + ResourceStrings.Lookup(507243934) + repository.GetRecordById(recordId).Name;
+            sq = sq + ResourceStrings.Lookup(507243934) + EscapeText(repository.GetRecordById(recordId).Name);
             sq += ResourceStrings.Lookup(507008510);
         }
 

@@ -54,17 +54,24 @@ public class DataAccessTests
     {
         server.UseStandIn();
         SaleRepository sales = new SaleRepository();
-        SaleHeader sale = new SaleHeader { Date = new System.DateTime(2020, 1, 5), Note = "new sale", Tax = 95 };
+        SaleHeader sale = new SaleHeader { Date = new System.DateTime(2020, 1, 5), Note = "new sale", Amount = 10.5, Discount = 5, Tax = 95, Count = 2 };
         object[] args = { sale, new LineItem[0] };
         // SaveSale's insert and update steps (it goes on to hidden SQL after them)
         const BindingFlags step = BindingFlags.Instance | BindingFlags.NonPublic;
         typeof(SaleRepository).GetMethod("InsertSale", step).Invoke(sales, args);
         Assert.Equal(1, server.Scalar("SELECT COUNT(*) FROM clz_Storage_operation WHERE notes = 'new sale' AND total = 95"));
 
-        sale.Id = server.Scalar("SELECT MAX(storage_ID) FROM clz_Storage_operation");
+        // the new row's id comes back through the header InsertSale takes by ref
+        sale = (SaleHeader)args[0];
+        Assert.Equal(server.Scalar("SELECT MAX(storage_ID) FROM clz_Storage_operation"), sale.Id);
         sale.Note = "edited sale";
         args[0] = sale;
         typeof(SaleRepository).GetMethod("UpdateSale", step).Invoke(sales, args);
         Assert.Equal(1, server.Scalar("SELECT COUNT(*) FROM clz_Storage_operation WHERE notes = 'edited sale'"));
+
+        SaleHeader loaded;
+        sales.LoadSale(sale.Id, out loaded);
+        Assert.Equal(new[] { 10.5, 5, 95 }, new[] { loaded.Amount, loaded.Discount, loaded.Tax });
+        Assert.Equal(2, loaded.Count);
     }
 }
