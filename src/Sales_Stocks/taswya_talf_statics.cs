@@ -61,6 +61,14 @@ namespace Sales_Stocks
             // Only adjustments of the selected kind are counted, and the same value decides
             // whether the surplus half is appended below.
             xx += " and processid=" + (Talf ? 9:8);
+            if (branchid > 0)
+            {
+                xx += " and stocks.branchid=@branchid";
+                cn.pa_int();
+                cn.pa.ParameterName = "@branchid";
+                cn.pa.Value = branchid;
+                cn.cmd1.Parameters.Add(cn.pa);
+            }
             if (groupid > 0)
             {
                 xx += " and groupcode =" + groupid;
@@ -260,6 +268,14 @@ namespace Sales_Stocks
                 cn.cmd1.Parameters.Add(cn.pa);
             }
             xx += " and processid=" + (Talf ? 9 : 8);
+            if (branchid > 0)
+            {
+                xx += " and stocks.branchid=@branchid";
+                cn.pa_int();
+                cn.pa.ParameterName = "@branchid";
+                cn.pa.Value = branchid;
+                cn.cmd1.Parameters.Add(cn.pa);
+            }
             if (groupid > 0)
             {
                 xx += " and groupcode =" + groupid;
@@ -407,8 +423,8 @@ namespace Sales_Stocks
             cn.da.Fill(ds, "peroid_static");
             r1.Database.Tables["peroid_static"].SetDataSource(ds.Tables["peroid_static"]);
 
-            // Without this clear, the @d1, @d2 and @ic parameters from the earlier queries would
-            // remain on the command alongside @title.
+            // Without this clear, the @d1, @d2, @branchid and @ic parameters from the earlier
+            // queries would remain on the command alongside @title.
             cn.cmd1.Parameters.Clear();
             cc = "SELECT  @title as title ";
             cn.cmd1.Parameters.AddWithValue("@title", Title2);
@@ -484,6 +500,15 @@ namespace Sales_Stocks
             // The filters are kept in x1, separate from xx, and both are concatenated into the
             // WHERE clause.
             string x1 = "";
+            if (branchid > 0)
+            {
+                // There is no stocks join here, so the branch is matched through the row's stock.
+                x1 += " and taswyaDetail.stockid in (select stockid from stocks where branchid=@branchid)";
+                cn.pa_int();
+                cn.pa.ParameterName = "@branchid";
+                cn.pa.Value = branchid;
+                cn.cmd1.Parameters.Add(cn.pa);
+            }
             if (groupid > 0)
             {
                 x1 += " and groupcode =" + groupid;

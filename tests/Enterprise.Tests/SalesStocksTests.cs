@@ -141,4 +141,37 @@ public class SalesStocksTests
         var row = table.Rows.Cast<System.Data.DataRow>().Single(r => (string)r["custname"] == "عميل الفترة");
         Assert.Equal(10.0, Convert.ToDouble(row["tot"]));
     }
+
+    [Fact]
+    public void LoadingACashCountGivesItsCountedBalanceAsTheAmount()
+    {
+        db.Run("INSERT INTO banksmoves (processid, bankid, edate, inamount, outamount, notes, balance, shiftsn) VALUES (34, 1, '2020-01-05', 0, 50, N'', 950, 0)");
+        int processno = db.Scalar("SELECT MAX(processno) FROM banksmoves");
+
+        Assert.Equal(950.0, new bankmoves().GetMove(processno).amount);
+    }
+
+    [Fact]
+    public void DamagedGoodsStatisticsOfABranchLeaveOutOtherBranches()
+    {
+        db.Run("DELETE FROM taswyaDetail WHERE itemcode = 9901");
+        db.Run("DELETE FROM items WHERE itemcode = 9901");
+        db.Run("DELETE FROM units WHERE unitid = 9901");
+        db.Run("INSERT INTO units (unitid, unitname, quantity) VALUES (9901, N'قطعة', 1)");
+        db.Run("INSERT INTO items (itemcode, itemname, dunitid) VALUES (9901, N'صنف التالف', 9901)");
+        db.Run("INSERT INTO stocks (stockname, branchid) VALUES (N'مخزن فرع 1', 1)");
+        int stock1 = db.Scalar("SELECT MAX(stockid) FROM stocks");
+        db.Run("INSERT INTO stocks (stockname, branchid) VALUES (N'مخزن فرع 2', 2)");
+        int stock2 = db.Scalar("SELECT MAX(stockid) FROM stocks");
+        db.Run("INSERT INTO taswya (processid, edate) VALUES (9, '2020-01-05')");
+        int processno = db.Scalar("SELECT MAX(processno) FROM taswya");
+        db.Run("INSERT INTO taswyaDetail (processno, itemcode, stockid, unitid, outquantity, inquantity, price) VALUES (" + processno + ", 9901, " + stock1 + ", 9901, 1, 0, 10), (" + processno + ", 9901, " + stock2 + ", 9901, 1, 0, 30)");
+
+        var statics = new taswya_talf_statics();
+        statics.GetStaticSum(1, 0, 0, "9901", DateTime.Today, DateTime.Today, false, true, out double damaged, out double surplus);
+        var row = statics.GetStatic(damaged, surplus, 1, 0, 0, "9901", DateTime.Today, DateTime.Today, false, true, false, true).Tables[0].Rows.Cast<System.Data.DataRow>().Single();
+
+        Assert.Equal(10.0, damaged);
+        Assert.Equal(10.0, Convert.ToDouble(row["tot"]));
+    }
 }
