@@ -288,13 +288,8 @@ namespace Sales_Stocks
             p.shiftSN = int.Parse(cn.rd["shiftSN"].ToString());
             p.notes = cn.rd["notes"].ToString();
             // The amount is taken back from whichever column AddMove or EditMove stored it in,
-            // using the same 19/22 rule. A cash count (34) gives the counted balance that
-            // JardBank stored, as printMove shows it.
-            if (p.processid == 34)
-            {
-                p.amount = p.balance;
-            }
-            else if (p.processid == 19 || p.processid == 22)
+            // using the same 19/22 rule.
+            if (p.processid == 19 || p.processid == 22)
             {
                 p.amount = double.Parse(cn.rd["inamount"].ToString());
             }

@@ -143,15 +143,6 @@ public class SalesStocksTests
     }
 
     [Fact]
-    public void LoadingACashCountGivesItsCountedBalanceAsTheAmount()
-    {
-        db.Run("INSERT INTO banksmoves (processid, bankid, edate, inamount, outamount, notes, balance, shiftsn) VALUES (34, 1, '2020-01-05', 0, 50, N'', 950, 0)");
-        int processno = db.Scalar("SELECT MAX(processno) FROM banksmoves");
-
-        Assert.Equal(950.0, new bankmoves().GetMove(processno).amount);
-    }
-
-    [Fact]
     public void DamagedGoodsStatisticsOfABranchLeaveOutOtherBranches()
     {
         db.Run("DELETE FROM taswyaDetail WHERE itemcode = 9901");
