@@ -64,10 +64,7 @@ namespace Sales_Stocks
             if (branchid > 0)
             {
                 xx += " and stocks.branchid=@branchid";
-                cn.pa_int();
-                cn.pa.ParameterName = "@branchid";
-                cn.pa.Value = branchid;
-                cn.cmd1.Parameters.Add(cn.pa);
+                cn.cmd1.Parameters.AddWithValue("@branchid", branchid);
             }
             if (groupid > 0)
             {
@@ -271,10 +268,7 @@ namespace Sales_Stocks
             if (branchid > 0)
             {
                 xx += " and stocks.branchid=@branchid";
-                cn.pa_int();
-                cn.pa.ParameterName = "@branchid";
-                cn.pa.Value = branchid;
-                cn.cmd1.Parameters.Add(cn.pa);
+                cn.cmd1.Parameters.AddWithValue("@branchid", branchid);
             }
             if (groupid > 0)
             {
@@ -504,10 +498,7 @@ namespace Sales_Stocks
             {
                 // There is no stocks join here, so the branch is matched through the row's stock.
                 x1 += " and taswyaDetail.stockid in (select stockid from stocks where branchid=@branchid)";
-                cn.pa_int();
-                cn.pa.ParameterName = "@branchid";
-                cn.pa.Value = branchid;
-                cn.cmd1.Parameters.Add(cn.pa);
+                cn.cmd1.Parameters.AddWithValue("@branchid", branchid);
             }
             if (groupid > 0)
             {
