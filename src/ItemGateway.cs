@@ -27,7 +27,7 @@ internal sealed class ItemGateway
 
         sqlCon.myCommand.Parameters.Clear();
         string cmd = "SELECT TblGroups.GroupName FROM TblDepartment INNER JOIN "
-                     + "TblGroups ON TblDepartment.ID_Department = TblGroups.ID_Department where ID_Department =@ID_Department order by GroupName";
+                     + "TblGroups ON TblDepartment.ID_Department = TblGroups.ID_Department where TblGroups.ID_Department =@ID_Department order by GroupName";
 
         sqlCon.Parameter_Int();
         sqlCon.myParameters.Value = EntryRepository.GetCurrentLevel();

@@ -136,12 +136,12 @@ internal sealed class SaleRepository
 
 		db.myy();
 		db.mys.ParameterName = "@storage_type";
-		db.mys.Value = sale.CustomerId;
+		db.mys.Value = 0;
 		db.myp.Parameters.Add(db.mys);
 
 		db.myy();
 		db.mys.ParameterName = "@store_ID";
-		db.mys.Value = 31;
+		db.mys.Value = sale.CustomerId;
 		db.myp.Parameters.Add(db.mys);
 
 		db.myz();

@@ -54,12 +54,14 @@ public class DataAccessTests
     {
         server.UseStandIn();
         SaleRepository sales = new SaleRepository();
-        SaleHeader sale = new SaleHeader { Date = new System.DateTime(2020, 1, 5), Note = "new sale", Amount = 10.5, Discount = 5, Tax = 95, Count = 2 };
+        SaleHeader sale = new SaleHeader { Date = new System.DateTime(2020, 1, 5), Note = "new sale", Amount = 10.5, Discount = 5, Tax = 95, Count = 2, CustomerId = 7 };
         object[] args = { sale, new LineItem[0] };
         // SaveSale's insert and update steps (it goes on to hidden SQL after them)
         const BindingFlags step = BindingFlags.Instance | BindingFlags.NonPublic;
         typeof(SaleRepository).GetMethod("InsertSale", step).Invoke(sales, args);
         Assert.Equal(1, server.Scalar("SELECT COUNT(*) FROM clz_Storage_operation WHERE notes = 'new sale' AND total = 95"));
+        // the customer goes in store_ID, where UpdateSale and LoadSale keep it, as a type-0 voucher PrintReceipt reads
+        Assert.Equal(1, server.Scalar("SELECT COUNT(*) FROM clz_Storage_operation WHERE notes = 'new sale' AND store_ID = 7 AND storage_type = 0"));
 
         // the new row's id comes back through the header InsertSale takes by ref
         sale = (SaleHeader)args[0];
@@ -73,5 +75,15 @@ public class DataAccessTests
         sales.LoadSale(sale.Id, out loaded);
         Assert.Equal(new[] { 10.5, 5, 95 }, new[] { loaded.Amount, loaded.Discount, loaded.Tax });
         Assert.Equal(2, loaded.Count);
+    }
+
+    [Fact]
+    public void GroupNamesAreListedForTheCurrentDepartment()
+    {
+        server.UseStandIn();
+        int department = EntryRepository.GetCurrentLevel();
+        server.Run("INSERT INTO TblDepartment (ID_Department) VALUES (" + department + ")");
+        server.Run("INSERT INTO TblGroups (GroupName, ID_Department, ID_Group) VALUES (N'cashiers', " + department + ", 5)");
+        Assert.Equal(new[] { "cashiers" }, new ItemGateway().GetAllNames());
     }
 }
