@@ -1102,11 +1102,11 @@ namespace Sales_Stocks
             double.TryParse(cn.rd["cost"].ToString(), out costx);
             earn = earnx;
             cost = costx;
-            // Line-level adds and subs are only used when a department or group filter narrows the
-            // items. For an unfiltered total, they are replaced below by the order-level columns
+            // Line-level adds and subs are only used when a department, group or item filter narrows
+            // the items. For an unfiltered total, they are replaced below by the order-level columns
             // servicecost+added and substracted, so whole-order charges and discounts are
             // included.
-            if (departid > 0 || groupid > 0)
+            if (departid > 0 || groupid > 0 || itemscodes != "")
             {
                 double.TryParse(cn.rd["adds"].ToString(), out adds);
                 double.TryParse(cn.rd["subs"].ToString(), out subs);
@@ -1119,7 +1119,7 @@ namespace Sales_Stocks
 
                     cn.rd.Close();
 
-                    if (departid == 0 && groupid == 0)
+                    if (departid == 0 && groupid == 0 && itemscodes == "")
                     {
                         // Order-level totals use only the order filter ww. The item filter ww4
                         // refers to detail columns that this query does not join.

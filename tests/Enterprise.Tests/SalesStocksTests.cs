@@ -165,4 +165,29 @@ public class SalesStocksTests
         Assert.Equal(10.0, damaged);
         Assert.Equal(10.0, Convert.ToDouble(row["tot"]));
     }
+
+    [Fact]
+    public void SaleSumOfChosenItemsTakesAddsFromTheirLinesOnly()
+    {
+        db.Run("DELETE FROM orderDetail WHERE compoundid IN (9911, 9912)");
+        db.Run("DELETE FROM compoundsdata WHERE itemcode IN (9911, 9912)");
+        db.Run("DELETE FROM items WHERE itemcode IN (9911, 9912)");
+        db.Run("DELETE FROM units WHERE unitid = 9911");
+        db.Run("DELETE FROM orders WHERE edate = '2018-07-05'");
+        db.Run("INSERT INTO units (unitid, unitname, quantity) VALUES (9911, N'قطعة', 1)");
+        db.Run("INSERT INTO items (itemcode, itemname, dunitid) VALUES (9911, N'صنف أ', 9911), (9912, N'صنف ب', 9911)");
+        db.Run("INSERT INTO compoundsdata (itemcode, compoundid) VALUES (9911, 9911), (9912, 9912)");
+        db.Run("INSERT INTO stocks (stockname, branchid) VALUES (N'مخزن المبيعات', 1)");
+        int stock = db.Scalar("SELECT MAX(stockid) FROM stocks");
+        db.Run("INSERT INTO orders (billno, ordertype, edate, servicecost, added, substracted) VALUES (1, 1, '2018-07-05', 40, 10, 7)");
+        int order = db.Scalar("SELECT MAX(orderid) FROM orders");
+        db.Run("INSERT INTO orderDetail (orderid, compoundid, unitid, stockid, outquantity, price, discount, netprice, unitnetprice) VALUES ("
+            + order + ", 9911, 9911, " + stock + ", 1, 100, 0, 110, 50), (" + order + ", 9912, 9911, " + stock + ", 1, 100, 0, 130, 50)");
+
+        new statics().GetSaleStaticSum(0, 0, 0, "9911", new DateTime(2018, 7, 1), new DateTime(2018, 7, 31), true, 0, false,
+            out double cost, out double earn, out double adds, out double subs, out double hostcost);
+
+        Assert.Equal(10.0, adds);
+        Assert.Equal(0.0, subs);
+    }
 }
