@@ -74,7 +74,8 @@ public sealed class HelpDialog : Form
     #region contextMenu
     private void btnQty0_Click(object sender, EventArgs e)
     {
-        if (dgvProducts.Rows.Count > 0 && selectedRow >= 0)
+        if (btnPakage.Checked && !addingToTable) return;
+        if (dgvProducts.Rows.Count > 0 && selectedRow >= 0 && selectedRow < dgvProducts.Rows.Count)
         {
             IncreaseQuantity();
         }
@@ -82,7 +83,8 @@ public sealed class HelpDialog : Form
 
     private void btnQty1_Click(object sender, EventArgs e)
     {
-        if (dgvProducts.Rows.Count > 0 && selectedRow >= 0)
+        if (btnPakage.Checked && !addingToTable) return;
+        if (dgvProducts.Rows.Count > 0 && selectedRow >= 0 && selectedRow < dgvProducts.Rows.Count)
         {
             DecreaseQuantity();
         }
@@ -90,7 +92,8 @@ public sealed class HelpDialog : Form
 
     private void btnQty2_Click(object sender, EventArgs e)
     {
-        if (dgvProducts.Rows.Count > 0 && selectedRow >= 0)
+        if (btnPakage.Checked && !addingToTable) return;
+        if (dgvProducts.Rows.Count > 0 && selectedRow >= 0 && selectedRow < dgvProducts.Rows.Count)
         {
             RemoveSelectedRow();
         }
@@ -550,11 +553,11 @@ public sealed class HelpDialog : Form
             double lableNumber = 0;
             double.TryParse(textNumber.Text.ToString(), out lableNumber);
             double price = productUnitPrice(currentProduct.Items[0].ItemId);
-            // In amount mode the typed figure is money. It is divided by the first unit's Price and
-            // rounded to 3 places; for example, 10 at 4 gives 2.5 units.
+            // In amount mode the typed figure is money. It is divided by the unit's price at the
+            // current level and rounded to 3 places; for example, 10 at 4 gives 2.5 units.
             if (!quantityMode && lableNumber != 0)
             {
-                lableNumber = Math.Round(lableNumber / currentProduct.Items[0].Price, 3);
+                lableNumber = Math.Round(lableNumber / price, 3);
             }
             // An empty, unparsable or zero entry counts as one unit.
             if (lableNumber == 0)
