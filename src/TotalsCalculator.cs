@@ -228,7 +228,8 @@ public sealed class TotalsCalculator
 	
 	/// <summary>
 	/// Totals come from the first matching row of each table only. If othistory has no row, Height
-	/// and Width keep whatever values the caller passed in.
+	/// and Width keep whatever values the caller passed in; likewise Weight and Depth with no
+	/// cashadvances row.
 	/// </summary>
 	public void ApplyTotals(ref BalanceResult objdata)
 	{
@@ -267,13 +268,14 @@ public sealed class TotalsCalculator
 		db.objCmd.CommandText = sql;
 		db.objDtr = db.objCmd.ExecuteReader();
 		
-		// Unlike the othistory read, this one has no HasRows check. With no row, reading the
-		// columns throws.
 		db.objDtr.Read();
-		sql = db.objDtr["Advance"].ToString();
-		double.TryParse(sql, out objdata.Weight);
-		sql = db.objDtr["Deduction"].ToString();
-		double.TryParse(sql, out objdata.Depth);
+		if(db.objDtr.HasRows)
+		{
+			sql = db.objDtr["Advance"].ToString();
+			double.TryParse(sql, out objdata.Weight);
+			sql = db.objDtr["Deduction"].ToString();
+			double.TryParse(sql, out objdata.Depth);
+		}
 		db.objDtr.Close();
 		
 		// Netting leaves at most one side non-zero. Advance 150.50 with deduction 40.25 becomes

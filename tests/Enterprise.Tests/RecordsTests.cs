@@ -33,6 +33,22 @@ public class RecordsTests
     }
 
     [Fact]
+    public void EmployeeTotalsLoadForAnEmployeeWithNoCashAdvances()
+    {
+        server.UseStandIn();
+        server.Run("INSERT INTO othistory (othours, otpesos, isactive, EmployeeID) VALUES (4, 90, 0, 43)");
+
+        BalanceResult employee = new BalanceResult();
+        employee.Id = 43;
+        new TotalsCalculator().ApplyTotals(ref employee);
+
+        Assert.Equal(4, employee.Height);
+        Assert.Equal(90, employee.Width);
+        Assert.Equal(0, employee.Weight);
+        Assert.Equal(0, employee.Depth);
+    }
+
+    [Fact]
     public void BarrelTotalCountsTheYardsBarcodesOfThatBarrel()
     {
         server.UseStandIn();
