@@ -389,9 +389,9 @@ namespace Sales_Stocks
                     double.TryParse(cn.rd["cost"].ToString(), out ce);
                     earn = e;
                     cost = ce;
-                    // With a department or group filter, adds and subs come from the line price
+                    // With a department, group or item filter, adds and subs come from the line price
                     // gaps. Without one, they are replaced by the order-level totals below.
-                    if (departid > 0 || groupid >0)
+                    if (departid > 0 || groupid >0 || itemscodes != "")
                     {
                         double.TryParse(cn.rd["adds"].ToString(), out adds);
                         double.TryParse(cn.rd["subs"].ToString(), out subs);
@@ -405,7 +405,7 @@ namespace Sales_Stocks
                     // connection.
                     cn.rd.Close();
 
-                    if (departid == 0 && groupid == 0)
+                    if (departid == 0 && groupid == 0 && itemscodes == "")
                     {
 
                         // adds here is servicecost plus added, summed over the matching orders.

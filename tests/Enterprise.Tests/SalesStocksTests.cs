@@ -189,5 +189,14 @@ public class SalesStocksTests
 
         Assert.Equal(10.0, adds);
         Assert.Equal(0.0, subs);
+
+        // the returns sum of the same items, from a returned order of the same lines
+        db.Run("INSERT INTO orders (billno, ordertype, edate, servicecost, added, substracted, reverseno) VALUES (2, 1, '2018-07-05', 40, 10, 7, 1)");
+        order = db.Scalar("SELECT MAX(orderid) FROM orders");
+        db.Run("INSERT INTO orderDetail (orderid, compoundid, unitid, stockid, inquantity, price, discount, netprice, unitnetprice) VALUES ("
+            + order + ", 9911, 9911, " + stock + ", 1, 100, 0, 110, 50), (" + order + ", 9912, 9911, " + stock + ", 1, 100, 0, 130, 50)");
+        new salesRetrunstatics().GetSaleStaticSum(0, 0, 0, "9911", new DateTime(2018, 7, 1), new DateTime(2018, 7, 31), true, 0, false,
+            out cost, out earn, out adds, out subs, out hostcost);
+        Assert.Equal(10.0, adds);
     }
 }
